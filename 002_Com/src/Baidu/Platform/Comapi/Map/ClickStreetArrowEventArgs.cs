@@ -1,0 +1,20 @@
+using System;
+using Com.Baidu.Platform.Comapi.Map;
+
+namespace Com.Baidu.Platform.Comapi.Map {
+	/// <summary>
+	/// Carries the single MapObj passed to OnClickStreetArrow; it is stored as received, null
+	/// included.
+	/// </summary>
+	public class ClickStreetArrowEventArgs : global::System.EventArgs {
+		public ClickStreetArrowEventArgs (global::Com.Baidu.Platform.Comapi.Map.MapObj p0)
+		{
+			this.p0 = p0;
+		}
+
+		global::Com.Baidu.Platform.Comapi.Map.MapObj p0;
+		public global::Com.Baidu.Platform.Comapi.Map.MapObj P0 {
+			get { return p0; }
+		}
+	}
+}

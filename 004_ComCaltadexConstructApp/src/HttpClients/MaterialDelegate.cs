@@ -1,0 +1,10 @@
+using Newtonsoft.Json.Linq;
+using System;
+
+namespace Com.Caltadex.ConstructApp.HttpClients
+{
+    /// <summary>
+    /// Called with the response JSON, or with the exception if the request failed.
+    /// </summary>
+    public delegate void MaterialDelegate(JObject responseData, Exception e);
+}

@@ -1,0 +1,42 @@
+using Android.Util;
+using Android.Views;
+using Com.Caltadex.App.Bluetooth;
+using Com.Caltadex.App.CustomEntity;
+using Com.Caltadex.App.Droid;
+using Com.Caltadex.App.FormViews;
+using Com.Caltadex.App.ViewModels;
+using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
+using View = Android.Views.View;
+
+namespace Com.Caltadex.App.Droid
+{
+	public class UserDefinedSwitchRenderer : SwitchRenderer
+	{	
+		protected override void OnElementChanged(ElementChangedEventArgs<Switch> e)
+		{
+			base.OnElementChanged(e);
+			// Control is null until the native switch exists; nothing is styled before then.
+			if (Control != null)
+			{
+				//去除提示文案
+				Control.TextOff = string.Empty;
+				Control.TextOn = string.Empty;
+				// Empty on and off texts let the width shrink to the track; SwitchMinWidth is in
+				// pixels.
+				Control.SwitchMinWidth = 16;       
+
+				// Literal drawable ids must stay in step with the generated Resource values.
+				Control.SetThumbResource(2130837624);
+				Control.SetTrackResource(2130837625);
+			}
+		}
+
+
+		public override View FocusSearch(View focused, [global::Android.Runtime.GeneratedEnum] FocusSearchDirection direction)
+		{
+			UtilsForViewModelsBase.Logout();
+			return base.FocusSearch(focused, direction);
+		}
+	}
+}
