@@ -166,7 +166,7 @@ namespace Com.Alvolia.Face
 
         // Metadata.xml XPath constructor reference: path="/api/package[@name='com.alvolia.face']/class[@name='FaceEngine']/constructor[@name='FaceEngine' and count(parameter)=0]"
         [Register(".ctor", "()V", "")]
-        public FaceEngine() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe FaceEngine() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Skips Java construction when a handle is already attached, as happens when the
             // runtime builds the managed peer for an object the Java side created first.
