@@ -66,7 +66,7 @@ namespace Caltadex.Tests.Bindings
 		public void CompareFaceFeaturePassesBothFeaturesAndReadsTheSimilarityBack()
 		{
 			var scores = new Dictionary<IntPtr, float>();
-			JniStandIn.Play("com/alvolia/face/FaceSimilar", call => call.Name == "getScore" ? scores[call.Self] : null);
+			JniStandIn.Play("com/alvolia/face/FaceSimilar", call => scores.TryGetValue(call.Self, out var score) ? score : null);
 			JniStandIn.Play(Engine, call =>
 			{
 				if (call.Name != "compareFaceFeature")
