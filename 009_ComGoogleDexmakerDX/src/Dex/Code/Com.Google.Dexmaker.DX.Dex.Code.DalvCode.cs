@@ -77,7 +77,7 @@ namespace Com.Google.Dexmaker.DX.Dex.Code {
 		///   <para>non-null; set of classes</para>
 		/// </returns>
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.dexmaker.dx.dex.code']/class[@name='DalvCode']/method[@name='getCatchTypes' and count(parameter)=0]"
-		public global::Java.Util.HashSet CatchTypes {
+		public unsafe global::Java.Util.HashSet CatchTypes {
 			[Register ("getCatchTypes", "()Ljava/util/HashSet;", "GetGetCatchTypesHandler")]
 			get {
 				const string __id = "getCatchTypes.()Ljava/util/HashSet;";
@@ -94,7 +94,7 @@ namespace Com.Google.Dexmaker.DX.Dex.Code {
 		///   <para>Gets the catch table.</para>
 		/// </summary>
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.dexmaker.dx.dex.code']/class[@name='DalvCode']/method[@name='getCatches' and count(parameter)=0]"
-		public global::Com.Google.Dexmaker.DX.Dex.Code.CatchTable Catches {
+		public unsafe global::Com.Google.Dexmaker.DX.Dex.Code.CatchTable Catches {
 			[Register ("getCatches", "()Lcom/google/dexmaker/dx/dex/code/CatchTable;", "GetGetCatchesHandler")]
 			get {
 				const string __id = "getCatches.()Lcom/google/dexmaker/dx/dex/code/CatchTable;";
@@ -112,7 +112,7 @@ namespace Com.Google.Dexmaker.DX.Dex.Code {
 		///   <para><code>true</code> if this instance has any catch clauses</para>
 		/// </returns>
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.dexmaker.dx.dex.code']/class[@name='DalvCode']/method[@name='hasAnyCatches' and count(parameter)=0]"
-		public bool HasAnyCatches {
+		public unsafe bool HasAnyCatches {
 			[Register ("hasAnyCatches", "()Z", "GetHasAnyCatchesHandler")]
 			get {
 				const string __id = "hasAnyCatches.()Z";
@@ -128,7 +128,7 @@ namespace Com.Google.Dexmaker.DX.Dex.Code {
 		///   <para><code>true</code> if this instance has any debug local information</para>
 		/// </returns>
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.dexmaker.dx.dex.code']/class[@name='DalvCode']/method[@name='hasLocals' and count(parameter)=0]"
-		public bool HasLocals {
+		public unsafe bool HasLocals {
 			[Register ("hasLocals", "()Z", "GetHasLocalsHandler")]
 			get {
 				const string __id = "hasLocals.()Z";
@@ -144,7 +144,7 @@ namespace Com.Google.Dexmaker.DX.Dex.Code {
 		///   <para><code>true</code> if this instance has any positions or <code>false</code> otherwise</para>
 		/// </returns>
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.dexmaker.dx.dex.code']/class[@name='DalvCode']/method[@name='hasPositions' and count(parameter)=0]"
-		public bool HasPositions {
+		public unsafe bool HasPositions {
 			[Register ("hasPositions", "()Z", "GetHasPositionsHandler")]
 			get {
 				const string __id = "hasPositions.()Z";
@@ -157,7 +157,7 @@ namespace Com.Google.Dexmaker.DX.Dex.Code {
 		///   <para>Gets the constants referred to by instructions. This is used to construct the constant pool. This will include the values of annotations and arguments.</para>
 		/// </summary>
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.dexmaker.dx.dex.code']/class[@name='DalvCode']/method[@name='getInsnConstants' and count(parameter)=0]"
-		public global::Java.Util.HashSet InsnConstants {
+		public unsafe global::Java.Util.HashSet InsnConstants {
 			[Register ("getInsnConstants", "()Ljava/util/HashSet;", "GetGetInsnConstantsHandler")]
 			get {
 				const string __id = "getInsnConstants.()Ljava/util/HashSet;";
@@ -172,7 +172,7 @@ namespace Com.Google.Dexmaker.DX.Dex.Code {
 		///   <para>the code as an instruction list</para>
 		/// </summary>
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.dexmaker.dx.dex.code']/class[@name='DalvCode']/method[@name='getInsns' and count(parameter)=0]"
-		public global::Com.Google.Dexmaker.DX.Dex.Code.DalvInsnList Insns {
+		public unsafe global::Com.Google.Dexmaker.DX.Dex.Code.DalvInsnList Insns {
 			[Register ("getInsns", "()Lcom/google/dexmaker/dx/dex/code/DalvInsnList;", "GetGetInsnsHandler")]
 			get {
 				const string __id = "getInsns.()Lcom/google/dexmaker/dx/dex/code/DalvInsnList;";
@@ -188,7 +188,7 @@ namespace Com.Google.Dexmaker.DX.Dex.Code {
 		///   <para>null-ok; the debug info outputter, if any</para>
 		/// </returns>
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.dexmaker.dx.dex.code']/class[@name='DalvCode']/method[@name='getLocals' and count(parameter)=0]"
-		public global::Com.Google.Dexmaker.DX.Dex.Code.LocalList Locals {
+		public unsafe global::Com.Google.Dexmaker.DX.Dex.Code.LocalList Locals {
 			[Register ("getLocals", "()Lcom/google/dexmaker/dx/dex/code/LocalList;", "GetGetLocalsHandler")]
 			get {
 				const string __id = "getLocals.()Lcom/google/dexmaker/dx/dex/code/LocalList;";
@@ -206,7 +206,7 @@ namespace Com.Google.Dexmaker.DX.Dex.Code {
 		///   <para>null-ok; the position outputter, if any</para>
 		/// </returns>
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.dexmaker.dx.dex.code']/class[@name='DalvCode']/method[@name='getPositions' and count(parameter)=0]"
-		public global::Com.Google.Dexmaker.DX.Dex.Code.PositionList Positions {
+		public unsafe global::Com.Google.Dexmaker.DX.Dex.Code.PositionList Positions {
 			[Register ("getPositions", "()Lcom/google/dexmaker/dx/dex/code/PositionList;", "GetGetPositionsHandler")]
 			get {
 				const string __id = "getPositions.()Lcom/google/dexmaker/dx/dex/code/PositionList;";

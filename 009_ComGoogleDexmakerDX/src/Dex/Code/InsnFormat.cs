@@ -57,7 +57,7 @@ namespace Com.Google.Dexmaker.DX.Dex.Code {
 		/// handle, so the checks below decide whether creation is still needed.
 		/// </summary>
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public InsnFormat ()
+		public unsafe InsnFormat ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle means the Java side created this object first and activated the

@@ -34,7 +34,7 @@ namespace Com.Google.Dexmaker.DX.Dex.Code
 
 
 		[global::Android.Runtime.Register ("codeSize", "()I", "GetCodeSizeHandler")]
-		public override int CodeSize ()
+		public override unsafe int CodeSize ()
 		{
 			// The id is "name.signature". It must match the JNI signature in the Register
 			// attribute above, or the method lookup fails.

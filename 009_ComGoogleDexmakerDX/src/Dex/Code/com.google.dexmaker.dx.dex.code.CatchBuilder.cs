@@ -73,7 +73,7 @@ namespace Com.Google.Dexmaker.DX.Dex.Code
 		/// </summary>
 		static IntPtr TypeManager_CreateInstance (IntPtr handle, JniHandleOwnership transfer)
 		{
-			return Java.Lang.Object.GetObject (handle, transfer, typeof (ICatchBuilderInvoker));
+			return Java.Lang.Object.GetObject (handle, transfer, typeof (ICatchBuilderInvoker)).Handle;
 		}
 
 		public unsafe global::Java.Util.HashSet CatchTypes {

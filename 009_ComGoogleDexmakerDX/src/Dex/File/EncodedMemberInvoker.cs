@@ -1,6 +1,7 @@
 using System;
 
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Google.Dexmaker.DX.Dex.File {
 	/// <summary>

@@ -1,6 +1,7 @@
 using System;
 using System.Text;
 using Android.Runtime;
+using Java.Interop;
 using Com.Google.Dexmaker.DX.Dex.File;
 
 namespace Com.Google.Dexmaker.DX.Dex.File {

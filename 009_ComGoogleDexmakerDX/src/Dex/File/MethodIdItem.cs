@@ -3,8 +3,6 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-using Com.Google.Dexmaker.DX.Junit;
-using Com.Google.Dexmaker.DX.Localinfo;
 using Com.Google.Dexmaker.DX.Rop.Annotation;
 using Com.Google.Dexmaker.DX.Rop.Code;
 using Com.Google.Dexmaker.DX.Rop.Cst;

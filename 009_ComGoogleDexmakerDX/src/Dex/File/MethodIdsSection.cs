@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using Android.Runtime;
 using Java.Interop;
 
-using Com.Google.Dexmaker.DX.Junit;
-using Com.Google.Dexmaker.DX.Localinfo;
 using Com.Google.Dexmaker.DX.Rop.Annotation;
 using Com.Google.Dexmaker.DX.Rop.Code;
 using Com.Google.Dexmaker.DX.Rop.Cst;

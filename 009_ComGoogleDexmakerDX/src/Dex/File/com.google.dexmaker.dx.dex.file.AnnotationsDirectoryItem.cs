@@ -61,7 +61,7 @@ namespace Com.Google.Dexmaker.DX.Dex.File
 		/// below creates the Java object.
 		/// </summary>
 		[Register (".ctor", "()V", "")]
-		public AnnotationsDirectoryItem () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe AnnotationsDirectoryItem () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle can already exist when the Java side constructed this peer and the runtime
 			// is activating it. Creating a second Java instance would orphan the first one.

@@ -38,7 +38,7 @@ namespace Com.Google.Dexmaker.DX.Dex.File
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.dexmaker.dx.dex.file']/class[@name='OffsettedItem']/method[@name='getAbsoluteOffset' and count(parameter)=0]"
-		public int AbsoluteOffset {
+		public unsafe int AbsoluteOffset {
 			// This is a nonvirtual call: OffsettedItem's own Java getter runs even if a Java
 			// subclass overrides it. AbsoluteOffset, Alignment and RelativeOffset all work this
 			// way.
@@ -51,7 +51,7 @@ namespace Com.Google.Dexmaker.DX.Dex.File
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.dexmaker.dx.dex.file']/class[@name='OffsettedItem']/method[@name='getAlignment' and count(parameter)=0]"
-		public int Alignment {
+		public unsafe int Alignment {
 			[Register ("getAlignment", "()I", "GetGetAlignmentHandler")]
 			get {
 				const string __id = "getAlignment.()I";
@@ -61,7 +61,7 @@ namespace Com.Google.Dexmaker.DX.Dex.File
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.dexmaker.dx.dex.file']/class[@name='OffsettedItem']/method[@name='getRelativeOffset' and count(parameter)=0]"
-		public int RelativeOffset {
+		public unsafe int RelativeOffset {
 			[Register ("getRelativeOffset", "()I", "GetGetRelativeOffsetHandler")]
 			get {
 				const string __id = "getRelativeOffset.()I";

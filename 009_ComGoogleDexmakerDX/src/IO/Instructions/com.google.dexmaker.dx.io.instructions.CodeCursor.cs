@@ -72,7 +72,7 @@ namespace Com.Google.Dexmaker.DX.IO.Instructions
 		/// </summary>
 		static IntPtr TypeManager_CreateInstance (IntPtr handle, JniHandleOwnership transfer)
 		{
-			return Java.Lang.Object.GetObject (handle, transfer, typeof (ICodeCursorInvoker));
+			return Java.Lang.Object.GetObject (handle, transfer, typeof (ICodeCursorInvoker)).Handle;
 		}
 
 		public unsafe int Cursor ()

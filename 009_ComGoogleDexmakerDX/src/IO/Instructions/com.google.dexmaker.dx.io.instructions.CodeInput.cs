@@ -82,7 +82,7 @@ namespace Com.Google.Dexmaker.DX.IO.Instructions
 		/// </summary>
 		static IntPtr TypeManager_CreateInstance (IntPtr handle, JniHandleOwnership transfer)
 		{
-			return Java.Lang.Object.GetObject (handle, transfer, typeof (ICodeInputInvoker));
+			return Java.Lang.Object.GetObject (handle, transfer, typeof (ICodeInputInvoker)).Handle;
 		}
 
 		public unsafe int Read ()

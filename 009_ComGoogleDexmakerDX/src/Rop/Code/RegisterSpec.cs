@@ -5,7 +5,6 @@ using Android.Runtime;
 using Java.Interop;
 using Com.Google.Dexmaker.DX.Rop.Type;
 using Java.Lang.Reflect;
-using Java.Lang.Annotation;
 using Com.Google.Dexmaker.DX.Util;
 
 namespace Com.Google.Dexmaker.DX.Rop.Code
@@ -60,7 +59,7 @@ namespace Com.Google.Dexmaker.DX.Rop.Code
 		{
 		}
 
-		public int BasicFrameType {
+		public unsafe int BasicFrameType {
 			[Register ("getBasicFrameType", "()I", "GetGetBasicFrameTypeHandler")] get  {
 				// Nonvirtual call: it binds to this class's own Java method, which is sound
 				// because the class is sealed on both sides.
@@ -68,7 +67,7 @@ namespace Com.Google.Dexmaker.DX.Rop.Code
 			}
 		}
 
-		public int BasicType {
+		public unsafe int BasicType {
 			[Register ("getBasicType", "()I", "GetGetBasicTypeHandler")] get  {
 				return _members.InstanceMethods.InvokeNonvirtualInt32Method("getBasicType.()I", this, null);
 			}
@@ -78,7 +77,7 @@ namespace Com.Google.Dexmaker.DX.Rop.Code
 		/// The category in which this register spec fits (one-based, ranges from
 		/// 1..2).
 		/// </summary>
-		public int Category {
+		public unsafe int Category {
 			[Register ("getCategory", "()I", "GetGetCategoryHandler")] get  {
 				// Any other value is outside the documented 1..2 range; IsCategory1 and
 				// IsCategory2 below answer the same question as booleans.
@@ -89,7 +88,7 @@ namespace Com.Google.Dexmaker.DX.Rop.Code
 		/// <summary>
 		/// Returns whether this is a category-1 type.
 		/// </summary>
-		public bool IsCategory1 {
+		public unsafe bool IsCategory1 {
 			[Register ("isCategory1", "()Z", "GetIsCategory1Handler")] get  {
 				return _members.InstanceMethods.InvokeAbstractBooleanMethod("isCategory1.()Z", this, null);
 			}
@@ -98,7 +97,7 @@ namespace Com.Google.Dexmaker.DX.Rop.Code
 		/// <summary>
 		/// Returns whether this is a category-2 type.
 		/// </summary>
-		public bool IsCategory2 {
+		public unsafe bool IsCategory2 {
 			[Register ("isCategory2", "()Z", "GetIsCategory2Handler")] get  {
 				return _members.InstanceMethods.InvokeAbstractBooleanMethod("isCategory2.()Z", this, null);
 			}
@@ -107,7 +106,7 @@ namespace Com.Google.Dexmaker.DX.Rop.Code
 		/// <summary>
 		/// Returns whether this register spec is constant.
 		/// </summary>
-		public bool IsConstant {
+		public unsafe bool IsConstant {
 			[Register ("isConstant", "()Z", "GetIsConstantHandler")] get  {
 				return _members.InstanceMethods.InvokeNonvirtualBooleanMethod("isConstant.()Z", this, null);
 			}
@@ -116,7 +115,7 @@ namespace Com.Google.Dexmaker.DX.Rop.Code
 		/// <summary>
 		/// Returns the local variable item, or {@code null} if none is specified.
 		/// </summary>
-		public LocalItem LocalItem {
+		public unsafe LocalItem LocalItem {
 			[Register ("getLocalItem", "()Lcom/google/dexmaker/dx/rop/code/LocalItem;", "GetGetLocalItemHandler")] get  {
 				// The returned local reference is handed to the wrapper, which then owns it; a
 				// Java null comes back as a null LocalItem.
@@ -124,7 +123,7 @@ namespace Com.Google.Dexmaker.DX.Rop.Code
 			}
 		}
 
-		public int NextReg {
+		public unsafe int NextReg {
 			[Register ("getNextReg", "()I", "GetGetNextRegHandler")] get  {
 				// Computed on the Java side from the register number and the type's size, so the
 				// result depends on Category and is not always Reg + 1.
@@ -135,7 +134,7 @@ namespace Com.Google.Dexmaker.DX.Rop.Code
 		/// <summary>
 		/// The register number.
 		/// </summary>
-		public int Reg {
+		public unsafe int Reg {
 			[Register ("getReg", "()I", "GetGetRegHandler")] get  {
 				return _members.InstanceMethods.InvokeAbstractInt32Method("getReg.()I", this, null);
 			}
@@ -144,7 +143,7 @@ namespace Com.Google.Dexmaker.DX.Rop.Code
 		/// <summary>
 		/// The type associated with the register.
 		/// </summary>
-		public global::Com.Google.Dexmaker.DX.Rop.Type.Type Type {
+		public unsafe global::Com.Google.Dexmaker.DX.Rop.Type.Type Type {
 			[Register ("getType", "()Lcom/google/dexmaker/dx/rop/type/Type;", "GetGetTypeHandler")] get  {
 				// Each read crosses JNI and may yield a new wrapper, so cache the result when it
 				// is used in a loop.

@@ -3,7 +3,6 @@ using Android.Runtime;
 using Java.Interop;
 using Com.Google.Dexmaker.DX.Rop.Type;
 using Java.Lang.Reflect;
-using Java.Lang.Annotation;
 using Com.Google.Dexmaker.DX.Util;
 
 namespace Com.Google.Dexmaker.DX.Rop.Code
@@ -62,7 +61,7 @@ namespace Com.Google.Dexmaker.DX.Rop.Code
 			}
 		}
 
-		public int RegistersSize {
+		public unsafe int RegistersSize {
 			[Register ("getRegistersSize", "()I", "GetGetRegistersSizeHandler")] get  {
 				// A value that comes from Java, which may differ from the list's length when
 				// entries are category-2 or registers are spread out.
@@ -73,7 +72,7 @@ namespace Com.Google.Dexmaker.DX.Rop.Code
 		/// <summary>
 		/// Gets the total count of words represented by this list.
 		/// </summary>
-		public int WordCount {
+		public unsafe int WordCount {
 			[Register ("getWordCount", "()I", "GetGetWordCountHandler")] get  {
 				// Counts category-2 entries as two words, so it is at least the number of entries
 				// whenever every slot is filled.

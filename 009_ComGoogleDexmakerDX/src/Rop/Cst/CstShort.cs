@@ -44,7 +44,7 @@ namespace Com.Google.Dexmaker.DX.Rop.Cst {
 
 		internal CstShort (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		public global::Com.Google.Dexmaker.DX.Rop.Type.Type Type {
+		public unsafe global::Com.Google.Dexmaker.DX.Rop.Type.Type Type {
 			[Register ("getType", "()Lcom/google/dexmaker/dx/rop/type/Type;", "GetGetTypeHandler")]
 			get {
 				const string __id = "getType.()Lcom/google/dexmaker/dx/rop/type/Type;";
@@ -53,7 +53,7 @@ namespace Com.Google.Dexmaker.DX.Rop.Cst {
 			}
 		}
 
-		public short Value {
+		public unsafe short Value {
 			[Register ("getValue", "()S", "GetGetValueHandler")]
 			get {
 				const string __id = "getValue.()S";

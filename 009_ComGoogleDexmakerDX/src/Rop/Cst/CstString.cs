@@ -79,7 +79,7 @@ namespace Com.Google.Dexmaker.DX.Rop.Cst {
 			}
 		}
 
-		public global::Com.Google.Dexmaker.DX.Util.ByteArray Bytes {
+		public unsafe global::Com.Google.Dexmaker.DX.Util.ByteArray Bytes {
 			[Register ("getBytes", "()Lcom/google/dexmaker/dx/util/ByteArray;", "GetGetBytesHandler")]
 			get {
 				const string __id = "getBytes.()Lcom/google/dexmaker/dx/util/ByteArray;";
@@ -88,7 +88,7 @@ namespace Com.Google.Dexmaker.DX.Rop.Cst {
 			}
 		}
 
-		public override bool IsCategory2 {
+		public override unsafe bool IsCategory2 {
 			[Register ("isCategory2", "()Z", "GetIsCategory2Handler")]
 			get {
 				const string __id = "isCategory2.()Z";
@@ -106,7 +106,7 @@ namespace Com.Google.Dexmaker.DX.Rop.Cst {
 			}
 		}
 
-		public global::Com.Google.Dexmaker.DX.Rop.Type.Type Type {
+		public unsafe global::Com.Google.Dexmaker.DX.Rop.Type.Type Type {
 			[Register ("getType", "()Lcom/google/dexmaker/dx/rop/type/Type;", "GetGetTypeHandler")]
 			get {
 				const string __id = "getType.()Lcom/google/dexmaker/dx/rop/type/Type;";
@@ -120,7 +120,7 @@ namespace Com.Google.Dexmaker.DX.Rop.Cst {
 		/// while U+00E9 counts 1 unit but 2 bytes. Size a buffer with the value that matches its
 		/// encoding.
 		/// </summary>
-		public int Utf16Size {
+		public unsafe int Utf16Size {
 			[Register ("getUtf16Size", "()I", "GetGetUtf16SizeHandler")]
 			get {
 				const string __id = "getUtf16Size.()I";
@@ -129,7 +129,7 @@ namespace Com.Google.Dexmaker.DX.Rop.Cst {
 			}
 		}
 
-		public int Utf8Size {
+		public unsafe int Utf8Size {
 			[Register ("getUtf8Size", "()I", "GetGetUtf8SizeHandler")]
 			get {
 				const string __id = "getUtf8Size.()I";

@@ -235,7 +235,7 @@ namespace Com.Google.Dexmaker.DX.Rop.Cst {
 		/// ClassType and Type reach separate Java methods. Their results are not treated as the
 		/// same anywhere in this file.
 		/// </summary>
-		public global::Com.Google.Dexmaker.DX.Rop.Type.Type ClassType {
+		public unsafe global::Com.Google.Dexmaker.DX.Rop.Type.Type ClassType {
 			[Register ("getClassType", "()Lcom/google/dexmaker/dx/rop/type/Type;", "GetGetClassTypeHandler")]
 			get {
 				const string __id = "getClassType.()Lcom/google/dexmaker/dx/rop/type/Type;";
@@ -247,7 +247,7 @@ namespace Com.Google.Dexmaker.DX.Rop.Cst {
 		/// <summary>
 		/// Returns a CstString wrapper, not text. Read its String property for the managed string.
 		/// </summary>
-		public global::Com.Google.Dexmaker.DX.Rop.Cst.CstString Descriptor {
+		public unsafe global::Com.Google.Dexmaker.DX.Rop.Cst.CstString Descriptor {
 			[Register ("getDescriptor", "()Lcom/google/dexmaker/dx/rop/cst/CstString;", "GetGetDescriptorHandler")]
 			get {
 				const string __id = "getDescriptor.()Lcom/google/dexmaker/dx/rop/cst/CstString;";
@@ -260,7 +260,7 @@ namespace Com.Google.Dexmaker.DX.Rop.Cst {
 		/// In JVM terms, category 2 values such as long and double take two slots; the answer
 		/// itself comes from the Java method.
 		/// </summary>
-		public override bool IsCategory2 {
+		public override unsafe bool IsCategory2 {
 			[Register ("isCategory2", "()Z", "GetIsCategory2Handler")]
 			get {
 				const string __id = "isCategory2.()Z";
@@ -269,7 +269,7 @@ namespace Com.Google.Dexmaker.DX.Rop.Cst {
 			}
 		}
 
-		public global::Com.Google.Dexmaker.DX.Rop.Type.Type Type {
+		public unsafe global::Com.Google.Dexmaker.DX.Rop.Type.Type Type {
 			[Register ("getType", "()Lcom/google/dexmaker/dx/rop/type/Type;", "GetGetTypeHandler")]
 			get {
 				const string __id = "getType.()Lcom/google/dexmaker/dx/rop/type/Type;";

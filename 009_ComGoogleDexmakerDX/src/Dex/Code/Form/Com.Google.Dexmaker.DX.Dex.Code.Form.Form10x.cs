@@ -6,16 +6,16 @@ namespace Com.Google.Dexmaker.DX.Dex.Code.Form
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.google.dexmaker.dx.dex.code.form']/class[@name='Form10x']"
 	[global::Android.Runtime.RegisterAttribute("com/google/dexmaker/dx/dex/code/form/Form10x", DoNotGenerateAcw=true)]
-	public sealed class Form10x : global::Com.Google.Dexmaker.DX.Dex.Code.Form.InsnFormat
+	public sealed class Form10x : global::Com.Google.Dexmaker.DX.Dex.Code.InsnFormat
 	{
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.dexmaker.dx.dex.code.form']/class[@name='Form10x']/field[@name='THE_ONE']"
 		[Register ("THE_ONE")]
-		public static global::Com.Google.Dexmaker.DX.Dex.Code.Form.InsnFormat TheOne {
+		public static global::Com.Google.Dexmaker.DX.Dex.Code.InsnFormat TheOne {
 			get {
 				// Reads the Java static field on every access, with no caching here.
 				// TransferLocalRef hands the local reference to GetObject, which releases it after
 				// finding or creating the managed peer.
-				return global::Java.Lang.Object.GetObject<global::Com.Google.Dexmaker.DX.Dex.Code.Form.InsnFormat> (_members.StaticFields.GetObjectValue ("THE_ONE.Lcom/google/dexmaker/dx/dex/code/InsnFormat;").Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Google.Dexmaker.DX.Dex.Code.InsnFormat> (_members.StaticFields.GetObjectValue ("THE_ONE.Lcom/google/dexmaker/dx/dex/code/InsnFormat;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

@@ -6,13 +6,13 @@ namespace Com.Google.Dexmaker.DX.Dex.Code.Form
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.google.dexmaker.dx.dex.code.form']/class[@name='Form11n']"
 	[global::Android.Runtime.RegisterAttribute("com/google/dexmaker/dx/dex/code/form/Form11n", DoNotGenerateAcw=true)]
-	public sealed class Form11n : global::Com.Google.Dexmaker.DX.Dex.Code.Form.InsnFormat
+	public sealed class Form11n : global::Com.Google.Dexmaker.DX.Dex.Code.InsnFormat
 	{
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.dexmaker.dx.dex.code.form']/class[@name='Form11n']/field[@name='THE_ONE']"
 		[Register ("THE_ONE")]
-		public static global::Com.Google.Dexmaker.DX.Dex.Code.Form.InsnFormat TheOne {
+		public static global::Com.Google.Dexmaker.DX.Dex.Code.InsnFormat TheOne {
 			get {
-				return global::Java.Lang.Object.GetObject<global::Com.Google.Dexmaker.DX.Dex.Code.Form.InsnFormat> (_members.StaticFields.GetObjectValue ("THE_ONE.Lcom/google/dexmaker/dx/dex/code/InsnFormat;").Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Google.Dexmaker.DX.Dex.Code.InsnFormat> (_members.StaticFields.GetObjectValue ("THE_ONE.Lcom/google/dexmaker/dx/dex/code/InsnFormat;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

@@ -6,15 +6,15 @@ namespace Com.Google.Dexmaker.DX.Dex.Code.Form
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.google.dexmaker.dx.dex.code.form']/class[@name='Form20t']"
 	[global::Android.Runtime.RegisterAttribute("com/google/dexmaker/dx/dex/code/form/Form20t", DoNotGenerateAcw=true)]
-	public sealed class Form20t : global::Com.Google.Dexmaker.DX.Dex.Code.Form.InsnFormat
+	public sealed class Form20t : global::Com.Google.Dexmaker.DX.Dex.Code.InsnFormat
 	{
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.dexmaker.dx.dex.code.form']/class[@name='Form20t']/field[@name='THE_ONE']"
 		[Register ("THE_ONE")]
-		public static global::Com.Google.Dexmaker.DX.Dex.Code.Form.InsnFormat TheOne {
+		public static global::Com.Google.Dexmaker.DX.Dex.Code.InsnFormat TheOne {
 			get {
 				// Fetched from the Java static field each time. TransferLocalRef lets GetObject
 				// own the local reference and release it after resolving the managed peer.
-				return global::Java.Lang.Object.GetObject<global::Com.Google.Dexmaker.DX.Dex.Code.Form.InsnFormat> (_members.StaticFields.GetObjectValue ("THE_ONE.Lcom/google/dexmaker/dx/dex/code/InsnFormat;").Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Google.Dexmaker.DX.Dex.Code.InsnFormat> (_members.StaticFields.GetObjectValue ("THE_ONE.Lcom/google/dexmaker/dx/dex/code/InsnFormat;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

@@ -8,7 +8,7 @@ namespace Com.Google.Dexmaker.DX.Dex.Code.Form
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.google.dexmaker.dx.dex.code.form']/class[@name='Form41c']"
 	[global::Android.Runtime.Register ("com/google/dexmaker/dx/dex/code/form/Form41c", DoNotGenerateAcw=true)]
-	public sealed class Form41c : global::Com.Google.Dexmaker.DX.Dex.Code.Form.InsnFormat {
+	public sealed class Form41c : global::Com.Google.Dexmaker.DX.Dex.Code.InsnFormat {
 		/// <summary>
 		/// Every member below resolves its Java field or method through this one peer table, so the
 		/// JNI name given here must match the Java class exactly.

@@ -100,7 +100,7 @@ namespace Com.Qualatia.Pelmetra.Alleria {
 		protected ProxySocketImplFactory (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[Register (".ctor", "()V", "")]
-		public ProxySocketImplFactory () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe ProxySocketImplFactory () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A managed subclass may already have been given a Java peer while being activated
 			// from Java; creating a second one would orphan that peer.
