@@ -2,7 +2,6 @@ using System;
 using Android.Runtime;
 
 namespace Com.Velbevan.Gnssserver {
-	[global::Android.Runtime.Register ("com/velbevan/gnssserver/IReceiverListener$Stub", DoNotGenerateAcw=true)]
 	abstract public partial class ReceiverListenerStub : global::Android.OS.Binder, global::Com.Velbevan.Gnssserver.IReceiverListener, global::Android.OS.IInterface, global::Android.Runtime.IJavaObject, global::System.IDisposable
 
 	{

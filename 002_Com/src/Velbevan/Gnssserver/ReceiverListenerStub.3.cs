@@ -4,7 +4,6 @@ using Android.Runtime;
 
 namespace Com.Velbevan.Gnssserver
 {
-    [Register("com/velbevan/gnssserver/IReceiverListener$Stub", DoNotGenerateAcw = true)]
     public abstract partial class ReceiverListenerStub : Binder, IReceiverListener
     {
         private static void n_GetIoData_Lcom_velbevan_gnssserver_gnss_data_receiver_GnssDataConfigList_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
@@ -14,7 +13,6 @@ namespace Com.Velbevan.Gnssserver
             __this.GetIoData(p0);
         }
 
-        private static Delegate cb_getIoEnable_arrayZ;
         private static Delegate GetGetIoEnable_arrayZHandler()
         {
             if (cb_getIoEnable_arrayZ == null)
@@ -31,7 +29,6 @@ namespace Com.Velbevan.Gnssserver
                 JNIEnv.CopyArray (p0, native_p0);
         }
 
-        private static Delegate cb_getMagnetometerInfo_Lcom_velbevan_gnssserver_gnss_data_receiver_MagnetometerInfo_;
         private static Delegate GetGetMagnetometerInfo_Lcom_velbevan_gnssserver_gnss_data_receiver_MagnetometerInfo_Handler()
         {
             if (cb_getMagnetometerInfo_Lcom_velbevan_gnssserver_gnss_data_receiver_MagnetometerInfo_ == null)
@@ -46,7 +43,6 @@ namespace Com.Velbevan.Gnssserver
             __this.GetMagnetometerInfo(p0);
         }
 
-        private static Delegate cb_getModemAutoDial_Z;
         private static Delegate GetGetModemAutoDial_ZHandler()
         {
             if (cb_getModemAutoDial_Z == null)
@@ -60,7 +56,6 @@ namespace Com.Velbevan.Gnssserver
             __this.GetModemAutoDial(p0);
         }
 
-        private static Delegate cb_getModemAutoDialParams_Lcom_velbevan_gnssserver_gnss_data_receiver_ModemDialParams_;
         private static Delegate GetGetModemAutoDialParams_Lcom_velbevan_gnssserver_gnss_data_receiver_ModemDialParams_Handler()
         {
             if (cb_getModemAutoDialParams_Lcom_velbevan_gnssserver_gnss_data_receiver_ModemDialParams_ == null)
@@ -75,7 +70,6 @@ namespace Com.Velbevan.Gnssserver
             __this.GetModemAutoDialParams(p0);
         }
 
-        private static Delegate cb_getModemAutoPowerOn_Z;
         private static Delegate GetGetModemAutoPowerOn_ZHandler()
         {
             if (cb_getModemAutoPowerOn_Z == null)
@@ -89,7 +83,6 @@ namespace Com.Velbevan.Gnssserver
             __this.GetModemAutoPowerOn(p0);
         }
         
-        private static Delegate cb_getModemBandMode_Lcom_velbevan_gnssserver_gnss_data_receiver_ModemBandMode_;
         private static Delegate GetGetModemBandMode_Lcom_velbevan_gnssserver_gnss_data_receiver_ModemBandMode_Handler()
         {
             if (cb_getModemBandMode_Lcom_velbevan_gnssserver_gnss_data_receiver_ModemBandMode_ == null)
@@ -104,7 +97,6 @@ namespace Com.Velbevan.Gnssserver
             __this.GetModemBandMode(p0);
         }
 
-        private static Delegate cb_getModemCommunicationMode_Lcom_velbevan_gnssserver_gnss_data_receiver_ModemCommunicationMode_;
         private static Delegate GetGetModemCommunicationMode_Lcom_velbevan_gnssserver_gnss_data_receiver_ModemCommunicationMode_Handler()
         {
             if (cb_getModemCommunicationMode_Lcom_velbevan_gnssserver_gnss_data_receiver_ModemCommunicationMode_ == null)
@@ -119,7 +111,6 @@ namespace Com.Velbevan.Gnssserver
             __this.GetModemCommunicationMode(p0);
         }
 
-        private static Delegate cb_getModemDialStatus_Lcom_velbevan_gnssserver_gnss_data_receiver_ModemDialStatus_;
         private static Delegate GetGetModemDialStatus_Lcom_velbevan_gnssserver_gnss_data_receiver_ModemDialStatus_Handler()
         {
             if (cb_getModemDialStatus_Lcom_velbevan_gnssserver_gnss_data_receiver_ModemDialStatus_ == null)
@@ -134,7 +125,6 @@ namespace Com.Velbevan.Gnssserver
             __this.GetModemDialStatus(p0);
         }
 
-        private static Delegate cb_getModemPowerStatus_Lcom_velbevan_gnssserver_gnss_data_receiver_PowerStatus_;
         private static Delegate GetGetModemPowerStatus_Lcom_velbevan_gnssserver_gnss_data_receiver_PowerStatus_Handler()
         {
             if (cb_getModemPowerStatus_Lcom_velbevan_gnssserver_gnss_data_receiver_PowerStatus_ == null)
@@ -149,7 +139,6 @@ namespace Com.Velbevan.Gnssserver
             __this.GetModemPowerStatus(p0);
         }
 
-        private static Delegate cb_getModemSignal_Lcom_velbevan_gnssserver_gnss_data_receiver_ModemSignal_;
         private static Delegate GetGetModemSignal_Lcom_velbevan_gnssserver_gnss_data_receiver_ModemSignal_Handler()
         {
             if (cb_getModemSignal_Lcom_velbevan_gnssserver_gnss_data_receiver_ModemSignal_ == null)
@@ -164,7 +153,6 @@ namespace Com.Velbevan.Gnssserver
             __this.GetModemSignal(p0);
         }
 
-        private static Delegate cb_getNmeaOutputList_arrayLcom_velbevan_gnssserver_gnss_data_receiver_NmeaData_;
         private static Delegate GetGetNmeaOutputList_arrayLcom_velbevan_gnssserver_gnss_data_receiver_NmeaData_Handler()
         {
             if (cb_getNmeaOutputList_arrayLcom_velbevan_gnssserver_gnss_data_receiver_NmeaData_ == null)
@@ -181,7 +169,6 @@ namespace Com.Velbevan.Gnssserver
                 JNIEnv.CopyArray (p0, native_p0);
         }
 
-        private static Delegate cb_getPosDataFrequency_Lcom_velbevan_gnssserver_gnss_data_receiver_DataFrequency_;
         private static Delegate GetGetPosDataFrequency_Lcom_velbevan_gnssserver_gnss_data_receiver_DataFrequency_Handler()
         {
             if (cb_getPosDataFrequency_Lcom_velbevan_gnssserver_gnss_data_receiver_DataFrequency_ == null)
@@ -196,7 +183,6 @@ namespace Com.Velbevan.Gnssserver
             __this.GetPosDataFrequency(p0);
         }
 
-        private static Delegate cb_getPositionEx_Lcom_velbevan_gnssserver_gnss_data_receiver_PositionInfo_Lcom_velbevan_gnssserver_gnss_data_receiver_Course_;
         private static Delegate GetGetPositionEx_Lcom_velbevan_gnssserver_gnss_data_receiver_PositionInfo_Lcom_velbevan_gnssserver_gnss_data_receiver_Course_Handler()
         {
             if (cb_getPositionEx_Lcom_velbevan_gnssserver_gnss_data_receiver_PositionInfo_Lcom_velbevan_gnssserver_gnss_data_receiver_Course_ == null)
@@ -212,7 +198,6 @@ namespace Com.Velbevan.Gnssserver
             __this.GetPositionEx(p0, p1);
         }
 
-        private static Delegate cb_getProjectionInfo_Lcom_velbevan_gnssserver_gnss_data_receiver_ProjectionInfo_;
         private static Delegate GetGetProjectionInfo_Lcom_velbevan_gnssserver_gnss_data_receiver_ProjectionInfo_Handler()
         {
             if (cb_getProjectionInfo_Lcom_velbevan_gnssserver_gnss_data_receiver_ProjectionInfo_ == null)
@@ -227,7 +212,6 @@ namespace Com.Velbevan.Gnssserver
             __this.GetProjectionInfo(p0);
         }
 
-        private static Delegate cb_getRadioAutoPowerOn_Z;
         private static Delegate GetGetRadioAutoPowerOn_ZHandler()
         {
             if (cb_getRadioAutoPowerOn_Z == null)
@@ -241,7 +225,6 @@ namespace Com.Velbevan.Gnssserver
             __this.GetRadioAutoPowerOn(p0);
         }
         
-        private static Delegate cb_getRadioChannelList_Lcom_velbevan_gnssserver_gnss_data_receiver_RadioChannelArray_;
         private static Delegate GetGetRadioChannelList_Lcom_velbevan_gnssserver_gnss_data_receiver_RadioChannelArray_Handler()
         {
             if (cb_getRadioChannelList_Lcom_velbevan_gnssserver_gnss_data_receiver_RadioChannelArray_ == null)
@@ -256,7 +239,6 @@ namespace Com.Velbevan.Gnssserver
             __this.GetRadioChannelList(p0);
         }
 
-        private static Delegate cb_getRadioInfo_Lcom_velbevan_gnssserver_gnss_data_receiver_RadioInfo_;
         private static Delegate GetGetRadioInfo_Lcom_velbevan_gnssserver_gnss_data_receiver_RadioInfo_Handler()
         {
             if (cb_getRadioInfo_Lcom_velbevan_gnssserver_gnss_data_receiver_RadioInfo_ == null)
@@ -271,7 +253,6 @@ namespace Com.Velbevan.Gnssserver
             __this.GetRadioInfo(p0);
         }
 
-        private static Delegate cb_getRadioPowerStatus_Lcom_velbevan_gnssserver_gnss_data_receiver_PowerStatus_;
         private static Delegate GetGetRadioPowerStatus_Lcom_velbevan_gnssserver_gnss_data_receiver_PowerStatus_Handler()
         {
             if (cb_getRadioPowerStatus_Lcom_velbevan_gnssserver_gnss_data_receiver_PowerStatus_ == null)
@@ -286,7 +267,6 @@ namespace Com.Velbevan.Gnssserver
             __this.GetRadioPowerStatus(p0);
         }
 
-        private static Delegate cb_getReceiverInfo_Lcom_velbevan_gnssserver_gnss_data_receiver_ReceiverInfo_;
         private static Delegate GetGetReceiverInfo_Lcom_velbevan_gnssserver_gnss_data_receiver_ReceiverInfo_Handler()
         {
             if (cb_getReceiverInfo_Lcom_velbevan_gnssserver_gnss_data_receiver_ReceiverInfo_ == null)
@@ -301,7 +281,6 @@ namespace Com.Velbevan.Gnssserver
             __this.GetReceiverInfo(p0);
         }
 
-        private static Delegate cb_getRegCode_Ljava_lang_String_;
         private static Delegate GetGetRegCode_Ljava_lang_String_Handler()
         {
             if (cb_getRegCode_Ljava_lang_String_ == null)
@@ -316,7 +295,6 @@ namespace Com.Velbevan.Gnssserver
             __this.GetRegCode(p0);
         }
 
-        private static Delegate cb_getSatelliteConstellations_I;
         private static Delegate GetGetSatelliteConstellations_IHandler()
         {
             if (cb_getSatelliteConstellations_I == null)
@@ -330,7 +308,6 @@ namespace Com.Velbevan.Gnssserver
             __this.GetSatelliteConstellations(p0);
         }
 
-        private static Delegate cb_getSatelliteInfos_arrayLcom_velbevan_gnssserver_gnss_data_SatelliteInfo_;
         private static Delegate GetGetSatelliteInfos_arrayLcom_velbevan_gnssserver_gnss_data_SatelliteInfo_Handler()
         {
             if (cb_getSatelliteInfos_arrayLcom_velbevan_gnssserver_gnss_data_SatelliteInfo_ == null)
@@ -347,7 +324,6 @@ namespace Com.Velbevan.Gnssserver
                 JNIEnv.CopyArray (p0, native_p0);
         }
 
-        private static Delegate cb_getSatelliteUsedNums_Lcom_velbevan_gnssserver_gnss_data_receiver_SatelliteNumber_;
         private static Delegate GetGetSatelliteUsedNums_Lcom_velbevan_gnssserver_gnss_data_receiver_SatelliteNumber_Handler()
         {
             if (cb_getSatelliteUsedNums_Lcom_velbevan_gnssserver_gnss_data_receiver_SatelliteNumber_ == null)
@@ -362,7 +338,6 @@ namespace Com.Velbevan.Gnssserver
             __this.GetSatelliteUsedNums(p0);
         }
 
-        private static Delegate cb_getSourceTable_Lcom_velbevan_gnssserver_gnss_data_receiver_DataSourceList_;
         private static Delegate GetGetSourceTable_Lcom_velbevan_gnssserver_gnss_data_receiver_DataSourceList_Handler()
         {
             if (cb_getSourceTable_Lcom_velbevan_gnssserver_gnss_data_receiver_DataSourceList_ == null)

@@ -138,14 +138,6 @@ public virtual unsafe void GetWifiStatus (global::Com.Velbevan.Gnssserver.Gnss.D
 	_members.InstanceMethods.InvokeVirtualVoidMethod ("getWifiStatus.(Lcom/velbevan/gnssserver/gnss/data/receiver/PowerStatus;)V", this, __args);
 }
 
-[Register ("getTransformInfo", "(Lcom/velbevan/gnssserver/gnss/data/receiver/TransformInfo;)V", "GetGetTransformInfo_Lcom_velbevan_gnssserver_gnss_data_receiver_TransformInfo_Handler")]
-public virtual unsafe void GetTransformInfo (global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.TransformInfo p0)
-{
-	JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-	__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-	_members.InstanceMethods.InvokeVirtualVoidMethod ("getTransformInfo.(Lcom/velbevan/gnssserver/gnss/data/receiver/TransformInfo;)V", this, __args);
-}
-
 		}
 	}
 }

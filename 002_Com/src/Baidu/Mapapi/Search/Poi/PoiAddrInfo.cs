@@ -29,7 +29,7 @@ namespace Com.Baidu.Mapapi.Search.Poi
 		}
 
 		[Register (".ctor", "()V", "")]
-		public PoiAddrInfo ()
+		public unsafe PoiAddrInfo ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skip creation when a Java instance is already attached to this peer.

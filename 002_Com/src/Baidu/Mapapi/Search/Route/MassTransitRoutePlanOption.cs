@@ -18,7 +18,7 @@ namespace Com.Baidu.Mapapi.Search.Route
 		[global::Android.Runtime.Register ("com/baidu/mapapi/search/route/MassTransitRoutePlanOption$TacticsIntercity", DoNotGenerateAcw=true)]
 		public sealed class TacticsIntercity : global::Java.Lang.Enum {
 
-		public int Int {
+		public unsafe int Int {
 			[global::Android.Runtime.Register ("getInt", "()I", "GetGetIntHandler")]
 			get  {
 				// The id joins the Java method name and its JNI signature. It is the key under
@@ -177,7 +177,7 @@ namespace Com.Baidu.Mapapi.Search.Route
 		[global::Android.Runtime.Register ("com/baidu/mapapi/search/route/MassTransitRoutePlanOption$TacticsIncity", DoNotGenerateAcw=true)]
 		public sealed class TacticsIncity : global::Java.Lang.Enum {
 
-		public int Int {
+		public unsafe int Int {
 			[global::Android.Runtime.Register ("getInt", "()I", "GetGetIntHandler")]
 			get  {
 				const string __id = "getInt.()I";
@@ -337,7 +337,7 @@ namespace Com.Baidu.Mapapi.Search.Route
 		[global::Android.Runtime.Register ("com/baidu/mapapi/search/route/MassTransitRoutePlanOption$TransTypeIntercity", DoNotGenerateAcw=true)]
 		public sealed class TransTypeIntercity : global::Java.Lang.Enum {
 
-		public int Int {
+		public unsafe int Int {
 			[global::Android.Runtime.Register ("getInt", "()I", "GetGetIntHandler")]
 			get  {
 				const string __id = "getInt.()I";

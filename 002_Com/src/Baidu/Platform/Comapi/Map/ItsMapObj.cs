@@ -1,7 +1,6 @@
 using System;
 using Android.Runtime;
 using Java.Interop;
-using Java.Util;
 
 namespace Com.Baidu.Platform.Comapi.Map
 {

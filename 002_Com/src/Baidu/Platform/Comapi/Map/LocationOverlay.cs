@@ -4,7 +4,6 @@ using Android.OS;
 using Android.Runtime;
 using Com.Baidu.Platform.Comjni.Map.Basemap;
 using Java.Interop;
-using Java.Util;
 
 namespace Com.Baidu.Platform.Comapi.Map
 {

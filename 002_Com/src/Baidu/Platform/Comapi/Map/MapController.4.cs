@@ -586,5 +586,15 @@ namespace Com.Baidu.Platform.Comapi.Map {
 			global::Android.OS.Bundle p0 = global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.InitMapResources (p0);
 		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.baidu.platform.comapi.map']/class[@name='MapController']/method[@name='initMapResources' and count(parameter)=1 and parameter[1][@type='android.os.Bundle']]"
+		[Register ("initMapResources", "(Landroid/os/Bundle;)V", "GetInitMapResources_Landroid_os_Bundle_Handler")]
+		public virtual unsafe void InitMapResources (global::Android.OS.Bundle p0)
+		{
+			const string __id = "initMapResources.(Landroid/os/Bundle;)V";
+			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
+			__args [0] = new global::Java.Interop.JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+		}
 	}
 }

@@ -481,6 +481,32 @@ namespace Com.Baidu.Platform.Comapi.Map {
 		/// Creates one engine listener implementor bound to this controller. It is only called when
 		/// the weak reference is empty or its target has been collected.
 		/// </summary>
+#pragma warning disable 0169
+		static Delegate GetSetEngineMsgListener_Lcom_baidu_platform_comapi_map_EngineMsgListener_Handler ()
+		{
+			if (cb_setEngineMsgListener_Lcom_baidu_platform_comapi_map_EngineMsgListener_ == null)
+				cb_setEngineMsgListener_Lcom_baidu_platform_comapi_map_EngineMsgListener_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetEngineMsgListener_Lcom_baidu_platform_comapi_map_EngineMsgListener_);
+			return cb_setEngineMsgListener_Lcom_baidu_platform_comapi_map_EngineMsgListener_;
+		}
+
+		static void n_SetEngineMsgListener_Lcom_baidu_platform_comapi_map_EngineMsgListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Baidu.Platform.Comapi.Map.MapController __this = global::Java.Lang.Object.GetObject<global::Com.Baidu.Platform.Comapi.Map.MapController> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Baidu.Platform.Comapi.Map.IEngineMsgListener p0 = global::Java.Lang.Object.GetObject<global::Com.Baidu.Platform.Comapi.Map.IEngineMsgListener> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.SetEngineMsgListener (p0);
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.baidu.platform.comapi.map']/class[@name='MapController']/method[@name='setEngineMsgListener' and count(parameter)=1 and parameter[1][@type='com.baidu.platform.comapi.map.EngineMsgListener']]"
+		[Register ("setEngineMsgListener", "(Lcom/baidu/platform/comapi/map/EngineMsgListener;)V", "GetSetEngineMsgListener_Lcom_baidu_platform_comapi_map_EngineMsgListener_Handler")]
+		public virtual unsafe void SetEngineMsgListener (global::Com.Baidu.Platform.Comapi.Map.IEngineMsgListener p0)
+		{
+			const string __id = "setEngineMsgListener.(Lcom/baidu/platform/comapi/map/EngineMsgListener;)V";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+		}
+
 		private global::Com.Baidu.Platform.Comapi.Map.IEngineMsgListenerImplementor __CreateIEngineMsgListenerImplementor ()
 		{
 			return new global::Com.Baidu.Platform.Comapi.Map.IEngineMsgListenerImplementor (this);

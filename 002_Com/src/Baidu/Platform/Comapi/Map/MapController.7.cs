@@ -15,6 +15,10 @@ namespace Com.Baidu.Platform.Comapi.Map {
 			/// </summary>
 			internal static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/baidu/platform/comapi/map/MapController$RecycleMemoryLevel", typeof (RecycleMemoryLevel));
 
+			internal RecycleMemoryLevel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+			{
+			}
+
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.baidu.platform.comapi.map']/class[@name='MapController.RecycleMemoryLevel']/method[@name='getLevel' and count(parameter)=0]"
 			public unsafe int Level {
 				[global::Android.Runtime.Register ("getLevel", "()I", "GetGetLevelHandler")]

@@ -9,7 +9,7 @@ namespace Com.Baidu.Platform.Comjni.Util
     // This class is obsoleted in this android platform
     [global::Android.Runtime.Register ("com/baidu/platform/comjni/util/JNIMD5", DoNotGenerateAcw=true)]
     [global::System.Obsolete ("This class is obsoleted in this android platform")]
-    public class JNIMD5 : global::Com.Baidu.Platform.Comjni.Util.JNIBaseApi {
+    public class JNIMD5 : global::Com.Baidu.Platform.Comjni.JNIBaseApi {
 
 		internal static new IntPtr class_ref {
 			get {
@@ -48,11 +48,11 @@ namespace Com.Baidu.Platform.Comjni.Util
 
 			// Creates the Java object for the runtime type, so a managed subclass gets its
 			// matching Java subclass.
-			global::Java.Interop.JniObjectReference __result = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType ());
+			global::Java.Interop.JniObjectReference __result = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
 			// The handle must be set before FinishCreateInstance, which runs the Java constructor
 			// against this peer.
 			SetHandle (__result.Handle,  global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance ("()V", this);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
         }
 		[Android.Runtime.Register ("EncodeUrlParamsValue", "(Ljava/lang/String;)Ljava/lang/String;", "")]
 		public static unsafe string EncodeUrlParamsValue (string p0)

@@ -559,6 +559,22 @@ namespace Com.Baidu.Platform.Comjni.Map.Basemap
 		}
 #pragma warning restore 0169
 
+		public virtual unsafe int MapLanguage {
+			[Register ("getMapLanguage", "()I", "GetGetMapLanguageHandler")]
+			get {
+				const string __id = "getMapLanguage.()I";
+				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
+				return __rm;
+			}
+			[Register ("setMapLanguage", "(I)V", "GetSetMapLanguage_IHandler")]
+			set {
+				const string __id = "setMapLanguage.(I)V";
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (value);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			}
+		}
+
 		static Delegate cb_GetMapRenderType;
 		static Delegate cb_getMapScene;
 		static Delegate cb_setMapScene_I;

@@ -6,7 +6,7 @@ using Java.Lang;
 
 namespace Com.Baidu.Platform.Comjni.Map.Basemap
 {
-	public partial class NABaseMap : global::Com.Baidu.Platform.Comjni.Map.Basemap.NativeComponent {
+	public partial class NABaseMap : global::Com.Baidu.Platform.Comjni.NativeComponent {
 
 		static void n_RemoveOneOverlayItem_Landroid_os_Bundle_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{

@@ -5,7 +5,7 @@ using Java.Interop;
 
 namespace Com.Baidu.Platform.Comjni.Map.Basemap {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.baidu.platform.comjni.map.basemap']/class[@name='NABaseMap']"
-	public partial class NABaseMap : global::Com.Baidu.Platform.Comjni.Map.Basemap.NativeComponent {
+	public partial class NABaseMap : global::Com.Baidu.Platform.Comjni.NativeComponent {
 
 		/// <summary>
 		/// The JNI runtime calls this connector once, when it binds "nativeRemoveOneOverlayItem" to

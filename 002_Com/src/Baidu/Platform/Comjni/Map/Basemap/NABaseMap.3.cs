@@ -1,13 +1,12 @@
 using Android.Runtime;
 using Java.Interop;
 using Java.Lang;
-using Java.Nio;
 using System;
 
 namespace Com.Baidu.Platform.Comjni.Map.Basemap
 {
     // Metadata.xml XPath class reference: path="/namespace[@name='com.baidu.platform.comjni.map.basemap']/class[@name='NABaseMap']"
-    public partial class NABaseMap : global::Com.Baidu.Platform.Comjni.Engine.NativeComponent
+    public partial class NABaseMap : global::Com.Baidu.Platform.Comjni.NativeComponent
     {
         // Metadata.xml XPath method reference: path="/namespace[@name='com.baidu.platform.comjni.map.basemap']/class[@name='NABaseMap']/method[@name='clearUniversalLayer' and count(parameter)=0]"
         [Register("clearUniversalLayer", "()V", "GetClearUniversalLayerHandler")]

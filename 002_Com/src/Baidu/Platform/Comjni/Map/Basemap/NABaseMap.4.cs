@@ -4,14 +4,8 @@ using Java.Interop;
 
 namespace Com.Baidu.Platform.Comjni.Map.Basemap
 {
-    public partial class NABaseMap : global::Com.Baidu.Platform.Comjni.Map.Basemap.NativeComponent {
+    public partial class NABaseMap : global::Com.Baidu.Platform.Comjni.NativeComponent {
 
-        /// <summary>
-        /// The delegate is held in a static field so it stays reachable while the Java side holds
-        /// the function pointer made from it. If it were collected, Java would call through a
-        /// dangling pointer.
-        /// </summary>
-        static Delegate cb_setMapStatusLimitsLevel_II;
 #pragma warning disable 0169
         /// <summary>
         /// This getter is found only by name, through the connector string in the Register
@@ -65,7 +59,6 @@ namespace Com.Baidu.Platform.Comjni.Map.Basemap
             return __rm;
         }
 
-        static Delegate cb_setMapTheme_ILandroid_os_Bundle_;
 #pragma warning disable 0169
         static Delegate GetSetMapTheme_ILandroid_os_Bundle_Handler ()
         {
@@ -99,7 +92,6 @@ namespace Com.Baidu.Platform.Comjni.Map.Basemap
             return __rm;
         }
 
-        static Delegate cb_setMapThemeScene_IILandroid_os_Bundle_;
 #pragma warning disable 0169
         static Delegate GetSetMapThemeScene_IILandroid_os_Bundle_Handler ()
         {
@@ -131,7 +123,6 @@ namespace Com.Baidu.Platform.Comjni.Map.Basemap
             return __rm;
         }
 
-        static Delegate cb_setMaxAndMinZoomLevel_Landroid_os_Bundle_;
 #pragma warning disable 0169
         static Delegate GetSetMaxAndMinZoomLevel_Landroid_os_Bundle_Handler ()
         {
@@ -165,7 +156,6 @@ namespace Com.Baidu.Platform.Comjni.Map.Basemap
             _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
         }
 
-        static Delegate cb_setNewMapStatus_Landroid_os_Bundle_;
 #pragma warning disable 0169
         static Delegate GetSetNewMapStatus_Landroid_os_Bundle_Handler ()
         {
@@ -193,7 +183,6 @@ namespace Com.Baidu.Platform.Comjni.Map.Basemap
             _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
         }
 
-        static Delegate cb_setRecommendPOIScene_I;
 #pragma warning disable 0169
         static Delegate GetSetRecommendPOIScene_IHandler ()
         {
@@ -219,7 +208,6 @@ namespace Com.Baidu.Platform.Comjni.Map.Basemap
             _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
         }
 
-        static Delegate cb_setStreetArrowShow_Z;
 #pragma warning disable 0169
         static Delegate GetSetStreetArrowShow_ZHandler ()
         {
@@ -247,7 +235,6 @@ namespace Com.Baidu.Platform.Comjni.Map.Basemap
             _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
         }
 
-        static Delegate cb_setStreetMarkerClickable_Ljava_lang_String_Z;
 #pragma warning disable 0169
         static Delegate GetSetStreetMarkerClickable_Ljava_lang_String_ZHandler ()
         {
@@ -287,7 +274,6 @@ namespace Com.Baidu.Platform.Comjni.Map.Basemap
             }
         }
 
-        static Delegate cb_setStyleMode_I;
 #pragma warning disable 0169
         static Delegate GetSetStyleMode_IHandler ()
         {
@@ -319,7 +305,6 @@ namespace Com.Baidu.Platform.Comjni.Map.Basemap
         /// SetStreetMarkerClickable. Swapping them changes the JNI signature and targets a
         /// different method.
         /// </summary>
-        static Delegate cb_setTargetStreetCustomMarkerVisibility_ZLjava_lang_String_;
 #pragma warning disable 0169
         static Delegate GetSetTargetStreetCustomMarkerVisibility_ZLjava_lang_String_Handler ()
         {
@@ -353,7 +338,6 @@ namespace Com.Baidu.Platform.Comjni.Map.Basemap
             }
         }
 
-        static Delegate cb_setTestSwitch_Z;
 #pragma warning disable 0169
         static Delegate GetSetTestSwitch_ZHandler ()
         {
@@ -383,7 +367,6 @@ namespace Com.Baidu.Platform.Comjni.Map.Basemap
             return __rm;
         }
 
-        static Delegate cb_setTrafficUGCData_Ljava_lang_String_;
 #pragma warning disable 0169
         static Delegate GetSetTrafficUGCData_Ljava_lang_String_Handler ()
         {
@@ -415,7 +398,6 @@ namespace Com.Baidu.Platform.Comjni.Map.Basemap
             }
         }
 
-        static Delegate cb_setUniversalFilter_Ljava_lang_String_;
 #pragma warning disable 0169
         static Delegate GetSetUniversalFilter_Ljava_lang_String_Handler ()
         {
@@ -448,7 +430,6 @@ namespace Com.Baidu.Platform.Comjni.Map.Basemap
             }
         }
 
-        static Delegate cb_showBaseIndoorMap_Z;
 #pragma warning disable 0169
         static Delegate GetShowBaseIndoorMap_ZHandler ()
         {
@@ -474,7 +455,6 @@ namespace Com.Baidu.Platform.Comjni.Map.Basemap
             _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
         }
 
-        static Delegate cb_showFootMarkGrid_ZLjava_lang_String_;
 #pragma warning disable 0169
         static Delegate GetShowFootMarkGrid_ZLjava_lang_String_Handler ()
         {
@@ -511,7 +491,6 @@ namespace Com.Baidu.Platform.Comjni.Map.Basemap
         /// Java overloads showHotMap, so each overload gets its own cached delegate, connector and
         /// signature string. The JNI signature suffix in each field name keeps them apart.
         /// </summary>
-        static Delegate cb_showHotMap_ZI;
 #pragma warning disable 0169
         static Delegate GetShowHotMap_ZIHandler ()
         {
@@ -542,7 +521,6 @@ namespace Com.Baidu.Platform.Comjni.Map.Basemap
         /// This second overload adds a trailing string, giving "(ZILjava/lang/String;)V". Sharing a
         /// delegate field with the two-argument form would register the wrong callback shape.
         /// </summary>
-        static Delegate cb_showHotMap_ZILjava_lang_String_;
 #pragma warning disable 0169
         static Delegate GetShowHotMap_ZILjava_lang_String_Handler ()
         {
@@ -583,7 +561,6 @@ namespace Com.Baidu.Platform.Comjni.Map.Basemap
         /// "J" in the signature is a Java long, so p0 travels as a full 64-bit value. Narrowing it
         /// to int would drop the upper 32 bits.
         /// </summary>
-        static Delegate cb_showLayers_JZ;
 #pragma warning disable 0169
         static Delegate GetShowLayers_JZHandler ()
         {
@@ -612,7 +589,6 @@ namespace Com.Baidu.Platform.Comjni.Map.Basemap
             _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
         }
 
-        static Delegate cb_showMistMap_ZLjava_lang_String_;
 #pragma warning disable 0169
         static Delegate GetShowMistMap_ZLjava_lang_String_Handler ()
         {
@@ -645,7 +621,6 @@ namespace Com.Baidu.Platform.Comjni.Map.Basemap
             }
         }
 
-        static Delegate cb_showParticleEffect_I;
 #pragma warning disable 0169
         static Delegate GetShowParticleEffect_IHandler ()
         {

@@ -6,7 +6,7 @@ namespace Com.Baidu.Platform.Comjni.Map.Basemap
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.baidu.platform.comjni.map.basemap']/class[@name='NABaseMap']"
 	[global::Android.Runtime.Register ("com/baidu/platform/comjni/map/basemap/NABaseMap", DoNotGenerateAcw=true)]
-	public partial class NABaseMap : global::Com.Baidu.Platform.Comjni.Map.NativeComponent
+	public partial class NABaseMap : global::Com.Baidu.Platform.Comjni.NativeComponent
 	{
 		/// <summary>
 		/// This is the JNI class handle shared by every instance. Callers must not delete it,

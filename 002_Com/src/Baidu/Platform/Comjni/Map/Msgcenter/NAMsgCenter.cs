@@ -6,7 +6,7 @@ namespace Com.Baidu.Platform.Comjni.Map.Msgcenter
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.baidu.platform.comjni.map.msgcenter']/class[@name='NAMsgCenter']"
     [global::Android.Runtime.Register("com/baidu/platform/comjni/map/msgcenter/NAMsgCenter", DoNotGenerateAcw = true)]
-    public class NAMsgCenter : global::Com.Baidu.Platform.Comjni.Base.JNIBaseApi
+    public class NAMsgCenter : global::Com.Baidu.Platform.Comjni.JNIBaseApi
     {
         internal static new IntPtr class_ref
         {

@@ -6,7 +6,7 @@ namespace Com.Baidu.Platform.Comjni.Map.Searchengine
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.baidu.platform.comjni.map.searchengine']/class[@name='NASearchEngine']"
     [global::Android.Runtime.Register("com/baidu/platform/comjni/map/searchengine/NASearchEngine", DoNotGenerateAcw = true)]
-    public class NASearchEngine : global::Com.Baidu.Platform.Comjni.Engine.NativeComponent
+    public class NASearchEngine : global::Com.Baidu.Platform.Comjni.NativeComponent
     {
         /// <summary>
         /// Created on first lookup and then cached. The Register attribute on Create names

@@ -3,8 +3,6 @@ using System.Runtime.CompilerServices;
 using Android.Runtime;
 using Java.Interop;
 using Java.Lang;
-using Java.Lang.Reflect;
-using Java.Util;
 
 namespace Com.Velbevan.Gnssserver.Gnss.Data.Device
 {

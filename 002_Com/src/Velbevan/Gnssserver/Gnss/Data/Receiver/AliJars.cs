@@ -564,7 +564,7 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver {
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/enum[@name='EnumGnssData']/method[@name='getValue' and count(parameter)=0]"
-        public int Value
+        public unsafe int Value
         {
             // This attribute ties the property getter to the Java getValue method; its name and
             // signature must match the Java declaration.

@@ -102,7 +102,7 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver {
 		}
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumRecordTimeLenght']/method[@name='getMinute' and count(parameter)=0]"
-		public int Minute {
+		public unsafe int Minute {
 			[Register ("getMinute", "()I", "GetGetMinuteHandler")]
 			get {
 				const string __id = "getMinute.()I";

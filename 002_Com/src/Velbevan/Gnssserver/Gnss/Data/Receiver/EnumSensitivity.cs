@@ -68,7 +68,7 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver {
 		}
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumSensitivity']/method[@name='getValue' and count(parameter)=0]"
-		public int Value {
+		public unsafe int Value {
 			[Register ("getValue", "()I", "GetGetValueHandler")]
 			get {
 				const string __id = "getValue.()I";

@@ -119,7 +119,7 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver {
 		protected ReceiverConstants (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public ReceiverConstants () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe ReceiverConstants () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle may already be set when the Java side created this object, so another Java
 			// instance is not allocated.

@@ -1,0 +1,32 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Baidu.Mapapi.Map {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.baidu.mapapi.map']/class[@name='Overlay']"
+	[global::Android.Runtime.Register ("com/baidu/mapapi/map/Overlay", DoNotGenerateAcw=true)]
+	public partial class Overlay : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/baidu/mapapi/map/Overlay", typeof (Overlay));
+
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected Overlay (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

@@ -1,0 +1,32 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Baidu.Platform.Comapi.Basestruct {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.baidu.platform.comapi.basestruct']/class[@name='GeoPoint']"
+	[global::Android.Runtime.Register ("com/baidu/platform/comapi/basestruct/GeoPoint", DoNotGenerateAcw=true)]
+	public partial class GeoPoint : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/baidu/platform/comapi/basestruct/GeoPoint", typeof (GeoPoint));
+
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected GeoPoint (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
