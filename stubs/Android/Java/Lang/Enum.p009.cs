@@ -5,7 +5,7 @@ using Android.Runtime;
 namespace Java.Lang
 {
 	[Register("java/lang/Enum", DoNotGenerateAcw = true)]
-	public abstract partial class Enum : Object, IComparable
+	public abstract partial class Enum : Object, IComparable, Java.IO.ISerializable
 	{
 		protected Enum(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 	}
