@@ -1,0 +1,11 @@
+using Com.Caltadex.App.Models;
+
+namespace Com.Caltadex.App.DAL
+{
+    /// <summary>
+    /// The surveys of the zones.
+    /// </summary>
+    public class SurveyInfoDao : BaseDao<SurveyInfoDao, SurveyInfo>
+    {
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using System.Threading.Tasks;
+using Com.Caltadex.App.Constant;
+
+namespace Com.Caltadex.App.DAL
+{
+    /// <summary>
+    /// Brings the construction tables of the signed-in user's database up to the current models
+    /// (each construction table joins this list with the DAO that stores it).
+    /// </summary>
+    public class UpdateConstructManager
+    {
+        internal static readonly Type[] Tables = { };
+
+        public Task<bool> Update()
+        {
+            return DataApp.UpgradeTables(DbEnum.Construct, Tables);
+        }
+    }
+}
