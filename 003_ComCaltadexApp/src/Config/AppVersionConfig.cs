@@ -1,0 +1,46 @@
+using System.Collections.Generic;
+using Com.Caltadex.App.Utils;
+using Xamarin.Forms.CaltadexMap;
+
+namespace Com.Caltadex.App.Config
+{
+    /// <summary>
+    /// The build's switches and the session's settings that many screens read.
+    /// </summary>
+    public static class AppVersionConfig
+    {
+        /// <summary>
+        /// In safety-test builds, going to the background logs the user out (App.OnSleep).
+        /// </summary>
+        public static bool IS_SAFETY_TEST_MODE = false;
+
+        /// <summary>
+        /// Set after a login, so the screens reload the user's data.
+        /// </summary>
+        public static bool IS_UPDATE_CUST_DATA = false;
+
+        /// <summary>
+        /// The user's survey area (UserDetails.Range): polygons of coordinates.
+        /// </summary>
+        public static List<List<Coordinate>> RANGE;
+
+        /// <summary>
+        /// The backend's address, "http://HostIP:HostPort", from the settings that the address
+        /// page (SetHttpAddressViewModel) writes, with that page's defaults while none are stored.
+        /// </summary>
+        public static string getHost()
+        {
+            string ip = SharedPreferencesProxy.GetInstance().GetFunc("HostIP");
+            string port = SharedPreferencesProxy.GetInstance().GetFunc("HostPort");
+            if (string.IsNullOrEmpty(ip))
+            {
+                ip = "172.16.13.133";
+            }
+            if (string.IsNullOrEmpty(port))
+            {
+                port = "22080";
+            }
+            return "http://" + ip + ":" + port;
+        }
+    }
+}
