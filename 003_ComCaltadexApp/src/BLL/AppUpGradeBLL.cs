@@ -1,5 +1,4 @@
 using System;
-using Com.Caltadex.App.Base;
 using Com.Caltadex.App.Config;
 using Com.Caltadex.App.DAL;
 using Com.Caltadex.App.Log;

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Com.Caltadex.App.CommonUtils;
 using Com.Caltadex.App.DAL;
-using Com.Caltadex.App.DBTables;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.Utils;
 

@@ -1,0 +1,93 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using Com.Caltadex.App.BLL;
+using Com.Caltadex.App.DAL;
+using Com.Caltadex.App.Models;
+using Com.Caltadex.App.Utils;
+using Xamarin.Forms;
+using Xunit;
+
+namespace Caltadex.Tests.Data
+{
+	public class DataLayerTests
+	{
+		/// <summary>The device's data folder, in a temp folder: only the two paths the DAL asks for.</summary>
+		public class DataFolder : DispatchProxy
+		{
+			public static readonly string Root = Path.Combine(Path.GetTempPath(), "caltadex-data-" + Path.GetRandomFileName());
+
+			protected override object Invoke(MethodInfo method, object[] args)
+			{
+				var path = method.Name == "GetAppDataRootPath" ? Root : Path.Combine((string)args[0], (string)args[1]);
+				Directory.CreateDirectory(path);
+				return path;
+			}
+		}
+
+		class AppContext : Android.Content.Context { }
+
+		public DataLayerTests()
+		{
+			Forms.Init(new AppContext(), null);
+			DependencyService.RegisterSingleton(DispatchProxy.Create<IDeviceEnvironment, DataFolder>());
+		}
+
+		static void Login(string userId)
+		{
+			UserBLL.GetInstance().CloseConnection(false);
+			UserBLL.GetInstance().InitLoginUser(userId);
+		}
+
+		[Fact]
+		public void LoginOpensTheUsersOwnDatabases()
+		{
+			Login("user1");
+			ZoneInfoDao.Instance().InsertAll(new List<ZoneInfo> { new ZoneInfo { Id = "z1", ProjectId = "p1" } });
+			Login("user2");
+
+			Assert.Empty(ZoneInfoDao.Instance().GetAll());
+			foreach (var user in new[] { "user1", "user2" })
+			{
+				Assert.True(File.Exists(Path.Combine(DataFolder.Root, "db", user, "surveydb.db3")));
+				Assert.True(File.Exists(Path.Combine(DataFolder.Root, "db", user, "configdb.db3")));
+			}
+			Login("user1");
+			Assert.Equal("p1", ZoneInfoDao.Instance(Com.Caltadex.App.Constant.DbEnum.Search).Get("z1").ProjectId);
+		}
+
+		[Fact]
+		public void DaoStoresReadsUpdatesAndDeletesByColumn()
+		{
+			Login("user3");
+			var dao = CellModelInfoForZoneDao.Instance();
+			dao.InsertAll(new List<CellModelInfoForZone>
+			{
+				new CellModelInfoForZone { MainId = "z1", Key = "NAME", FormValue = "line 1" },
+				new CellModelInfoForZone { MainId = "z1", Key = "LOCK_FLAG", FormValue = "0" },
+				new CellModelInfoForZone { MainId = "z2", Key = "NAME", FormValue = "line 2" },
+			});
+
+			Assert.Equal(3, dao.GetByColumnValue("MainId", new List<string> { "z1", "z2" }).Count);
+			dao.UpdateAllByColumnValue("FormValue", "1", "MainId", new List<string> { "z1" }, "Key='LOCK_FLAG'");
+			Assert.Equal(new[] { "1", "line 1" }, dao.GetByColumnValue("MainId", "z1").Select(x => x.FormValue).OrderBy(x => x));
+
+			dao.DeleteByColumnValues("MainId", new List<string> { "z1" });
+			Assert.Equal("line 2", dao.GetAll().Single().FormValue);
+		}
+
+		[Fact]
+		public void ZoneRowsConvertToAZoneDetail()
+		{
+			ZoneInfoDetail detail = new List<CellModelInfoForZone>
+			{
+				new CellModelInfoForZone { MainId = "z1", Key = "ID", FormValue = "z1" },
+				new CellModelInfoForZone { MainId = "z1", Key = "NAME", FormValue = "line 1" },
+				new CellModelInfoForZone { MainId = "z1", Key = "LOCK_FLAG", FormValue = "1" },
+			};
+
+			Assert.Equal(("z1", "z1", "line 1", "1"), (detail.MainId, detail.ProjectId, detail.ProjectName, detail.LockFlag));
+		}
+	}
+}
