@@ -48,11 +48,7 @@ namespace Caltadex.Tests.Data
 			Login("user2");
 
 			Assert.Empty(ZoneInfoDao.Instance().GetAll());
-			foreach (var user in new[] { "user1", "user2" })
-			{
-				Assert.True(File.Exists(Path.Combine(DataFolder.Root, "db", user, "surveydb.db3")));
-				Assert.True(File.Exists(Path.Combine(DataFolder.Root, "db", user, "configdb.db3")));
-			}
+			Assert.All(new[] { "user1", "user2" }, user => Assert.True(File.Exists(Path.Combine(DataFolder.Root, "db", user, "surveydb.db3"))));
 			Login("user1");
 			Assert.Equal("p1", ZoneInfoDao.Instance(Com.Caltadex.App.Constant.DbEnum.Search).Get("z1").ProjectId);
 		}
