@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Com.Caltadex.App.Constant;
-using Com.Caltadex.App.DAO;
 using Com.Caltadex.App.Models;
 
 namespace Com.Caltadex.ConstructApp.BLL

@@ -4,7 +4,6 @@ using Com.Caltadex.App.Extensions;
 using Com.Caltadex.App.UIControlViews;
 using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.CommonUtils;
-using Com.Caltadex.App.DAO;
 
 namespace Com.Caltadex.ConstructApp.BLL
 {

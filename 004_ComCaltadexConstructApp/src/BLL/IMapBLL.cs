@@ -6,7 +6,6 @@ using Com.Caltadex.App.Extensions;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.CommonUtils;
-using Com.Caltadex.App.DAO;
 
 namespace Com.Caltadex.ConstructApp.BLL
 {

@@ -1,6 +1,5 @@
 using Com.Caltadex.App.CommonUtils;
 using Com.Caltadex.App.Constant;
-using Com.Caltadex.App.DAO;
 using Com.Caltadex.App.Models;
 using System.Collections.Generic;
 

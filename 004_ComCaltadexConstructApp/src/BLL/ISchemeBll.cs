@@ -1,5 +1,4 @@
 using JaltaTor.Constant;
-using JaltaTor.DAL;
 using JaltaTor.Response;
 using Com.Caltadex.App.Models;
 using System.Collections.Generic;

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using JaltaTor.DAL;
 using Com.Caltadex.App.Models;
 using Newtonsoft.Json.Linq;
 

@@ -1,4 +1,3 @@
-using JaltaTor.DAL;
 using Com.Caltadex.App.Models;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

@@ -1,4 +1,3 @@
-using JaltaTor.DAL;
 using Com.Caltadex.App.Models;
 using Newtonsoft.Json.Linq;
 using System.Collections.Generic;

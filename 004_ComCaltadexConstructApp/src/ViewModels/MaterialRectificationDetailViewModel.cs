@@ -4,7 +4,6 @@ using System.Collections.ObjectModel;
 using System.Text.RegularExpressions;
 using Com.Caltadex.App.CommonUtils;
 using Com.Caltadex.App.CrossModal;
-using Com.Caltadex.App.DataAccessModule.Dal.TableOptions;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.UIControlViews;
 using Com.Caltadex.App.UIWidget.AmapView;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Com.Caltadex.ConstructApp.BLL;
-using Com.Caltadex.ConstructApp.DAL;
 using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.Models;
 using Xamarin.Forms;

@@ -19,7 +19,6 @@ using System.Linq.Expressions;
 using Com.Caltadex.App.BnsCommand;
 using Com.Caltadex.App.Services;
 using Plugin.Connectivity;
-using Com.Caltadex.App.Dao;
 using Xamarin.Forms.CaltadexMap.Events;
 using Plugin.Connectivity.Abstractions;
 using Com.Caltadex.App.Pages;
