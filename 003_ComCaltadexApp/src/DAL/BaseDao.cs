@@ -42,6 +42,11 @@ namespace Com.Caltadex.App.DAL
         protected string TableName => Connection.GetMapping<T>().TableName;
 
         /// <summary>
+        /// The column that holds a row's owner.
+        /// </summary>
+        protected virtual string MainIdColumn => "MainId";
+
+        /// <summary>
         /// Rows whose column equals value; a list of values (not a string) matches any of them.
         /// </summary>
         public List<T> GetByColumnValue(string column, object value)
@@ -155,13 +160,13 @@ namespace Com.Caltadex.App.DAL
         }
 
         /// <summary>
-        /// Replaces the rows of these owners (MainId) with list.
+        /// Replaces the rows of these owners with list.
         /// </summary>
         public void FirstDeleteByMainIdListAndInsert(IEnumerable<string> mainIds, IEnumerable<T> list)
         {
             Connection.RunInTransaction(() =>
             {
-                DeleteByColumnValues("MainId", mainIds);
+                DeleteByColumnValues(MainIdColumn, mainIds);
                 InsertAll(list, false);
             });
         }

@@ -9,14 +9,36 @@ namespace Com.Caltadex.App.DAL
     /// </summary>
     public class CellModelForSurveyDao : BaseDao<CellModelForSurveyDao, CellModelInfoForZone>
     {
+        private const string SurveyRows = "SELECT * FROM \"CellModelInfoForZone\" WHERE \"MainId\" IN (SELECT \"Id\" FROM \"SurveyInfo\"";
+
+        public List<CellModelInfoForZone> GetAllSurveyInfoList()
+        {
+            return Query(SurveyRows + ")");
+        }
+
         /// <summary>
         /// The survey rows of the given zones (the forecast passes zone ids and looks each zone's
         /// survey up by its MainId).
         /// </summary>
         public List<CellModelInfoForZone> GetAllSurveyInfoListByIds(List<string> surveyIds)
         {
-            return Query($"SELECT * FROM \"CellModelInfoForZone\" WHERE \"MainId\" IN (SELECT \"Id\" FROM \"SurveyInfo\" WHERE \"ZoneId\" IN ({Marks(surveyIds.Count)}))",
-                surveyIds.Cast<object>().ToArray());
+            return Query(SurveyRows + $" WHERE \"ZoneId\" IN ({Marks(surveyIds.Count)}))", surveyIds.Cast<object>().ToArray());
+        }
+
+        /// <summary>
+        /// Sets the survey's Checked state (1 submitted, 2 approved).
+        /// </summary>
+        public int UpdateCheckedStateBySurveyId(int checkedState, string surveyId)
+        {
+            return Connection.Execute("UPDATE \"SurveyInfo\" SET \"Checked\" = ? WHERE \"Id\" = ?", checkedState, surveyId);
+        }
+
+        /// <summary>
+        /// Sets the value of the survey's row of that Key.
+        /// </summary>
+        public int UpdateValueByKey(string mainId, string key, string value)
+        {
+            return Connection.Execute("UPDATE \"CellModelInfoForZone\" SET \"FormValue\" = ? WHERE \"MainId\" = ? AND \"Key\" = ?", value, mainId, key);
         }
     }
 }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Com.Caltadex.App.Models;
 
 namespace Com.Caltadex.App.DAL
@@ -7,5 +8,20 @@ namespace Com.Caltadex.App.DAL
     /// </summary>
     public class CellModelInfoForProjectDao : BaseDao<CellModelInfoForProjectDao, CellModelInfoForProject>
     {
+        /// <summary>
+        /// Replaces the rows of these projects with list.
+        /// </summary>
+        public void FirstDeleteBySqlAndInsert(List<string> projectIds, List<CellModelInfoForProject> list)
+        {
+            FirstDeleteByMainIdListAndInsert(projectIds, list);
+        }
+
+        /// <summary>
+        /// Deletes the rows of projects that no zone belongs to any more.
+        /// </summary>
+        public int DelProjectCellModelContainsNoZone()
+        {
+            return Connection.Execute("DELETE FROM \"CellModelInfoForProject\" WHERE \"MainId\" NOT IN (SELECT \"ProjectId\" FROM \"ZoneInfo\" WHERE \"ProjectId\" IS NOT NULL)");
+        }
     }
 }

@@ -7,5 +7,12 @@ namespace Com.Caltadex.App.DAL
     /// </summary>
     public class ProjectInfoDao : BaseDao<ProjectInfoDao, ProjectInfo>
     {
+        /// <summary>
+        /// Deletes the projects that no zone belongs to any more.
+        /// </summary>
+        public int DelProjectInfoContainsNoZone()
+        {
+            return Connection.Execute("DELETE FROM \"ProjectInfo\" WHERE \"Id\" NOT IN (SELECT \"ProjectId\" FROM \"ZoneInfo\" WHERE \"ProjectId\" IS NOT NULL)");
+        }
     }
 }

@@ -9,6 +9,22 @@ namespace Com.Caltadex.App.DAL
     public class ZoneInfoDao : BaseDao<ZoneInfoDao, ZoneInfo>
     {
         /// <summary>
+        /// The zones that have a survey.
+        /// </summary>
+        public List<ZoneInfo> GetAllZoneInfoWithSurveyData()
+        {
+            return Query("SELECT * FROM \"ZoneInfo\" WHERE \"Id\" IN (SELECT \"ZoneId\" FROM \"SurveyInfo\")");
+        }
+
+        /// <summary>
+        /// The zones that have no survey yet.
+        /// </summary>
+        public List<ZoneInfo> GetZoneInfoSurveyDataNull()
+        {
+            return Query("SELECT * FROM \"ZoneInfo\" WHERE \"Id\" NOT IN (SELECT \"ZoneId\" FROM \"SurveyInfo\" WHERE \"ZoneId\" IS NOT NULL)");
+        }
+
+        /// <summary>
         /// Stores the forecast rows (FORCAST_TIME, FORCAST_INFO) of zones: each row replaces the
         /// value and label of the zone's row of that Key, or is added when the zone has none.
         /// </summary>

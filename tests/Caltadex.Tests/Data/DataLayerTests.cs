@@ -74,6 +74,21 @@ namespace Caltadex.Tests.Data
 		}
 
 		[Fact]
+		public void SurveyRowsAreFoundThroughTheirZone()
+		{
+			Login("user4");
+			SurveyInfoDao.Instance().InsertAll(new List<SurveyInfo> { new SurveyInfo { Id = "s1", ZoneId = "z1" } });
+			CellModelInfoForZoneDao.Instance().InsertAll(new List<CellModelInfoForZone>
+			{
+				new CellModelInfoForZone { MainId = "z1", Key = "NAME", FormValue = "line 1" },
+				new CellModelInfoForZone { MainId = "s1", Key = "STATE", FormValue = "5" },
+			});
+
+			Assert.Equal("5", CellModelInfoForZoneDao.Instance().GetSurvryCellListByZoneId("z1").Single().FormValue);
+			Assert.Equal("s1", CellModelForSurveyDao.Instance().GetAllSurveyInfoListByIds(new List<string> { "z1" }).Single().MainId);
+		}
+
+		[Fact]
 		public void ZoneRowsConvertToAZoneDetail()
 		{
 			ZoneInfoDetail detail = new List<CellModelInfoForZone>

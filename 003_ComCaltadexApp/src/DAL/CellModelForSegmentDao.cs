@@ -1,0 +1,11 @@
+using Com.Caltadex.App.Models;
+
+namespace Com.Caltadex.App.DAL
+{
+    /// <summary>
+    /// The field rows of segments.
+    /// </summary>
+    public class CellModelForSegmentDao : BaseDao<CellModelForSegmentDao, CellModelInfoForSegment>
+    {
+    }
+}
