@@ -12,7 +12,7 @@ namespace Com.Caltadex.App.DAL
     /// The signed-in user's local databases (SQLite), under db/{userId}/ of the device's data
     /// folder: the working database, which the survey and construction screens share (their DAOs
     /// reach the same rows under several DbEnum names), and the config database of the
-    /// typical-design libraries. Opened at login, closed at logout and when the app is destroyed.
+    /// typical-design libraries. Opened at login; closed at the next login and when the app ends.
     /// </summary>
     public static class DataApp
     {
