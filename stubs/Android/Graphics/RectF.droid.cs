@@ -1,0 +1,19 @@
+// Stand-in for Android's SDK (stubs/Android, see the README): android.graphics.RectF.
+using Android.Runtime;
+
+namespace Android.Graphics
+{
+	[Register("android/graphics/RectF", DoNotGenerateAcw = true)]
+	public partial class RectF : Java.Lang.Object
+	{
+		public RectF(float left, float top, float right, float bottom) { Left = left; Top = top; Right = right; Bottom = bottom; }
+
+		public float Left { get; set; }
+		public float Top { get; set; }
+		public float Right { get; set; }
+		public float Bottom { get; set; }
+
+		public float Width() => Right - Left;
+		public float Height() => Bottom - Top;
+	}
+}
