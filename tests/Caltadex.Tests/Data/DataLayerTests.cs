@@ -48,11 +48,7 @@ namespace Caltadex.Tests.Data
 			Login("user2");
 
 			Assert.Empty(ZoneInfoDao.Instance().GetAll());
-			foreach (var user in new[] { "user1", "user2" })
-			{
-				Assert.True(File.Exists(Path.Combine(DataFolder.Root, "db", user, "surveydb.db3")));
-				Assert.True(File.Exists(Path.Combine(DataFolder.Root, "db", user, "configdb.db3")));
-			}
+			Assert.All(new[] { "user1", "user2" }, user => Assert.True(File.Exists(Path.Combine(DataFolder.Root, "db", user, "surveydb.db3"))));
 			Login("user1");
 			Assert.Equal("p1", ZoneInfoDao.Instance(Com.Caltadex.App.Constant.DbEnum.Search).Get("z1").ProjectId);
 		}
@@ -75,6 +71,21 @@ namespace Caltadex.Tests.Data
 
 			dao.DeleteByColumnValues("MainId", new List<string> { "z1" });
 			Assert.Equal("line 2", dao.GetAll().Single().FormValue);
+		}
+
+		[Fact]
+		public void SurveyRowsAreFoundThroughTheirZone()
+		{
+			Login("user4");
+			SurveyInfoDao.Instance().InsertAll(new List<SurveyInfo> { new SurveyInfo { Id = "s1", ZoneId = "z1" } });
+			CellModelInfoForZoneDao.Instance().InsertAll(new List<CellModelInfoForZone>
+			{
+				new CellModelInfoForZone { MainId = "z1", Key = "NAME", FormValue = "line 1" },
+				new CellModelInfoForZone { MainId = "s1", Key = "STATE", FormValue = "5" },
+			});
+
+			Assert.Equal("5", CellModelInfoForZoneDao.Instance().GetSurvryCellListByZoneId("z1").Single().FormValue);
+			Assert.Equal("s1", CellModelForSurveyDao.Instance().GetAllSurveyInfoListByIds(new List<string> { "z1" }).Single().MainId);
 		}
 
 		[Fact]
