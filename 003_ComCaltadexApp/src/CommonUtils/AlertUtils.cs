@@ -1,5 +1,3 @@
-using Com.Caltadex.App.Constant;
-using Com.Caltadex.App.Models;
 using Com.Caltadex.App.Utils;
 using Xamarin.Forms;
 

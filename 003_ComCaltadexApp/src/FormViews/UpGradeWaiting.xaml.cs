@@ -5,7 +5,6 @@ using Com.Caltadex.App.Utils;
 
 namespace Com.Caltadex.App.FormViews
 {
-    [XamlFilePath("FormViews\\AppUpGrade\\UpGradeWaiting.xaml")]
     public partial class UpGradeWaiting : BaseContentPage
     {
         public UpGradeWaiting()

@@ -1,10 +1,8 @@
 using System;
 using System.Threading.Tasks;
 using Com.Caltadex.App.BLL;
-using Com.Caltadex.App.Dialogs;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.Utils;
-using Com.Caltadex.App.Common.Utils;
 using Newtonsoft.Json.Linq;
 
 namespace Com.Caltadex.App.HttpClients

@@ -1,6 +1,5 @@
 using Com.Caltadex.App.CommonUtils;
 using Com.Caltadex.App.Constant;
-using Com.Caltadex.App.Exceptions;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.Utils;
 using Newtonsoft.Json.Linq;

@@ -2,7 +2,6 @@ using System;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using Com.Caltadex.App.BLL;
-using Com.Caltadex.App.Common.Utils;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.Utils;
 using Newtonsoft.Json;

@@ -1,7 +1,6 @@
 using Com.Caltadex.App.CommonUtils;
 using Xamarin.Forms;
 using Plugin.Connectivity;
-using Com.Caltadex.App.Exceptions;
 
 namespace Com.Caltadex.App.ViewModels
 {

@@ -40,7 +40,7 @@ namespace Com.Caltadex.App.ViewModels
             {
                 Username = SharedPreferencesProxy.GetInstance().GetFunc("Username"),
                 UserCode = SharedPreferencesProxy.GetInstance().SetSercurityString(psw),
-                IsISC = !SharedPreferencesProxy.GetInstance().GetFunc("IsISC").Equals("False"),
+                IsISC = !"False".Equals(SharedPreferencesProxy.GetInstance().GetFunc("IsISC")),
             };
             // Opening the login page drops the stored token, so no request uses the previous
             // session.

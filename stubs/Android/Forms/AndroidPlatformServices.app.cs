@@ -77,10 +77,8 @@ namespace Xamarin.Forms.Platform.Android
 			}), null, interval, Timeout.InfiniteTimeSpan);
 		}
 
-		/// <summary>Ends the activity (FinishActivity, written with the Activity stand-in).</summary>
-		public void QuitApplication() => FinishActivity();
-
-		partial void FinishActivity();
+		/// <summary>Ends the activity that Forms.Init was given.</summary>
+		public void QuitApplication() => (Forms.Context as global::Android.App.Activity)?.Finish();
 
 		/// <summary>There are no native views to measure.</summary>
 		public SizeRequest GetNativeSize(VisualElement view, double widthConstraint, double heightConstraint) => new SizeRequest(new Size(0, 0));

@@ -1,7 +1,6 @@
 using System;
-using Com.Caltadex.App.Constant;
 
-namespace Com.Caltadex.App.Models
+namespace Com.Caltadex.App.CommonUtils
 {
     /// <summary>
     /// An alert to show (AlertUtils.DisplayAlert); one with no message shows nothing.

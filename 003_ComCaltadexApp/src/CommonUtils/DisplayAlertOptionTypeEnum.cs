@@ -1,4 +1,4 @@
-namespace Com.Caltadex.App.Constant
+namespace Com.Caltadex.App.CommonUtils
 {
     /// <summary>
     /// The buttons of an alert (DisplayAlertOptionModel): OK and the one-button kinds show one

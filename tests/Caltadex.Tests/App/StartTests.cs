@@ -1,0 +1,158 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Threading;
+using System.Threading.Tasks;
+using Intent = Android.Content.Intent;
+using Android.OS;
+using Com.Caltadex.App.FormViews;
+using Com.Caltadex.App.Utils;
+using Com.Caltadex.App.ViewModels;
+using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
+using Xunit;
+
+// Forms keeps its platform services (DependencyService, Application.Current) for the whole process.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Caltadex.Tests.App
+{
+	public class StartTests
+	{
+		/// <summary>The program's start: Forms on the host stand-in, then the app (as MainActivity does).</summary>
+		public class HostActivity : FormsApplicationActivity
+		{
+			protected override void OnCreate(Bundle savedInstanceState)
+			{
+				base.OnCreate(savedInstanceState);
+				Forms.Init(this, savedInstanceState);
+				LoadApplication(new Com.Caltadex.App.App());
+			}
+		}
+
+		/// <summary>The device's settings, in memory.</summary>
+		class Preferences : ISharedPreferences
+		{
+			readonly Dictionary<string, string> values = new Dictionary<string, string>();
+			public string GetFunc(string key) => values.TryGetValue(key, out var v) ? v : null;
+			public void SetFunc(string value, string key) => values[key] = value;
+			public void RemoveFunc(string key) => values.Remove(key);
+			public IntPtr SetSercurityString(string str) => Marshal.StringToBSTR(str);
+			public string GetSercurityString(IntPtr intPtr) => Marshal.PtrToStringBSTR(intPtr);
+		}
+
+		/// <summary>The device: version 1.0.0, its folders under a temp folder; its toasts are kept.</summary>
+		public class Device : DispatchProxy
+		{
+			public static readonly List<string> Toasts = new List<string>();
+			public static readonly string Root = Path.Combine(Path.GetTempPath(), "caltadex-app-" + Path.GetRandomFileName());
+
+			protected override object Invoke(MethodInfo method, object[] args)
+			{
+				switch (method.Name)
+				{
+					case "GetAppNature": return new AppInfo { VersionName = "1.0.0" };
+					case "GetDeviceNature": return new DeviceInfo { Model = "stand-in", Version = "10" };
+					case "ToastShow": lock (Toasts) Toasts.Add((string)args[0]); return null;
+					case "GetAppDataRootPath": return Directory.CreateDirectory(Root).FullName;
+					case "GetPathFromInput": return Directory.CreateDirectory(Path.Combine((string)args[0], (string)args[1])).FullName;
+					case "GetAppConfigPath": return Path.Combine(Directory.CreateDirectory(Path.Combine(Root, "serialize")).FullName, (string)args[0]);
+					default: return method.ReturnType.IsValueType && method.ReturnType != typeof(void) ? Activator.CreateInstance(method.ReturnType) : null;
+				}
+			}
+		}
+
+		readonly Preferences preferences = new Preferences();
+
+		public StartTests()
+		{
+			Forms.Init(null, null);
+			DependencyService.RegisterSingleton<ISharedPreferences>(preferences);
+			DependencyService.RegisterSingleton(DispatchProxy.Create<IAppNature, Device>());
+			DependencyService.RegisterSingleton(DispatchProxy.Create<IDeviceEnvironment, Device>());
+			DependencyService.RegisterSingleton(DispatchProxy.Create<Com.Caltadex.App.CrossModal.IModalView, Device>());
+			// The backend's address (the settings page's HostIP/HostPort): a loopback port that refuses.
+			preferences.SetFunc("127.0.0.1", "HostIP");
+			preferences.SetFunc(FreePort().ToString(), "HostPort");
+			Com.Caltadex.App.App.isPushPage = false;
+			Com.Caltadex.App.App.isConfigFinished = false;
+			BeanFactory.Instance().ClearBean();
+		}
+
+		static int FreePort()
+		{
+			var listener = new TcpListener(IPAddress.Loopback, 0);
+			listener.Start();
+			int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+			listener.Stop();
+			return port;
+		}
+
+		static T OnMain<T>(Func<T> func)
+		{
+			var done = new TaskCompletionSource<T>();
+			Looper.MainLooper.Post(() => { try { done.SetResult(func()); } catch (Exception e) { done.SetException(e); } });
+			return done.Task.Result;
+		}
+
+		static T WaitForPage<T>() where T : Page
+		{
+			for (var until = DateTime.Now.AddSeconds(30); DateTime.Now < until; Thread.Sleep(50))
+			{
+				var page = OnMain(() => (Xamarin.Forms.Application.Current?.MainPage as NavigationPage)?.CurrentPage as T);
+				if (page != null)
+					return page;
+			}
+			throw new TimeoutException("no " + typeof(T).Name);
+		}
+
+		static LoginPage StartAndEnter()
+		{
+			var system = new Android.App.Application();
+			system.StartActivity(new Intent(system, typeof(HostActivity)));
+			var intro = WaitForPage<IntroductoryPages>();
+			// The last slide's button enters the app.
+			OnMain(() =>
+			{
+				var slide = (View)((CarouselView)intro.Content).ItemTemplate.CreateContent();
+				((IButtonController)slide.LogicalChildren.OfType<Button>().Single()).SendClicked();
+				return 0;
+			});
+			return WaitForPage<LoginPage>();
+		}
+
+		[Fact]
+		public void TheAppStartsOnTheIntroductionAndEntersTheLoginPage()
+		{
+			Assert.NotNull(StartAndEnter());
+		}
+
+		[Fact]
+		public void AnEmptyUserNameIsRefusedWithoutARequest()
+		{
+			var login = StartAndEnter();
+			var server = new TcpListener(IPAddress.Loopback, 0);
+			server.Start();
+			preferences.SetFunc(((IPEndPoint)server.LocalEndpoint).Port.ToString(), "HostPort");
+			lock (Device.Toasts) Device.Toasts.Clear();
+
+			OnMain(() =>
+			{
+				login.FindByName<Entry>("userName").Text = "";
+				login.FindByName<Entry>("userCode").Text = "Caltadex#2025";
+				((IButtonController)login.FindByName<Button>("loginButton")).SendClicked();
+				return 0;
+			});
+			Thread.Sleep(500);
+
+			Assert.Contains("用户名或密码不能为空", Device.Toasts);
+			Assert.False(server.Pending());
+			server.Stop();
+		}
+	}
+}
