@@ -26,6 +26,8 @@ namespace Com.Caltadex.App.Utils
 
         public void PushLoginPage() => Platform.PushLoginPage();
 
+        public string GetAppDataBaseFileName(string userId, Constant.DbEnum dbEnum) => Platform.GetAppDataBaseFileName(userId, dbEnum);
+
         public string GetPathFromInput(string prefixPathName, string inputPathName) => Platform.GetPathFromInput(prefixPathName, inputPathName);
 
         public void CopyConfigDb(Stream stream) => Platform.CopyConfigDb(stream);

@@ -12,6 +12,8 @@ namespace Com.Caltadex.App.Utils
 
         void PushLoginPage();
 
+        string GetAppDataBaseFileName(string userId, Constant.DbEnum dbEnum);
+
         string GetPathFromInput(string prefixPathName, string inputPathName);
 
         void CopyConfigDb(Stream stream);
