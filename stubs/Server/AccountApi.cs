@@ -34,7 +34,7 @@ namespace Caltadex.Server
                 ["province"] = (string)unit?["province"],
                 ["city"] = (string)unit?["city"],
                 ["county"] = (string)unit?["county"],
-                ["range"] = (string)user["range"],
+                ["range"] = user["range"]?.DeepClone(),
                 ["userRights"] = user["userRights"].DeepClone(),
             });
         }

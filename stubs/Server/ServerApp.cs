@@ -64,7 +64,7 @@ namespace Caltadex.Server
                     }
                     else if (needsToken && (call.User = store.UserOfToken(call.Field("Token"))) == null)
                     {
-                        reply = Fail(TOKEN_INVALID, "登录已失效，请重新登录");
+                        reply = Fail(TOKEN_INVALID, "账号信息已过期，请重新登录！");
                     }
                     else
                     {
