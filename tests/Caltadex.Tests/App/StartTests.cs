@@ -10,6 +10,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Intent = Android.Content.Intent;
 using Android.OS;
+using Com.Caltadex.App.CommonUtils;
 using Com.Caltadex.App.FormViews;
 using Com.Caltadex.App.Utils;
 using Com.Caltadex.App.ViewModels;
@@ -127,9 +128,21 @@ namespace Caltadex.Tests.App
 		}
 
 		[Fact]
-		public void TheAppStartsOnTheIntroductionAndEntersTheLoginPage()
+		public void TheAppStartsOnTheIntroductionLoadsItsDataAndEntersTheLoginPage()
 		{
-			Assert.NotNull(StartAndEnter());
+			int port = FreePort();
+			var server = Caltadex.Server.ServerApp.Start("http://127.0.0.1:" + port);
+			preferences.SetFunc(port.ToString(), "HostPort");
+			try
+			{
+				Assert.NotNull(StartAndEnter());
+				Assert.NotEmpty(MetaDataUtils.GetSurveyMetaDataByType("projectMeta", "NF"));
+				Assert.True(MetaDataUtils.CheckMatchMetaData());
+			}
+			finally
+			{
+				server.StopAsync().Wait();
+			}
 		}
 
 		[Fact]
