@@ -7,7 +7,6 @@ using Com.Caltadex.ConstructApp.ViewModels;
 
 namespace Com.Caltadex.App.FormViews
 {
-    [XamlFilePath("FormViews\\Message\\MessageInfoPage.xaml")]
     public partial class MessageInfoPage : BaseContentPage
     {
         private Com.Caltadex.ConstructApp.ViewModels.MessageInfoViewModel viewModel;

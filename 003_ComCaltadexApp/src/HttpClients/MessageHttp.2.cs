@@ -2,7 +2,6 @@ using System;
 using Com.Caltadex.App.BLL;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.Utils;
-using Com.Caltadex.App.Common.Utils;
 using Newtonsoft.Json.Linq;
 
 namespace Com.Caltadex.App.HttpClients

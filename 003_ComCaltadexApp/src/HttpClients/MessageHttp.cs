@@ -6,7 +6,6 @@ using Newtonsoft.Json.Linq;
 using System;
 using Plugin.Connectivity;
 using Com.Caltadex.App.CommonUtils;
-using Com.Caltadex.App.Exceptions;
 
 namespace Com.Caltadex.App.HttpClients
 {

@@ -1,4 +1,3 @@
-using Com.Caltadex.App.CodeBehinds;
 using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.FormViews;
 using Com.Caltadex.App.HttpClients;

@@ -36,12 +36,11 @@ namespace Com.Caltadex.App.ViewModels
         }
 
         /// <summary>
-        /// True when the two secret strings (SetSercurityString) are the same text.
+        /// True when the two passwords (read back from SetSercurityString) are the same text.
         /// </summary>
-        public static bool CompareUserCode(IntPtr userCode, IntPtr otherUserCode)
+        public static bool CompareUserCode(string userCode, string otherUserCode)
         {
-            var preferences = SharedPreferencesProxy.GetInstance();
-            return string.Equals(preferences.GetSercurityString(userCode), preferences.GetSercurityString(otherUserCode));
+            return string.Equals(userCode, otherUserCode);
         }
 
         /// <summary>
