@@ -34,7 +34,7 @@ namespace Android.Graphics
 		public bool Compress(CompressFormat format, int quality, Stream stream)
 		{
 			if (IsRecycled)
-				throw new Java.Lang.RuntimeException("Can't compress a recycled bitmap");
+				throw new Java.Lang.IllegalStateException("Can't compress a recycled bitmap");
 			if (encoded == null)
 				return false;
 			stream.Write(encoded, 0, encoded.Length);
@@ -44,7 +44,7 @@ namespace Android.Graphics
 		public static Bitmap CreateBitmap(int width, int height, Config config)
 		{
 			if (width <= 0 || height <= 0)
-				throw new Java.Lang.RuntimeException("width and height must be > 0");
+				throw new Java.Lang.IllegalArgumentException("width and height must be > 0");
 			return new Bitmap(width, height, config) { IsMutable = true };
 		}
 

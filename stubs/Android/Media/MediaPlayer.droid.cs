@@ -15,14 +15,14 @@ namespace Android.Media
 		public void SetDataSource(string path)
 		{
 			if (!File.Exists(path))
-				throw new Java.Lang.RuntimeException("setDataSource failed: " + path);
+				throw new Java.IO.IOException("setDataSource failed: " + path);
 			source = path;
 		}
 
 		public void Prepare()
 		{
 			if (source == null)
-				throw new Java.Lang.RuntimeException("prepare called in an invalid state");
+				throw new Java.Lang.IllegalStateException("prepare called in an invalid state");
 		}
 
 		public void Start() => IsPlaying = source != null;

@@ -20,7 +20,7 @@ namespace Android.Media
 		public void Prepare()
 		{
 			if (file == null)
-				throw new Java.Lang.RuntimeException("No output file specified");
+				throw new Java.Lang.IllegalStateException("No output file specified");
 			File.Open(file, FileMode.OpenOrCreate).Dispose();
 			prepared = true;
 		}
@@ -28,14 +28,14 @@ namespace Android.Media
 		public void Start()
 		{
 			if (!prepared)
-				throw new Java.Lang.RuntimeException("start called in an invalid state");
+				throw new Java.Lang.IllegalStateException("start called in an invalid state");
 			recording = true;
 		}
 
 		public void Stop()
 		{
 			if (!recording)
-				throw new Java.Lang.RuntimeException("stop called in an invalid state");
+				throw new Java.Lang.IllegalStateException("stop called in an invalid state");
 			recording = false;
 		}
 

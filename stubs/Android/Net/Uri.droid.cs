@@ -11,6 +11,7 @@ namespace Android.Net
 		protected Uri(string uri) { this.uri = uri; }
 
 		public static Uri Parse(string uriString) => new StringUri(uriString);
+		public static Uri FromFile(Java.IO.File file) => new StringUri("file://" + file.AbsolutePath);
 
 		public string Scheme => uri.Contains(":") ? uri.Substring(0, uri.IndexOf(':')) : null;
 

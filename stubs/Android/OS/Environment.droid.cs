@@ -11,6 +11,14 @@ namespace Android.OS
 
 		public static string ExternalStorageState => MediaMounted;
 
-		internal static string ExternalStoragePath => System.IO.Path.Combine(Android.App.Application.DataFolder, "sdcard");
+		public static Java.IO.File ExternalStorageDirectory
+		{
+			get
+			{
+				var dir = new Java.IO.File(System.IO.Path.Combine(Android.App.Application.DataFolder, "sdcard"));
+				dir.Mkdirs();
+				return dir;
+			}
+		}
 	}
 }

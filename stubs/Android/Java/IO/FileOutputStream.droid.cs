@@ -1,0 +1,27 @@
+// Stand-in for Android's runtime (stubs/Android, see the README): java.io.FileOutputStream, writing a file on the host's disk.
+using System.IO;
+using Android.Runtime;
+
+namespace Java.IO
+{
+	[Register("java/io/FileOutputStream", DoNotGenerateAcw = true)]
+	public partial class FileOutputStream : OutputStream
+	{
+		readonly FileStream stream;
+
+		public FileOutputStream(File file)
+		{
+			try { stream = new FileStream(file.Path, FileMode.Create, FileAccess.Write); }
+			catch (System.IO.IOException e) { throw new FileNotFoundException(file.Path + ": " + e.Message); }
+		}
+
+		public void Write(byte[] b, int off, int len) => stream.Write(b, off, len);
+		public void Close() => stream.Dispose();
+	}
+
+	[Register("java/io/FileNotFoundException", DoNotGenerateAcw = true)]
+	public partial class FileNotFoundException : IOException
+	{
+		public FileNotFoundException(string message) : base(message) { }
+	}
+}

@@ -1,0 +1,71 @@
+// Stand-in for Android's runtime (stubs/Android, see the README): java.net.URL and its HTTP connection, fetched with .NET's HttpClient.
+using System;
+using System.Net.Http;
+using System.Threading.Tasks;
+using Android.Runtime;
+
+namespace Java.Net
+{
+	[Register("java/net/URL", DoNotGenerateAcw = true)]
+	public sealed partial class URL : Java.Lang.Object
+	{
+		readonly Uri uri;
+
+		public URL(string spec)
+		{
+			if (!Uri.TryCreate(spec, UriKind.Absolute, out uri))
+				throw new MalformedURLException("no protocol: " + spec);
+		}
+
+		public URLConnection OpenConnection() => new HttpURLConnection(uri);
+
+		public override string ToString() => uri.ToString();
+	}
+
+	[Register("java/net/MalformedURLException", DoNotGenerateAcw = true)]
+	public partial class MalformedURLException : Java.IO.IOException
+	{
+		public MalformedURLException(string message) : base(message) { }
+	}
+
+	[Register("java/net/URLConnection", DoNotGenerateAcw = true)]
+	public abstract partial class URLConnection : Java.Lang.Object
+	{
+		protected URLConnection(Uri url) { Url = url; }
+
+		internal Uri Url { get; }
+		public int ConnectTimeout { get; set; }
+		public abstract System.IO.Stream InputStream { get; }
+	}
+
+	[Register("java/net/HttpURLConnection", DoNotGenerateAcw = true)]
+	public partial class HttpURLConnection : URLConnection
+	{
+		HttpClient client;
+		HttpResponseMessage response;
+
+		internal HttpURLConnection(Uri url) : base(url) { }
+
+		public override System.IO.Stream InputStream
+		{
+			get
+			{
+				if (response == null)
+				{
+					client = new HttpClient { Timeout = ConnectTimeout > 0 ? TimeSpan.FromMilliseconds(ConnectTimeout) : System.Threading.Timeout.InfiniteTimeSpan };
+					try { response = client.GetAsync(Url, HttpCompletionOption.ResponseHeadersRead).GetAwaiter().GetResult(); }
+					catch (Exception e) when (e is HttpRequestException || e is TaskCanceledException) { throw new Java.IO.IOException(e.Message); }
+					if (!response.IsSuccessStatusCode)
+						throw new Java.IO.FileNotFoundException(Url.ToString());
+				}
+				return response.Content.ReadAsStream();
+			}
+		}
+
+		public void Disconnect()
+		{
+			response?.Dispose();
+			client?.Dispose();
+		}
+	}
+}
