@@ -7,9 +7,10 @@ using Android.Widget;
 using Java.Util.Concurrent;
 using System;
 using System.ComponentModel;
-using Xamarin.Android;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
+
+[assembly: ExportRenderer(typeof(Face.Forms.LivenessView), typeof(Face.Forms.Droid.LivenessViewRender))]
 
 namespace Face.Forms.Droid
 {

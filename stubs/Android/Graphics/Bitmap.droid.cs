@@ -48,6 +48,13 @@ namespace Android.Graphics
 			return new Bitmap(width, height, config) { IsMutable = true };
 		}
 
+		public static Bitmap CreateBitmap(int[] colors, int width, int height, Config config)
+		{
+			if (colors.Length < width * height)
+				throw new Java.Lang.IllegalArgumentException("colors is too short");
+			return CreateBitmap(width, height, config);
+		}
+
 		public static Bitmap CreateScaledBitmap(Bitmap src, int dstWidth, int dstHeight, bool filter)
 		{
 			if (src.Width == dstWidth && src.Height == dstHeight)

@@ -74,10 +74,10 @@ namespace Android.Content.Res
 					Type[] types;
 					try { types = asm.GetTypes(); } catch (ReflectionTypeLoadException e) { types = e.Types.Where(t => t != null).ToArray(); }
 					foreach (var nested in types.Where(t => t.DeclaringType?.Name == "Resource" && t.DeclaringType.Namespace != "Xamarin.Forms.Platform.Android"))
-						foreach (var f in nested.GetFields(BindingFlags.Public | BindingFlags.Static).Where(f => f.IsLiteral && f.FieldType == typeof(int)))
+						foreach (var f in nested.GetFields(BindingFlags.Public | BindingFlags.Static).Where(f => f.FieldType == typeof(int)))
 						{
 							var type = nested.Name.ToLowerInvariant();
-							int id = (int)f.GetRawConstantValue();
+							int id = f.IsLiteral ? (int)f.GetRawConstantValue() : (int)f.GetValue(null);
 							names[id] = (type, f.Name);
 							ids[(type, f.Name)] = id;
 						}
