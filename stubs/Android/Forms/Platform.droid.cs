@@ -16,7 +16,6 @@ namespace Xamarin.Forms.Platform.Android
 	public partial class Platform
 	{
 		static readonly ConditionalWeakTable<VisualElement, IVisualElementRenderer> renderers = new ConditionalWeakTable<VisualElement, IVisualElementRenderer>();
-		static bool registered;
 		readonly Xamarin.Forms.Application application;
 		readonly HashSet<Page> followed = new HashSet<Page>();
 		List<Page> shown = new List<Page>();
@@ -32,24 +31,11 @@ namespace Xamarin.Forms.Platform.Android
 
 		internal static void Load(Context context, Xamarin.Forms.Application application)
 		{
-			RegisterRenderers(context);
 			var platform = new Platform(context, application);
 			application.PropertyChanged += (s, e) => { if (e.PropertyName == nameof(application.MainPage)) platform.Update(); };
 			application.ModalPushed += (s, e) => platform.Update();
 			application.ModalPopped += (s, e) => platform.Update();
 			platform.Update();
-		}
-
-		static void RegisterRenderers(Context context)
-		{
-			if (registered)
-				return;
-			registered = true;
-			foreach (var name in context.GetType().Assembly.GetReferencedAssemblies())
-				try { AppDomain.CurrentDomain.Load(name); } catch (Exception) { }
-			var attrs = AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic)
-				.SelectMany(a => a.GetCustomAttributes(typeof(ExportRendererAttribute), false).Cast<HandlerAttribute>()).ToArray();
-			Registrar.RegisterRenderers(attrs);
 		}
 
 		public static IVisualElementRenderer GetRenderer(VisualElement bindable) => bindable != null && renderers.TryGetValue(bindable, out var r) ? r : null;

@@ -15,7 +15,7 @@ namespace Xamarin.Forms.Platform.Android
 		protected VisualElementRenderer(Context context) : base(context) { }
 
 		[Obsolete("This constructor is obsolete as of version 2.5. Please use VisualElementRenderer(Context) instead.")]
-		protected VisualElementRenderer() : this(Platform.Context) { }
+		protected VisualElementRenderer() : this(Forms.Context) { }
 
 		public TElement Element { get; private set; }
 		VisualElement IVisualElementRenderer.Element => Element;
