@@ -1,11 +1,11 @@
-// Stand-in for Android's runtime (stubs/Android, see the README): java.lang.Enum, the base of bound Java enums.
+// Stand-in for Android's SDK (stubs/Android, see the README): java.lang.Enum.
 using System;
 using Android.Runtime;
 
 namespace Java.Lang
 {
 	[Register("java/lang/Enum", DoNotGenerateAcw = true)]
-	public abstract partial class Enum : Object
+	public abstract partial class Enum : Object, IComparable
 	{
 		protected Enum(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 	}
