@@ -18,11 +18,13 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Xunit;
 
-// Forms keeps its platform services (DependencyService, Application.Current) for the whole process.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace Caltadex.Tests.App
 {
+	/// <summary>Forms keeps its platform services (DependencyService, Application.Current) for the whole process: these tests run alone.</summary>
+	[CollectionDefinition("App start", DisableParallelization = true)]
+	public class AppStartCollection { }
+
+	[Collection("App start")]
 	public class StartTests
 	{
 		/// <summary>The program's start: Forms on the host stand-in, then the app (as MainActivity does).</summary>
