@@ -74,7 +74,6 @@ namespace Caltadex.Tests.App
 
 		public StartTests()
 		{
-			Forms.Init(null, null);
 			DependencyService.RegisterSingleton<ISharedPreferences>(preferences);
 			DependencyService.RegisterSingleton(DispatchProxy.Create<IAppNature, Device>());
 			DependencyService.RegisterSingleton(DispatchProxy.Create<IDeviceEnvironment, Device>());
