@@ -118,7 +118,8 @@ namespace Caltadex.Tests.App
 			var system = new Android.App.Application();
 			system.StartActivity(new Intent(system, typeof(HostActivity)));
 			var intro = WaitForPage<IntroductoryPages>();
-			// The last slide's button enters the app.
+			// The last slide's button enters the app (a tap within 500 ms of the last is taken for a double tap).
+			Thread.Sleep(500);
 			OnMain(() =>
 			{
 				var slide = (View)((CarouselView)intro.Content).ItemTemplate.CreateContent();
@@ -139,6 +140,25 @@ namespace Caltadex.Tests.App
 				Assert.NotNull(StartAndEnter());
 				Assert.NotEmpty(MetaDataUtils.GetSurveyMetaDataByType("projectMeta", "NF"));
 				Assert.True(MetaDataUtils.CheckMatchMetaData());
+			}
+			finally
+			{
+				server.StopAsync().Wait();
+			}
+		}
+
+		[Fact]
+		public void UnderMaintenanceTheLoginPageShowsTheServersNotice()
+		{
+			int port = FreePort();
+			var server = Caltadex.Server.ServerApp.Start("http://127.0.0.1:" + port, "--Maintenance=true", "--MaintenanceInfo=维护至18点");
+			preferences.SetFunc(port.ToString(), "HostPort");
+			try
+			{
+				var login = StartAndEnter();
+				var notice = OnMain(() => login.FindByName<StackLayout>("LoginPagePromptBox"));
+				Assert.True(notice.IsVisible);
+				Assert.Equal("维护至18点", ((Label)notice.Children.Single()).Text);
 			}
 			finally
 			{
