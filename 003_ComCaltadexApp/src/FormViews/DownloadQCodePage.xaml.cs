@@ -9,7 +9,6 @@ namespace Com.Caltadex.App.FormViews
     /// <summary>
     /// 下载二维码页面
     /// </summary>
-    [XamlFilePath("FormViews\\User\\DownloadQCodePage.xaml")]
     public partial class DownloadQCodePage : BaseContentPage
     {
         DownloadQCodeViewModel ViewModel;
