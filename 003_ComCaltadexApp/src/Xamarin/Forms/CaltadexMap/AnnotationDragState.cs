@@ -1,0 +1,9 @@
+namespace Xamarin.Forms.CaltadexMap
+{
+    public enum AnnotationDragState
+    {
+        StartDragging,
+        Dragging,
+        DraggingEnding
+    }
+}
