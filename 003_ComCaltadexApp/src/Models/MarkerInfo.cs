@@ -1,25 +1,31 @@
 using SQLite;
+using Xamarin.Forms.CaltadexMap;
 
 namespace Com.Caltadex.App.Models
 {
     /// <summary>
     /// A marker the server keeps for a zone (ProjectId is the zone's Id).
     /// </summary>
-    public class MarkerInfo
+    public class MarkerInfo : PinInfo
     {
+        public MarkerInfo()
+        {
+            Type = "marker";
+        }
+
         [PrimaryKey]
-        public string Id { get; set; }
+        public override string Id { get; set; }
 
         [Indexed]
         public string ProjectId { get; set; }
 
-        public string MarkerName { get; set; }
+        /// <summary>The marker's name, as its pin shows it (Name).</summary>
+        [Ignore]
+        public string MarkerName { get => Name; set => Name = value; }
 
-        public string MarkerRemark { get; set; }
-
-        public double Latitude { get; set; }
-
-        public double Longitude { get; set; }
+        /// <summary>The marker's remark, as its pin shows it (Memo).</summary>
+        [Ignore]
+        public string MarkerRemark { get => Memo; set => Memo = value; }
 
         public string GetTime { get; set; }
 

@@ -15,9 +15,8 @@ namespace Com.Caltadex.App.Models
         [Indexed]
         public string SurveyId { get; set; }
 
-        public int Code { get; set; }
-
-        public string Parent { get; set; }
+        [Ignore]
+        public override string RelationId { get => SurveyId; set => SurveyId = value; }
 
         public int ReformFlag { get; set; }
 
