@@ -1,0 +1,28 @@
+using System;
+
+namespace Com.Caltadex.App.CommonUtils
+{
+    public static class StringUtils
+    {
+        /// <summary>
+        /// The value of a key in notes written as "key$$value|||key$$value" (item and key-value
+        /// separators as given), or null when the key is not there.
+        /// </summary>
+        public static string GetValueFromNotes(string notes, string key, string itemSeparator = "|||", string valueSeparator = "$$")
+        {
+            if (string.IsNullOrEmpty(notes))
+            {
+                return null;
+            }
+            foreach (var item in notes.Split(new[] { itemSeparator }, StringSplitOptions.None))
+            {
+                int at = item.IndexOf(valueSeparator, StringComparison.Ordinal);
+                if (at >= 0 && item.Substring(0, at) == key)
+                {
+                    return item.Substring(at + valueSeparator.Length);
+                }
+            }
+            return null;
+        }
+    }
+}
