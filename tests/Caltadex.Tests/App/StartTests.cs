@@ -65,6 +65,8 @@ namespace Caltadex.Tests.App
 					case "GetAppDataRootPath": return Directory.CreateDirectory(Root).FullName;
 					case "GetPathFromInput": return Directory.CreateDirectory(Path.Combine((string)args[0], (string)args[1])).FullName;
 					case "GetAppConfigPath": return Path.Combine(Directory.CreateDirectory(Path.Combine(Root, "serialize")).FullName, (string)args[0]);
+					case "GetAppUserDetailsPath": return Path.Combine(Directory.CreateDirectory(Path.Combine(Root, "serialize", (string)args[0])).FullName, "UserDetails");
+					case "GetAppUserRightsPath": return Path.Combine(Directory.CreateDirectory(Path.Combine(Root, "serialize", (string)args[0])).FullName, "UserRights");
 					default: return method.ReturnType.IsValueType && method.ReturnType != typeof(void) ? Activator.CreateInstance(method.ReturnType) : null;
 				}
 			}
@@ -87,7 +89,7 @@ namespace Caltadex.Tests.App
 			BeanFactory.Instance().ClearBean();
 		}
 
-		static int FreePort()
+		internal static int FreePort()
 		{
 			var listener = new TcpListener(IPAddress.Loopback, 0);
 			listener.Start();
@@ -96,14 +98,14 @@ namespace Caltadex.Tests.App
 			return port;
 		}
 
-		static T OnMain<T>(Func<T> func)
+		internal static T OnMain<T>(Func<T> func)
 		{
 			var done = new TaskCompletionSource<T>();
 			Looper.MainLooper.Post(() => { try { done.SetResult(func()); } catch (Exception e) { done.SetException(e); } });
 			return done.Task.Result;
 		}
 
-		static T WaitForPage<T>() where T : Page
+		internal static T WaitForPage<T>() where T : Page
 		{
 			for (var until = DateTime.Now.AddSeconds(30); DateTime.Now < until; Thread.Sleep(50))
 			{
@@ -114,12 +116,13 @@ namespace Caltadex.Tests.App
 			throw new TimeoutException("no " + typeof(T).Name);
 		}
 
-		static LoginPage StartAndEnter()
+		internal static LoginPage StartAndEnter()
 		{
 			var system = new Android.App.Application();
 			system.StartActivity(new Intent(system, typeof(HostActivity)));
 			var intro = WaitForPage<IntroductoryPages>();
-			// The last slide's button enters the app.
+			// The last slide's button enters the app (a tap within 500 ms of the last one is ignored).
+			Thread.Sleep(500);
 			OnMain(() =>
 			{
 				var slide = (View)((CarouselView)intro.Content).ItemTemplate.CreateContent();
