@@ -1,8 +1,11 @@
 using System;
 using System.Linq;
 using System.Threading;
+using System.Threading.Tasks;
 using Caltadex.Tests.App;
 using Com.Caltadex.App.FormViews;
+using Com.Caltadex.App.HttpClients;
+using Com.Caltadex.App.Models;
 using Com.Caltadex.App.Utils;
 using Com.Caltadex.App.ViewModels;
 using Microsoft.AspNetCore.Builder;
@@ -106,6 +109,23 @@ namespace Caltadex.Tests.Account
 			WaitFor(() => Toasted("用户名或密码错误"));
 			Login(login, "Caltadex#2027");
 			WaitForPage<HomeTablePage>();
+		}
+
+		/// <summary>Logout as SettingViewModel sends it (that page is left out): the token ends and a later request with it is refused.</summary>
+		[Fact]
+		public void LogoutEndsTheTokenAndALaterRequestWithItIsRefused()
+		{
+			Login(StartAndEnter(), Password);
+			WaitForPage<HomeTablePage>();
+			var preferences = SharedPreferencesProxy.GetInstance();
+			string token = preferences.GetFunc("Token");
+			var loggedOut = new TaskCompletionSource<Exception>();
+			UserHttp.GetInstance().UserLogout(new UserRequestModel { Token = token, UserCode = preferences.SetSercurityString(Password) }, ex => loggedOut.SetResult(ex));
+			Assert.Null(loggedOut.Task.Result);
+
+			var listed = new TaskCompletionSource<Exception>();
+			MessageHttp.GetInStance().GetMessageList(new MessageListRequest { Token = token, PageIndex = "1" }, (data, ex, toDo) => listed.SetResult(ex));
+			Assert.Contains("重新登录", listed.Task.Result.Message);
 		}
 	}
 }
