@@ -103,6 +103,8 @@ namespace Android.Views
 		protected virtual void OnSizeChanged(int w, int h, int oldw, int oldh) { }
 		public virtual void Draw(Canvas canvas) => OnDraw(canvas);
 		protected virtual void OnDraw(Canvas canvas) { }
+		public virtual bool OnTouchEvent(MotionEvent e) => false;
+		public virtual bool DispatchTouchEvent(MotionEvent e) => OnTouchEvent(e);
 		public virtual void OnWindowFocusChanged(bool hasWindowFocus) { }
 		public virtual View FocusSearch([GeneratedEnum] FocusSearchDirection direction) => Parent?.FocusSearch(this, direction);
 

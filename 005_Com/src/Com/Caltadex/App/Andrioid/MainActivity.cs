@@ -10,14 +10,8 @@ using Android.Widget;
 using Android.OS;
 using Xamarin.Forms;
 using Android.Content;
-using Android.Hardware.Display;
-using Android.Icu.Text;
-using Android.Media.Session;
 using Android.Webkit;
-using Code.Jq;
 using Com.Caltadex.App.CommonUtils;
-using Com.Caltadex.App.Constants;
-using XamarinMapBindBinding.Droid;
 using Xamarin.Forms.Platform.Android;
 using Com.Caltadex.App.Droid;
 using Com.Caltadex.App.Utils;
@@ -41,7 +35,6 @@ using BaiduMapPage = Com.Caltadex.ConstructApp.FormViews.BaiduMapPage;
 using Face.Forms.Droid;
 using ZXing.Net.Mobile.Forms;
 using Plugin.Media;
-using JaltaTor.Mobile.Surveys.FormViews;
 using Plugin.Connectivity;
 
 namespace Com.Caltadex.App.Andrioid

@@ -6,11 +6,9 @@ using Android.OS;
 using Android.Runtime;
 using Android.Support.V4.App;
 using Com.Caltadex.NA;
-using Plugin.Permissions;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using ZXing.Mobile;
 
 namespace Com.Caltadex.App.Andrioid
 {
