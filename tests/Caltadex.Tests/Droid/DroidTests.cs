@@ -1,0 +1,89 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
+using System.Xml.Linq;
+using Android.OS;
+using Android.Runtime;
+using Com.Alvolia.Face;
+using Com.Caltadex.App.Utils;
+using Com.Caltadex.App.Utils.Droid;
+using Face.Forms;
+using Face.Forms.Droid;
+using Newtonsoft.Json.Linq;
+using Xamarin.Forms;
+using Xunit;
+using Intent = Android.Content.Intent;
+
+namespace Caltadex.Tests.Droid
+{
+	public class DroidTests
+	{
+		static readonly string DataFolder = Path.Combine(Path.GetTempPath(), "caltadex-droid-" + Path.GetRandomFileName());
+
+		/// <summary>A host of the liveness view, as MainActivity is: a PermissionActivity running a Forms app.</summary>
+		public class LivenessHost : PermissionActivity
+		{
+			public static readonly TaskCompletionSource<LivenessHost> Created = new TaskCompletionSource<LivenessHost>();
+			public Xamarin.Forms.Application App;
+
+			protected override void OnCreate(Bundle savedInstanceState)
+			{
+				base.OnCreate(savedInstanceState);
+				Forms.Init(this, savedInstanceState);
+				LoadApplication(App = new Xamarin.Forms.Application { MainPage = new ContentPage() });
+				Created.TrySetResult(this);
+			}
+		}
+
+		public DroidTests()
+		{
+			Android.App.Application.DataFolder = DataFolder;
+		}
+
+		static T OnMain<T>(Func<T> func)
+		{
+			var done = new TaskCompletionSource<T>();
+			Looper.MainLooper.Post(() => { try { done.SetResult(func()); } catch (Exception e) { done.SetException(e); } });
+			return done.Task.Result;
+		}
+
+		[Fact]
+		public void TheLivenessViewReportsTheRefusedActivation()
+		{
+			var system = new Android.App.Application();
+			system.StartActivity(new Intent(system, typeof(LivenessHost)));
+			var host = LivenessHost.Created.Task.Result;
+			// The user allows the camera when the view's permissions are asked for.
+			var granted = new TaskCompletionSource<bool>();
+			OnMain(() => { PermissionHandler.RequestPermissionsAsync(host, ok => granted.SetResult(ok)); return 0; });
+			Assert.True(granted.Task.Wait(5000) && granted.Task.Result);
+
+			var result = new TaskCompletionSource<string>();
+			OnMain(() => host.App.MainPage = new ContentPage { Content = new LivenessView { IsScanning = true, ResultListener = r => result.TrySetResult(r) } });
+
+			Assert.True(result.Task.Wait(5000));
+			Assert.Equal(ErrorInfo.MerrAsfActivationFail, (int)JObject.Parse(result.Task.Result)["errorCode"]);
+			var activation = JniStandIn.CallsTo("com/alvolia/face/FaceEngine").Last(c => c.Name == "activeOnline");
+			Assert.Equal(new object[] { host, Constants.APP_ID, Constants.SDK_KEY }, Enumerable.Range(0, 3).Select(activation.Arg));
+			Assert.DoesNotContain(JniStandIn.CallsTo("com/alvolia/face/FaceEngine"), c => c.Name == "init" && c.Args.Contains(host.Handle));
+		}
+
+		[Fact]
+		public void ASettingIsKeptInTheDevicesPreferencesFile()
+		{
+			new Android.App.Application();
+			Forms.Init(null, null);
+			DependencyService.Register<ISharedPreferences, SharedPreferencesForAndroid>();
+
+			SharedPreferencesProxy.GetInstance().SetFunc("127.0.0.1", "HostIP");
+
+			// What a restarted host reads: the preferences file in the data folder.
+			var file = XDocument.Load(Path.Combine(DataFolder, "shared_prefs", "default.xml"));
+			Assert.Equal("127.0.0.1", file.Root.Elements("string").Single(e => (string)e.Attribute("name") == "HostIP").Value);
+			Assert.Equal("127.0.0.1", SharedPreferencesProxy.GetInstance().GetFunc("HostIP"));
+			SharedPreferencesProxy.GetInstance().RemoveFunc("HostIP");
+			Assert.Null(SharedPreferencesProxy.GetInstance().GetFunc("HostIP"));
+		}
+	}
+}
