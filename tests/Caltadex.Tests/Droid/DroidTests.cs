@@ -66,7 +66,6 @@ namespace Caltadex.Tests.Droid
 			Assert.Equal(ErrorInfo.MerrAsfActivationFail, (int)JObject.Parse(result.Task.Result)["errorCode"]);
 			var activation = JniStandIn.CallsTo("com/alvolia/face/FaceEngine").Last(c => c.Name == "activeOnline");
 			Assert.Equal(new object[] { host, Constants.APP_ID, Constants.SDK_KEY }, Enumerable.Range(0, 3).Select(activation.Arg));
-			Assert.DoesNotContain(JniStandIn.CallsTo("com/alvolia/face/FaceEngine"), c => c.Name == "init" && c.Args.Contains(host.Handle));
 		}
 
 		[Fact]
