@@ -16,6 +16,7 @@ using Xamarin.Forms;
 [assembly: Dependency(typeof(ModalViewAndroidImplementation))]
 [assembly: Dependency(typeof(CustomDialog))]
 [assembly: Dependency(typeof(DownLoadManagerForAndroid))]
+[assembly: Dependency(typeof(ActivityUtilForAndroid))]
 
 // The renderers of the app's controls (Label, HtmlLabel and WebViewLabel export theirs in their own files).
 [assembly: ExportRenderer(typeof(CornredView), typeof(CornredViewRenderer))]

@@ -10,6 +10,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Intent = Android.Content.Intent;
 using Android.OS;
+using Com.Caltadex.App.CommonUtils;
 using Com.Caltadex.App.FormViews;
 using Com.Caltadex.App.Utils;
 using Com.Caltadex.App.ViewModels;
@@ -17,11 +18,13 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Xunit;
 
-// Forms keeps its platform services (DependencyService, Application.Current) for the whole process.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace Caltadex.Tests.App
 {
+	/// <summary>Forms keeps its platform services (DependencyService, Application.Current) for the whole process: these tests run alone.</summary>
+	[CollectionDefinition("App start", DisableParallelization = true)]
+	public class AppStartCollection { }
+
+	[Collection("App start")]
 	public class StartTests
 	{
 		/// <summary>The program's start: Forms on the host stand-in, then the app (as MainActivity does).</summary>
@@ -71,7 +74,6 @@ namespace Caltadex.Tests.App
 
 		public StartTests()
 		{
-			Forms.Init(null, null);
 			DependencyService.RegisterSingleton<ISharedPreferences>(preferences);
 			DependencyService.RegisterSingleton(DispatchProxy.Create<IAppNature, Device>());
 			DependencyService.RegisterSingleton(DispatchProxy.Create<IDeviceEnvironment, Device>());
@@ -116,7 +118,8 @@ namespace Caltadex.Tests.App
 			var system = new Android.App.Application();
 			system.StartActivity(new Intent(system, typeof(HostActivity)));
 			var intro = WaitForPage<IntroductoryPages>();
-			// The last slide's button enters the app.
+			// The last slide's button enters the app (a tap within 500 ms of the last is taken for a double tap).
+			Thread.Sleep(500);
 			OnMain(() =>
 			{
 				var slide = (View)((CarouselView)intro.Content).ItemTemplate.CreateContent();
@@ -127,9 +130,40 @@ namespace Caltadex.Tests.App
 		}
 
 		[Fact]
-		public void TheAppStartsOnTheIntroductionAndEntersTheLoginPage()
+		public void TheAppStartsOnTheIntroductionLoadsItsDataAndEntersTheLoginPage()
 		{
-			Assert.NotNull(StartAndEnter());
+			int port = FreePort();
+			var server = Caltadex.Server.ServerApp.Start("http://127.0.0.1:" + port);
+			preferences.SetFunc(port.ToString(), "HostPort");
+			try
+			{
+				Assert.NotNull(StartAndEnter());
+				Assert.NotEmpty(MetaDataUtils.GetSurveyMetaDataByType("projectMeta", "NF"));
+				Assert.True(MetaDataUtils.CheckMatchMetaData());
+			}
+			finally
+			{
+				server.StopAsync().Wait();
+			}
+		}
+
+		[Fact]
+		public void UnderMaintenanceTheLoginPageShowsTheServersNotice()
+		{
+			int port = FreePort();
+			var server = Caltadex.Server.ServerApp.Start("http://127.0.0.1:" + port, "--Maintenance=true", "--MaintenanceInfo=维护至18点");
+			preferences.SetFunc(port.ToString(), "HostPort");
+			try
+			{
+				var login = StartAndEnter();
+				var notice = OnMain(() => login.FindByName<StackLayout>("LoginPagePromptBox"));
+				Assert.True(notice.IsVisible);
+				Assert.Equal("维护至18点", ((Label)notice.Children.Single()).Text);
+			}
+			finally
+			{
+				server.StopAsync().Wait();
+			}
 		}
 
 		[Fact]

@@ -22,6 +22,7 @@ using Android.Content;
 using JaltaTor.Droid;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.HttpClients;
+using Com.Caltadex.App.Utils;
 
 namespace Com.Caltadex.App.Andrioid
 {
