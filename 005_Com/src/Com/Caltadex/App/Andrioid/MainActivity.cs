@@ -177,9 +177,9 @@ namespace Com.Caltadex.App.Andrioid
 		private bool IsPopPage(Type topPageType)
 		{
 			//施工界面的到货验收列表界面用到了static，所以需要进行实例重置
-			if (topPageType == typeof(ArrivAlcceptanceListPage))
+			if (topPageType == typeof(ArrivalAcceptanceListPage))
 			{
-				var v = BeanFactory.Instance().GetBean<ArrivAlcceptanceListPage>(typeof(ArrivAlcceptanceListPage));
+				var v = BeanFactory.Instance().GetBean<ArrivalAcceptanceListPage>(typeof(ArrivalAcceptanceListPage));
 				v.UpdateState();
 			}
 
