@@ -48,24 +48,46 @@ namespace Caltadex.Tests.Droid
 			return done.Task.Result;
 		}
 
-		[Fact]
-		public void TheLivenessViewReportsTheRefusedActivation()
+		static readonly Lazy<LivenessHost> Host = new Lazy<LivenessHost>(() =>
 		{
 			var system = new Android.App.Application();
 			system.StartActivity(new Intent(system, typeof(LivenessHost)));
-			var host = LivenessHost.Created.Task.Result;
+			return LivenessHost.Created.Task.Result;
+		});
+
+		/// <summary>Shows a liveness view on the host's app and waits for its result.</summary>
+		static string ShowLivenessView()
+		{
+			var result = new TaskCompletionSource<string>();
+			OnMain(() => Host.Value.App.MainPage = new ContentPage { Content = new LivenessView { IsScanning = true, ResultListener = r => result.TrySetResult(r) } });
+			Assert.True(result.Task.Wait(5000));
+			return result.Task.Result;
+		}
+
+		[Fact]
+		public void TheLivenessViewReportsTheRefusedActivation()
+		{
+			var host = Host.Value;
 			// The user allows the camera when the view's permissions are asked for.
 			var granted = new TaskCompletionSource<bool>();
 			OnMain(() => { PermissionHandler.RequestPermissionsAsync(host, ok => granted.SetResult(ok)); return 0; });
 			Assert.True(granted.Task.Wait(5000) && granted.Task.Result);
 
-			var result = new TaskCompletionSource<string>();
-			OnMain(() => host.App.MainPage = new ContentPage { Content = new LivenessView { IsScanning = true, ResultListener = r => result.TrySetResult(r) } });
+			var result = ShowLivenessView();
 
-			Assert.True(result.Task.Wait(5000));
-			Assert.Equal(ErrorInfo.MerrAsfActivationFail, (int)JObject.Parse(result.Task.Result)["errorCode"]);
+			Assert.Equal(ErrorInfo.MerrAsfActivationFail, (int)JObject.Parse(result)["errorCode"]);
 			var activation = JniStandIn.CallsTo("com/alvolia/face/FaceEngine").Last(c => c.Name == "activeOnline");
 			Assert.Equal(new object[] { host, Constants.APP_ID, Constants.SDK_KEY }, Enumerable.Range(0, 3).Select(activation.Arg));
+		}
+
+		[Fact]
+		public void WithoutTheCameraPermissionTheLivenessViewGivesNoResult()
+		{
+			var host = Host.Value;
+			Android.App.Application.DataFolder = Path.Combine(DataFolder, "never-asked");
+
+			Assert.Null(ShowLivenessView());
+			Assert.Equal("应用权限不足，请稍后重试", Android.Widget.Toast.Showing?.Text);
 		}
 
 		[Fact]
