@@ -59,6 +59,8 @@ namespace Caltadex.Tests.Droid
 		static string ShowLivenessView()
 		{
 			var result = new TaskCompletionSource<string>();
+			// Forms' context is the activity that called Forms.Init last: the host, as MainActivity in the app.
+			OnMain(() => { Forms.Init(Host.Value, null); return 0; });
 			OnMain(() => Host.Value.App.MainPage = new ContentPage { Content = new LivenessView { IsScanning = true, ResultListener = r => result.TrySetResult(r) } });
 			Assert.True(result.Task.Wait(5000));
 			return result.Task.Result;
@@ -93,8 +95,7 @@ namespace Caltadex.Tests.Droid
 		[Fact]
 		public void ASettingIsKeptInTheDevicesPreferencesFile()
 		{
-			new Android.App.Application();
-			Forms.Init(null, null);
+			Assert.NotNull(Host.Value);
 			DependencyService.Register<ISharedPreferences, SharedPreferencesForAndroid>();
 
 			SharedPreferencesProxy.GetInstance().SetFunc("127.0.0.1", "HostIP");
