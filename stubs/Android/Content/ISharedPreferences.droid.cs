@@ -17,15 +17,6 @@ namespace Android.Content
 		string GetString(string key, string defValue);
 	}
 
-	[Register("android/content/SharedPreferences$Editor", DoNotGenerateAcw = true)]
-	public partial interface ISharedPreferencesEditor : IJavaObject
-	{
-		void Apply();
-		bool Commit();
-		ISharedPreferencesEditor PutString(string key, string value);
-		ISharedPreferencesEditor Remove(string key);
-	}
-
 	/// <summary>One preferences file; the editor's changes are written at Apply or Commit.</summary>
 	sealed class SharedPreferences : Java.Lang.Object, ISharedPreferences
 	{

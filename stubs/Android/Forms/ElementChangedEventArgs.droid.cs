@@ -15,9 +15,4 @@ namespace Xamarin.Forms.Platform.Android
 		public TElement NewElement { get; }
 		public TElement OldElement { get; }
 	}
-
-	public partial class VisualElementChangedEventArgs : ElementChangedEventArgs<VisualElement>
-	{
-		public VisualElementChangedEventArgs(VisualElement oldElement, VisualElement newElement) : base(oldElement, newElement) { }
-	}
 }

@@ -5,11 +5,6 @@ using Android.Widget;
 
 namespace Xamarin.Forms.Platform.Android
 {
-	public partial class FormsEditTextBase : EditText
-	{
-		public FormsEditTextBase(Context context) : base(context) { }
-	}
-
 	public partial class FormsEditText : FormsEditTextBase
 	{
 		public FormsEditText(Context context) : base(context) { }

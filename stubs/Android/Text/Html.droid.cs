@@ -21,19 +21,4 @@ namespace Android.Text
 			return new SpannedString(WebUtility.HtmlDecode(text));
 		}
 	}
-
-	[Register("android/text/Spanned", DoNotGenerateAcw = true)]
-	public partial interface ISpanned : IJavaObject
-	{
-	}
-
-	[Register("android/text/SpannedString", DoNotGenerateAcw = true)]
-	public sealed partial class SpannedString : Java.Lang.Object, ISpanned
-	{
-		readonly string text;
-
-		public SpannedString(string source) { text = source; }
-
-		public override string ToString() => text;
-	}
 }

@@ -95,10 +95,4 @@ namespace Android.Views
 			public string GetAttributeValue(int index) => attrs[index].Value;
 		}
 	}
-
-	[Register("android/view/InflateException", DoNotGenerateAcw = true)]
-	public partial class InflateException : Java.Lang.RuntimeException
-	{
-		public InflateException(string message) : base(message) { }
-	}
 }

@@ -18,10 +18,4 @@ namespace Java.IO
 		public void Write(byte[] b, int off, int len) => stream.Write(b, off, len);
 		public void Close() => stream.Dispose();
 	}
-
-	[Register("java/io/FileNotFoundException", DoNotGenerateAcw = true)]
-	public partial class FileNotFoundException : IOException
-	{
-		public FileNotFoundException(string message) : base(message) { }
-	}
 }

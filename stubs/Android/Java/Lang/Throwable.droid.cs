@@ -9,14 +9,4 @@ namespace Java.Lang
 
 		public Throwable Cause => InnerException as Throwable;
 	}
-
-	public partial class Exception
-	{
-		public Exception(string message, Throwable cause) : base(message, cause) { }
-	}
-
-	public partial class RuntimeException
-	{
-		public RuntimeException(string message, Throwable cause) : base(message, cause) { }
-	}
 }

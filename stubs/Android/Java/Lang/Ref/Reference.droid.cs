@@ -13,10 +13,4 @@ namespace Java.Lang.Ref
 		public virtual Java.Lang.Object Get() => referent;
 		public virtual void Clear() => referent = null;
 	}
-
-	[Register("java/lang/ref/SoftReference", DoNotGenerateAcw = true)]
-	public partial class SoftReference : Reference
-	{
-		public SoftReference(Java.Lang.Object referent) : base(referent) { }
-	}
 }

@@ -34,10 +34,4 @@ namespace Java.Util.Concurrent
 			}
 		}
 	}
-
-	[Register("java/util/concurrent/RejectedExecutionException", DoNotGenerateAcw = true)]
-	public partial class RejectedExecutionException : Java.Lang.RuntimeException
-	{
-		public RejectedExecutionException(string message) : base(message) { }
-	}
 }

@@ -3,12 +3,6 @@ using Android.Runtime;
 
 namespace Java.Util.Concurrent
 {
-	[Register("java/util/concurrent/Executor", DoNotGenerateAcw = true)]
-	public partial interface IExecutor : IJavaObject
-	{
-		void Execute(Java.Lang.IRunnable command);
-	}
-
 	[Register("java/util/concurrent/ExecutorService", DoNotGenerateAcw = true)]
 	public partial interface IExecutorService : IExecutor
 	{
