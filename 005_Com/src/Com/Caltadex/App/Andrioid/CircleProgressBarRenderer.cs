@@ -4,6 +4,7 @@ using Com.Caltadex.App.UIControlViews;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
+using View = Android.Views.View;
 
 namespace Com.Caltadex.App.Andrioid
 {

@@ -9,13 +9,10 @@ using Android.Support.V4.App;
 using Android.Views;
 using Android.Widget;
 using Android.Webkit;
-using Android.Text.Method;
 using Newtonsoft.Json.Linq;
 using Android.Text;
 using Newtonsoft.Json;
 using Com.Caltadex.App.ViewModels;
-using Org.Apache.Http;
-using Com.Caltadex.App.Http;
 using Uri = Android.Net.Uri;
 using View = Android.Views.View;
 using WebView = Android.Webkit.WebView;
@@ -25,6 +22,7 @@ using Android.Content;
 using JaltaTor.Droid;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.HttpClients;
+using Com.Caltadex.App.Utils;
 
 namespace Com.Caltadex.App.Andrioid
 {

@@ -1,12 +1,9 @@
 using System.ComponentModel;
 using Android.Graphics;
-using Android.Text.Method;
-using Com.Caltadex.App.Constants.Enums;
 using Android.Content;
 using Android.Runtime;
 using Android.Util;
 using Com.Caltadex.App.Droid;
-using ConstructApp.Droid.UIControlViews;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Color = Xamarin.Forms.Color;

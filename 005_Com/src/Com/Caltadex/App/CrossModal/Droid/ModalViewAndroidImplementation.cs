@@ -10,7 +10,6 @@ using Android.Content;
 using Android.Runtime;
 using Com.Caltadex.App;
 using Android.Views;
-using Android.Hardware.Camera2;
 using Com.Caltadex.App.ViewModels;
 using Android.Util;
 
