@@ -4,6 +4,8 @@ using Com.Caltadex.App.UIControlViews;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
+using View = Android.Views.View;
+using Rect = Android.Graphics.Rect;
 
 namespace Com.Caltadex.App.Andrioid
 {
