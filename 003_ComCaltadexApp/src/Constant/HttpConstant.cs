@@ -58,6 +58,7 @@ namespace Com.Caltadex.App.Constant
         public const string IN_OUT_PUNCH = "/api/in_out_punch";
         public const string LIBRARY_DATA_APPLY = "/api/library_data_apply";
         public const string LIST_DETAIL = "/api/list_detail";
+        public const string LOCK = "/api/lock";
         public const string LOGIN = "/api/login";
         public const string LOGOUT = "/api/logout";
         public const string MATCH_WORKER = "/api/match_worker";

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Com.Caltadex.App.Models;
 
 namespace Com.Caltadex.App.DAL
@@ -8,5 +9,10 @@ namespace Com.Caltadex.App.DAL
     public class MarkerDao : BaseDao<MarkerDao, MarkerInfo>
     {
         protected override string MainIdColumn => "ProjectId";
+
+        public List<MarkerInfo> GetEntityByProjectId(string projectId)
+        {
+            return GetByColumnValue("ProjectId", projectId);
+        }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 
-using Com.Caltadex.App.Common;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.Pages;
 using Com.Caltadex.App.UIControlViews;

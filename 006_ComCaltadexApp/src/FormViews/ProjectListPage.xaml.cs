@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using Com.Caltadex.App.DbModels;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.ViewModels;
 using Com.Caltadex.App.CommonUtils;

@@ -1,13 +1,10 @@
-using Com.Caltadex.App.Common;
 using Com.Caltadex.App.Models;
-using Com.Caltadex.App.Services;
 using Xamarin.Forms;
 using Xamarin.Forms.CaltadexMap;
 using System;
 using System.Collections.Generic;
 using System.Net.Http;
 using Newtonsoft.Json;
-using Com.Caltadex.App.RelationCodeBLL;
 using Newtonsoft.Json.Linq;
 using Plugin.Connectivity;
 

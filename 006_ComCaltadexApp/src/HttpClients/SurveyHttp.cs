@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.Models;
-using Com.Caltadex.App.Models.Result;
 using Newtonsoft.Json.Linq;
 using Com.Caltadex.App.Utils;
 namespace Com.Caltadex.App.HttpClients

@@ -1,6 +1,5 @@
 using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.Models;
-using Com.Caltadex.App.Models.Result;
 using System;
 using System.Collections.Generic;
 

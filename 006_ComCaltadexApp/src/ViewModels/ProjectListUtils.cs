@@ -1,6 +1,7 @@
 using Com.Caltadex.App.BLL;
 using Com.Caltadex.App.CommonUtils;
 using Com.Caltadex.App.Models;
+using Com.Caltadex.App.Utils;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;
