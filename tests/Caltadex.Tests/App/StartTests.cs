@@ -120,7 +120,7 @@ namespace Caltadex.Tests.App
 			var system = new Android.App.Application();
 			system.StartActivity(new Intent(system, typeof(HostActivity)));
 			var intro = WaitForPage<IntroductoryPages>();
-			// The last slide's button enters the app (a tap within 500 ms of the last one is ignored).
+			// The last slide's button enters the app (a tap within 500 ms of the last is taken for a double tap).
 			Thread.Sleep(500);
 			OnMain(() =>
 			{
