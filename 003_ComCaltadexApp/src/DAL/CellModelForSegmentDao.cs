@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Com.Caltadex.App.Models;
 
 namespace Com.Caltadex.App.DAL
@@ -7,5 +8,10 @@ namespace Com.Caltadex.App.DAL
     /// </summary>
     public class CellModelForSegmentDao : BaseDao<CellModelForSegmentDao, CellModelInfoForSegment>
     {
-    }
+    
+        public int DeleteAllByIds(string column, List<string> values)
+        {
+            return DeleteByColumnValues(column, values);
+        }
+}
 }

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Collections.Generic;
 using Com.Caltadex.App.Models;
 
@@ -23,5 +24,18 @@ namespace Com.Caltadex.App.DAL
         {
             return Connection.Execute("DELETE FROM \"CellModelInfoForProject\" WHERE \"MainId\" NOT IN (SELECT \"ProjectId\" FROM \"ZoneInfo\" WHERE \"ProjectId\" IS NOT NULL)");
         }
-    }
+    
+        public void FirstDeleteThenInsertProjectData(string projectId, List<CellModelInfoForProject> list)
+        {
+            FirstDeleteThenInsert("MainId", projectId, list);
+        }
+
+        /// <summary>
+        /// Deletes the state and progress rows of these projects, which a download brings again.
+        /// </summary>
+        public int DelectByMainIdAndKey(List<string> mainIds)
+        {
+            return Connection.Execute($"DELETE FROM \"CellModelInfoForProject\" WHERE \"Key\" IN ('STATE', 'projectProcess') AND \"MainId\" IN ({Marks(mainIds.Count)})", mainIds.Cast<object>().ToArray());
+        }
+}
 }

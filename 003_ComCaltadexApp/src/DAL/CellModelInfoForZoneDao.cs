@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Collections.Generic;
 using Com.Caltadex.App.Models;
 
@@ -20,5 +21,33 @@ namespace Com.Caltadex.App.DAL
         {
             return Query("SELECT * FROM \"CellModelInfoForZone\" WHERE \"MainId\" IN (SELECT \"Id\" FROM \"SurveyInfo\" WHERE \"ZoneId\" = ?)", zoneId);
         }
-    }
+    
+        public void FirstDeleteThenInsertZoneData(string zoneId, List<CellModelInfoForZone> list)
+        {
+            FirstDeleteThenInsert("MainId", zoneId, list);
+        }
+
+        public int DeleteAllByIds(string column, List<string> values)
+        {
+            return DeleteByColumnValues(column, values);
+        }
+
+        public void FirstDeleteThenInsertSurveyData(string mainId, List<CellModelInfoForZone> list)
+        {
+            FirstDeleteThenInsert("MainId", mainId, list);
+        }
+
+        public int UpdateServeyState(CellModelInfoForZone stateRow)
+        {
+            return Update(stateRow);
+        }
+
+        /// <summary>
+        /// Deletes the state and progress rows of these owners, which a download brings again.
+        /// </summary>
+        public int DelectByMainIdAndKey(List<string> mainIds)
+        {
+            return Connection.Execute($"DELETE FROM \"CellModelInfoForZone\" WHERE \"Key\" IN ('STATE', 'zoneProcess') AND \"MainId\" IN ({Marks(mainIds.Count)})", mainIds.Cast<object>().ToArray());
+        }
+}
 }

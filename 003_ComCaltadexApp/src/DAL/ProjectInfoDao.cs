@@ -14,5 +14,10 @@ namespace Com.Caltadex.App.DAL
         {
             return Connection.Execute("DELETE FROM \"ProjectInfo\" WHERE \"Id\" NOT IN (SELECT \"ProjectId\" FROM \"ZoneInfo\" WHERE \"ProjectId\" IS NOT NULL)");
         }
-    }
+    
+        public void FirstDeleteThenInsertProjectData(string projectId, ProjectInfo project)
+        {
+            FirstDeleteThenInsert(projectId, project);
+        }
+}
 }

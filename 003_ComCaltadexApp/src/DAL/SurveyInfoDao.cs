@@ -1,3 +1,4 @@
+using System.Linq;
 using Com.Caltadex.App.Models;
 
 namespace Com.Caltadex.App.DAL
@@ -7,5 +8,10 @@ namespace Com.Caltadex.App.DAL
     /// </summary>
     public class SurveyInfoDao : BaseDao<SurveyInfoDao, SurveyInfo>
     {
-    }
+    
+        public SurveyInfo GetSingleSurveyInfoByZoneId(string zoneId)
+        {
+            return GetByColumnValue("ZoneId", zoneId).FirstOrDefault();
+        }
+}
 }

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Collections.Generic;
 using Com.Caltadex.App.Models;
 
@@ -43,5 +44,13 @@ namespace Com.Caltadex.App.DAL
                 }
             });
         }
-    }
+    
+        /// <summary>
+        /// The zones whose survey was downloaded for one of these periods (the survey's Type).
+        /// </summary>
+        public List<ZoneInfo> GetZoneInfosBySureyType(List<string> types)
+        {
+            return Query($"SELECT * FROM \"ZoneInfo\" WHERE \"Id\" IN (SELECT \"ZoneId\" FROM \"SurveyInfo\" WHERE \"Type\" IN ({Marks(types.Count)}))", types.Cast<object>().ToArray());
+        }
+}
 }

@@ -97,7 +97,7 @@ namespace Com.Caltadex.ConstructApp.FormViews
             // Logout and Pop more than once.
             PicBtnClick.Tapped += (s, e) =>
             {
-                UtilsForViewModels.Logout();
+                UtilsForViewModelsBase.Logout();
                 Pop(true);
             };
             HeadPicBtn.GestureRecognizers.Add(PicBtnClick);
@@ -105,7 +105,7 @@ namespace Com.Caltadex.ConstructApp.FormViews
 
         private void ChangeSurveyStateClicked(object sender, EventArgs e)
         {
-            UtilsForViewModels.Logout();
+            UtilsForViewModelsBase.Logout();
             var zone = (ZoneInfoDetailExtForConstruct)(sender as Xamarin.Forms.Button).CommandParameter;
             if (zone == null)
             {
@@ -144,7 +144,7 @@ namespace Com.Caltadex.ConstructApp.FormViews
                 viewModel.IsShowNullView = result.Any() ? false : true;
                 // Search results become a new grouped source, so delete-mode toggles on
                 // projectInfoList do not apply to what is shown.
-                dataGrid.ItemsSource= UtilsForViewModels.ZoneInfoToProjectInfoForConstruct(result.ToList());
+                dataGrid.ItemsSource= UtilsForViewModelsBase.ZoneInfoToProjectInfoForConstruct(result.ToList());
             }
             else
             {
@@ -216,7 +216,7 @@ namespace Com.Caltadex.ConstructApp.FormViews
 
         private void HeadBackHandle(object sender, EventArgs e)
         {
-            UtilsForViewModels.Logout();
+            UtilsForViewModelsBase.Logout();
             // This adds without removing first; if it runs while the handler is still attached,
             // one tap fires it twice.
             dataGrid.ItemTapped += DataItemTapped;

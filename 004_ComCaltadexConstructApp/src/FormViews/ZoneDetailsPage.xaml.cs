@@ -1,10 +1,8 @@
 using Com.Caltadex.App.ViewModels;
-using Com.Caltadex.App.ViewModels.ler_api;
 using Com.Caltadex.ConstructApp.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Com.Caltadex.App.Constant;
-using Com.Caltadex.ConstructApp.Constant;
 using Xamarin.Forms.CaltadexMap;
 
 namespace Com.Caltadex.ConstructApp.FormViews

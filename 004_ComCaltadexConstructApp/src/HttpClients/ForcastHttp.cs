@@ -1,9 +1,7 @@
 using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.HttpClients;
 using Com.Caltadex.App.Models;
-using Com.Caltadex.App.RequestModels;
 using Com.Caltadex.ConstructApp.BLL;
-using Com.Caltadex.ConstructApp.Config;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;

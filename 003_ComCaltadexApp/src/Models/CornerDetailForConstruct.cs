@@ -1,0 +1,10 @@
+namespace Com.Caltadex.App.Models
+{
+    /// <summary>
+    /// A construction corner point's form, read from its cell rows.
+    /// </summary>
+    public class CornerDetailForConstruct
+    {
+        public string MainId { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+namespace Com.Caltadex.App.Models
+{
+    /// <summary>
+    /// Where a construction point belongs, for naming its attachments.
+    /// </summary>
+    public class PointInfoEx
+    {
+        public string ProjectName { get; set; }
+
+        public string ZoneName { get; set; }
+
+        public string Code { get; set; }
+
+        public string RodType { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Com.Caltadex.App.Models
+{
+    /// <summary>
+    /// A construction substation point's form, read from its cell rows.
+    /// </summary>
+    public class SubstationDetailForConstruct
+    {
+        public string MainId { get; set; }
+    }
+}

@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+using Com.Caltadex.App.Constant;
+
+namespace Com.Caltadex.App.Models
+{
+    /// <summary>
+    /// The survey states of construction zones, by their raw STATE value.
+    /// </summary>
+    public static class ZoneDictionary
+    {
+        /// <summary>
+        /// The state a zone's survey takes once its batch is submitted, by the state it had: the
+        /// finished and submitted zones (the ones the submit list offers) become reported.
+        /// </summary>
+        public static Dictionary<string, string> GetZoneFinishStateDictionary()
+        {
+            return new Dictionary<string, string>
+            {
+                { SurveyStateEnum.FINISHED.ToString(), SurveyStateEnum.REPORTED.ToString() },
+                { SurveyStateEnum.SUBMITED.ToString(), SurveyStateEnum.REPORTED.ToString() },
+                { SurveyStateEnum.REPORTED.ToString(), SurveyStateEnum.REPORTED.ToString() }
+            };
+        }
+    }
+}

@@ -1,0 +1,25 @@
+namespace Com.Caltadex.App.Models
+{
+    /// <summary>
+    /// A construction zone as a row of the project lists, with its check box state.
+    /// </summary>
+    public class ZoneInfoDetailExtForConstruct : ZoneInfoDetailForConstruct
+    {
+        public ZoneInfoDetailExtForConstruct(ZoneInfoDetailForConstruct detail)
+        {
+            foreach (var property in typeof(ZoneInfoDetailForConstruct).GetProperties())
+            {
+                if (property.CanWrite)
+                {
+                    property.SetValue(this, property.GetValue(detail));
+                }
+            }
+        }
+
+        public bool IsChecked { get; set; }
+
+        public bool IsShowCheckBox { get; set; }
+
+        public bool IsLastItem { get; set; }
+    }
+}

@@ -1,0 +1,25 @@
+namespace Com.Caltadex.App.Models
+{
+    /// <summary>
+    /// A construction zone (标段) as the construction screens show it: the survey zone's fields
+    /// and the ones construction adds.
+    /// </summary>
+    public class ZoneInfoDetailForConstruct : ZoneInfoDetail
+    {
+        public string State { get; set; }
+
+        public string Batch { get; set; }
+
+        public string Year { get; set; }
+
+        public string City { get; set; }
+
+        public string CityId { get; set; }
+
+        public string MovingRange { get; set; }
+
+        public string UpperProjectProcess { get; set; }
+
+        public string UpperProjectState { get; set; }
+    }
+}

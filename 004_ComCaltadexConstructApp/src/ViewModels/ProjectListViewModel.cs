@@ -1,0 +1,199 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using Com.Caltadex.App.Constant;
+using Com.Caltadex.App.DAL;
+using Com.Caltadex.App.Models;
+using Com.Caltadex.App.Utils;
+using Com.Caltadex.App.ViewModels;
+using Com.Caltadex.ConstructApp.BLL;
+using Newtonsoft.Json;
+
+namespace Com.Caltadex.ConstructApp.ViewModels
+{
+    /// <summary>
+    /// The construction projects stored on the device, grouped by project, for the construction
+    /// control and completion acceptance lists; the states listed depend on projectType.
+    /// </summary>
+    public class ProjectListViewModel : BaseProjectViewModel
+    {
+        private readonly IProjetBLL _projectBll = ProjectBLL.GetInstance();
+
+        public ProjectTypeEnum projectType;
+
+        public ObservableCollection<ProjectInfoDetailForConstruct> projectInfoList { get; } = new ObservableCollection<ProjectInfoDetailForConstruct>();
+
+        /// <summary>
+        /// The states (survey types) the list was loaded for.
+        /// </summary>
+        private List<string> projectStates = new List<string>();
+
+        /// <summary>
+        /// Set when the stored zones changed, so the unfiltered list must be read again.
+        /// </summary>
+        public bool IsGetSource { get; set; }
+
+        public ProjectListViewModel(ProjectTypeEnum projectType)
+        {
+            this.projectType = projectType;
+        }
+
+        private string _titleInfo;
+        public string TitleInfo { get => _titleInfo; set { _titleInfo = value; OnPropertyChanged(); } }
+
+        private bool _isShowNullView;
+        public bool IsShowNullView { get => _isShowNullView; set { _isShowNullView = value; OnPropertyChanged(); } }
+
+        private bool _isShowProjMenuView;
+        public bool IsShowProjMenuView { get => _isShowProjMenuView; set { _isShowProjMenuView = value; OnPropertyChanged(); } }
+
+        private int _forthRowHeight;
+        public int ForthRowHeight { get => _forthRowHeight; set { _forthRowHeight = value; OnPropertyChanged(); } }
+
+        private bool _isCheckAll;
+        public bool IsCheckAll { get => _isCheckAll; set { _isCheckAll = value; OnPropertyChanged(); } }
+
+        private bool _isDeleteUI;
+        public bool IsDeleteUI { get => _isDeleteUI; set { _isDeleteUI = value; OnPropertyChanged(); } }
+
+        private bool _isDefaultUI = true;
+        public bool IsDefaultUI { get => _isDefaultUI; set { _isDefaultUI = value; OnPropertyChanged(); } }
+
+        /// <summary>
+        /// Loads the stored zones whose survey was downloaded for one of these states.
+        /// </summary>
+        public void InitPageSourceByType(List<string> states)
+        {
+            projectStates = states;
+            SetPageSource();
+        }
+
+        public void SetPageSource()
+        {
+            var zones = _projectBll.GetALLZoneInfoByType(projectStates).Select(z => new ZoneInfoDetailExtForConstruct(z)).ToList();
+            projectInfoList.Clear();
+            foreach (var project in UtilsForViewModelsBase.ZoneInfoToProjectInfoForConstruct(zones))
+            {
+                projectInfoList.Add(project);
+            }
+            IsGetSource = false;
+        }
+
+        /// <summary>
+        /// Puts the opened zone at the top of the user's recent tasks on the home page (type 1:
+        /// construction).
+        /// </summary>
+        public void AddToTask(ZoneInfoDetailExtForConstruct zone)
+        {
+            var userId = SharedPreferencesProxy.GetInstance().GetFunc("Userid");
+            var users = JsonConvert.DeserializeObject<List<UserTaskInfo>>(SharedPreferencesProxy.GetInstance().GetFunc("TaskInfo") ?? "") ?? new List<UserTaskInfo>();
+            var user = users.Find(x => x.UserId == userId);
+            if (user == null)
+            {
+                user = new UserTaskInfo { UserId = userId, TaskInfo = new List<TaskInfoModels>() };
+                users.Add(user);
+            }
+            var task = user.TaskInfo.Find(x => x.TaskId == zone.MainId);
+            if (task == null)
+            {
+                task = new TaskInfoModels { TaskId = zone.MainId, TaskType = 1 };
+                user.TaskInfo.Add(task);
+            }
+            task.TaskTime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            SharedPreferencesProxy.GetInstance().SetFunc(JsonConvert.SerializeObject(users), "TaskInfo");
+        }
+
+        /// <summary>
+        /// Checks or unchecks a zone ("ChildrenClick", classId its MainId) or a whole project
+        /// ("GroupClick", classId its UpperProjectId); a project is checked when all its zones are,
+        /// and the list when all its projects are.
+        /// </summary>
+        public void ChildrenHeader_Toggled(string classId, string flag)
+        {
+            foreach (var project in projectInfoList)
+            {
+                if (flag == "GroupClick" && project.UpperProjectId == classId)
+                {
+                    project.IsCheck = !project.IsCheck;
+                    foreach (var zone in project)
+                    {
+                        zone.IsChecked = project.IsCheck;
+                    }
+                }
+                if (flag == "ChildrenClick")
+                {
+                    foreach (var zone in project.Where(z => z.MainId == classId))
+                    {
+                        zone.IsChecked = !zone.IsChecked;
+                    }
+                    project.IsCheck = project.All(z => z.IsChecked);
+                }
+            }
+            IsCheckAll = projectInfoList.All(p => p.IsCheck);
+            RefreshList();
+        }
+
+        /// <summary>
+        /// The buttons of the delete row: "CheckAll" checks or unchecks every zone, "Delete"
+        /// removes the checked zones from the device.
+        /// </summary>
+        public void ReportHandle(object param)
+        {
+            if ((param as string) == "CheckAll")
+            {
+                IsCheckAll = !IsCheckAll;
+                foreach (var project in projectInfoList)
+                {
+                    project.IsCheck = IsCheckAll;
+                    foreach (var zone in project)
+                    {
+                        zone.IsChecked = IsCheckAll;
+                    }
+                }
+                RefreshList();
+            }
+            if ((param as string) == "Delete")
+            {
+                var zoneIds = projectInfoList.SelectMany(p => p).Where(z => z.IsChecked).Select(z => z.MainId).ToList();
+                if (!zoneIds.Any())
+                {
+                    return;
+                }
+                var surveyIds = zoneIds.Select(id => SurveyInfoDao.Instance().GetSingleSurveyInfoByZoneId(id)?.Id).Where(id => id != null).ToList();
+                CellModelInfoForZoneDao.Instance().DeleteAllByIds("MainId", zoneIds.Concat(surveyIds).ToList());
+                SurveyInfoDao.Instance().DeleteByIds(surveyIds);
+                ZoneInfoDao.Instance().DeleteByIds(zoneIds);
+                IsGetSource = true;
+                SetPageSource();
+                IsShowNullView = !projectInfoList.Any();
+            }
+        }
+
+        /// <summary>
+        /// Moves a zone to the other state of this list (construction control lists two).
+        /// </summary>
+        public void SwitchZoneState(ZoneInfoDetailExtForConstruct zone)
+        {
+            var survey = SurveyInfoDao.Instance().GetSingleSurveyInfoByZoneId(zone.MainId);
+            var other = projectStates.FirstOrDefault(s => s != survey?.Type.ToString());
+            if (survey == null || projectStates.Count < 2 || other == null)
+            {
+                return;
+            }
+            survey.Type = int.Parse(other);
+            SurveyInfoDao.Instance().Update(survey);
+            IsGetSource = true;
+        }
+
+        /// <summary>
+        /// The rows' check boxes are plain values: the groups are put back so the list draws them again.
+        /// </summary>
+        private void RefreshList()
+        {
+            var projects = projectInfoList.ToList();
+            projectInfoList.Clear();
+            projects.ForEach(projectInfoList.Add);
+        }
+    }
+}
