@@ -3,11 +3,12 @@ using System.Linq;
 using Com.Caltadex.App.BLL;
 using Com.Caltadex.App.DAL;
 using Com.Caltadex.App.Models;
+using Com.Caltadex.App.ViewModels;
 
-namespace Com.Caltadex.App.ViewModels
+namespace Com.Caltadex.App.FormViews
 {
     /// <summary>
-    /// A stored zone's details: its fields as the server sent them (label and value), and the zone with its survey's state.
+    /// The survey zone details page's model (in the page's namespace: the construction zone page has its own): a stored zone's details: its fields as the server sent them (label and value), and the zone with its survey's state.
     /// </summary>
     public class ZoneDetailsViewModel : BaseViewModels
     {
