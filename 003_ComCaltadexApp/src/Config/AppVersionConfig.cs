@@ -25,6 +25,15 @@ namespace Com.Caltadex.App.Config
         public static List<List<Coordinate>> RANGE;
 
         /// <summary>
+        /// The professional types of projects (key, name) that the management board filters by.
+        /// </summary>
+        public static readonly Dictionary<string, string> PROJECT_TYPE = new Dictionary<string, string>
+        {
+            { "1", "配网工程" },
+            { "2", "农网工程" },
+        };
+
+        /// <summary>
         /// The backend's address, "http://HostIP:HostPort", from the settings that the address
         /// page (SetHttpAddressViewModel) writes, with that page's defaults while none are stored.
         /// </summary>

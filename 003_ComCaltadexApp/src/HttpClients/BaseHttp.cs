@@ -27,6 +27,26 @@ namespace Com.Caltadex.App.HttpClients
         protected Exception ex;
 
         /// <summary>
+        /// An answer: its text (Item1) and its failure (Item2). Where a string is expected it reads as its text.
+        /// </summary>
+        public class Response
+        {
+            public string Item1 { get; }
+            public Exception Item2 { get; }
+
+            public Response(string item1, Exception item2)
+            {
+                Item1 = item1;
+                Item2 = item2;
+            }
+
+            public static implicit operator string(Response response)
+            {
+                return response?.Item1;
+            }
+        }
+
+        /// <summary>
         /// The text of the last answer.
         /// </summary>
         protected string result;
@@ -35,7 +55,8 @@ namespace Com.Caltadex.App.HttpClients
         /// <param name="isShowLoading">Shows the waiting modal while the request runs.</param>
         /// <param name="isUserCode">The model carries the password as the pointer of
         /// SetSercurityString (UserCode): it is sent as the string it points at.</param>
-        protected async Task SendRequestAndGetResponse(string url, object model, bool isGet = false, bool isShowLoading = false, bool isUserCode = false)
+        /// <returns>The answer's text and the failure (also kept in result and ex).</returns>
+        protected async Task<Response> SendRequestAndGetResponse(string url, object model, bool isGet = false, bool isShowLoading = false, bool isUserCode = false)
         {
             ex = null;
             result = null;
@@ -78,6 +99,7 @@ namespace Com.Caltadex.App.HttpClients
                     Device.BeginInvokeOnMainThread(() => CrossModalViewFactory.Current.PopCustomModal());
                 }
             }
+            return new Response(result, ex);
         }
 
         private static JToken ToJson(object model, bool isUserCode)

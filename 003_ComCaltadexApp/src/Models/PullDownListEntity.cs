@@ -12,6 +12,7 @@ namespace Com.Caltadex.App.Models
         public string Value { get; set; }
         public string ParentValue { get; set; }
         public string Code { get; set; }
+        public string ParentCode { get; set; }
         public string RodType { get; set; }
         public string Distance { get; set; }
         public string ApiVersion { get; set; }

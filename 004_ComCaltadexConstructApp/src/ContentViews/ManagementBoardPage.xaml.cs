@@ -3,7 +3,6 @@ using Com.Caltadex.App.Config;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.UIControlViews;
 using Com.Caltadex.App.ViewModels;
-using Com.Caltadex.App.Views;
 using Com.Caltadex.ConstructApp.ViewModels;
 using Newtonsoft.Json.Linq;
 using System;

@@ -1,4 +1,3 @@
-using Com.Caltadex.App.Business;
 using Com.Caltadex.App.Models;
 using Newtonsoft.Json.Linq;
 using Xamarin.Forms;

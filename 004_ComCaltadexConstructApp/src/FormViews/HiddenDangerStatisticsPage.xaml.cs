@@ -3,7 +3,6 @@ using System;
 using Xamarin.Forms;
 using Com.Caltadex.App.ViewModels;
 using Com.Caltadex.App.Models;
-using Com.Caltadex.ConstructApp.Widgets;
 using Com.Caltadex.App.ViewModels.EventSource;
 using Com.Caltadex.App.Utils;
 

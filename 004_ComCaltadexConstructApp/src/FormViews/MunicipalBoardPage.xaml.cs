@@ -1,6 +1,5 @@
 using Xamarin.Forms;
 using Newtonsoft.Json.Linq;
-using Com.Caltadex.App.Tools;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.ViewModels;
 using Com.Caltadex.ConstructApp.ContentViews;

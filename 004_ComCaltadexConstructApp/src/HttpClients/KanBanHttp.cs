@@ -1,6 +1,5 @@
 using System;
 using Com.Caltadex.App.Constant;
-using Com.Caltadex.App.Crypto;
 using Com.Caltadex.App.HttpClients;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.Utils;

@@ -1,16 +1,11 @@
 using Com.Caltadex.App.CommonUtils;
 using Com.Caltadex.App.CrossModal;
-using Com.Caltadex.App.FormRulers.multiple_add;
-using Com.Caltadex.App.FormViews.multiple_add;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.Utils;
 using Com.Caltadex.App.ViewModels;
 using Com.Caltadex.ConstructApp.FormViews;
 using Com.Caltadex.ConstructApp.HttpClients;
-using Com.Caltadex.App.Forms;
-using Com.Caltadex.ConstructApp.FormRulers;
 using Com.Caltadex.ConstructApp.ContentViews;
-using Com.Caltadex.App.CommonCaches;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;

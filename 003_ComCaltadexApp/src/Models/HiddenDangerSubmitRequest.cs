@@ -1,0 +1,11 @@
+namespace Com.Caltadex.App.Models
+{
+    /// <summary>
+    /// Body of the request for the hidden-danger records submitted.
+    /// </summary>
+    public class HiddenDangerSubmitRequest
+    {
+        public string Token { get; set; }
+        public UserDeviceInfo UserDeviceInfo { get; set; }
+    }
+}

@@ -1,0 +1,20 @@
+using Com.Caltadex.App.ViewModels;
+
+namespace Com.Caltadex.ConstructApp.FormViews
+{
+    /// <summary>
+    /// The material acceptance (物资验收) of users who see no statistics, and of the statistics' button: its title bar, whose button goes back.
+    /// </summary>
+    public partial class MaterialAcceptancePage : BaseContentPage
+    {
+        public MaterialAcceptancePage()
+        {
+            InitializeComponent();
+        }
+
+        private void BackClicked(object sender, System.EventArgs e)
+        {
+            Pop();
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using Com.Caltadex.App.ViewModels;
+
+namespace Com.Caltadex.ConstructApp.ViewModels
+{
+    /// <summary>
+    /// The safety management home (安全管理): its title bar, whose button goes back.
+    /// </summary>
+    public class SecurityHomePageViewModel : BaseViewModels
+    {
+        public SafeCommand FinishCommand => new SafeCommand(FinishHandle, true);
+    }
+}
