@@ -37,6 +37,7 @@ namespace Caltadex.Server
             AccountApi.Map(app);
             StartApi.Map(app);
             MessageApi.Map(app);
+            BoardsApi.Map(app);
             return app;
         }
 

@@ -30,16 +30,16 @@ namespace Caltadex.Tests.Account
 
 		public void Dispose() => server.StopAsync().Wait();
 
-		static void WaitFor(Func<bool> done)
+		internal static void WaitFor(Func<bool> done)
 		{
 			for (var until = DateTime.Now.AddSeconds(30); !OnMain(done); Thread.Sleep(50))
 				Assert.True(DateTime.Now < until, "timed out");
 		}
 
-		static Page CurrentPage() => OnMain(() => ((NavigationPage)Xamarin.Forms.Application.Current.MainPage).CurrentPage);
+		internal static Page CurrentPage() => OnMain(() => ((NavigationPage)Xamarin.Forms.Application.Current.MainPage).CurrentPage);
 
 		/// <summary>Types the name and password on the login page and taps its button.</summary>
-		static void Login(LoginPage login, string password)
+		internal static void Login(LoginPage login, string password)
 		{
 			lock (StartTests.Device.Toasts) StartTests.Device.Toasts.Clear();
 			OnMain(() =>

@@ -39,7 +39,7 @@ namespace Caltadex.Tests.App
 		}
 
 		/// <summary>The device's settings, in memory.</summary>
-		class Preferences : ISharedPreferences
+		internal class Preferences : ISharedPreferences
 		{
 			readonly Dictionary<string, string> values = new Dictionary<string, string>();
 			public string GetFunc(string key) => values.TryGetValue(key, out var v) ? v : null;
@@ -72,7 +72,7 @@ namespace Caltadex.Tests.App
 			}
 		}
 
-		readonly Preferences preferences = new Preferences();
+		internal readonly Preferences preferences = new Preferences();
 
 		public StartTests()
 		{
