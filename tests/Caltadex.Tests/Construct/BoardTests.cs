@@ -7,6 +7,7 @@ using Com.Caltadex.App.Models;
 using Com.Caltadex.App.ViewModels;
 using Com.Caltadex.ConstructApp.ContentViews;
 using Com.Caltadex.ConstructApp.FormViews;
+using Com.Caltadex.ConstructApp.ViewModels;
 using Microsoft.AspNetCore.Builder;
 using Xamarin.Forms;
 using Xunit;
@@ -77,6 +78,26 @@ namespace Caltadex.Tests.Construct
 			OnMain(() => { view.viewModel.LastWeekCommand.Execute(null); return 0; });
 			WaitFor(() => view.viewModel.pageModel.TotalNumber == "0" && view.viewModel.pageModel.managementStatisticsList.All(r => r.SecondColumnValue == "0"));
 			Assert.Equal(DateTime.Now.AddDays(-7).ToString("yyyy"), view.startDateLabel.Text.Substring(0, 4));
+		}
+
+		[Fact]
+		public void TheFireHiddenDangersAreCountedPerUnitAndATappedUnitShowsItsOwnAndBackClimbs()
+		{
+			var page = BeanFactory.Instance().GetBean<HiddenDangerStatisticsPage>(typeof(HiddenDangerStatisticsPage));
+			OnMain(() => NavigationUtils.Push(page));
+			Func<string> rows = () => OnMain(() => string.Join(", ", ((HiddenDangerStatisticsViewModel)page.BindingContext).pageModel.details.Select(d => $"{d.UnitName} {d.HiddenDangerNum} {d.GovernmentNum} {d.NotGovernmentNum}")));
+			WaitFor(() => page.BindingContext != null);
+			var viewModel = (HiddenDangerStatisticsViewModel)page.BindingContext;
+			WaitFor(() => viewModel.pageModel.details.Count == 2);
+			Assert.Equal("国网示例县供电公司 3 1 2, 国网示例二县供电公司 1 1 0", rows());
+
+			OnMain(() => { ((ListView)page.FindByName("dataList")).NotifyRowTapped(0, null); return 0; });
+			WaitFor(() => viewModel.pageModel.details.FirstOrDefault()?.Id == "T1");
+			Assert.Equal("示例县施工一班 2 1 1, 示例县施工二班 1 0 1", rows());
+
+			OnMain(() => { viewModel.BackCommand.Execute(null); return 0; });
+			WaitFor(() => viewModel.pageModel.details.FirstOrDefault()?.Id == "U2");
+			Assert.IsType<HiddenDangerStatisticsPage>(CurrentPage());
 		}
 	}
 }
