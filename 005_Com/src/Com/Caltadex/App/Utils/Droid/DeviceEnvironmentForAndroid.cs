@@ -7,10 +7,10 @@ using Android.App;
 using Android.Content;
 using Android.Graphics;
 using Android.OS;
-using Android.Provider;
 using Android.Runtime;
 using Android.Views;
 using Android.Widget;
+using Path = System.IO.Path;
 
 namespace Com.Caltadex.App.Utils.Droid
 {
