@@ -4,6 +4,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Com.Caltadex.App.Constant;
 using Xamarin.Forms.CaltadexMap;
+using MapCoordType = Xamarin.Forms.CaltadexMap.MapCoordType;
 
 namespace Com.Caltadex.ConstructApp.FormViews
 {
