@@ -1,4 +1,3 @@
-using System.CodeDom.Compiler;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.ViewModels;
 using Com.Caltadex.App.UIControlViews;
@@ -11,7 +10,6 @@ namespace Com.Caltadex.App.FormViews
     /// <summary>
     /// 工作台首页，显示待办任务与消息
     /// </summary>
-    [XamlFilePath("FormViews\\Home\\HomePage.xaml")]
     public partial class HomePage : ContentView
     {
         HomePageViewModel viewModel;

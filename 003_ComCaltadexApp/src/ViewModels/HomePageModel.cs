@@ -2,7 +2,6 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using Com.Caltadex.App.Models;
-using Com.Caltadex.App.Views.ToDoTaskPages;
 
 namespace Com.Caltadex.App.ViewModels
 {

@@ -423,7 +423,7 @@ namespace Com.Caltadex.App.ViewModels
         {
             if (taskInfo.TaskType == 0)//项目勘测
             {
-                ZoneInfoDetail model = App.BLL.ProjectBLL.GetInstance().GetZoneInfoDetailByMainId(taskInfo.TaskId);
+                ZoneInfoDetail model = Com.Caltadex.App.BLL.ProjectBLL.GetInstance().GetZoneInfoDetailByMainId(taskInfo.TaskId);
                 if (string.IsNullOrEmpty(model?.ProjectId))
                 {
                     AlertUtils.DisplayAlert(new DisplayToastOptionModel("数据错误"));
