@@ -1,3 +1,4 @@
+using System.CodeDom.Compiler;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.ViewModels;
 using Com.Caltadex.App.UIControlViews;
