@@ -38,6 +38,7 @@ namespace Caltadex.Server
             StartApi.Map(app);
             MessageApi.Map(app);
             SurveyApi.Map(app);
+            BoardsApi.Map(app);
             return app;
         }
 

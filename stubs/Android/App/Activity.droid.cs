@@ -23,7 +23,6 @@ namespace Android.App
 		protected Activity(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
 		public virtual Intent Intent { get; set; }
-		public Application Application => Application.Instance;
 		public virtual Window Window => window ?? (window = new Window(this));
 		public virtual IWindowManager WindowManager => Views.WindowManager.Default;
 		public bool IsFinishing { get; private set; }

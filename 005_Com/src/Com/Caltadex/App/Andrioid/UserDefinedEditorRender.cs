@@ -1,9 +1,11 @@
+using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 using Com.Caltadex.App.ViewModels;
 using System.ComponentModel;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
+using View = Android.Views.View;
 
 namespace Com.Caltadex.App.Andrioid
 {

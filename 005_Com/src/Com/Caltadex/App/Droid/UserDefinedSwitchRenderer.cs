@@ -1,7 +1,5 @@
 using Android.Util;
 using Android.Views;
-using Com.Caltadex.App.Bluetooth;
-using Com.Caltadex.App.CustomEntity;
 using Com.Caltadex.App.Droid;
 using Com.Caltadex.App.FormViews;
 using Com.Caltadex.App.ViewModels;

@@ -3,7 +3,6 @@ using Android.Content;
 using Android.Net;
 using Android.OS;
 using Com.Caltadex.App.Log;
-using Com.Caltadex.App.Uitls;
 using Plugin.Connectivity;
 using System;
 using System.Globalization;
@@ -14,7 +13,6 @@ using static Android.App.ProgressDialog;
 using File = Java.IO.File;
 using FileOutputStream = Java.IO.FileOutputStream;
 using InputStream = System.IO.Stream;
-using JavaString = Java.Lang.String;
 using OutputStream = Java.IO.OutputStream;
 
 namespace Com.Caltadex.App.VersionUpdate.Droid
