@@ -37,6 +37,8 @@ namespace Caltadex.Server
             AccountApi.Map(app);
             StartApi.Map(app);
             MessageApi.Map(app);
+            SurveyApi.Map(app);
+            BoardsApi.Map(app);
             return app;
         }
 
