@@ -37,6 +37,7 @@ namespace Caltadex.Server
             AccountApi.Map(app);
             StartApi.Map(app);
             MessageApi.Map(app);
+            ConstructApi.Map(app, store);
             return app;
         }
 

@@ -1,4 +1,3 @@
-using JaltaTor.ViewModels;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.ConstructApp.ViewModels;
 using System;

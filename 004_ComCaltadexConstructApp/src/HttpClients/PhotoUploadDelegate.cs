@@ -1,4 +1,3 @@
-using JaltaTor.ViewModels.Notifications;
 using Com.Caltadex.ConstructApp.ViewModels;
 using System;
 using System.Collections.Generic;

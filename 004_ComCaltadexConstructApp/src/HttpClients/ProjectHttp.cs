@@ -4,11 +4,9 @@ using Com.Caltadex.App.CrossModal;
 using Com.Caltadex.App.HttpClients;
 using Com.Caltadex.App.Log;
 using Com.Caltadex.App.Models;
-using Com.Caltadex.App.Models.File;
 using Com.Caltadex.App.Models.Material;
 using Com.Caltadex.App.Utils;
 using Com.Caltadex.ConstructApp.ViewModels;
-using Com.Caltadex.ConstructApp.Views;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;
@@ -397,7 +395,7 @@ namespace Com.Caltadex.ConstructApp.HttpClients
                 AppNatureProxy.GetInstance().ToastShow("服务端数据异常", false);
                 CrossModalViewFactory.Current.PopCustomModal();
                 string message = $"method:GetPointAndSegment, details:ex:{ep.Message}";
-                LoggerFactory.GetLogger(typeof(SubProjectViewModel)).Logger_Error(new Exception(message, ep));
+                Logger.Logger_Error(new Exception(message, ep));
             }
         }
 

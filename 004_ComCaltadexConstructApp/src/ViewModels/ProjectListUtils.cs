@@ -20,9 +20,9 @@ namespace Com.Caltadex.ConstructApp.ViewModels
         /// default.
         /// </summary>
         private static SurveyStateEnum InitSurveyState;
-        public static void SetInitialState(SurveyStateEnum surveySate)
+        public static void SetInitialState(SurveyStateEnum stage = SurveyStateEnum.NOMAL)
         {
-            InitSurveyState = surveySate;
+            InitSurveyState = stage;
         }
         /// <summary>
         /// 初始化工区与工程list

@@ -16,7 +16,7 @@ namespace Caltadex.Tests.Account
 	[Collection("App start")]
 	public class AccountTests : IDisposable
 	{
-		const string User = "zhangsan", Password = "Caltadex#2025";
+		internal const string User = "zhangsan", Password = "Caltadex#2025";
 
 		readonly StartTests device = new StartTests();
 		readonly WebApplication server;
@@ -30,7 +30,7 @@ namespace Caltadex.Tests.Account
 
 		public void Dispose() => server.StopAsync().Wait();
 
-		static void WaitFor(Func<bool> done)
+		internal static void WaitFor(Func<bool> done)
 		{
 			for (var until = DateTime.Now.AddSeconds(30); !OnMain(done); Thread.Sleep(50))
 				Assert.True(DateTime.Now < until, "timed out");
@@ -39,7 +39,7 @@ namespace Caltadex.Tests.Account
 		static Page CurrentPage() => OnMain(() => ((NavigationPage)Xamarin.Forms.Application.Current.MainPage).CurrentPage);
 
 		/// <summary>Types the name and password on the login page and taps its button.</summary>
-		static void Login(LoginPage login, string password)
+		internal static void Login(LoginPage login, string password)
 		{
 			lock (StartTests.Device.Toasts) StartTests.Device.Toasts.Clear();
 			OnMain(() =>

@@ -1,0 +1,98 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Caltadex.Tests.Account;
+using Com.Caltadex.App.Constant;
+using Com.Caltadex.App.FormViews;
+using Com.Caltadex.App.Models;
+using Com.Caltadex.App.Utils;
+using Com.Caltadex.App.ViewModels;
+using Com.Caltadex.ConstructApp.BLL;
+using Com.Caltadex.ConstructApp.FormViews;
+using Com.Caltadex.ConstructApp.HttpClients;
+using Com.Caltadex.ConstructApp.ViewModels;
+using Microsoft.AspNetCore.Builder;
+using Newtonsoft.Json.Linq;
+using Xamarin.Forms;
+using Xamarin.Forms.CaltadexMap;
+using Xunit;
+using static Caltadex.Tests.App.StartTests;
+
+namespace Caltadex.Tests.Construct
+{
+	/// <summary>The construction jobs after login, against the backend stand-in on a free loopback port.</summary>
+	[Collection("App start")]
+	public class ConstructTests : IDisposable
+	{
+		readonly AccountTests account = new AccountTests();
+
+		/// <summary>The platform's map: the coordinate system it was last given.</summary>
+		class MapCoordTypes : IInitialFormsMapCoordType
+		{
+			public MapCoordType? Last;
+			public void InitialMapCoordType(MapCoordType mapCoordType) => Last = mapCoordType;
+		}
+
+		public void Dispose() => account.Dispose();
+
+		/// <summary>Downloads the user's projects of one step as the download page does: the list, then the zones' surveys, stored for that period.</summary>
+		static void Download(string step, ConstructPeriodEnum period)
+		{
+			var request = new ProjectRequestModelForConstruct { Token = SharedPreferencesProxy.GetInstance().GetFunc("Token"), PageIndex = "1", ObtainType = step };
+			JObject list = null;
+			OnMain(() => { ProjectHttp.GetInStance().GetProject(request, (data, e) => list = data ?? throw e, HttpConstantForConstruct.ALL_LIST); return 0; });
+			AccountTests.WaitFor(() => list != null);
+			var projects = new Dictionary<string, List<CellModelInfoForProject>>();
+			var zones = new Dictionary<string, List<CellModelInfoForZone>>();
+			var surveys = new Dictionary<string, List<CellModelInfoForZone>>();
+			var relation = new Dictionary<string, string>();
+			ProjectListUtils.InitialZoneAndProjectInfo(list, projects, zones, surveys, relation);
+
+			Dictionary<string, string> surveyIds = null;
+			request.ProjectIds = zones.Keys.ToList();
+			OnMain(() =>
+			{
+				ProjectHttp.GetInStance().GetPointAndSegment(request, HttpConstantForConstruct.SURVEY_DATA,
+					(points, pointCells, segments, segmentCells, materials, attachments, projectCells, zoneCells, projectIds, zoneIds, ids, e) =>
+					{
+						ProjectListUtils.SaveProjectZone(zones, relation, projects, request.ProjectIds);
+						ProjectListUtils.SetInitialState();
+						ProjectListUtils.SaveSurvey(surveys, zones, period, ids, request.ProjectIds);
+						ProjectBLL.GetInstance().InsertAndUpdateProgress(projectCells, zoneCells, projectIds, zoneIds);
+						surveyIds = ids;
+					});
+				return 0;
+			});
+			AccountTests.WaitFor(() => surveyIds != null);
+		}
+
+		static ProjectListConstructPage OpenList(ProjectTypeEnum type)
+		{
+			var page = BeanFactory.Instance().GetBean<ProjectListConstructPage>(typeof(ProjectListConstructPage));
+			page.projectType = type;
+			OnMain(() => { ((Page)Xamarin.Forms.Application.Current.MainPage).Navigation.PushAsync(page); return 0; });
+			return WaitForPage<ProjectListConstructPage>();
+		}
+
+		[Fact]
+		public void TheConstructionListShowsTheUsersDownloadedProjectsAndAZoneOpensItsDetail()
+		{
+			AccountTests.Login(StartAndEnter(), AccountTests.Password);
+			WaitForPage<HomeTablePage>();
+			Download("SearchBuild", ConstructPeriodEnum.CONSTRUCTION);
+
+			var page = OpenList(ProjectTypeEnum.SGGK);
+			var project = Assert.Single(page.viewModel.projectInfoList);
+			Assert.Equal("示例10kV配网新建工程", project.UpperProjectName);
+			Assert.Equal(new[] { "示例线路一标段", "示例线路二标段" }, project.Select(z => z.ProjectName));
+
+			var map = new MapCoordTypes();
+			DependencyService.RegisterSingleton<IInitialFormsMapCoordType>(map);
+			OnMain(() => { page.DataItemTapped(page.projectListView, new ItemTappedEventArgs(project, project[1], 1)); return 0; });
+			var detail = WaitForPage<ZoneDetailsPage>();
+			var zone = ((ZoneDetailsViewModel)detail.BindingContext).zoneInfoDetail;
+			Assert.Equal(("CZ2", "示例线路二标段"), (zone.ProjectId, zone.ProjectName));
+			Assert.Equal(MapCoordType.GCJ02, map.Last);
+		}
+	}
+}
