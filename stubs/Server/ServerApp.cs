@@ -38,6 +38,7 @@ namespace Caltadex.Server
             StartApi.Map(app);
             MessageApi.Map(app);
             ConstructApi.Map(app, store);
+            SurveyApi.Map(app);
             return app;
         }
 

@@ -17,6 +17,9 @@ using Xamarin.Forms;
 using Xamarin.Forms.CaltadexMap;
 using Xunit;
 using static Caltadex.Tests.App.StartTests;
+using ProjectListUtils = Com.Caltadex.ConstructApp.ViewModels.ProjectListUtils;
+using ZoneDetailsPage = Com.Caltadex.ConstructApp.FormViews.ZoneDetailsPage;
+using ZoneDetailsViewModel = Com.Caltadex.ConstructApp.ViewModels.ZoneDetailsViewModel;
 
 namespace Caltadex.Tests.Construct
 {
