@@ -437,6 +437,7 @@ namespace Com.Caltadex.ConstructApp.ContentViews
 
         private void SortChanged(object sender, EventArgs e)
         {
+            viewModel.pageModel.Sort = (((Picker)sender).SelectedItem as PullDownListEntity)?.Value;
             viewModel.softChange();
         }
     }
