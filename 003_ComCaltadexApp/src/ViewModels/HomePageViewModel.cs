@@ -431,7 +431,7 @@ namespace Com.Caltadex.App.ViewModels
                 }
                 //根据该参数切换对应的坐标系
                 CoordinateUtils.SetMapCoordType(model?.SurveyCoordType);
-                BaiduMapPage page = BeanFactory.Instance().GetBean<BaiduMapPage>(typeof(BaiduMapPage));
+                Com.Caltadex.App.FormViews.BaiduMapPage page = BeanFactory.Instance().GetBean<Com.Caltadex.App.FormViews.BaiduMapPage>(typeof(Com.Caltadex.App.FormViews.BaiduMapPage));
                 page.ZoneInfoParamIn = model;
                 // These flags tell the map page that it was opened from the home screen and must
                 // load its data fresh.
