@@ -19,7 +19,7 @@ namespace Caltadex.Tests.Account
 	[Collection("App start")]
 	public class AccountTests : IDisposable
 	{
-		const string User = "zhangsan", Password = "Caltadex#2025";
+		internal const string User = "zhangsan", Password = "Caltadex#2025";
 
 		readonly StartTests device = new StartTests();
 		readonly WebApplication server;
