@@ -37,8 +37,9 @@ namespace Caltadex.Server
             AccountApi.Map(app);
             StartApi.Map(app);
             MessageApi.Map(app);
-            ConstructApi.Map(app, store);
             SurveyApi.Map(app);
+            BoardsApi.Map(app);
+            ConstructApi.Map(app, store);
             return app;
         }
 

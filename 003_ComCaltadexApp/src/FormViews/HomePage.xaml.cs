@@ -11,7 +11,6 @@ namespace Com.Caltadex.App.FormViews
     /// <summary>
     /// 工作台首页，显示待办任务与消息
     /// </summary>
-    [XamlFilePath("FormViews\\Home\\HomePage.xaml")]
     public partial class HomePage : ContentView
     {
         HomePageViewModel viewModel;

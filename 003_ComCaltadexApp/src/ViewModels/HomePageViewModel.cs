@@ -423,7 +423,7 @@ namespace Com.Caltadex.App.ViewModels
         {
             if (taskInfo.TaskType == 0)//项目勘测
             {
-                ZoneInfoDetail model = App.BLL.ProjectBLL.GetInstance().GetZoneInfoDetailByMainId(taskInfo.TaskId);
+                ZoneInfoDetail model = Com.Caltadex.App.BLL.ProjectBLL.GetInstance().GetZoneInfoDetailByMainId(taskInfo.TaskId);
                 if (string.IsNullOrEmpty(model?.ProjectId))
                 {
                     AlertUtils.DisplayAlert(new DisplayToastOptionModel("数据错误"));
@@ -431,7 +431,7 @@ namespace Com.Caltadex.App.ViewModels
                 }
                 //根据该参数切换对应的坐标系
                 CoordinateUtils.SetMapCoordType(model?.SurveyCoordType);
-                BaiduMapPage page = BeanFactory.Instance().GetBean<BaiduMapPage>(typeof(BaiduMapPage));
+                Com.Caltadex.App.FormViews.BaiduMapPage page = BeanFactory.Instance().GetBean<Com.Caltadex.App.FormViews.BaiduMapPage>(typeof(Com.Caltadex.App.FormViews.BaiduMapPage));
                 page.ZoneInfoParamIn = model;
                 // These flags tell the map page that it was opened from the home screen and must
                 // load its data fresh.

@@ -3,7 +3,6 @@ using Com.Caltadex.App.Config;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.UIControlViews;
 using Com.Caltadex.App.ViewModels;
-using Com.Caltadex.App.Views;
 using Com.Caltadex.ConstructApp.ViewModels;
 using Newtonsoft.Json.Linq;
 using System;
@@ -438,6 +437,7 @@ namespace Com.Caltadex.ConstructApp.ContentViews
 
         private void SortChanged(object sender, EventArgs e)
         {
+            viewModel.pageModel.Sort = (((Picker)sender).SelectedItem as PullDownListEntity)?.Value;
             viewModel.softChange();
         }
     }

@@ -39,7 +39,7 @@ namespace Caltadex.Tests.Account
 				Assert.True(DateTime.Now < until, "timed out");
 		}
 
-		static Page CurrentPage() => OnMain(() => ((NavigationPage)Xamarin.Forms.Application.Current.MainPage).CurrentPage);
+		internal static Page CurrentPage() => OnMain(() => ((NavigationPage)Xamarin.Forms.Application.Current.MainPage).CurrentPage);
 
 		/// <summary>Types the name and password on the login page and taps its button.</summary>
 		internal static void Login(LoginPage login, string password)

@@ -1,0 +1,11 @@
+using Xamarin.Forms;
+
+namespace Com.Caltadex.App.UIControlViews
+{
+    /// <summary>
+    /// A Label shown as a web view.
+    /// </summary>
+    public class WebViewLabel : Label
+    {
+    }
+}
