@@ -54,7 +54,7 @@ namespace Com.Caltadex.App.DAL
                     {
                         throw new InvalidOperationException("No user is signed in, so there is no local database.");
                     }
-                    connection = new SQLiteConnection(GetDataBaseFileName(userId, store), SQLiteOpenFlags.ReadWrite | SQLiteOpenFlags.Create | SQLiteOpenFlags.FullMutex);
+                    connection = new SQLiteConnection(DeviceEnvironmentProxy.GetInstance().GetAppDataBaseFileName(userId, store), SQLiteOpenFlags.ReadWrite | SQLiteOpenFlags.Create | SQLiteOpenFlags.FullMutex);
                     connections[store] = connection;
                 }
                 return connection;
@@ -140,16 +140,6 @@ namespace Com.Caltadex.App.DAL
         private static DbEnum StoreOf(DbEnum dbEnum)
         {
             return dbEnum == DbEnum.Config || dbEnum == DbEnum.设计 || dbEnum == DbEnum.概算 ? DbEnum.Config : DbEnum.Survey;
-        }
-
-        /// <summary>
-        /// db/{userId}/surveydb.db3 and db/{userId}/configdb.db3 under the device's data folder.
-        /// </summary>
-        private static string GetDataBaseFileName(string userId, DbEnum store)
-        {
-            var device = DeviceEnvironmentProxy.GetInstance();
-            var userPath = device.GetPathFromInput(device.GetPathFromInput(device.GetAppDataRootPath(), "db"), userId);
-            return Path.Combine(userPath, store == DbEnum.Config ? "configdb.db3" : "surveydb.db3");
         }
     }
 }

@@ -28,7 +28,7 @@ namespace Caltadex.Tests.Account
 		{
 			int port = FreePort();
 			server = Caltadex.Server.ServerApp.Start("http://127.0.0.1:" + port);
-			SharedPreferencesProxy.GetInstance().SetFunc(port.ToString(), "HostPort");
+			device.preferences.SetFunc(port.ToString(), "HostPort");
 		}
 
 		public void Dispose() => server.StopAsync().Wait();

@@ -39,7 +39,7 @@ namespace Caltadex.Tests.App
 		}
 
 		/// <summary>The device's settings, in memory.</summary>
-		class Preferences : ISharedPreferences
+		internal class Preferences : ISharedPreferences
 		{
 			readonly Dictionary<string, string> values = new Dictionary<string, string>();
 			public string GetFunc(string key) => values.TryGetValue(key, out var v) ? v : null;
@@ -63,6 +63,7 @@ namespace Caltadex.Tests.App
 					case "GetDeviceNature": return new DeviceInfo { Model = "stand-in", Version = "10" };
 					case "ToastShow": lock (Toasts) Toasts.Add((string)args[0]); return null;
 					case "GetAppDataRootPath": return Directory.CreateDirectory(Root).FullName;
+					case "GetAppDataBaseFileName": return Path.Combine(Directory.CreateDirectory(Path.Combine(Root, "db", (string)args[0])).FullName, args[1] + ".db3");
 					case "GetPathFromInput": return Directory.CreateDirectory(Path.Combine((string)args[0], (string)args[1])).FullName;
 					case "GetAppConfigPath": return Path.Combine(Directory.CreateDirectory(Path.Combine(Root, "serialize")).FullName, (string)args[0]);
 					case "GetAppUserDetailsPath": return Path.Combine(Directory.CreateDirectory(Path.Combine(Root, "serialize", (string)args[0])).FullName, "UserDetails");
@@ -72,7 +73,7 @@ namespace Caltadex.Tests.App
 			}
 		}
 
-		readonly Preferences preferences = new Preferences();
+		internal readonly Preferences preferences = new Preferences();
 
 		public StartTests()
 		{

@@ -1,11 +1,11 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using Com.Caltadex.App.BLL;
 using Com.Caltadex.App.DAL;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.Utils;
+using Com.Caltadex.App.Utils.Droid;
 using Xamarin.Forms;
 using Xunit;
 
@@ -13,25 +13,16 @@ namespace Caltadex.Tests.Data
 {
 	public class DataLayerTests
 	{
-		/// <summary>The device's data folder, in a temp folder: only the two paths the DAL asks for.</summary>
-		public class DataFolder : DispatchProxy
-		{
-			public static readonly string Root = Path.Combine(Path.GetTempPath(), "caltadex-data-" + Path.GetRandomFileName());
-
-			protected override object Invoke(MethodInfo method, object[] args)
-			{
-				var path = method.Name == "GetAppDataRootPath" ? Root : Path.Combine((string)args[0], (string)args[1]);
-				Directory.CreateDirectory(path);
-				return path;
-			}
-		}
-
-		class AppContext : Android.Content.Context { }
+		static readonly string Root = Path.Combine(Path.GetTempPath(), "caltadex-data-" + Path.GetRandomFileName());
 
 		public DataLayerTests()
 		{
-			Forms.Init(new AppContext(), null);
-			DependencyService.RegisterSingleton(DispatchProxy.Create<IDeviceEnvironment, DataFolder>());
+			Android.App.Application.DataFolder = Root;
+			var system = new Android.App.Application();
+			Forms.Init(system, null);
+			AppNatureForAndroid.SetObjectContext();
+			DependencyService.Register<IAppNature, AppNatureForAndroid>();
+			DependencyService.Register<IDeviceEnvironment, DeviceEnvironmentForAndroid>();
 		}
 
 		static void Login(string userId)
@@ -48,7 +39,7 @@ namespace Caltadex.Tests.Data
 			Login("user2");
 
 			Assert.Empty(ZoneInfoDao.Instance().GetAll());
-			Assert.All(new[] { "user1", "user2" }, user => Assert.True(File.Exists(Path.Combine(DataFolder.Root, "db", user, "surveydb.db3"))));
+			Assert.All(new[] { "user1", "user2" }, user => Assert.Single(Directory.GetFiles(Path.Combine(Root), "surveydb.db3", SearchOption.AllDirectories), f => Path.GetFileName(Path.GetDirectoryName(f)) == user));
 			Login("user1");
 			Assert.Equal("p1", ZoneInfoDao.Instance(Com.Caltadex.App.Constant.DbEnum.Search).Get("z1").ProjectId);
 		}

@@ -48,6 +48,7 @@ namespace Java.Lang
 		public void Dispose()
 		{
 			Dispose(true);
+			handle = IntPtr.Zero;
 			GC.SuppressFinalize(this);
 		}
 
