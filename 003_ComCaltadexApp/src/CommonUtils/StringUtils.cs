@@ -5,6 +5,14 @@ namespace Com.Caltadex.App.CommonUtils
     public static class StringUtils
     {
         /// <summary>
+        /// The number in the text; 0 for an empty or unreadable one.
+        /// </summary>
+        public static decimal parseDecimal(string text)
+        {
+            return decimal.TryParse(text, out decimal value) ? value : 0;
+        }
+
+        /// <summary>
         /// The value of a key in notes written as "key$$value|||key$$value" (item and key-value
         /// separators as given), or null when the key is not there.
         /// </summary>

@@ -19,7 +19,7 @@ namespace Caltadex.Tests.Account
 	[Collection("App start")]
 	public class AccountTests : IDisposable
 	{
-		const string User = "zhangsan", Password = "Caltadex#2025";
+		internal const string User = "zhangsan", Password = "Caltadex#2025";
 
 		readonly StartTests device = new StartTests();
 		readonly WebApplication server;
@@ -28,7 +28,7 @@ namespace Caltadex.Tests.Account
 		{
 			int port = FreePort();
 			server = Caltadex.Server.ServerApp.Start("http://127.0.0.1:" + port);
-			SharedPreferencesProxy.GetInstance().SetFunc(port.ToString(), "HostPort");
+			device.preferences.SetFunc(port.ToString(), "HostPort");
 		}
 
 		public void Dispose() => server.StopAsync().Wait();
