@@ -1,0 +1,22 @@
+using System.Collections.Generic;
+
+namespace Com.Caltadex.App.Models
+{
+    /// <summary>
+    /// The typed form of the cable well or terminal.
+    /// </summary>
+    public class CableDetail : PointDetail
+    {
+        public string CableCode { get; set; }
+        public string CableCodeLabel { get; set; }
+        public string CableState { get; set; }
+        public string CableStateLabel { get; set; }
+        public string CableType { get; set; }
+        public string CableTypeLabel { get; set; }
+
+        public static explicit operator CableDetail(List<CellModelInfoForPoint> rows)
+        {
+            return FromRows<CableDetail>(rows);
+        }
+    }
+}

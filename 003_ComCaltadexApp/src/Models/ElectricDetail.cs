@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+
+namespace Com.Caltadex.App.Models
+{
+    /// <summary>
+    /// The typed form of the electrical equipment.
+    /// </summary>
+    public class ElectricDetail : PointDetail
+    {
+        public string ElectricCode { get; set; }
+        public string ElectricCodeLabel { get; set; }
+        public string ElectricModel { get; set; }
+        public string ElectricModelLabel { get; set; }
+        public string ElectricState { get; set; }
+        public string ElectricStateLabel { get; set; }
+        public string ElectricType { get; set; }
+        public string ElectricTypeLabel { get; set; }
+
+        public static explicit operator ElectricDetail(List<CellModelInfoForPoint> rows)
+        {
+            return FromRows<ElectricDetail>(rows);
+        }
+    }
+}

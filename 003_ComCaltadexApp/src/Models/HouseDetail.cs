@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+
+namespace Com.Caltadex.App.Models
+{
+    /// <summary>
+    /// The typed form of the building.
+    /// </summary>
+    public class HouseDetail : PointDetail
+    {
+        public string HouseName { get; set; }
+        public string HouseNameLabel { get; set; }
+        public string HouseState { get; set; }
+        public string HouseStateLabel { get; set; }
+        public string DistanceLabel { get; set; }
+
+        /// <summary>
+        /// The building's household table (same rows).
+        /// </summary>
+        public HouseTableDetail houseTableDetail { get; set; }
+
+        public static explicit operator HouseDetail(List<CellModelInfoForPoint> rows)
+        {
+            var detail = FromRows<HouseDetail>(rows);
+            detail.houseTableDetail = CellModelInfo.ToDetail<HouseTableDetail>(rows);
+            return detail;
+        }
+    }
+}

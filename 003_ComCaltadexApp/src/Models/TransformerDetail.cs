@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+
+namespace Com.Caltadex.App.Models
+{
+    /// <summary>
+    /// The typed form of the transformer, on its main and side towers.
+    /// </summary>
+    public class TransformerDetail : PointDetail
+    {
+        public string InstallType { get; set; }
+        public string InstallTypeLabel { get; set; }
+        public string MainRodCode { get; set; }
+        public string MainRodCodeLabel { get; set; }
+        public string MainRodId { get; set; }
+        public string SubRodCode { get; set; }
+        public string SubRodId { get; set; }
+        public string TransCapacity { get; set; }
+        public string TransCapacityLabel { get; set; }
+        public string TransformerState { get; set; }
+        public string TransformerStateLabel { get; set; }
+
+        public static explicit operator TransformerDetail(List<CellModelInfoForPoint> rows)
+        {
+            return FromRows<TransformerDetail>(rows);
+        }
+    }
+}
