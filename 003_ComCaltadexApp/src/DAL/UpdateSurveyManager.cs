@@ -12,7 +12,7 @@ namespace Com.Caltadex.App.DAL
     {
         internal static readonly Type[] Tables =
         {
-            typeof(ProjectInfo), typeof(ZoneInfo), typeof(SurveyInfo), typeof(MarkerInfo), typeof(PointInfo), typeof(Segment), typeof(AttachmentInfo),
+            typeof(ProjectInfo), typeof(ZoneInfo), typeof(SurveyInfo), typeof(MarkerInfo), typeof(PointInfo), typeof(Segment), typeof(AttachmentInfo), typeof(NavigationPointInfo),
             typeof(CellModelInfoForProject), typeof(CellModelInfoForZone), typeof(CellModelInfoForPoint), typeof(CellModelInfoForSegment)
         };
 
