@@ -10,7 +10,6 @@ using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.DAL;
 using Com.Caltadex.App.Log;
 using Com.Caltadex.App.Models;
-using Com.Caltadex.App.Models.Common;
 using Xamarin.Forms;
 using Xamarin.Forms.CaltadexMap;
 using Coordinate = Xamarin.Forms.CaltadexMap.Coordinate;

@@ -1,4 +1,3 @@
-using Com.Caltadex.App.BLL.WorkBase;
 using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.DAL;
 using Com.Caltadex.App.Models;
