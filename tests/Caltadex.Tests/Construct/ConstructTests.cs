@@ -97,5 +97,29 @@ namespace Caltadex.Tests.Construct
 			Assert.Equal(("CZ2", "示例线路二标段"), (zone.ProjectId, zone.ProjectName));
 			Assert.Equal(MapCoordType.GCJ02, map.Last);
 		}
+	
+		[Fact]
+		public void TheAcceptanceListShowsOnlyTheZonesDownloadedForInspectionAndDeletesTheCheckedOnes()
+		{
+			AccountTests.Login(StartAndEnter(), AccountTests.Password);
+			WaitForPage<HomeTablePage>();
+			Download("SearchBuild", ConstructPeriodEnum.CONSTRUCTION);
+			Download("SearchQuality", ConstructPeriodEnum.QUALITYINSPECTION);
+
+			var page = OpenList(ProjectTypeEnum.JGYS);
+			Assert.Equal("竣工验收", page.viewModel.TitleInfo);
+			var project = Assert.Single(page.viewModel.projectInfoList);
+			Assert.Equal(new[] { "示例台区标段" }, project.Select(z => z.ProjectName));
+
+			OnMain(() =>
+			{
+				page.viewModel.ChildrenHeader_Toggled(project.UpperProjectId, "GroupClick");
+				page.viewModel.ReportHandle("Delete");
+				return 0;
+			});
+			Assert.Empty(page.viewModel.projectInfoList);
+			Assert.True(page.viewModel.IsShowNullView);
+			Assert.Equal(2, ProjectBLL.GetInstance().GetALLZoneInfoByType(new List<string> { "1", "2", "3" }).Count);
+		}
 	}
 }
