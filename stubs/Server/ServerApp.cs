@@ -39,6 +39,7 @@ namespace Caltadex.Server
             MessageApi.Map(app);
             SurveyApi.Map(app);
             BoardsApi.Map(app);
+            ConstructApi.Map(app, store);
             return app;
         }
 

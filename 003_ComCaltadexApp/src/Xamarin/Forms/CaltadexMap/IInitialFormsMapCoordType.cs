@@ -1,3 +1,5 @@
+using Com.Caltadex.App.Constant;
+
 namespace Xamarin.Forms.CaltadexMap
 {
     /// <summary>
