@@ -35,7 +35,7 @@ namespace Com.Caltadex.App.Constant
         };
 
         /// <summary>The fields that hold each kind of point's code (or name).</summary>
-        private static readonly string[] CodeKeys =
+        public static readonly string[] CodeKeys =
         {
             "ROD_CODE", "CABLE_CODE", "ELECTRIC_CODE", "CROSSARM_CODE", "TRANSFORMER_CODE",
             "SUBSTATION_NAME", "CORNER_NAME", "HOUSE_NAME", "FEATURE_NAME"

@@ -176,6 +176,14 @@ namespace Com.Caltadex.App.DAL
             return Connection.Query<T>(sql, args);
         }
 
+        /// <summary>
+        /// The values of a list written as SQL literals ("'a','O''K'"), to go in as parameters.
+        /// </summary>
+        protected static object[] ValuesOf(string quotedList)
+        {
+            return System.Text.RegularExpressions.Regex.Matches(quotedList ?? "", "'((?:[^']|'')*)'").Cast<System.Text.RegularExpressions.Match>().Select(m => (object)m.Groups[1].Value.Replace("''", "'")).ToArray();
+        }
+
         protected static string Marks(int count)
         {
             return string.Join(",", Enumerable.Repeat("?", count));

@@ -1,3 +1,4 @@
+using Com.Caltadex.App.Constant;
 using System.Collections.Generic;
 using System.Linq;
 using Com.Caltadex.App.Models;
@@ -39,6 +40,33 @@ namespace Com.Caltadex.App.DAL
         public int UpdateValueByKey(string mainId, string key, string value)
         {
             return Connection.Execute("UPDATE \"CellModelInfoForZone\" SET \"FormValue\" = ? WHERE \"MainId\" = ? AND \"Key\" = ?", value, mainId, key);
+        }
+
+        /// <summary>
+        /// The code rows of the survey's live points of that reform flag that a point may hang on
+        /// (with their position and parent).
+        /// </summary>
+        public List<CellModelInfoForPointExtand> GetParentSourceBySurveyId(string surveyId, int locationType, string pointType, int reformFlag)
+        {
+            var args = new List<object> { surveyId, reformFlag };
+            args.AddRange(PointTypeConsts.CodeKeys);
+            return Connection.Query<CellModelInfoForPointExtand>(CellModelInfoForPointDao.ExtendSql + $" AND p.\"ReformFlag\" = ? AND c.\"Key\" IN ({Marks(PointTypeConsts.CodeKeys.Length)})", args.ToArray());
+        }
+
+        /// <summary>
+        /// The code rows of the survey's live rods.
+        /// </summary>
+        public List<CellModelInfoForPointExtand> GetAllRodPointList(string surveyId)
+        {
+            return Connection.Query<CellModelInfoForPointExtand>(CellModelInfoForPointDao.ExtendSql + " AND c.\"Key\" = 'ROD_CODE'", surveyId);
+        }
+
+        /// <summary>
+        /// The code rows of the survey's live rods of that reform flag, that a transformer may stand on.
+        /// </summary>
+        public List<CellModelInfoForPointExtand> GetTransformPointList(string surveyId, int reformFlag)
+        {
+            return Connection.Query<CellModelInfoForPointExtand>(CellModelInfoForPointDao.ExtendSql + " AND c.\"Key\" = 'ROD_CODE' AND p.\"ReformFlag\" = ?", surveyId, reformFlag);
         }
     }
 }

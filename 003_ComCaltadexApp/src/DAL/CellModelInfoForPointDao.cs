@@ -1,5 +1,6 @@
 using System.Linq;
 using System.Collections.Generic;
+using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.Models;
 
 namespace Com.Caltadex.App.DAL
@@ -39,5 +40,155 @@ namespace Com.Caltadex.App.DAL
                 ProjectName = CellModelInfoForProjectDao.Instance().GetByColumnValue("MainId", zone.ProjectId).Find(c => c.Key == "NAME")?.FormValue
             };
         }
-}
+        /// <summary>
+        /// The rows of the survey's live points (not deleted), with each point's code, kind,
+        /// position and parent.
+        /// </summary>
+        internal const string ExtendSql = "SELECT c.*, p.\"Code\" AS \"SortCode\", p.\"Type\" AS \"CodeType\", p.\"Latitude\", p.\"Longitude\", p.\"Parent\" AS \"ParentId\", pp.\"Latitude\" AS \"ParLatitude\", pp.\"Longitude\" AS \"ParLongitude\" FROM \"CellModelInfoForPoint\" c JOIN \"PointInfo\" p ON c.\"MainId\" = p.\"Id\" LEFT JOIN \"PointInfo\" pp ON pp.\"Id\" = p.\"Parent\" WHERE p.\"SurveyId\" = ? AND p.\"RecordState\" <> 2";
+
+        private const string LivePointsSql = "SELECT \"Id\" FROM \"PointInfo\" WHERE \"SurveyId\" = ? AND \"ReformFlag\" = ? AND \"RecordState\" <> 2";
+
+        public List<CellModelInfoForPointExtand> GetAllExtendCellModelInfoBySurveyId(string surveyId)
+        {
+            return Connection.Query<CellModelInfoForPointExtand>(ExtendSql, surveyId);
+        }
+
+        /// <summary>
+        /// The rows of that key of the survey's live points of that kind (the state read is that
+        /// of the live rows).
+        /// </summary>
+        public List<CellModelInfoForPointExtand> GetExtendCellModelInfoForCodeBySurveyId(string surveyId, string type, string key, RecordStateEnum recordState)
+        {
+            return Connection.Query<CellModelInfoForPointExtand>(ExtendSql + " AND p.\"Type\" = ? AND c.\"Key\" = ?", surveyId, type, key);
+        }
+
+        /// <summary>
+        /// Whether another live point of the survey (and reform flag) has that code.
+        /// </summary>
+        public bool IsExsitForPointCode(string surveyId, string pointCode, string mainId, int reformFlag)
+        {
+            var args = new List<object> { surveyId, reformFlag, pointCode, mainId ?? "" };
+            args.AddRange(PointTypeConsts.CodeKeys);
+            return Query($"SELECT * FROM \"CellModelInfoForPoint\" WHERE \"MainId\" IN ({LivePointsSql}) AND \"FormValue\" = ? AND \"MainId\" <> ? AND \"Key\" IN ({Marks(PointTypeConsts.CodeKeys.Length)})", args.ToArray()).Count > 0;
+        }
+
+        /// <summary>
+        /// The code (or name) rows of the survey's live points.
+        /// </summary>
+        public List<CellModelInfoForPoint> GetAllPileCodeAndNameListBySurveyId(string surveyId, int reformFlag)
+        {
+            var args = new List<object> { surveyId, reformFlag };
+            args.AddRange(PointTypeConsts.CodeKeys);
+            return Query($"SELECT * FROM \"CellModelInfoForPoint\" WHERE \"MainId\" IN ({LivePointsSql}) AND \"Key\" IN ({Marks(PointTypeConsts.CodeKeys.Length)})", args.ToArray());
+        }
+
+        /// <summary>
+        /// The code rows of these points that another live point of their survey also has.
+        /// </summary>
+        public List<CellModelInfoForPoint> GetRepeatCodeCellPointList(List<string> pointIds, int reformFlag)
+        {
+            var repeats = new List<CellModelInfoForPoint>();
+            foreach (var code in GetByColumnValue("MainId", pointIds).Where(c => PointTypeConsts.CodeKeys.Contains(c.Key)))
+            {
+                var point = PointInfoDao.Instance().Get(code.MainId);
+                if (point != null && IsExsitForPointCode(point.SurveyId, code.FormValue, code.MainId, reformFlag))
+                {
+                    repeats.Add(code);
+                }
+            }
+            return repeats;
+        }
+
+        /// <summary>
+        /// The rows of the live points of these surveys (a list of SQL literals).
+        /// </summary>
+        public List<CellModelInfoForPoint> GetCellModelInfoForPointList(string surveyIds, RecordStateEnum recordState)
+        {
+            var ids = ValuesOf(surveyIds);
+            return Query($"SELECT * FROM \"CellModelInfoForPoint\" WHERE \"MainId\" IN (SELECT \"Id\" FROM \"PointInfo\" WHERE \"SurveyId\" IN ({Marks(ids.Length)}) AND \"RecordState\" <> 2)", ids);
+        }
+
+        public List<CellModelInfoForPoint> GetCellTransformerListByZoneId(string surveyId, RecordStateEnum recordState)
+        {
+            return Query("SELECT * FROM \"CellModelInfoForPoint\" WHERE \"MainId\" IN (SELECT \"Id\" FROM \"PointInfo\" WHERE \"SurveyId\" = ? AND \"Type\" = ? AND \"RecordState\" <> 2)", surveyId, PointTypeConsts.Transformer);
+        }
+
+        /// <summary>
+        /// The rows that choose a point's image: kind of rod, switchgear, feature.
+        /// </summary>
+        private static readonly object[] TypeKeys = { "ROD_TYPE", "SWITCHGEAR_TYPE", "FEATURE_TYPE" };
+
+        public List<CellModelInfoForPoint> GetTypeValueForPointBySurveyId(string surveyId, int reformFlag)
+        {
+            var args = new List<object> { surveyId, reformFlag };
+            args.AddRange(TypeKeys);
+            return Query($"SELECT * FROM \"CellModelInfoForPoint\" WHERE \"MainId\" IN ({LivePointsSql}) AND \"Key\" IN ({Marks(TypeKeys.Length)})", args.ToArray());
+        }
+
+        public List<CellModelInfoForPoint> GetTypeValueForPointByPointIds(List<string> pointIds)
+        {
+            return GetByColumnValue("MainId", pointIds).Where(c => TypeKeys.Contains(c.Key)).ToList();
+        }
+
+        /// <summary>
+        /// Clears the rod's arrangement (SORT_MODE).
+        /// </summary>
+        public int UpdetaArrangementInfoRod(string mainId)
+        {
+            return UpdateAllByColumnValue("FormValue", null, "MainId", new[] { mainId }, "\"Key\" = 'SORT_MODE'");
+        }
+
+        /// <summary>
+        /// Replaces the point's coordinate rows by these (rows of the same keys).
+        /// </summary>
+        public void SaveCellModelForPointCoordinate(string pointId, List<CellModelInfoForPoint> cells, bool isUpdateOrginal)
+        {
+            Connection.RunInTransaction(() =>
+            {
+                foreach (var cell in cells)
+                {
+                    Connection.Execute("DELETE FROM \"CellModelInfoForPoint\" WHERE \"MainId\" = ? AND \"Key\" = ?", pointId, cell.Key);
+                }
+                InsertAll(cells, false);
+            });
+        }
+
+        /// <summary>
+        /// The transformers standing on these rods take the rods' new codes.
+        /// </summary>
+        public void UpdateMainAndSubRodCode(List<CellModelInfoForPoint> rodCodes)
+        {
+            foreach (var code in rodCodes)
+            {
+                foreach (var relation in new[] { "MAIN_ROD", "SUB_ROD" })
+                {
+                    Connection.Execute($"UPDATE \"CellModelInfoForPoint\" SET \"FormValue\" = ? WHERE \"Key\" = ? AND \"MainId\" IN (SELECT \"MainId\" FROM \"CellModelInfoForPoint\" WHERE \"Key\" = ? AND \"FormValue\" = ?)", code.FormValue, relation + "_CODE", relation + "_ID", code.MainId);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The points that hung on the deleted points hang on none ("0").
+        /// </summary>
+        public void UpdateUnionInfoByDelIds(List<string> delIds)
+        {
+            var children = PointInfoDao.Instance().GetByColumnValue("Parent", delIds).Select(p => p.Id).ToList();
+            UpdateUnionPoint(children.ToDictionary(id => id, id => "0"));
+        }
+
+        /// <summary>
+        /// Sets each point's parent (point id -> parent id), on the point and its PARENT row.
+        /// </summary>
+        public void UpdateUnionPoint(Dictionary<string, string> parents)
+        {
+            Connection.RunInTransaction(() =>
+            {
+                foreach (var item in parents)
+                {
+                    Connection.Execute("UPDATE \"PointInfo\" SET \"Parent\" = ? WHERE \"Id\" = ?", item.Value, item.Key);
+                    Connection.Execute("UPDATE \"CellModelInfoForPoint\" SET \"FormValue\" = ? WHERE \"MainId\" = ? AND \"Key\" = 'PARENT'", item.Value, item.Key);
+                }
+            });
+        }
+    }
 }

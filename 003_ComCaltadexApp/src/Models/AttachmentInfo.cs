@@ -24,5 +24,10 @@ namespace Com.Caltadex.App.Models
         public AttachmentStateEnum Status { get; set; }
 
         public int RecordState { get; set; }
+
+        /// <summary>
+        /// What the page notes of the file (a recording's "VoiceRecordLength=12").
+        /// </summary>
+        public string Note { get; set; }
     }
 }

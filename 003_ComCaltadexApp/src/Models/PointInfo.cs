@@ -21,5 +21,16 @@ namespace Com.Caltadex.App.Models
         public int ReformFlag { get; set; }
 
         public int RecordState { get; set; }
+
+        /// <summary>
+        /// Whether the point hangs on a parent point ("0" or nothing: none).
+        /// </summary>
+        [Ignore]
+        public bool IsExistParent => !string.IsNullOrEmpty(Parent) && Parent != "0";
+
+        public PointInfo CopyModel()
+        {
+            return (PointInfo)MemberwiseClone();
+        }
     }
 }

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 
-namespace Com.Caltadex.App.Utils
+namespace Com.Caltadex.App.Models
 {
     /// <summary>
     /// Finds items of a list by the value of one of their properties, named as a string; mostly

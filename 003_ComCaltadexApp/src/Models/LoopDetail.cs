@@ -1,0 +1,50 @@
+using System.Collections.Generic;
+using Xamarin.Forms.CaltadexMap;
+
+namespace Com.Caltadex.App.Models
+{
+    /// <summary>
+    /// One loop (circuit) of a line segment: its line's voltage, type, model, cable count and state,
+    /// and its place (Sort) among the loops that end at the same point. SegmentId is the row of Key "ID".
+    /// </summary>
+    public class LoopDetail : SegmentDetail
+    {
+        public string SegmentId { get; set; }
+        public string Sort { get; set; }
+        public string LineName { get; set; }
+        public string LineLength { get; set; }
+        public string LineVoltage { get; set; }
+        public string LineVoltageLabel { get; set; }
+        public string LineType { get; set; }
+        public string LineTypeLabel { get; set; }
+        public string LineModel { get; set; }
+        public string LineModelLabel { get; set; }
+        public string CableNumber { get; set; }
+        public string CableNumberLabel { get; set; }
+        public string LineState { get; set; }
+        public string LineStateLabel { get; set; }
+
+        public LoopDetail CopyModel()
+        {
+            return (LoopDetail)MemberwiseClone();
+        }
+
+        /// <summary>
+        /// The line that the loop draws on the map.
+        /// </summary>
+        public PolylineInfo GetLineInfoLoop()
+        {
+            return new PolylineInfo { StartId = StartId, EndId = EndId, EndType = EndType, LineVoltage = LineVoltage };
+        }
+
+        public static explicit operator LoopDetail(List<CellModelInfoForSegment> rows)
+        {
+            return FromRows<LoopDetail>(rows, "SEGMENT_ID");
+        }
+
+        public static explicit operator List<CellModelInfoForSegment>(LoopDetail loop)
+        {
+            return loop.ToRows(nameof(SegmentId));
+        }
+    }
+}
