@@ -1,6 +1,7 @@
 using System;
 using System.Threading.Tasks;
 using Com.Caltadex.App.Constant;
+using Com.Caltadex.App.Models;
 
 namespace Com.Caltadex.App.DAL
 {
@@ -10,7 +11,7 @@ namespace Com.Caltadex.App.DAL
     /// </summary>
     public class UpdateConstructManager
     {
-        internal static readonly Type[] Tables = { };
+        internal static readonly Type[] Tables = { typeof(AttachmentInfoForConstruct) };
 
         public Task<bool> Update()
         {

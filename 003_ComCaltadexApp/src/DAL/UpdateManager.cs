@@ -1,6 +1,7 @@
 using System;
 using System.Threading.Tasks;
 using Com.Caltadex.App.Constant;
+using Com.Caltadex.App.Models;
 
 namespace Com.Caltadex.App.DAL
 {
@@ -10,7 +11,11 @@ namespace Com.Caltadex.App.DAL
     /// </summary>
     public class UpdateManager
     {
-        internal static readonly Type[] Tables = { };
+        internal static readonly Type[] Tables =
+        {
+            typeof(CategoryLib), typeof(MaterialTemplate), typeof(JKlib), typeof(JkProperty), typeof(JKlibUseCondition), typeof(JKMaterialDetail),
+            typeof(DLlib), typeof(DlProperty), typeof(DLMaterialDetail), typeof(PDlib), typeof(pdProperty), typeof(PDMaterialDetail), typeof(ZJlib), typeof(ZjProperty), typeof(ZJMaterialDetail)
+        };
 
         public Task<bool> Update()
         {

@@ -13,7 +13,8 @@ namespace Com.Caltadex.App.DAL
         internal static readonly Type[] Tables =
         {
             typeof(ProjectInfo), typeof(ZoneInfo), typeof(SurveyInfo), typeof(MarkerInfo), typeof(PointInfo), typeof(Segment), typeof(AttachmentInfo),
-            typeof(CellModelInfoForProject), typeof(CellModelInfoForZone), typeof(CellModelInfoForPoint), typeof(CellModelInfoForSegment)
+            typeof(CellModelInfoForProject), typeof(CellModelInfoForZone), typeof(CellModelInfoForPoint), typeof(CellModelInfoForSegment),
+            typeof(DataBaseConfigInfo)
         };
 
         public Task<bool> Update()

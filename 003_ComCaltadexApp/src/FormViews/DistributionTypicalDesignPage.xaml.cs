@@ -3,7 +3,6 @@ using System.Linq;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Com.Caltadex.App.ViewModels;
-using Com.Caltadex.App.Common;
 using Com.Caltadex.App.Models;
 
 namespace Com.Caltadex.App.FormViews

@@ -1,8 +1,6 @@
 using Com.Caltadex.App.CommonUtils;
 using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.Models;
-using Com.Caltadex.App.Services.ACaltadexService;
-using Com.Caltadex.App.Services.CaltadexService;
 using Com.Caltadex.App.Utils;
 using Com.Caltadex.App.ViewModels;
 using MR.Gestures;

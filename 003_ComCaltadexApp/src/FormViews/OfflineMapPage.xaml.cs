@@ -10,7 +10,6 @@ using System.Linq;
 using Xamarin.Forms.CaltadexMap;
 using Com.Caltadex.App.CommonUtils;
 using Plugin.Connectivity;
-using Com.Caltadex.App.CommonControl;
 
 namespace Com.Caltadex.App.FormViews
 {

@@ -427,7 +427,7 @@ namespace Com.Caltadex.App.FormViews
                 pickListPage.pickListModels = _viewModel.pickListModels;
                 pickListPage.defaultKey = _viewModel.CurryModelId;
                 pickListPage.pickListDelegate = UpdatePickModel;
-                Push(pickListPage, isHideLoad: true);
+                Push(pickListPage, true);
 
             };
             JKSelectdLabel.GestureRecognizers.Add(switchModelTapRecognizer);

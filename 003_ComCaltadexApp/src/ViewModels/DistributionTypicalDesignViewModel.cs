@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using JaltaTor.Common.Constant;
 using Com.Caltadex.App.CommonUtils;
 using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.Models;

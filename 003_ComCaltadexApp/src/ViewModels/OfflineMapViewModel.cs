@@ -1,4 +1,3 @@
-using Com.Caltadex.App.FormViews.xaml;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -11,7 +10,6 @@ using Xamarin.Forms.CaltadexMap;
 using Xamarin.Forms;
 using Com.Caltadex.App.Constant;
 
-using Com.Caltadex.BaseUtils.Commons;
 
 namespace Com.Caltadex.App.ViewModels
 {

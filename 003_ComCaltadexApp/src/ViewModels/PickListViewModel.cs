@@ -4,11 +4,9 @@ using System.ComponentModel;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Security;
-using Com.Caltadex.App.common;
 using Xamarin.Forms;
 using System.Collections.ObjectModel;
 
-using Com.Caltadex.App.Common.NetWorks;
 using Com.Caltadex.App.CommonUtils;
 
 namespace Com.Caltadex.App.ViewModels

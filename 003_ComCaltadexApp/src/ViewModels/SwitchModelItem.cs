@@ -12,7 +12,6 @@ using Com.Caltadex.App.Models;
 using Com.Caltadex.App.Utils;
 using Com.Caltadex.App.UIControlViews;
 using Plugin.Media.Abstractions;
-using Com.Caltadex.App.AuthorizationLogin;
 
 namespace Com.Caltadex.App.ViewModels
 {

@@ -1,6 +1,5 @@
 using Com.Caltadex.App.DAL;
 using Com.Caltadex.App.Models;
-using Com.Caltadex.ConstructApp.IBLL;
 using System;
 using System.Collections.Generic;
 using Com.Caltadex.App.Constant;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Com.Caltadex.App.Models;
-using Com.Caltadex.App.Extensions;
 using Com.Caltadex.App.UIControlViews;
 using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.CommonUtils;

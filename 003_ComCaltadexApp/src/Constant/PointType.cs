@@ -1,0 +1,12 @@
+namespace Com.Caltadex.App.Constant
+{
+    /// <summary>
+    /// The kind of a surveyed point, as the component lookup takes it.
+    /// </summary>
+    public enum PointType
+    {
+        HH,
+        DRDS,
+        DYQ
+    }
+}

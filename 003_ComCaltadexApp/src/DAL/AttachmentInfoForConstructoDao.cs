@@ -1,0 +1,12 @@
+using Com.Caltadex.App.Models;
+
+namespace Com.Caltadex.App.DAL
+{
+    /// <summary>
+    /// The attachments of the construction screens (its callers reach it as a property).
+    /// </summary>
+    public class AttachmentInfoForConstructoDao : BaseDao<AttachmentInfoForConstructoDao, AttachmentInfoForConstruct>
+    {
+        public static new AttachmentInfoForConstructoDao Instance => GetInstance();
+    }
+}

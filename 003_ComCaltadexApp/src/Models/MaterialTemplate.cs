@@ -1,0 +1,25 @@
+using SQLite;
+
+namespace Com.Caltadex.App.Models
+{
+    /// <summary>
+    /// A material of the design library (name, specification, unit, unit weight).
+    /// </summary>
+    public class MaterialTemplate
+    {
+        [PrimaryKey]
+        public string Id { get; set; }
+
+        public string Name { get; set; }
+
+        public string Specs { get; set; }
+
+        public string Unit { get; set; }
+
+        public string UnitWeight { get; set; }
+
+        public Constant.Stores BelongType { get; set; }
+
+        public string Version { get; set; }
+    }
+}

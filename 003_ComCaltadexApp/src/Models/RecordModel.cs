@@ -1,0 +1,40 @@
+using System.ComponentModel;
+using Com.Caltadex.App.Constant;
+
+namespace Com.Caltadex.App.Models
+{
+    /// <summary>
+    /// One material row of a material list (name, specification, unit, quantity), in its part
+    /// and sort order.
+    /// </summary>
+    public class RecordModel : INotifyPropertyChanged
+    {
+        private bool _isShow;
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        public string Id { get; set; }
+        public string MaterialId { get; set; }
+        public string TemplateId { get; set; }
+        public string ParentId { get; set; }
+        public MaterialType Type { get; set; }
+        public Part Part { get; set; }
+        public string Name { get; set; }
+        public string Specification { get; set; }
+        public string Unit { get; set; }
+        public string Quantity { get; set; }
+        public string LogoSource { get; set; }
+        public bool VisibleBtn { get; set; }
+        public int FontSize { get; set; }
+        public string TextColor { get; set; }
+        public bool IsSelected { get; set; }
+        public int Order { get; set; }
+        public string SecondOrder { get; set; }
+
+        public bool IsShow
+        {
+            get { return _isShow; }
+            set { _isShow = value; PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(IsShow))); }
+        }
+    }
+}
