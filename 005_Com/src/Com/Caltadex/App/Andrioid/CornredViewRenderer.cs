@@ -3,6 +3,8 @@ using Android.Views;
 using Com.Caltadex.App.UIControlViews;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
+using View = Android.Views.View;
+using Rect = Android.Graphics.Rect;
 
 namespace Com.Caltadex.App.Andrioid
 {
