@@ -38,6 +38,7 @@ namespace Com.Caltadex.App.DAL
             CreateTables(DbEnum.Survey, UpdateSurveyManager.Tables);
             CreateTables(DbEnum.Construct, UpdateConstructManager.Tables);
             CreateTables(DbEnum.Config, UpdateManager.Tables);
+            TypicalDesignLibrary.LoadIfEmpty();
         }
 
         /// <summary>

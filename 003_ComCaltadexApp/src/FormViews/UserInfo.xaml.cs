@@ -10,7 +10,6 @@ namespace Com.Caltadex.App.FormViews
     /// <summary>
     /// 用户详情界面
     /// </summary>
-    [XamlFilePath("FormViews\\User\\UserInfo.xaml")]
     public partial class UserInfo : BaseContentPage
     {
         public UserInfo()

@@ -1,15 +1,30 @@
+using System.Collections;
+using System.Linq;
+using Com.Caltadex.App.Models;
 using Xamarin.Forms;
 
 namespace Com.Caltadex.App.UIControlViews
 {
     /// <summary>
     /// A borderless, right-aligned Picker; TextSize is in sp, and IsPadding keeps the platform's
-    /// padding.
+    /// padding. Its items are PullDownListEntity choices shown by Value; SelectedItem is the Key of
+    /// the chosen one (the first choice of that Key when set).
     /// </summary>
     public class UserDefinedPicker : Picker
     {
+        public UserDefinedPicker()
+        {
+            ItemDisplayBinding = new Binding(nameof(PullDownListEntity.Value));
+        }
+
         public float TextSize { get; set; } = 14;
 
         public bool IsPadding { get; set; }
+
+        public new string SelectedItem
+        {
+            get { return (base.SelectedItem as PullDownListEntity)?.Key; }
+            set { base.SelectedItem = ((IEnumerable)ItemsSource)?.OfType<PullDownListEntity>().FirstOrDefault(e => value != null && e.Key == value); }
+        }
     }
 }

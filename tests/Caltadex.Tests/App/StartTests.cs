@@ -34,6 +34,7 @@ namespace Caltadex.Tests.App
 			{
 				base.OnCreate(savedInstanceState);
 				Forms.Init(this, savedInstanceState);
+				Xamarin.FormsMap.Init(null);
 				LoadApplication(new Com.Caltadex.App.App());
 			}
 		}
@@ -72,7 +73,7 @@ namespace Caltadex.Tests.App
 			}
 		}
 
-		readonly Preferences preferences = new Preferences();
+		internal readonly ISharedPreferences preferences = new Preferences();
 
 		public StartTests()
 		{
