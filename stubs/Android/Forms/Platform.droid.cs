@@ -2,7 +2,7 @@
 // that shows an application's pages. On the main looper it follows the main page, its
 // navigation, tabs, detail and modal pages, sends Appearing to the page that comes on the screen
 // and Disappearing to the one that leaves it, and makes the renderer exported for each element
-// of a shown page (nothing is drawn).
+// of a shown page (nothing is drawn); a shown element is platform-enabled, so its alerts are sent.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -107,6 +107,7 @@ namespace Xamarin.Forms.Platform.Android
 
 		void Render(VisualElement element)
 		{
+			element.IsPlatformEnabled = true;
 			if (GetRenderer(element) == null && !(element is Page))
 				CreateRendererWithContext(element, Context);
 			foreach (var child in ((IElementController)element).LogicalChildren.OfType<VisualElement>().Where(c => !(c is Page)).ToList())

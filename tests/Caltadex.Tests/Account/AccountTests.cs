@@ -10,6 +10,7 @@ using Com.Caltadex.App.Utils;
 using Com.Caltadex.App.ViewModels;
 using Microsoft.AspNetCore.Builder;
 using Xamarin.Forms;
+using Xamarin.Forms.Internals;
 using Xunit;
 using static Caltadex.Tests.App.StartTests;
 
@@ -111,17 +112,28 @@ namespace Caltadex.Tests.Account
 			WaitForPage<HomeTablePage>();
 		}
 
-		/// <summary>Logout as SettingViewModel sends it (that page is left out): the token ends and a later request with it is refused.</summary>
+		/// <summary>Logout from the settings tab (the user answers its question with yes): back on LoginPage, and a later request with the old token is refused.</summary>
 		[Fact]
-		public void LogoutEndsTheTokenAndALaterRequestWithItIsRefused()
+		public void LogoutReturnsToLoginAndALaterRequestWithTheOldTokenIsRefused()
 		{
 			Login(StartAndEnter(), Password);
 			WaitForPage<HomeTablePage>();
-			var preferences = SharedPreferencesProxy.GetInstance();
-			string token = preferences.GetFunc("Token");
-			var loggedOut = new TaskCompletionSource<Exception>();
-			UserHttp.GetInstance().UserLogout(new UserRequestModel { Token = token, UserCode = preferences.SetSercurityString(Password) }, ex => loggedOut.SetResult(ex));
-			Assert.Null(loggedOut.Task.Result);
+			string token = SharedPreferencesProxy.GetInstance().GetFunc("Token");
+			MessagingCenter.Subscribe<Page, AlertArguments>(this, "Xamarin.SendAlert", (page, alert) => alert.SetResult(true));
+			try
+			{
+				OnMain(() =>
+				{
+					var settings = BeanFactory.Instance().GetBean<SettingPage>(typeof(SettingPage));
+					((SettingViewModel)settings.Content.BindingContext).LogoutCommand.Execute(null);
+					return 0;
+				});
+				WaitForPage<LoginPage>();
+			}
+			finally
+			{
+				MessagingCenter.Unsubscribe<Page, AlertArguments>(this, "Xamarin.SendAlert");
+			}
 
 			var listed = new TaskCompletionSource<Exception>();
 			MessageHttp.GetInStance().GetMessageList(new MessageListRequest { Token = token, PageIndex = "1" }, (data, ex, toDo) => listed.SetResult(ex));
