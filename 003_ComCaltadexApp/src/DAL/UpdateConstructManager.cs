@@ -11,7 +11,8 @@ namespace Com.Caltadex.App.DAL
     /// </summary>
     public class UpdateConstructManager
     {
-        internal static readonly Type[] Tables = { typeof(PointInfoForConstruct), typeof(SegmentForConstruct) };
+        internal static readonly Type[] Tables = { typeof(PointInfoForConstruct), typeof(SegmentForConstruct),
+            typeof(AcceptanceCardInfo), typeof(AcceptanceStandardCardInfo), typeof(InspectionStandardInfo), typeof(MeasuredInfo) };
 
         public Task<bool> Update()
         {

@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+using Com.Caltadex.App.Models;
+
+namespace Com.Caltadex.App.DAL
+{
+    /// <summary>
+    /// The measured values of the inspection items (MainId is the item's Id).
+    /// </summary>
+    public class MeasuredInfoDao : BaseDao<MeasuredInfoDao, MeasuredInfo>
+    {
+        public List<MeasuredInfo> GetInfosByMainIds(List<string> mainIds)
+        {
+            return GetByColumnValue("MainId", mainIds);
+        }
+    }
+}
