@@ -36,7 +36,7 @@ namespace Com.Caltadex.App.Models
 
         public ObservableCollection<MeasuredStandardEx> MeasuredStandardExs { get; set; }
 
-        public List<AttachmentInfo> Attachments { get; set; }
+        public List<AttachmentInfo> Attachments { get; set; } = new List<AttachmentInfo>();
 
         public InspectionStandardInfo GetInfo()
         {

@@ -121,5 +121,25 @@ namespace Caltadex.Tests.Construct
 			Assert.True(page.viewModel.IsShowNullView);
 			Assert.Equal(2, ProjectBLL.GetInstance().GetALLZoneInfoByType(new List<string> { "1", "2", "3" }).Count);
 		}
+
+		[Fact]
+		public void ANewAcceptanceCardGetsItsCategorysStandardsAndDeletingTheCardRemovesThem()
+		{
+			AccountTests.Login(StartAndEnter(), AccountTests.Password);
+			WaitForPage<HomeTablePage>();
+			var cards = AcceptanceCardInfoBLL.GetInstance();
+			var card = new AcceptanceCardInfo { Id = "C1", MaterialId = "M1", MaterialType = "柱上变压器", Code = "0001" };
+			cards.AddAcceptanceCard(new List<AcceptanceCardInfo> { card });
+			cards.SaveData(cards.InitData(card.MaterialType, card.Id));
+
+			var standards = cards.GetLoadData(new List<string> { card.Id });
+			Assert.Equal(new[] { "外观检查", "电气试验" }, standards.Select(s => s.AcceptanceSubject));
+			Assert.Equal(new[] { 3, 2 }, standards.Select(s => s.InspectionStandardExs.Count));
+			Assert.Equal(new[] { 2, 1 }, standards[1].InspectionStandardExs.Select(i => i.MeasuredStandardExs.Count));
+
+			cards.DelAcceptanceCard(new List<string> { card.Id });
+			Assert.Empty(cards.GetAcceptanceCardList(new List<string> { "M1" }));
+			Assert.Empty(cards.GetLoadData(new List<string> { card.Id }));
+		}
 	}
 }
