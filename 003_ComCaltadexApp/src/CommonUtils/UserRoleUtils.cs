@@ -8,6 +8,11 @@ namespace Com.Caltadex.App.CommonUtils
     public static class UserRoleUtils
     {
         /// <summary>
+        /// The role of the builders from outside the company, who see the archives QR code.
+        /// </summary>
+        public const string ExternalBuilderRole = "externalBuilder";
+
+        /// <summary>
         /// The province, city and county leaders and officers, whom the home page's management
         /// board serves.
         /// </summary>
@@ -28,6 +33,11 @@ namespace Com.Caltadex.App.CommonUtils
                 default:
                     return false;
             }
+        }
+
+        public static bool IsExternalBuilderRole()
+        {
+            return SharedPreferencesProxy.GetInstance().GetFunc("UserRole") == ExternalBuilderRole;
         }
     }
 }
