@@ -12,7 +12,8 @@ namespace Com.Caltadex.App.DAL
     public class UpdateConstructManager
     {
         internal static readonly Type[] Tables = { typeof(PointInfoForConstruct), typeof(SegmentForConstruct), typeof(AttachmentInfoForConstruct),
-            typeof(AcceptanceCardInfo), typeof(AcceptanceStandardCardInfo), typeof(InspectionStandardInfo), typeof(MeasuredInfo) };
+            typeof(AcceptanceCardInfo), typeof(AcceptanceStandardCardInfo), typeof(InspectionStandardInfo), typeof(MeasuredInfo),
+            typeof(CellModelInfoForArrivalAcceptanceForm) };
 
         public Task<bool> Update()
         {

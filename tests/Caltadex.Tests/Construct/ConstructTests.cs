@@ -141,5 +141,18 @@ namespace Caltadex.Tests.Construct
 			Assert.Empty(cards.GetAcceptanceCardList(new List<string> { "M1" }));
 			Assert.Empty(cards.GetLoadData(new List<string> { card.Id }));
 		}
+
+		[Fact]
+		public void AnArrivalAcceptanceFormFromTheServerIsStoredAndReadBackByItsMaterial()
+		{
+			AccountTests.Login(StartAndEnter(), AccountTests.Password);
+			WaitForPage<HomeTablePage>();
+			var forms = ArrivalAcceptanceFormBLL.GetInstance();
+			forms.SaveAcceptanceForm(JObject.Parse("{ data: { accepptCheList: [ { id: 'A1', materialDescription: '柱上变压器 400kVA', actualArrivalCount: '2', wzSignTime: '2026-03-02' } ] } }"));
+
+			var form = forms.GetArrivalAcceptanceForm("A1");
+			Assert.Equal(("A1", "A1", "柱上变压器 400kVA", "实际到货数量", "2", "2026-03-02", null),
+				(form.MaterialId, form.ArrivalAcceptanceId, form.MaterialDescribe, form.ActualArrivalNumberLabel, form.ActualArrivalNumber, form.MaterialCompanySignTime, form.Remarks));
+		}
 	}
 }
