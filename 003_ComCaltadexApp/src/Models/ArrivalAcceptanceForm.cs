@@ -1,15 +1,11 @@
 using System.Collections.Generic;
-using System.Linq;
-using System.Reflection;
 
 namespace Com.Caltadex.App.Models
 {
     /// <summary>
     /// The arrival acceptance form of a delivered material: its quantities, consignee, remarks and
     /// the signatures (with their times) of the material company, project unit, supplier,
-    /// supervisor and builder. Stored as cell-model rows, one a field: the field ArrivalAcceptanceId
-    /// under Key "ARRIVALACCEPTANCE_ID" (a name ending in Id gives "_ID"), its label as the row's
-    /// FormLabel.
+    /// supervisor and builder. Stored as cell-model rows, one a field (CellModelInfo.ToRows).
     /// </summary>
     public class ArrivalAcceptanceForm
     {
@@ -94,15 +90,7 @@ namespace Com.Caltadex.App.Models
 
         public static explicit operator List<CellModelInfoForArrivalAcceptanceForm>(ArrivalAcceptanceForm form)
         {
-            var type = typeof(ArrivalAcceptanceForm);
-            return type.GetProperties(BindingFlags.Public | BindingFlags.Instance)
-                .Where(p => p.Name != "MainId" && !p.Name.EndsWith("Label"))
-                .Select(p => new CellModelInfoForArrivalAcceptanceForm(
-                    p.Name.EndsWith("Id") ? p.Name.Substring(0, p.Name.Length - 2).ToUpperInvariant() + "_ID" : p.Name.ToUpperInvariant(),
-                    (string)type.GetProperty(p.Name + "Label")?.GetValue(form),
-                    (string)p.GetValue(form),
-                    form.MainId))
-                .ToList();
+            return CellModelInfo.ToRows<CellModelInfoForArrivalAcceptanceForm>(form, form.MainId);
         }
     }
 }

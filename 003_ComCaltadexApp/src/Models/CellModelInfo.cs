@@ -78,6 +78,27 @@ namespace Com.Caltadex.App.Models
             return detail;
         }
 
+        /// <summary>
+        /// The rows of a typed detail, the reverse of ToDetail: one row a string property (but
+        /// MainId and the labels), its label property (XxxLabel) as the row's FormLabel; the Key is
+        /// the name in capitals, a name ending in Id with "_ID" (ArrivalAcceptanceId gives
+        /// "ARRIVALACCEPTANCE_ID").
+        /// </summary>
+        public static List<TRow> ToRows<TRow>(object detail, string mainId) where TRow : CellModelInfo, new()
+        {
+            var type = detail.GetType();
+            return type.GetProperties(BindingFlags.Public | BindingFlags.Instance)
+                .Where(p => p.PropertyType == typeof(string) && p.Name != "MainId" && !p.Name.EndsWith("Label"))
+                .Select(p => new TRow
+                {
+                    Key = p.Name.EndsWith("Id") ? p.Name.Substring(0, p.Name.Length - 2).ToUpperInvariant() + "_ID" : p.Name.ToUpperInvariant(),
+                    FormLabel = (string)type.GetProperty(p.Name + "Label")?.GetValue(detail),
+                    FormValue = (string)p.GetValue(detail),
+                    MainId = mainId
+                })
+                .ToList();
+        }
+
         private static void SetString(object detail, string name, string value)
         {
             var property = detail.GetType().GetProperty(name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);

@@ -1,7 +1,10 @@
+using System.Collections.Generic;
+
 namespace Com.Caltadex.App.Models
 {
     /// <summary>
-    /// A delivered material of a project awaiting (or past) its arrival acceptance.
+    /// A delivered material of a project awaiting (or past) its arrival acceptance; stored as
+    /// cell-model rows, one a field (CellModelInfo.ToRows), owned by its MaterialId.
     /// </summary>
     public class MaterialAcceptanceProject
     {
@@ -50,5 +53,15 @@ namespace Com.Caltadex.App.Models
         public string ArrivalTime { get; set; }
 
         public string DeliveryTime { get; set; }
+
+        public static explicit operator MaterialAcceptanceProject(List<CellModelInfoForMaterialAcceptance> rows)
+        {
+            return CellModelInfo.ToDetail<MaterialAcceptanceProject>(rows);
+        }
+
+        public static explicit operator List<CellModelInfoForMaterialAcceptance>(MaterialAcceptanceProject project)
+        {
+            return CellModelInfo.ToRows<CellModelInfoForMaterialAcceptance>(project, project.MaterialId);
+        }
     }
 }

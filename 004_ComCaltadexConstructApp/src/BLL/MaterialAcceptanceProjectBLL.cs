@@ -74,7 +74,7 @@ namespace Com.Caltadex.ConstructApp.BLL
 
         /// <summary>
         /// Cascading delete: card cells, then acceptance cards by MaterialId, then standard cards
-        /// under those cards, then inspection and measured rows under the standard cards. Each
+        /// under those cards, then inspection rows under the standard cards and measured rows under the inspections. Each
         /// level's ids are read before that level is deleted, because the next level needs them.
         /// </summary>
         public void DelMaterialAcceptanceProjects(List<string> ids)
@@ -92,7 +92,7 @@ namespace Com.Caltadex.ConstructApp.BLL
             var inspectionStandardInfos = InspectionStandardInfoDao.Instance().GetInfosByMainIds(acceptanceStandardCardInfoIds);
             InspectionStandardInfoDao.Instance().DeleteByColumnValues("MainId", acceptanceStandardCardInfoIds, false);
 
-            MeasuredInfoDao.Instance().DeleteByColumnValues("MainId", acceptanceStandardCardInfoIds, false);
+            MeasuredInfoDao.Instance().DeleteByColumnValues("MainId", inspectionStandardInfos.Select(x => x.Id).ToList(), false);
         }
 
         public void SetState(MaterialAcceptanceProject detail, string state = null)
