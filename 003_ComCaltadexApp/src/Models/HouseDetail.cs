@@ -18,6 +18,16 @@ namespace Com.Caltadex.App.Models
         /// </summary>
         public HouseTableDetail houseTableDetail { get; set; }
 
+        protected override List<CellModelInfoForPoint> ToRows()
+        {
+            var rows = base.ToRows();
+            if (houseTableDetail != null)
+            {
+                rows.AddRange(CellModelInfo.ToRows<CellModelInfoForPoint>(houseTableDetail, PointInfoId ?? MainId));
+            }
+            return rows;
+        }
+
         public static explicit operator HouseDetail(List<CellModelInfoForPoint> rows)
         {
             var detail = FromRows<HouseDetail>(rows);

@@ -39,7 +39,7 @@ namespace Com.Caltadex.App.Models
 
         public static explicit operator LoopDetail(List<CellModelInfoForSegment> rows)
         {
-            return FromRows<LoopDetail>(rows, "SEGMENT_ID");
+            return FromRows<LoopDetail>(rows, nameof(SegmentId));
         }
 
         public static explicit operator List<CellModelInfoForSegment>(LoopDetail loop)

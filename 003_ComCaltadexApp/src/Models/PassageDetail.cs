@@ -21,7 +21,7 @@ namespace Com.Caltadex.App.Models
 
         public static explicit operator PassageDetail(List<CellModelInfoForSegment> rows)
         {
-            return FromRows<PassageDetail>(rows, "PASSAGE_ID");
+            return FromRows<PassageDetail>(rows, nameof(PassageId));
         }
 
         public static explicit operator List<CellModelInfoForSegment>(PassageDetail passage)

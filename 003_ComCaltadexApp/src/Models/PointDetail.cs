@@ -52,9 +52,32 @@ namespace Com.Caltadex.App.Models
             Altitude = altitude.ToString("0.##");
         }
 
+        /// <summary>
+        /// Row keys whose property is not named after them.
+        /// </summary>
+        private static readonly Dictionary<string, string> Names = new Dictionary<string, string>
+        {
+            { "ID", nameof(PointInfoId) }, { "SUREY_ID", nameof(SureyInfoId) }, { "MEDIA_PATH", nameof(FilePath) },
+            { "SWITCHGEAR_TYPE", "Switchgear" }, { "SWITCHGEAR_MODEL", "SwitchModel" }, { "SWITCHGEAR_STATE", "SwitchState" }
+        };
+
+        /// <summary>
+        /// The point's rows, back from its form (what the page keeps elsewhere, as the recording
+        /// and the parent's kind, is no row).
+        /// </summary>
+        protected virtual List<CellModelInfoForPoint> ToRows()
+        {
+            return CellModelInfo.ToRows<CellModelInfoForPoint>(this, PointInfoId ?? MainId, Names, nameof(MainId), nameof(parentType), nameof(LatLng), nameof(RecorderFilePath), nameof(RecorderTimeSpan));
+        }
+
+        public static implicit operator List<CellModelInfoForPoint>(PointDetail detail)
+        {
+            return detail.ToRows();
+        }
+
         protected static TDetail FromRows<TDetail>(List<CellModelInfoForPoint> rows) where TDetail : PointDetail, new()
         {
-            var detail = CellModelInfo.ToDetail<TDetail>(rows);
+            var detail = CellModelInfo.ToDetail<TDetail>(rows, Names);
             detail.PointInfoId = rows?.FirstOrDefault()?.MainId;
             return detail;
         }

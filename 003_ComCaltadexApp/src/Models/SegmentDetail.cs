@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using System.Linq;
-using System.Reflection;
 
 namespace Com.Caltadex.App.Models
 {
@@ -26,51 +24,23 @@ namespace Com.Caltadex.App.Models
         /// <summary>
         /// Row keys whose property is not named after them (the rows spell survey "SUREY").
         /// </summary>
-        private static readonly Dictionary<string, string> KeyNames = new Dictionary<string, string>
+        private static Dictionary<string, string> Names(string idProperty)
         {
-            { "SUREY_ID", "SURVEY_ID" },
-            { "SUREY_TIME", "SURVEY_TIME" }
-        };
+            return new Dictionary<string, string> { { "ID", idProperty }, { "SUREY_ID", nameof(SurveyId) }, { "SUREY_TIME", nameof(SurveyTime) } };
+        }
 
-        protected static TDetail FromRows<TDetail>(IEnumerable<CellModelInfoForSegment> rows, string idKey) where TDetail : SegmentDetail, new()
+        protected static TDetail FromRows<TDetail>(IEnumerable<CellModelInfoForSegment> rows, string idProperty) where TDetail : SegmentDetail, new()
         {
-            var named = rows?.Select(row => new CellModelInfo(row.Key == "ID" ? idKey : KeyNames.TryGetValue(row.Key ?? "", out var key) ? key : row.Key, row.FormLabel, row.FormValue, row.MainId));
-            return CellModelInfo.ToDetail<TDetail>(named);
+            return CellModelInfo.ToDetail<TDetail>(rows, Names(idProperty));
         }
 
         /// <summary>
-        /// One row for each string property (its Label property gives the row's FormLabel); the id
-        /// property becomes the row of Key "ID", and each row belongs to the segment of that id.
+        /// One row for each string property; the id property gives the row of Key "ID", and each
+        /// row belongs to the segment of that id.
         /// </summary>
         protected List<CellModelInfoForSegment> ToRows(string idProperty)
         {
-            var rows = new List<CellModelInfoForSegment>();
-            string id = (string)GetType().GetProperty(idProperty).GetValue(this);
-            foreach (var property in GetType().GetRuntimeProperties())
-            {
-                if (property.PropertyType != typeof(string) || property.Name.EndsWith("Label"))
-                {
-                    continue;
-                }
-                string key = property.Name == idProperty ? "ID" : ToKey(property.Name);
-                key = KeyNames.FirstOrDefault(k => k.Value == key).Key ?? key;
-                rows.Add(new CellModelInfoForSegment
-                {
-                    Key = key,
-                    FormValue = (string)property.GetValue(this),
-                    FormLabel = GetType().GetProperty(property.Name + "Label")?.GetValue(this) as string,
-                    MainId = id
-                });
-            }
-            return rows;
-        }
-
-        /// <summary>
-        /// "LineVoltage" gives "LINE_VOLTAGE".
-        /// </summary>
-        private static string ToKey(string name)
-        {
-            return string.Concat(name.Select((c, i) => i > 0 && char.IsUpper(c) ? "_" + c : char.ToUpperInvariant(c).ToString()));
+            return CellModelInfo.ToRows<CellModelInfoForSegment>(this, (string)GetType().GetProperty(idProperty).GetValue(this), Names(idProperty));
         }
     }
 }
