@@ -22,11 +22,11 @@ namespace Com.Caltadex.App.DAL
         }
 
         /// <summary>
-        /// Sets why the material was refused (its REFUSEREASON row).
+        /// Sets why the material was refused (its REFUSE_REASON row).
         /// </summary>
         public int SetReasonsRefusal(string reasonsRefusal, string materialId)
         {
-            return SetValue("REFUSEREASON", reasonsRefusal, materialId);
+            return SetValue("REFUSE_REASON", reasonsRefusal, materialId);
         }
 
         private int SetValue(string key, string value, string materialId)

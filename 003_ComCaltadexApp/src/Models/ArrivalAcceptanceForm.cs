@@ -9,6 +9,9 @@ namespace Com.Caltadex.App.Models
     /// </summary>
     public class ArrivalAcceptanceForm
     {
+        /// <summary>The key written otherwise than after its property.</summary>
+        private static readonly Dictionary<string, string> Names = new Dictionary<string, string> { { "ARRIVALACCEPTANCE_ID", "ArrivalAcceptanceId" } };
+
         public string MainId { get; set; }
 
         public string MaterialId { get; set; }
@@ -85,12 +88,12 @@ namespace Com.Caltadex.App.Models
 
         public static explicit operator ArrivalAcceptanceForm(List<CellModelInfoForArrivalAcceptanceForm> rows)
         {
-            return CellModelInfo.ToDetail<ArrivalAcceptanceForm>(rows);
+            return CellModelInfo.ToDetail<ArrivalAcceptanceForm>(rows, Names);
         }
 
         public static explicit operator List<CellModelInfoForArrivalAcceptanceForm>(ArrivalAcceptanceForm form)
         {
-            return CellModelInfo.ToRows<CellModelInfoForArrivalAcceptanceForm>(form, form.MainId);
+            return CellModelInfo.ToRows<CellModelInfoForArrivalAcceptanceForm>(form, form.MainId, Names, "MainId");
         }
     }
 }

@@ -61,7 +61,7 @@ namespace Com.Caltadex.App.Models
 
         public static explicit operator List<CellModelInfoForMaterialAcceptance>(MaterialAcceptanceProject project)
         {
-            return CellModelInfo.ToRows<CellModelInfoForMaterialAcceptance>(project, project.MaterialId);
+            return CellModelInfo.ToRows<CellModelInfoForMaterialAcceptance>(project, project.MaterialId, null, "MainId");
         }
     }
 }
