@@ -4,9 +4,6 @@ using System.Linq;
 
 namespace Com.Caltadex.App.CommonUtils
 {
-    /// <summary>
-    /// Text helpers.
-    /// </summary>
     public static class StringUtils
     {
         /// <summary>

@@ -8,11 +8,6 @@ namespace Com.Caltadex.App.CommonUtils
     public static class UserRoleUtils
     {
         /// <summary>
-        /// The role of the builders from outside the company, who see the archives QR code.
-        /// </summary>
-        public const string ExternalBuilderRole = "externalBuilder";
-
-        /// <summary>
         /// The province, city and county leaders and officers, whom the home page's management
         /// board serves.
         /// </summary>
@@ -34,6 +29,11 @@ namespace Com.Caltadex.App.CommonUtils
                     return false;
             }
         }
+
+        /// <summary>
+        /// The role of the builders from outside the company, who see the archives QR code.
+        /// </summary>
+        public const string ExternalBuilderRole = "externalBuilder";
 
         public static bool IsExternalBuilderRole()
         {

@@ -1,11 +1,14 @@
 namespace Com.Caltadex.App.Constant
 {
     /// <summary>
-    /// The kind of a material row: of a design, a panel (盘) holds boxes, modules and boards; of a
-    /// construction point, modules (ZJ), materials (WL) and parts (LJ).
+    /// The kinds of materials of a construction point: modules (ZJ), materials (WL) and parts (LJ);
+    /// and the kinds of a design's material row: a panel (盘) holds boxes, modules and boards.
     /// </summary>
     public enum MaterialType
     {
+        ZJ,
+        WL,
+        LJ,
         [Enum(Value = "盘", TextColor = "Black")]
         盘,
         [Enum(Value = "盒", TextColor = "Gray")]
@@ -13,9 +16,6 @@ namespace Com.Caltadex.App.Constant
         [Enum(Value = "模组", TextColor = "Gray")]
         模组,
         [Enum(Value = "板卡", TextColor = "Gray")]
-        板卡,
-        ZJ,
-        WL,
-        LJ
+        板卡
     }
 }
