@@ -11,7 +11,9 @@ namespace Com.Caltadex.App.DAL
     /// </summary>
     public class UpdateConstructManager
     {
-        internal static readonly Type[] Tables = { typeof(PointInfoForConstruct), typeof(SegmentForConstruct), typeof(AttachmentInfoForConstruct) };
+        internal static readonly Type[] Tables = { typeof(PointInfoForConstruct), typeof(SegmentForConstruct), typeof(AttachmentInfoForConstruct),
+            typeof(AcceptanceCardInfo), typeof(AcceptanceStandardCardInfo), typeof(InspectionStandardInfo), typeof(MeasuredInfo),
+            typeof(CellModelInfoForArrivalAcceptanceForm), typeof(CellModelInfoForMaterialAcceptance) };
 
         public Task<bool> Update()
         {
