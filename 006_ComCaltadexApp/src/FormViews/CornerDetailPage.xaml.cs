@@ -1,7 +1,6 @@
 using System;
 
 using Com.Caltadex.App.Models;
-using Com.Caltadex.App.Pages;
 using Com.Caltadex.App.UIControlViews;
 using Com.Caltadex.App.ViewModels;
 

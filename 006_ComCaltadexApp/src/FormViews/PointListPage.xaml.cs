@@ -3,6 +3,7 @@ using Com.Caltadex.App.CrossModal;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.Utils;
 using Com.Caltadex.App.ViewModels;
+using EventSource = Com.Caltadex.App.ViewModels.EventSource;
 using System;
 using System.Linq;
 using System.Threading.Tasks;

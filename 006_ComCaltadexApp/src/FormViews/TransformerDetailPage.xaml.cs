@@ -6,7 +6,6 @@ using Xamarin.Forms.Xaml;
 using Xamarin.Forms.CaltadexMap;
 using Com.Caltadex.App.UIControlViews;
 using System;
-using Com.Caltadex.App.CommonDatasource;
 using Com.Caltadex.App.BLL;
 
 namespace Com.Caltadex.App.FormViews

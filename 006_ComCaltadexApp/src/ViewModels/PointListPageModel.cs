@@ -1,5 +1,4 @@
 using System.Collections.ObjectModel;
-using Com.Caltadex.App.Configs;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.UIControlViews;
 using Xamarin.Forms;
