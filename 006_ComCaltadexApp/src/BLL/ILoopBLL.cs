@@ -13,7 +13,7 @@ namespace Com.Caltadex.App.BLL
     public interface ILoopBLL
     {
         PolylineInfo GetMapSegment(List<LoopDetail> loopDetailList);
-        List<LoopDetail> GetLoopListInfoByPoint(string mainId, string pointType, bool flag);
+        List<LoopDetail> GetLoopListInfoByPoint(string mainId, string pointType, bool flag = false);
         List<LoopDetail> GetInheritsLoopList(string parentPointId, string parentType, string pointType, bool flag);
         List<LoopDetail> GetNewLoopDetailList(string pointType);
         List<LoopDetail> FillCellSegmentListInfo(List<CellModelInfoForPoint> startCellList, List<CellModelInfoForPoint> endCellList, List<LoopDetail> loopDetailList, List<Segment> segmentList, string startType, string endType);
