@@ -3,9 +3,9 @@ using Com.Caltadex.App.Models;
 namespace Com.Caltadex.App.DAL
 {
     /// <summary>
-    /// The attachments of the construction points; callers reach it through the Instance property.
+    /// The attachments of the construction screens (its callers reach it as a property).
     /// </summary>
-    public class AttachmentInfoForConstructoDao : BaseDao<AttachmentInfoForConstructoDao, AttachmentInfo>
+    public class AttachmentInfoForConstructoDao : BaseDao<AttachmentInfoForConstructoDao, AttachmentInfoForConstruct>
     {
         public static new AttachmentInfoForConstructoDao Instance => GetInstance();
 
