@@ -35,6 +35,14 @@ namespace Com.Caltadex.App.Models
             return item?.GetType().GetProperty(returnProperty)?.GetValue(item)?.ToString();
         }
 
+        /// <summary>
+        /// The FormValue of a point's row of that Key; a typed point detail gives its rows.
+        /// </summary>
+        public static string GetFieldValueByProperty(this List<CellModelInfoForPoint> rows, string key)
+        {
+            return GetFieldValueByProperty<CellModelInfoForPoint>(rows, key);
+        }
+
         private static bool Matches(object item, string value, string property)
         {
             return item != null && item.GetType().GetProperty(property)?.GetValue(item)?.ToString() == value;

@@ -1,4 +1,5 @@
 using System.Collections;
+using System.Collections.Generic;
 using System.Linq;
 using Com.Caltadex.App.Models;
 using Xamarin.Forms;
@@ -7,7 +8,7 @@ namespace Com.Caltadex.App.UIControlViews
 {
     /// <summary>
     /// A borderless, right-aligned Picker; TextSize is in sp, and IsPadding keeps the platform's
-    /// padding. Its items are PullDownListEntity choices shown by Value; SelectedItem is the Key of
+    /// padding. Its items (ItemsSource) are PullDownListEntity choices shown by Value; SelectedItem is the Key of
     /// the chosen one (the first choice of that Key when set).
     /// </summary>
     public class UserDefinedPicker : Picker
@@ -20,6 +21,12 @@ namespace Com.Caltadex.App.UIControlViews
         public float TextSize { get; set; } = 14;
 
         public bool IsPadding { get; set; }
+
+        public new List<PullDownListEntity> ItemsSource
+        {
+            get { return base.ItemsSource as List<PullDownListEntity>; }
+            set { base.ItemsSource = value; }
+        }
 
         public new string SelectedItem
         {

@@ -423,7 +423,7 @@ namespace Com.Caltadex.App.ViewModels
             {
                 segmentIdList = null;
             }
-            MapEvents.RaiseSetRevokeCommandEventHandler(new Dictionary<string, List<String>> { { this.pageModel.cableDetail.MainId, segmentIdList } }, RecordStateEnum.Normal, false, CurrentPoint.ReformFlag, this.pageModel.cableDetail.isExistence);
+            MapEvents.RaiseSetRevokeCommandEventHandler(new Dictionary<string, List<String>> { { this.pageModel.cableDetail.MainId, segmentIdList } }, RecordStateEnum.Normal, false, (ReformFlagEnum)CurrentPoint.ReformFlag, this.pageModel.cableDetail.isExistence);
             //更新polyline地图图形
             MapEvents.RaiseRemovePolylineEventHandler(CurrentPoint.Id);
             if (CurrentPoint.IsExistParent)
@@ -507,7 +507,7 @@ namespace Com.Caltadex.App.ViewModels
                     this.bMapPage.IsFinishedLoadData = true;
                     this.bMapPage.MapView.Center = new Coordinate(LastPoint.Latitude, LastPoint.Longitude);
                     this.bMapPage.isRefreshMapCenter = true;
-                    MapEvents.RaiseSetRevokeCommandEventHandler(revokeCommandDict, RecordStateEnum.Normal, false, CurrentPoint.ReformFlag);
+                    MapEvents.RaiseSetRevokeCommandEventHandler(revokeCommandDict, RecordStateEnum.Normal, false, (ReformFlagEnum)CurrentPoint.ReformFlag);
                 });
                 CrossModalViewFactory.Current.PopCustomModal();
                 Logger.Logger_Debug($"分档/射线 打点，结束时间：{DateTime.Now}");
