@@ -12,7 +12,7 @@ using Com.Caltadex.App.UIControlViews;
 
 namespace Com.Caltadex.ConstructApp.FormViews
 {
-    public partial class ProjectListConstructPage : BaseContentPageAndNetwork
+    public partial class ProjectListConstructPage : Com.Caltadex.ConstructApp.ViewModels.BaseContentPageAndNetwork
     {
         /// <summary>
         /// The view model is rebuilt on every appearance, so list state and filter text do not

@@ -1,5 +1,4 @@
 using Com.Caltadex.App.Models;
-using Com.Caltadex.App.Services;
 using Com.Caltadex.App.ViewModels;
 using System;
 using Xamarin.Forms;

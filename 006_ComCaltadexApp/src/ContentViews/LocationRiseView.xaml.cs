@@ -1,7 +1,6 @@
 using Com.Caltadex.App.BLL;
 using Com.Caltadex.App.Config;
 using Com.Caltadex.App.Events;
-using Com.Caltadex.App.ImplementInterface;
 using Com.Caltadex.App.Utils;
 using Com.Caltadex.App.ViewModels;
 using Xamarin.Forms;

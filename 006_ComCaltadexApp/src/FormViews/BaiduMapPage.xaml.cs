@@ -19,7 +19,6 @@ using Xamarin.Forms.CaltadexMap;
 using Com.Caltadex.App.Log;
 using Plugin.Connectivity;
 using Com.Caltadex.App.CommonUtils;
-using JaltaTor.ContentViews;
 
 namespace Com.Caltadex.App.FormViews
 {
@@ -586,7 +585,7 @@ namespace Com.Caltadex.App.FormViews
             if (ZoneInfoParamIn.SurveyCoordType == null || ZoneInfoParamIn.SurveyCoordType == 0.ToString())
             {
                 Coordinate gpsLocation = new Coordinate(currentLocation.Coordinate.Latitude, currentLocation.Coordinate.Longitude);
-                return DependencyService.Get<ICalculateUtils>().CoordinateConverterToBd(gpsLocation, MapCoordType.gcj02.ToString());
+                return DependencyService.Get<ICalculateUtils>().CoordinateConverterToBd(gpsLocation, Constant.MapCoordType.gcj02.ToString());
             }
             return CoordinateUtils.Gps84ConvertToGcj02(currentLocation.Coordinate);
         }

@@ -321,7 +321,7 @@ namespace Com.Caltadex.App.ViewModels
         /// </summary>
         Coordinate GetDefaultPosition(string mSurveyCoordType)
         {
-            if (mSurveyCoordType == null || mSurveyCoordType == ((int)SurveyTypeEnum.Normal).ToString())
+            if (mSurveyCoordType == null || mSurveyCoordType == ((int)SurveyCoordEnum.Normal).ToString())
             {
                 return new Coordinate(28.692913, 115.957614);
             }

@@ -12,38 +12,12 @@ using System.Collections.Generic;
 using System.Linq;
 using Xamarin.Forms;
 using Xamarin.Forms.CaltadexMap;
-using Com.Caltadex.App.BD;
 using Com.Caltadex.App.CommonUtils;
-using Com.Caltadex.App.HttpServer.Api;
 
 namespace Com.Caltadex.App.ViewModels
 {
-    public class BaiduMapViewModel : MapBaseViewModel
+    public partial class BaiduMapViewModel : MapBaseViewModel
     {
-        #region 字段定义
-
-        private readonly IMapBLL _mapBll;
-        private readonly IPointBLL _pointBll;
-        private readonly ILoopBLL _loopBll;
-        public BaiduMapPage bMapPage;
-        private static readonly ILogger Logger = LoggerFactoty.GetLogger("FormView");
-
-        #endregion 字段定义
-
-        #region 属性
-
-        /// <summary>
-        /// 页面模型
-        /// </summary>
-        public MapPageModel mapPageModel { get; set; }
-
-        /// <summary>
-        /// 是否是第一次初始化地图中心
-        /// </summary>
-        public bool isFirstInitMapCenter { get; set; }
-
-        #endregion 属性
-
 
         public void DeleteCurrentPoint(List<string> removePointIds, bool isPointList = false)
         {

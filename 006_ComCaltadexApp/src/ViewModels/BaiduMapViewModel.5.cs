@@ -1,8 +1,6 @@
-using Com.Caltadex.App.Attributes;
 using Com.Caltadex.App.BLL;
 using Com.Caltadex.App.CommonUtils;
 using Com.Caltadex.App.Constant;
-using Com.Caltadex.App.Enums;
 using Com.Caltadex.App.Events;
 using Com.Caltadex.App.FormViews;
 using Com.Caltadex.App.Log;

@@ -14,31 +14,12 @@ using Com.Caltadex.App.Events;
 using System.Text.RegularExpressions;
 using Com.Caltadex.App.BnsCommand;
 using Com.Caltadex.App.Log;
-using Com.Caltadex.App.General;
 using Com.Caltadex.App.CrossModal;
-using Com.Caltadex.App.Platform.CaltadexMap;
 
 namespace Com.Caltadex.App.ViewModels
 {
-    public class BaiduMapViewModel : MapBaseViewModel
+    public partial class BaiduMapViewModel : MapBaseViewModel
     {
-        private readonly IMapBLL _mapBll;
-        private readonly IPointBLL _pointBll;
-        private readonly ILoopBLL _loopBll;
-
-        public BaiduMapPage bMapPage;
-        public List<Coordinate[]> rangeLimits;
-        /// <summary>
-        /// 定位也使用 指南针
-        /// </summary>
-        private Polyline compassline;
-        private Pin compasspin;
-
-        public MapPageModel mapPageModel { get; set; }
-        private readonly IAidedNavigationBLL aidedNavigationBLL;
-        private bool isClickedConfirm;
-        private static readonly ILogger Logger = LoggerService.GetLogger<BaiduMapViewModel>();
-
         #region 外业管线（规则数据联动）
 
         private void UpdateRodCellModel(List<PointInfo> points)

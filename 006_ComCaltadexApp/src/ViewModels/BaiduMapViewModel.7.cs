@@ -10,21 +10,12 @@ using Com.Caltadex.App.DAL;
 using Com.Caltadex.App.Log;
 using Com.Caltadex.App.Events;
 using Com.Caltadex.App.FormViews;
-using Com.Caltadex.App.Utilities;
 using Newtonsoft.Json;
-using Com.Caltadex.App.Realm;
 using Xamarin.Forms.Internals;
-using Xamarin.Forms.CaltadexMap.Geometry;
 using System.Linq.Expressions;
 using Com.Caltadex.App.BnsCommand;
-using Com.Caltadex.App.Services;
 using Plugin.Connectivity;
-using Xamarin.Forms.CaltadexMap.Events;
 using Plugin.Connectivity.Abstractions;
-using Com.Caltadex.App.Pages;
-using Com.Caltadex.App.FormViews.SafePullUp;
-using Com.Caltadex.App.FormViews.Survey;
-using Xamarin.Forms.CaltadexMap.GeometryLocation;
 
 
 namespace Com.Caltadex.App.ViewModels
@@ -137,7 +128,7 @@ namespace Com.Caltadex.App.ViewModels
             }
             // The start and end must be joined by exactly one route in the neighbour table. No
             // route or several routes both count as not unique.
-            var indexList = PathSearch.FindPath(this.selectedPinList[0], selectedPin, nearTable);
+            var indexList = Com.Caltadex.ConstructApp.ViewModels.PathSearch.FindPath(this.selectedPinList[0], selectedPin, nearTable);
             if (indexList.Count != 1)
             {
                 AlertUtils.DisplayAlert(new DisplayToastOptionModel("所选线路不唯一，无法选择！", false));
@@ -438,7 +429,7 @@ namespace Com.Caltadex.App.ViewModels
             {
                 // The end must not already be reachable from the start. Any existing route would
                 // make the new link a second path.
-                var indexList = PathSearch.FindPath(this.selectedPinList[0], selectedPin, nearTable);
+                var indexList = Com.Caltadex.ConstructApp.ViewModels.PathSearch.FindPath(this.selectedPinList[0], selectedPin, nearTable);
                 if (indexList != null && indexList.Count != 0)
                 {
                     AlertUtils.DisplayAlert(displayModel);
@@ -510,7 +501,7 @@ namespace Com.Caltadex.App.ViewModels
             var basePin = bMapPage.MapView.Pins.FirstOrDefault(x => x.Info != null && x.Info.Id == selectPoint.Info?.Parent);
             while (basePin != null)
             {
-                var indexList = PathSearch.FindPath(selectPoint, basePin, nearTable);
+                var indexList = Com.Caltadex.ConstructApp.ViewModels.PathSearch.FindPath(selectPoint, basePin, nearTable);
                 if (indexList != null && indexList.Count != 1)
                 {
                     return true;

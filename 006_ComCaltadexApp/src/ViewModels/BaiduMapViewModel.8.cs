@@ -4,9 +4,7 @@ using System.Linq;
 
 using Com.Caltadex.App.BLL;
 using Com.Caltadex.App.BnsCommand;
-using Com.Caltadex.App.Common.BnsCommandHanlerds;
 using Com.Caltadex.App.Events;
-using Com.Caltadex.App.Sources.DataMockup;
 using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.CommonUtils;
 using Xamarin.Forms.CaltadexMap;
@@ -14,7 +12,6 @@ using Com.Caltadex.App.FormViews;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.Log;
 using Plugin.Connectivity;
-using Com.Caltadex.App.CustomServices;
 using Com.Caltadex.App.CrossModal;
 
 namespace Com.Caltadex.App.ViewModels

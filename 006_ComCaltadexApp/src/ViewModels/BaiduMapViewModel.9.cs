@@ -6,10 +6,7 @@ using Com.Caltadex.App.Events;
 using Com.Caltadex.App.FormViews;
 using Com.Caltadex.App.Log;
 using Com.Caltadex.App.Models;
-using Com.Caltadex.App.Models.Dto;
-using Com.Caltadex.App.Services;
 using Com.Caltadex.App.UIControlViews;
-using Com.Caltadex.Common.Base.Ioc;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -67,7 +64,7 @@ namespace Com.Caltadex.App.ViewModels
             }
 
             //如果是二次点击
-            IList<IList<Pin>> path = PathSearch.FindPath(selectedPinList[0], selectedPin, nearTable);
+            IList<IList<Pin>> path = Com.Caltadex.ConstructApp.ViewModels.PathSearch.FindPath(selectedPinList[0], selectedPin, nearTable);
             if (path.Count != 1)
             {
                 AlertUtils.DisplayAlert(new DisplayToastOptionModel("该点无法选择", false));
@@ -156,7 +153,7 @@ namespace Com.Caltadex.App.ViewModels
                 InitTipsView();
                 // The neighbour table is a snapshot of the pins at this moment; pins added later
                 // are not reachable by path search until this runs again.
-                nearTable = PathSearch.BuildNearTable(bMapPage.MapView.Pins);
+                nearTable = Com.Caltadex.ConstructApp.ViewModels.PathSearch.BuildNearTable(bMapPage.MapView.Pins);
             }
         }
         /// <summary>

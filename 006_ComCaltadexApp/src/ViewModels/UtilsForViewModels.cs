@@ -1,6 +1,5 @@
 using Com.Caltadex.App.CrossModal;
 using Com.Caltadex.App.FormViews;
-using Com.Caltadex.App.FormViewsForEntiy;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.Utils;
 using System;
