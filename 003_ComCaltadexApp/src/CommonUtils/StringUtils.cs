@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 
 namespace Com.Caltadex.App.CommonUtils
 {
@@ -31,6 +33,14 @@ namespace Com.Caltadex.App.CommonUtils
                 }
             }
             return null;
+        }
+
+        /// <summary>
+        /// The values as a quoted id list ("'a','b'"), as the DALs take it.
+        /// </summary>
+        public static string UnionListStr(List<string> list)
+        {
+            return string.Join(",", list.Select(s => "'" + s + "'"));
         }
     }
 }
