@@ -122,6 +122,8 @@ namespace Com.Caltadex.App.ViewModels
         }
     }
     
+    // A second whole copy of SwitchModelItem: 003's ViewModels/SwitchModelItem.cs is the one built.
+#if false
     /// <summary>
     /// One row in the switch model list; IsChecked notifies so the row's check state updates.
     /// </summary>
@@ -175,4 +177,5 @@ namespace Com.Caltadex.App.ViewModels
             }
         }
     }
+#endif
 }
