@@ -1,4 +1,7 @@
 using System.Collections.Generic;
+using System.Linq;
+using Com.Caltadex.App.Constant;
+using Com.Caltadex.App.Models;
 using Com.Caltadex.App.Utils;
 using Xamarin.Forms.CaltadexMap;
 
@@ -32,6 +35,23 @@ namespace Com.Caltadex.App.Config
             { "1", "配网工程" },
             { "2", "农网工程" },
         };
+
+        /// <summary>
+        /// The kinds of points the map's location panel offers for each way of placing a point:
+        /// by offset from a point (ydLocation), along a traverse (fdLocation, sxLocation), and for
+        /// a monument (lpLocation).
+        /// </summary>
+        public static readonly List<PullDownListEntity> POINTTYPE_LOCATION_YD = PointTypeList(
+            PointTypeConsts.Rod, PointTypeConsts.Cable, PointTypeConsts.Electric, PointTypeConsts.Substation,
+            PointTypeConsts.Corner, PointTypeConsts.Feature, PointTypeConsts.House);
+        public static readonly List<PullDownListEntity> POINTTYPE_LOCATION_FDSX = PointTypeList(
+            PointTypeConsts.Rod, PointTypeConsts.Cable, PointTypeConsts.Corner);
+        public static readonly List<PullDownListEntity> POINTTYPE_LOCATION_LP = PointTypeList(PointTypeConsts.Feature);
+
+        private static List<PullDownListEntity> PointTypeList(params string[] types)
+        {
+            return types.Select(t => new PullDownListEntity { Key = t, Value = PointTypeConsts.PointTypeDics[t] }).ToList();
+        }
 
         /// <summary>
         /// The backend's address, "http://HostIP:HostPort", from the settings that the address

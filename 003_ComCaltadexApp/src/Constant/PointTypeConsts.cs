@@ -19,6 +19,8 @@ namespace Com.Caltadex.App.Constant
         public const string Feature = "feature";
         public const string House = "house";
         public const string Transformer = "transformer";
+        public const string Marker = "marker";
+        public const string NavigationPoint = "navigationpoint";
 
         /// <summary>The type a segment records for each kind of point.</summary>
         public static readonly Dictionary<string, string> PointTypes = new Dictionary<string, string>

@@ -9,5 +9,10 @@ namespace Com.Caltadex.App.DAL
         {
             return GetByColumnValue("SurveyId", surveyId);
         }
+
+        public PointInfoForConstruct FindSinglePointInfo(string id)
+        {
+            return Get(id);
+        }
     }
 }

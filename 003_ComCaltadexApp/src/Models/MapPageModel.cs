@@ -160,6 +160,13 @@ namespace Com.Caltadex.App.Models
             set => Set(ref _setCodesInfo, value);
         }
 
+        private BatchSetLoopsModel _setLoopsInfo;
+        public BatchSetLoopsModel SetLoopsInfo
+        {
+            get => _setLoopsInfo;
+            set => Set(ref _setLoopsInfo, value);
+        }
+
         private CornredView _cornerView;
         public CornredView CornerView
         {

@@ -9,6 +9,30 @@ namespace Com.Caltadex.App.Models
     /// </summary>
     public class PointInfo : PinInfo
     {
+        public PointInfo()
+        {
+        }
+
+        /// <summary>
+        /// A new point of a survey at a place, not saved yet (no Id).
+        /// </summary>
+        public PointInfo(string surveyId, Coordinate coordinate, string type, int reformFlag)
+        {
+            SurveyId = surveyId;
+            Latitude = coordinate.Latitude;
+            Longitude = coordinate.Longitude;
+            Type = type;
+            ReformFlag = reformFlag;
+        }
+
+        /// <summary>
+        /// No point, or one not saved yet.
+        /// </summary>
+        public static bool IsEmpty(PointInfo point)
+        {
+            return point == null || string.IsNullOrEmpty(point.Id);
+        }
+
         [PrimaryKey]
         public override string Id { get; set; }
 

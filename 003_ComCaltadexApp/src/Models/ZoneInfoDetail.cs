@@ -39,6 +39,11 @@ namespace Com.Caltadex.App.Models
 
         public string SurveyCoordType { get; set; }
 
+        /// <summary>
+        /// How far (m) from the zone's survey centre points may be taken (the zone's MOVING_RANGE row).
+        /// </summary>
+        public string MovingRange { get; set; }
+
         public bool SurveyEnable { get; set; }
 
         public int IsSurveySubmited { get; set; }

@@ -1,4 +1,5 @@
 using System.Collections;
+using System.Collections.Generic;
 using System.Linq;
 using Com.Caltadex.App.Models;
 using Xamarin.Forms;
@@ -21,10 +22,16 @@ namespace Com.Caltadex.App.UIControlViews
 
         public bool IsPadding { get; set; }
 
+        public new IList<PullDownListEntity> ItemsSource
+        {
+            get { return base.ItemsSource as IList<PullDownListEntity>; }
+            set { base.ItemsSource = (IList)value; }
+        }
+
         public new string SelectedItem
         {
             get { return (base.SelectedItem as PullDownListEntity)?.Key; }
-            set { base.SelectedItem = ((IEnumerable)ItemsSource)?.OfType<PullDownListEntity>().FirstOrDefault(e => value != null && e.Key == value); }
+            set { base.SelectedItem = ((IEnumerable)base.ItemsSource)?.OfType<PullDownListEntity>().FirstOrDefault(e => value != null && e.Key == value); }
         }
     }
 }

@@ -18,7 +18,7 @@ namespace Com.Caltadex.ConstructApp.FormViews
         /// The view model is rebuilt on every appearance, so list state and filter text do not
         /// survive navigation away and back.
         /// </summary>
-        public ProjectListViewModel viewModel;
+        public Com.Caltadex.ConstructApp.ViewModels.ProjectListViewModel viewModel;
         public ListView projectListView = null;
         public ProjectTypeEnum projectType;
 
@@ -33,7 +33,7 @@ namespace Com.Caltadex.ConstructApp.FormViews
             base.OnAppearing();
             // projectType must be set before the page appears; the view model and the list of
             // states to load both depend on it.
-            viewModel = new ProjectListViewModel(projectType);
+            viewModel = new Com.Caltadex.ConstructApp.ViewModels.ProjectListViewModel(projectType);
             ShowProjectList();
             // Unsubscribing first keeps handlers from stacking up, since OnAppearing runs each
             // time the page is shown.

@@ -26,6 +26,8 @@ namespace Com.Caltadex.App.BLL
         /// </summary>
         private static readonly RodBLL _instance = new RodBLL();
 
+        public const string DL = "电缆线路";
+
         public static RodBLL GetInstance()
         {
             if (_instance == null)

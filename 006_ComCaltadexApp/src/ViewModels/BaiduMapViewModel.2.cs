@@ -40,7 +40,7 @@ namespace Com.Caltadex.App.ViewModels
                 var SurveyEnable = bMapPage.ZoneInfoParamIn.SurveyEnable;
                 for (int i = 0; i < pointlist.Count; i++)
                 {
-                    if (pointlist[i].Type == PointType.transformer)
+                    if (pointlist[i].Type == PointTypeConsts.Transformer)
                     {
                         IsExistTransformer = true;
                         continue;
@@ -50,11 +50,11 @@ namespace Com.Caltadex.App.ViewModels
                         var formValue = string.Empty;
                         var isLine = false;
 
-                        if (pointlist[i].Type == PointType.feature) //设备
+                        if (pointlist[i].Type == PointTypeConsts.Feature) //设备
                         {
                             formValue = pointValueList?.FirstOrDefault(x => x.MainId == pointlist[i].Id)?.FormValue;
                         }
-                        else if (pointlist[i].Type == PointType.rod) //杆塔
+                        else if (pointlist[i].Type == PointTypeConsts.Rod) //杆塔
                         {
                             //判断是否开关站开关
                             if (mapPageModel.IsOpenSwitchEquip && pointValueList.Exists(x => x.MainId == pointlist[i].Id && x.Key == FormControlKey.SWITCHGEAR_TYPE && !string.IsNullOrEmpty(x.FormValue) && x.FormValue != "0"))
@@ -117,7 +117,7 @@ namespace Com.Caltadex.App.ViewModels
         {
             try
             {
-                var oldPoints = bMapPage.MapView.Pins?.Where(x => x?.Info?.Type == PointType.navigationpoint)?.ToList();
+                var oldPoints = bMapPage.MapView.Pins?.Where(x => x?.Info?.Type == PointTypeConsts.NavigationPoint)?.ToList();
                 DelectNavigationPoints(oldPoints);
                 if (pointInfos == null || pointInfos.Count == 0)
                 {
@@ -144,7 +144,7 @@ namespace Com.Caltadex.App.ViewModels
             {
                 var mainPointId = string.Empty;
                 var supPointId = string.Empty;
-                if (item.Type != PointType.transformer)
+                if (item.Type != PointTypeConsts.Transformer)
                 { continue; }
 
                 // Find returns null when there is no matching cell, and reading FormValue then
@@ -220,7 +220,7 @@ namespace Com.Caltadex.App.ViewModels
                 var allCodeList = _pointBll.GetAllPileCodeAndNameListBySurveyId(bMapPage.ZoneInfoParamIn.SurveyId, reformFlag);
                 // Only rods, electric points and cables get code labels. The list is filtered
                 // once, before the loop.
-                pointInfoList = pointInfoList.Where(x => x.Type == PointType.rod || x.Type == PointType.electric || x.Type == PointType.cable).ToList();
+                pointInfoList = pointInfoList.Where(x => x.Type == PointTypeConsts.Rod || x.Type == PointTypeConsts.Electric || x.Type == PointTypeConsts.Cable).ToList();
                 foreach (var item in pointInfoList)
                 {
                     var pileCode = DynamicModelUtils.GetFieldValueByProperty<CellModelInfoForPoint>(allCodeList, item.Id, nameof(CellModelInfoForPoint.MainId), nameof(CellModelInfoForPoint.FormValue));
@@ -259,12 +259,12 @@ namespace Com.Caltadex.App.ViewModels
                 return;
             }
             var info = bMapPage.selectedPin.Info;
-            if (info.Type == PointType.marker)
+            if (info.Type == PointTypeConsts.Marker)
             {
                 bMapPage.selectedPin.Image = ResourceUtils.GetXImageFromResource("marker");
                 return;
             }
-            if (info.Type == PointType.navigationpoint)
+            if (info.Type == PointTypeConsts.NavigationPoint)
             {
                 bMapPage.selectedPin.Image = ResourceUtils.GetXImageFromResource("navigationpoint");
                 return;

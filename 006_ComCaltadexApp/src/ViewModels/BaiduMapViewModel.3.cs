@@ -66,7 +66,7 @@ namespace Com.Caltadex.App.ViewModels
             // A second pick must reach the first pick through exactly one path in nearTable; no
             // path or more than one path is ambiguous, so the pick is rejected and nothing is
             // added.
-            IList<IList<Pin>> paths = Com.Caltadex.ConstructApp.ViewModels.PathSearch.FindPath(selectedPinList[0], selectedPin, this.nearTable);
+            IList<IList<Pin>> paths = PathSearch.FindPath(selectedPinList[0], selectedPin, this.nearTable);
             if (paths.Count > 1 || paths.Count == 0)
             {
                 AlertUtils.DisplayAlert(new DisplayToastOptionModel("该点无法选择", false));
@@ -551,7 +551,7 @@ namespace Com.Caltadex.App.ViewModels
                 // Points open as view-only unless the user has the 摄录 edit privilege and the zone
                 // allows survey.
                 Constant.PointDetailTypeEnum pointDetailType = Constant.PointDetailTypeEnum.View;
-                if (!UserRightsUtils.IsEditByMenuPrivilege(((int)MenuPrivilege.摄录).ToString()))
+                if (!UserRightsUtils.IsEditByMenuPrivilege(((int)Constant.MenuPrivilege.摄录).ToString()))
                 {
                     pointDetailType = Constant.PointDetailTypeEnum.View;
                 }

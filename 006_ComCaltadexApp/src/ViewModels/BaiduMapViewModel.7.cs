@@ -128,7 +128,7 @@ namespace Com.Caltadex.App.ViewModels
             }
             // The start and end must be joined by exactly one route in the neighbour table. No
             // route or several routes both count as not unique.
-            var indexList = Com.Caltadex.ConstructApp.ViewModels.PathSearch.FindPath(this.selectedPinList[0], selectedPin, nearTable);
+            var indexList = PathSearch.FindPath(this.selectedPinList[0], selectedPin, nearTable);
             if (indexList.Count != 1)
             {
                 AlertUtils.DisplayAlert(new DisplayToastOptionModel("所选线路不唯一，无法选择！", false));
@@ -429,7 +429,7 @@ namespace Com.Caltadex.App.ViewModels
             {
                 // The end must not already be reachable from the start. Any existing route would
                 // make the new link a second path.
-                var indexList = Com.Caltadex.ConstructApp.ViewModels.PathSearch.FindPath(this.selectedPinList[0], selectedPin, nearTable);
+                var indexList = PathSearch.FindPath(this.selectedPinList[0], selectedPin, nearTable);
                 if (indexList != null && indexList.Count != 0)
                 {
                     AlertUtils.DisplayAlert(displayModel);
@@ -501,7 +501,7 @@ namespace Com.Caltadex.App.ViewModels
             var basePin = bMapPage.MapView.Pins.FirstOrDefault(x => x.Info != null && x.Info.Id == selectPoint.Info?.Parent);
             while (basePin != null)
             {
-                var indexList = Com.Caltadex.ConstructApp.ViewModels.PathSearch.FindPath(selectPoint, basePin, nearTable);
+                var indexList = PathSearch.FindPath(selectPoint, basePin, nearTable);
                 if (indexList != null && indexList.Count != 1)
                 {
                     return true;

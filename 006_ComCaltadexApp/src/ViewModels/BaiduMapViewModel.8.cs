@@ -132,7 +132,7 @@ namespace Com.Caltadex.App.ViewModels
                 {
                     // Segment cells are grouped by LineId so that each line through the rod gets
                     // its own XLLX and XLJH defaults.
-                    var segmentGroups = _loopBll.GetSegmentCellByPointId(endPoint.Id).GroupBy(x => x.LineId).ToList();
+                    var segmentGroups = _loopBll.GetSegmentCellByPointId(endPoint.Id).GroupBy(x => x.MainId).ToList();
                     var cellInfoUpdateEntityList = new List<CellModelInfoForSegment>();
                     foreach (var segmentGroup in segmentGroups)
                     {

@@ -64,7 +64,7 @@ namespace Com.Caltadex.App.ViewModels
             }
 
             //如果是二次点击
-            IList<IList<Pin>> path = Com.Caltadex.ConstructApp.ViewModels.PathSearch.FindPath(selectedPinList[0], selectedPin, nearTable);
+            IList<IList<Pin>> path = PathSearch.FindPath(selectedPinList[0], selectedPin, nearTable);
             if (path.Count != 1)
             {
                 AlertUtils.DisplayAlert(new DisplayToastOptionModel("该点无法选择", false));
@@ -153,7 +153,7 @@ namespace Com.Caltadex.App.ViewModels
                 InitTipsView();
                 // The neighbour table is a snapshot of the pins at this moment; pins added later
                 // are not reachable by path search until this runs again.
-                nearTable = Com.Caltadex.ConstructApp.ViewModels.PathSearch.BuildNearTable(bMapPage.MapView.Pins);
+                nearTable = PathSearch.BuildNearTable(bMapPage.MapView.Pins);
             }
         }
         /// <summary>
@@ -299,8 +299,8 @@ namespace Com.Caltadex.App.ViewModels
 
             // The command is read from the top of the stack before Undo runs, because its backups
             // are needed to restore the pins afterwards.
-            ApplyCommand cmdUndo = (ApplyCommand)((BnsCommandService)this.correctService).undoStack.Top();
-            this.correctService.Undo();
+            ApplyCommand cmdUndo = (ApplyCommand)((BnsCommandService)correctService).undoStack.Top();
+            correctService.Undo();
 
             //这里细化到字段的修改，因为在前面还有其他的比如地图区域改变需要触发等
             foreach (Pin pin in cmdUndo.selected)
@@ -336,21 +336,21 @@ namespace Com.Caltadex.App.ViewModels
             if (type == CorrectType.Route && R2 == -1)
             {
                 await Xamarin.Forms.Application.Current.MainPage.DisplayAlert("提示", "沿路矫正失败，请稍后重试", "确定");
-                ((BnsCommandService)this.correctService).undoStack.Pop();
+                ((BnsCommandService)correctService).undoStack.Pop();
                 InitCorrectModelPin();
                 return;
             }
             if (type == CorrectType.Route && R2 == -2)
             {
                 await Xamarin.Forms.Application.Current.MainPage.DisplayAlert("提示", "沿路矫正失败，网络中断，请连接网络", "确定");
-                ((BnsCommandService)this.correctService).undoStack.Pop();
+                ((BnsCommandService)correctService).undoStack.Pop();
                 InitCorrectModelPin();
                 return;
             }
             if (type == CorrectType.Route && R2 == -3)
             {
                 await Xamarin.Forms.Application.Current.MainPage.DisplayAlert("提示", "沿路矫正失败，连接超时，请稍后重试", "确定");
-                ((BnsCommandService)this.correctService).undoStack.Pop();
+                ((BnsCommandService)correctService).undoStack.Pop();
                 InitCorrectModelPin();
                 return;
             }
@@ -369,7 +369,7 @@ namespace Com.Caltadex.App.ViewModels
             {
                 if (!await Xamarin.Forms.Application.Current.MainPage.DisplayAlert("提示", "当前矫正误差较大是否继续矫正？", "是", "否"))
                 {
-                    ((BnsCommandService)this.correctService).undoStack.Pop();
+                    ((BnsCommandService)correctService).undoStack.Pop();
                     InitCorrectModelPin();
                     return;
                 }

@@ -388,7 +388,7 @@ namespace Com.Caltadex.App.ViewModels
                 return;
             }
 
-            if (!UserRightsUtils.IsEditByMenuPrivilege(((int)MenuPrivilege.SketchMap).ToString()))
+            if (!UserRightsUtils.IsEditByMenuPrivilege(((int)Constant.MenuPrivilege.SketchMap).ToString()))
             {
                 AlertUtils.DisplayAlert(new DisplayToastOptionModel("查看权限无法设置"));
                 return;
@@ -415,7 +415,7 @@ namespace Com.Caltadex.App.ViewModels
             }
             // The same order applies as for correction: panel showing, edit permission on the
             // sketch map, survey in progress, then start linking and close the panel.
-            if (!UserRightsUtils.IsEditByMenuPrivilege(((int)MenuPrivilege.SketchMap).ToString()))
+            if (!UserRightsUtils.IsEditByMenuPrivilege(((int)Constant.MenuPrivilege.SketchMap).ToString()))
             {
                 AlertUtils.DisplayAlert(new DisplayToastOptionModel("查看权限无法设置"));
                 return;
@@ -478,7 +478,7 @@ namespace Com.Caltadex.App.ViewModels
             {
                 return;
             }
-            if (!UserRightsUtils.IsEditByMenuPrivilege(((int)MenuPrivilege.SketchMap).ToString()))
+            if (!UserRightsUtils.IsEditByMenuPrivilege(((int)Constant.MenuPrivilege.SketchMap).ToString()))
             {
                 AlertUtils.DisplayAlert(new DisplayToastOptionModel("查看权限无法设置"));
                 return;
@@ -502,7 +502,7 @@ namespace Com.Caltadex.App.ViewModels
             {
                 return;
             }
-            if (!UserRightsUtils.IsEditByMenuPrivilege(((int)MenuPrivilege.SketchMap).ToString()))
+            if (!UserRightsUtils.IsEditByMenuPrivilege(((int)Constant.MenuPrivilege.SketchMap).ToString()))
             {
                 AlertUtils.DisplayAlert(new DisplayToastOptionModel("查看权限无法设置"));
                 return;
