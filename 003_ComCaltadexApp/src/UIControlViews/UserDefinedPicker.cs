@@ -22,16 +22,16 @@ namespace Com.Caltadex.App.UIControlViews
 
         public bool IsPadding { get; set; }
 
-        public new List<PullDownListEntity> ItemsSource
+        public new IList<PullDownListEntity> ItemsSource
         {
-            get { return base.ItemsSource as List<PullDownListEntity>; }
-            set { base.ItemsSource = value; }
+            get { return base.ItemsSource as IList<PullDownListEntity>; }
+            set { base.ItemsSource = (IList)value; }
         }
 
         public new string SelectedItem
         {
             get { return (base.SelectedItem as PullDownListEntity)?.Key; }
-            set { base.SelectedItem = ((IEnumerable)ItemsSource)?.OfType<PullDownListEntity>().FirstOrDefault(e => value != null && e.Key == value); }
+            set { base.SelectedItem = ((IEnumerable)base.ItemsSource)?.OfType<PullDownListEntity>().FirstOrDefault(e => value != null && e.Key == value); }
         }
     }
 }
