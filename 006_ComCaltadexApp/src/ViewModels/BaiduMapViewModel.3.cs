@@ -551,7 +551,7 @@ namespace Com.Caltadex.App.ViewModels
                 // Points open as view-only unless the user has the 摄录 edit privilege and the zone
                 // allows survey.
                 Constant.PointDetailTypeEnum pointDetailType = Constant.PointDetailTypeEnum.View;
-                if (!UserRightsUtils.IsEditByMenuPrivilege(((int)MenuPrivilege.摄录).ToString()))
+                if (!UserRightsUtils.IsEditByMenuPrivilege(((int)Constant.MenuPrivilege.摄录).ToString()))
                 {
                     pointDetailType = Constant.PointDetailTypeEnum.View;
                 }

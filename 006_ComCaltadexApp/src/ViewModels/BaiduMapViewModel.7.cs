@@ -10,21 +10,12 @@ using Com.Caltadex.App.DAL;
 using Com.Caltadex.App.Log;
 using Com.Caltadex.App.Events;
 using Com.Caltadex.App.FormViews;
-using Com.Caltadex.App.Utilities;
 using Newtonsoft.Json;
-using Com.Caltadex.App.Realm;
 using Xamarin.Forms.Internals;
-using Xamarin.Forms.CaltadexMap.Geometry;
 using System.Linq.Expressions;
 using Com.Caltadex.App.BnsCommand;
-using Com.Caltadex.App.Services;
 using Plugin.Connectivity;
-using Xamarin.Forms.CaltadexMap.Events;
 using Plugin.Connectivity.Abstractions;
-using Com.Caltadex.App.Pages;
-using Com.Caltadex.App.FormViews.SafePullUp;
-using Com.Caltadex.App.FormViews.Survey;
-using Xamarin.Forms.CaltadexMap.GeometryLocation;
 
 
 namespace Com.Caltadex.App.ViewModels

@@ -4,9 +4,7 @@ using System.Linq;
 
 using Com.Caltadex.App.BLL;
 using Com.Caltadex.App.BnsCommand;
-using Com.Caltadex.App.Common.BnsCommandHanlerds;
 using Com.Caltadex.App.Events;
-using Com.Caltadex.App.Sources.DataMockup;
 using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.CommonUtils;
 using Xamarin.Forms.CaltadexMap;
@@ -14,7 +12,6 @@ using Com.Caltadex.App.FormViews;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.Log;
 using Plugin.Connectivity;
-using Com.Caltadex.App.CustomServices;
 using Com.Caltadex.App.CrossModal;
 
 namespace Com.Caltadex.App.ViewModels
@@ -135,7 +132,7 @@ namespace Com.Caltadex.App.ViewModels
                 {
                     // Segment cells are grouped by LineId so that each line through the rod gets
                     // its own XLLX and XLJH defaults.
-                    var segmentGroups = _loopBll.GetSegmentCellByPointId(endPoint.Id).GroupBy(x => x.LineId).ToList();
+                    var segmentGroups = _loopBll.GetSegmentCellByPointId(endPoint.Id).GroupBy(x => x.MainId).ToList();
                     var cellInfoUpdateEntityList = new List<CellModelInfoForSegment>();
                     foreach (var segmentGroup in segmentGroups)
                     {
