@@ -89,5 +89,28 @@ namespace Caltadex.Tests.Survey
 				MapEvents.AddRangeMapTextEventHandler -= texts;
 			}
 		}
+
+		[Fact]
+		public void OpeningTheSurveyMapDrawsTheZonesStoredPointsAsPins()
+		{
+			new PointTests();
+			var settings = new App.StartTests.Preferences();
+			settings.SetFunc("Normal", "LocattionMode");
+			DependencyService.RegisterSingleton<Com.Caltadex.App.Utils.ISharedPreferences>(settings);
+			var point = new PointInfo { Id = "p1", SurveyId = "s1", Type = "rod", Parent = "0", Code = 1, RecordState = 1, Latitude = 39.9, Longitude = 116.3 };
+			Com.Caltadex.App.BLL.RodBLL.GetInstance().SavePointAndSegment(new RodDetail { PointInfoId = "p1", Parent = "0", RodCode = "Z-1" }, point, new List<LoopDetail>());
+
+			var (page, map) = App.StartTests.OnMain(() =>
+			{
+				var mapPage = BeanFactory.Instance().GetBean<Com.Caltadex.App.FormViews.BaiduMapPage>(typeof(Com.Caltadex.App.FormViews.BaiduMapPage));
+				mapPage.ZoneInfoParamIn = new ZoneInfoDetail { MainId = "z1", SurveyId = "s1", ProjectName = "台区一" };
+				return (mapPage, new BaiduMapViewModel());
+			});
+			App.StartTests.OnMain(() => 0);
+
+			var pin = Assert.Single(page.MapView.Pins, p => p.Info?.Id == "p1");
+			Assert.Equal((39.9, 116.3), (pin.Coordinate.Latitude, pin.Coordinate.Longitude));
+			Assert.Equal(page, map.bMapPage);
+		}
 	}
 }
