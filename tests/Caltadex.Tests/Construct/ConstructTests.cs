@@ -15,6 +15,10 @@ using Microsoft.AspNetCore.Builder;
 using Newtonsoft.Json.Linq;
 using Xamarin.Forms;
 using Xamarin.Forms.CaltadexMap;
+using MapCoordType = Xamarin.Forms.CaltadexMap.MapCoordType;
+using ProjectListUtils = Com.Caltadex.ConstructApp.ViewModels.ProjectListUtils;
+using ZoneDetailsPage = Com.Caltadex.ConstructApp.FormViews.ZoneDetailsPage;
+using ZoneDetailsViewModel = Com.Caltadex.ConstructApp.ViewModels.ZoneDetailsViewModel;
 using Xunit;
 using static Caltadex.Tests.App.StartTests;
 
