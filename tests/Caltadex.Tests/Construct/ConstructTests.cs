@@ -21,6 +21,9 @@ using ZoneDetailsPage = Com.Caltadex.ConstructApp.FormViews.ZoneDetailsPage;
 using ZoneDetailsViewModel = Com.Caltadex.ConstructApp.ViewModels.ZoneDetailsViewModel;
 using Xunit;
 using static Caltadex.Tests.App.StartTests;
+using ProjectListUtils = Com.Caltadex.ConstructApp.ViewModels.ProjectListUtils;
+using ZoneDetailsPage = Com.Caltadex.ConstructApp.FormViews.ZoneDetailsPage;
+using ZoneDetailsViewModel = Com.Caltadex.ConstructApp.ViewModels.ZoneDetailsViewModel;
 
 namespace Caltadex.Tests.Construct
 {
