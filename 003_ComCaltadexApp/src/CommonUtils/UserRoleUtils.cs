@@ -29,5 +29,15 @@ namespace Com.Caltadex.App.CommonUtils
                     return false;
             }
         }
+
+        /// <summary>
+        /// The role of the builders from outside the company, who see the archives QR code.
+        /// </summary>
+        public const string ExternalBuilderRole = "externalBuilder";
+
+        public static bool IsExternalBuilderRole()
+        {
+            return SharedPreferencesProxy.GetInstance().GetFunc("UserRole") == ExternalBuilderRole;
+        }
     }
 }

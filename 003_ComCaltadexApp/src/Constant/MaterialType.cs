@@ -1,12 +1,21 @@
 namespace Com.Caltadex.App.Constant
 {
     /// <summary>
-    /// The kinds of materials of a construction point: modules (ZJ), materials (WL) and parts (LJ).
+    /// The kinds of materials of a construction point: modules (ZJ), materials (WL) and parts (LJ);
+    /// and the kinds of a design's material row: a panel (盘) holds boxes, modules and boards.
     /// </summary>
     public enum MaterialType
     {
         ZJ,
         WL,
-        LJ
+        LJ,
+        [Enum(Value = "盘", TextColor = "Black")]
+        盘,
+        [Enum(Value = "盒", TextColor = "Gray")]
+        盒,
+        [Enum(Value = "模组", TextColor = "Gray")]
+        模组,
+        [Enum(Value = "板卡", TextColor = "Gray")]
+        板卡
     }
 }

@@ -34,6 +34,7 @@ namespace Caltadex.Tests.App
 			{
 				base.OnCreate(savedInstanceState);
 				Forms.Init(this, savedInstanceState);
+				Xamarin.FormsMap.Init(null);
 				LoadApplication(new Com.Caltadex.App.App());
 			}
 		}
