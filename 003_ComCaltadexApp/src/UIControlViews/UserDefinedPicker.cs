@@ -8,7 +8,7 @@ namespace Com.Caltadex.App.UIControlViews
 {
     /// <summary>
     /// A borderless, right-aligned Picker; TextSize is in sp, and IsPadding keeps the platform's
-    /// padding. Its items are PullDownListEntity choices shown by Value; SelectedItem is the Key of
+    /// padding. Its items (ItemsSource) are PullDownListEntity choices shown by Value; SelectedItem is the Key of
     /// the chosen one (the first choice of that Key when set).
     /// </summary>
     public class UserDefinedPicker : Picker
