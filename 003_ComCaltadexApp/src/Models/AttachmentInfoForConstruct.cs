@@ -20,6 +20,17 @@ namespace Com.Caltadex.App.Models
 
         public string PointType { get; set; }
 
+        /// <summary>
+        /// The record (log, work order, ...) the attachment belongs to, where it is no point's.
+        /// </summary>
+        public string MainId { get; set; }
+
+        public string SurveyId { get; set; }
+
+        public string RouteId { get; set; }
+
+        public string Note { get; set; }
+
         public string ImageType { get; set; }
 
         public AttachmentStateEnum Status { get; set; }
