@@ -9,6 +9,7 @@ namespace Com.Caltadex.App.Constant
         ZJ,
         WL,
         LJ,
+        杆塔附属材料,
         [Enum(Value = "盘", TextColor = "Black")]
         盘,
         [Enum(Value = "盒", TextColor = "Gray")]

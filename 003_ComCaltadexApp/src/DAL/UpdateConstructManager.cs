@@ -13,7 +13,7 @@ namespace Com.Caltadex.App.DAL
     {
         internal static readonly Type[] Tables = { typeof(PointInfoForConstruct), typeof(SegmentForConstruct), typeof(AttachmentInfoForConstruct),
             typeof(AcceptanceCardInfo), typeof(AcceptanceStandardCardInfo), typeof(InspectionStandardInfo), typeof(MeasuredInfo),
-            typeof(CellModelInfoForArrivalAcceptanceForm), typeof(CellModelInfoForMaterialAcceptance) };
+            typeof(CellModelInfoForArrivalAcceptanceForm), typeof(CellModelInfoForMaterialAcceptance), typeof(MaterialDetailModel) };
 
         public Task<bool> Update()
         {

@@ -46,6 +46,14 @@ namespace Com.Caltadex.App.DAL
         }
 
         /// <summary>
+        /// The components that these components hold.
+        /// </summary>
+        public List<ZJlib> GetChildListByIds(List<string> ids)
+        {
+            return GetByColumnValue("ParenId", ids);
+        }
+
+        /// <summary>
         /// The component and what it holds, and what those hold, and so on.
         /// </summary>
         public List<ZJlib> GetZJlibsAndChildById(string zjId)

@@ -1,4 +1,6 @@
+using System;
 using Com.Caltadex.App.Constant;
+using SQLite;
 
 namespace Com.Caltadex.App.Models
 {
@@ -7,8 +9,10 @@ namespace Com.Caltadex.App.Models
     /// </summary>
     public class MaterialDetailModel
     {
+        [PrimaryKey]
         public string Id { get; set; }
 
+        [Indexed]
         public string RodId { get; set; }
 
         public string TemplateId { get; set; }
@@ -25,8 +29,55 @@ namespace Com.Caltadex.App.Models
 
         public string StateValue { get; set; }
 
-        public string Part { get; set; }
+        public Part Part { get; set; }
 
         public MaterialType MaterialType { get; set; }
+
+        public MaterialDetailModel()
+        {
+        }
+
+        /// <summary>
+        /// One of a chosen material.
+        /// </summary>
+        public MaterialDetailModel(MaterialModel material) : this()
+        {
+            Id = Guid.NewGuid().ToString("N");
+            MaterialId = material.Id;
+            Quantity = 1;
+        }
+
+        /// <summary>
+        /// The record's row (its id and quantity) with the chosen material in its place.
+        /// </summary>
+        public MaterialDetailModel(MaterialModel material, RecordModel record) : this()
+        {
+            Id = record.Id;
+            MaterialId = material.Id;
+            Quantity = decimal.TryParse(record.Quantity, out var quantity) ? quantity : 1;
+        }
+
+        /// <summary>
+        /// One of a chosen module.
+        /// </summary>
+        public MaterialDetailModel(ModuleModel module) : this()
+        {
+            Id = Guid.NewGuid().ToString("N");
+            MaterialId = module.Id;
+            Quantity = 1;
+            MaterialType = MaterialType.ZJ;
+        }
+
+        /// <summary>
+        /// A material that a module holds (ParentId: the module, until its row's id replaces it).
+        /// </summary>
+        public MaterialDetailModel(ZJMaterialDetail detail) : this()
+        {
+            Id = Guid.NewGuid().ToString("N");
+            MaterialId = detail.MaterialId;
+            ParentId = detail.ZJId;
+            Quantity = decimal.TryParse(detail.MaterialNum, out var quantity) ? decimal.Round(quantity, 4) : 1;
+            MaterialType = MaterialType.WL;
+        }
     }
 }

@@ -23,6 +23,9 @@ namespace Com.Caltadex.App.Models
         public string Specification { get; set; }
         public string Unit { get; set; }
         public string Quantity { get; set; }
+        public string Supplier { get; set; }
+        public string StateValue { get; set; }
+        public string SchemeId { get; set; }
         public string LogoSource { get; set; }
         public bool VisibleBtn { get; set; }
         public int FontSize { get; set; }

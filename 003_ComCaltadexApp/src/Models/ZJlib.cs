@@ -21,6 +21,11 @@ namespace Com.Caltadex.App.Models
 
         public string ParenId { get; set; }
 
+        /// <summary>
+        /// How many of it its parent holds.
+        /// </summary>
+        public string Num { get; set; }
+
         public string Version { get; set; }
     }
 }

@@ -1,5 +1,4 @@
 using Com.Caltadex.App.Constant;
-using Com.Caltadex.App.Extensions;
 using Com.Caltadex.App.Models;
 using System.Collections.Generic;
 

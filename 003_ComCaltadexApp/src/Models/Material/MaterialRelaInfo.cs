@@ -1,3 +1,5 @@
+using Com.Caltadex.App.Constant;
+
 namespace Com.Caltadex.App.Models.Material
 {
     /// <summary>
@@ -19,6 +21,6 @@ namespace Com.Caltadex.App.Models.Material
 
         public string StateValue { get; set; }
 
-        public string PartsType { get; set; }
+        public Part PartsType { get; set; }
     }
 }
