@@ -85,6 +85,7 @@ namespace Com.Caltadex.App.Models
         public string SupervisorUnitSignTime { get; set; }
 
         public string ConstructionUnitSignTime { get; set; }
+        public string ConstructionUnitSignTimeLabel { get; set; }
 
         public static explicit operator ArrivalAcceptanceForm(List<CellModelInfoForArrivalAcceptanceForm> rows)
         {

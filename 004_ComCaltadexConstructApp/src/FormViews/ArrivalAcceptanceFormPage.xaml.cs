@@ -1,6 +1,5 @@
 using Com.Caltadex.App.UIControlViews;
 using Com.Caltadex.App.ViewModels;
-using Com.Caltadex.App.Views;
 using Com.Caltadex.ConstructApp.ViewModels;
 using System.Collections.Generic; 
 using Xamarin.Forms.Xaml;
