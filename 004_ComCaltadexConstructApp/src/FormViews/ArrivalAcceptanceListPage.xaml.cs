@@ -3,7 +3,7 @@ using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.UIControlViews;
 using Com.Caltadex.App.ViewModels;
-using Com.Caltadex.App.Views;
+using Com.Caltadex.ConstructApp.BLL;
 using Com.Caltadex.ConstructApp.ViewModels;
 using System;
 using System.Reflection;
@@ -33,6 +33,19 @@ namespace Com.Caltadex.ConstructApp.FormViews
             Content.BindingContext = viewModel;
             viewModel.InitData();
             viewModel.InitView();
+        }
+        /// <summary>
+        /// Called when the page is left by the back key: a material whose cards were begun here
+        /// goes to "验收中", as the arrival acceptance form does when it is saved.
+        /// </summary>
+        public void UpdateState()
+        {
+            if (viewModel == null || viewModel.AcceptanceCardInfos.Count == 0 || Detail.State == "验收中" || Detail.State == "验收完毕")
+            {
+                return;
+            }
+            MaterialAcceptanceProjectBLL.GetInstance().UpdateState(Detail.MaterialId);
+            Detail.State = "验收中";
         }
         public void ClearView()
         {

@@ -1,9 +1,7 @@
 using Com.Caltadex.App.BLL;
 using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.CrossModal;
-using Com.Caltadex.App.Helpers;
 using Com.Caltadex.App.Models;
-using Com.Caltadex.App.QueryModels;
 using Com.Caltadex.App.ViewModels;
 using Com.Caltadex.ConstructApp.BLL;
 using Com.Caltadex.ConstructApp.FormViews;
