@@ -3,8 +3,13 @@ namespace Com.Caltadex.App.Models
     /// <summary>
     /// A construction cable point's form, read from its cell rows.
     /// </summary>
-    public class CableDetailForConstruct
+    public class CableDetailForConstruct : PointDetailForConstruct
     {
-        public string MainId { get; set; }
+        public string CableCode { get; set; }
+        public string CableCodeLabel { get; set; }
+        public string CableState { get; set; }
+        public string CableStateLabel { get; set; }
+        public string CableType { get; set; }
+        public string CableTypeLabel { get; set; }
     }
 }

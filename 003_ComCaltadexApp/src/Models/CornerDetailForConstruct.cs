@@ -3,8 +3,9 @@ namespace Com.Caltadex.App.Models
     /// <summary>
     /// A construction corner point's form, read from its cell rows.
     /// </summary>
-    public class CornerDetailForConstruct
+    public class CornerDetailForConstruct : PointDetailForConstruct
     {
-        public string MainId { get; set; }
+        public string CornerName { get; set; }
+        public string CornerNameLabel { get; set; }
     }
 }

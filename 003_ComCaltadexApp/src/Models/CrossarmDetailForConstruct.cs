@@ -3,8 +3,11 @@ namespace Com.Caltadex.App.Models
     /// <summary>
     /// A construction crossarm point's form, read from its cell rows.
     /// </summary>
-    public class CrossarmDetailForConstruct
+    public class CrossarmDetailForConstruct : PointDetailForConstruct
     {
-        public string MainId { get; set; }
+        public string CrossarmCode { get; set; }
+        public string CrossarmCodeLabel { get; set; }
+        public string CrossarmState { get; set; }
+        public string CrossarmStateLabel { get; set; }
     }
 }

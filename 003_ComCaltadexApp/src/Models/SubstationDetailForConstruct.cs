@@ -3,8 +3,9 @@ namespace Com.Caltadex.App.Models
     /// <summary>
     /// A construction substation point's form, read from its cell rows.
     /// </summary>
-    public class SubstationDetailForConstruct
+    public class SubstationDetailForConstruct : PointDetailForConstruct
     {
-        public string MainId { get; set; }
+        public string SubstationName { get; set; }
+        public string SubstationNameLabel { get; set; }
     }
 }

@@ -3,8 +3,16 @@ namespace Com.Caltadex.App.Models
     /// <summary>
     /// A construction transformer point's form, read from its cell rows.
     /// </summary>
-    public class TransformerDetailForConstruct
+    public class TransformerDetailForConstruct : PointDetailForConstruct
     {
-        public string MainId { get; set; }
+        public string MainRodCode { get; set; }
+        public string MainRodCodeLabel { get; set; }
+        public string MainRodId { get; set; }
+        public string SubRodCode { get; set; }
+        public string SubRodId { get; set; }
+        public string TransCapacity { get; set; }
+        public string TransCapacityLabel { get; set; }
+        public string TransformerState { get; set; }
+        public string TransformerStateLabel { get; set; }
     }
 }

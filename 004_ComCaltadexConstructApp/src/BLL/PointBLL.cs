@@ -342,7 +342,7 @@ namespace Com.Caltadex.ConstructApp.BLL
         {
             //获取当前算长拉线之前，最近的有长度数据的、点号最大的点
             //代码值不空且大于0且不为房屋、隔离开关、
-            var pinInfo = pins.Select(p => (PointInfoForConstruct)p.BindingContext).Where(x => x != null && x.Code != 0 && x.Type != IConstructType.Feature && x.Type != IConstructType.Transformer && x.Type != IConstructType.Corner && x.Type != IConstructType.House);
+            var pinInfo = pins.Select(p => (PointInfoForConstruct)p.BindingContext).Where(x => x != null && x.Code != 0 && x.Type != PointTypeConsts.Feature && x.Type != PointTypeConsts.Transformer && x.Type != PointTypeConsts.Corner && x.Type != PointTypeConsts.House);
             if (pinInfo != null && pinInfo.Count() > 0)
             {
                 // This returns the qualifying pin with the highest Code. Ties go to whichever of
@@ -627,10 +627,10 @@ namespace Com.Caltadex.ConstructApp.BLL
         public string GetRodeAndFetaureTypeValue(string pointId, string pointType, ref bool switchView)
         {
             // Only rod and feature points have a type value here; every other type returns null.
-            if (pointType != IConstructType.Rod && pointType != IConstructType.Feature)
+            if (pointType != PointTypeConsts.Rod && pointType != PointTypeConsts.Feature)
                 return null;
             List<CellModelInfoForPoint> celllist = GetCellModelByMainId(pointId);
-            if (pointType == IConstructType.Feature)
+            if (pointType == PointTypeConsts.Feature)
             {
                 // A feature point's type comes from FEATURE_TYPE. Rod points fall through to the
                 // ROD_TYPE / SWITCHGEAR_TYPE check below.

@@ -7,17 +7,29 @@ namespace Com.Caltadex.ConstructApp.BLL
     /// <summary>
     /// A construction point's form from and to its cell rows (CellModelInfoForPoint, MainId = the point).
     /// </summary>
-    public abstract class PointInfoTransform<TTransform, TDetail> : CellModelTransform<TTransform, TDetail> where TTransform : new() where TDetail : new()
+    public abstract class PointInfoTransform<TTransform, TDetail> : CellModelTransform<TTransform, TDetail> where TTransform : new() where TDetail : PointDetailForConstruct, new()
     {
         public TDetail GetVoFormPo(string mainId)
         {
-            return ToDetail(CellModelInfoForPointDao.Instance().GetByColumnValue("MainId", mainId));
+            return GetInfoFormPo(CellModelInfoForPointDao.Instance().GetByColumnValue("MainId", mainId));
         }
 
+        /// <summary>
+        /// The form of these rows (ID gives PointInfoId, SUREY_ID SureyInfoId, MEDIA_PATH FilePath).
+        /// </summary>
+        public TDetail GetInfoFormPo(List<CellModelInfoForPoint> rows)
+        {
+            return PointDetailForConstruct.FromCells<TDetail>(rows);
+        }
+
+        /// <summary>
+        /// The point's stored rows with the form's values put back in; a point with no rows yet (a
+        /// new point) gets one row for each of the form's fields.
+        /// </summary>
         public List<CellModelInfoForPoint> GetPoFromVo(TDetail detail)
         {
-            var mainId = (string)typeof(TDetail).GetProperty("MainId").GetValue(detail);
-            return ToRows(CellModelInfoForPointDao.Instance().GetByColumnValue("MainId", mainId), detail);
+            var rows = CellModelInfoForPointDao.Instance().GetByColumnValue("MainId", detail.MainId);
+            return rows.Count == 0 ? (List<CellModelInfoForPoint>)(PointDetail)detail : ToRows(rows, detail);
         }
     }
 }

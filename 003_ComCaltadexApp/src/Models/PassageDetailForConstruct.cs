@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Com.Caltadex.App.Models
+{
+    /// <summary>
+    /// The cable passage (channel) of a construction segment: how it is laid, arranged and
+    /// protected, its channel model and state. PassageId is the row of Key "ID".
+    /// </summary>
+    public class PassageDetailForConstruct : SegmentDetailForConstruct
+    {
+        public string PassageId { get; set; }
+        public string PassageName { get; set; }
+        public string LayingMode { get; set; }
+        public string LayingModeLabel { get; set; }
+        public string SortMode { get; set; }
+        public string SortModeLabel { get; set; }
+        public string ProtectMode { get; set; }
+        public string ProtectModeLabel { get; set; }
+        public string ChannelModel { get; set; }
+        public string ChannelModelLabel { get; set; }
+        public string PassageState { get; set; }
+        public string PassageStateLabel { get; set; }
+
+        /// <summary>
+        /// Whether value is one of the picker's choices.
+        /// </summary>
+        public bool CheckPropertyExits(List<PullDownListEntity> picker, string value)
+        {
+            return picker != null && picker.Any(p => p.Key == value);
+        }
+    }
+}
