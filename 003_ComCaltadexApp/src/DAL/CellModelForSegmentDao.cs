@@ -104,13 +104,23 @@ namespace Com.Caltadex.App.DAL
         /// </summary>
         public void UpdateSegmentStartPointInfoByEndId(LoopDetail segment)
         {
+            UpdateSegmentStartPointInfoByEndId(segment.EndId, segment.StartId, segment.StartCode, segment.StartType, segment.LineName, segment.LineLength);
+        }
+
+        public void UpdateSegmentStartPointInfoByEndId(LoopDetailForConstruct segment)
+        {
+            UpdateSegmentStartPointInfoByEndId(segment.EndId, segment.StartId, segment.StartCode, segment.StartType, segment.LineName, segment.LineLength);
+        }
+
+        private void UpdateSegmentStartPointInfoByEndId(string endId, string startId, string startCode, string startType, string lineName, string lineLength)
+        {
             Connection.RunInTransaction(() =>
             {
-                UpdateByPoint("START_ID", segment.StartId, "END_ID", segment.EndId);
-                UpdateByPoint("START_CODE", segment.StartCode, "END_ID", segment.EndId);
-                UpdateByPoint("START_TYPE", segment.StartType, "END_ID", segment.EndId);
-                UpdateByPoint("LINE_NAME", segment.LineName, "END_ID", segment.EndId);
-                UpdateByPoint("LINE_LENGTH", segment.LineLength, "END_ID", segment.EndId);
+                UpdateByPoint("START_ID", startId, "END_ID", endId);
+                UpdateByPoint("START_CODE", startCode, "END_ID", endId);
+                UpdateByPoint("START_TYPE", startType, "END_ID", endId);
+                UpdateByPoint("LINE_NAME", lineName, "END_ID", endId);
+                UpdateByPoint("LINE_LENGTH", lineLength, "END_ID", endId);
             });
         }
 
@@ -141,6 +151,44 @@ namespace Com.Caltadex.App.DAL
                     Connection.Execute("UPDATE \"CellModelInfoForSegment\" SET \"FormValue\" = ?, \"FormLabel\" = ? WHERE \"MainId\" = ? AND \"Key\" = ?", cell.FormValue, cell.FormLabel, cell.MainId, cell.Key);
                 }
             });
+        }
+
+        // The construction segments' rows (segments of SegmentForConstruct).
+
+        private const string ConstructSegments = "SELECT \"Id\" FROM \"SegmentForConstruct\" WHERE \"Type\" = ?";
+
+        /// <summary>
+        /// The rows of the construction segments of that type which end at the point.
+        /// </summary>
+        public List<CellModelInfoForSegment> SelectCellModelList(string mainId, string type)
+        {
+            return Query($"SELECT * FROM \"CellModelInfoForSegment\" WHERE \"MainId\" IN ({ConstructSegments}) AND \"MainId\" IN ({EndingAt} = ?)", type, mainId);
+        }
+
+        /// <summary>
+        /// The rows of the construction segments of that type of the zone's survey (with a
+        /// dataFlag, only those of it).
+        /// </summary>
+        public List<CellModelInfoForSegment> GetCellSegmentListByZoneId(string zoneId, string type, string dataFlag)
+        {
+            return Query($"SELECT * FROM \"CellModelInfoForSegment\" WHERE \"MainId\" IN ({ConstructSegments} AND \"SurveyId\" IN (?, (SELECT \"Id\" FROM \"SurveyInfo\" WHERE \"ZoneId\" = ?)) AND (? IS NULL OR \"DataFlag\" = ?))", type, zoneId, zoneId, dataFlag, dataFlag);
+        }
+
+        /// <summary>
+        /// The rows of the construction segments of a survey, or of surveys (a list of SQL literals).
+        /// </summary>
+        public List<CellModelInfoForSegment> GetCellModelInfoForSegmentList(string surveyIds)
+        {
+            var ids = surveyIds != null && surveyIds.Contains("'") ? ValuesOf(surveyIds) : new object[] { surveyIds };
+            return Query($"SELECT * FROM \"CellModelInfoForSegment\" WHERE \"MainId\" IN (SELECT \"Id\" FROM \"SegmentForConstruct\" WHERE \"SurveyId\" IN ({Marks(ids.Length)}))", ids);
+        }
+
+        /// <summary>
+        /// Clears the rod's arrangement (its SORT_MODE).
+        /// </summary>
+        public int UpdetaArrangementInfoRod(string mainId)
+        {
+            return CellModelInfoForPointDao.Instance().UpdetaArrangementInfoRod(mainId);
         }
     }
 }

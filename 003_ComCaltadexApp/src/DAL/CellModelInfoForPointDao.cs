@@ -48,6 +48,17 @@ namespace Com.Caltadex.App.DAL
 
         private const string LivePointsSql = "SELECT \"Id\" FROM \"PointInfo\" WHERE \"SurveyId\" = ? AND \"ReformFlag\" = ? AND \"RecordState\" <> 2";
 
+        /// <summary>
+        /// The rows of these keys of the construction survey's live points, with each point's
+        /// code, kind, position and parent.
+        /// </summary>
+        public List<CellModelInfoForPointExtand> GetConstructExtendCellModelInfo(string surveyId, params string[] keys)
+        {
+            var args = new List<object> { surveyId };
+            args.AddRange(keys);
+            return Connection.Query<CellModelInfoForPointExtand>(ExtendSql.Replace("\"PointInfo\"", "\"PointInfoForConstruct\"") + $" AND c.\"Key\" IN ({Marks(keys.Length)})", args.ToArray());
+        }
+
         public List<CellModelInfoForPointExtand> GetAllExtendCellModelInfoBySurveyId(string surveyId)
         {
             return Connection.Query<CellModelInfoForPointExtand>(ExtendSql, surveyId);
@@ -141,7 +152,7 @@ namespace Com.Caltadex.App.DAL
         /// <summary>
         /// Replaces the point's coordinate rows by these (rows of the same keys).
         /// </summary>
-        public void SaveCellModelForPointCoordinate(string pointId, List<CellModelInfoForPoint> cells, bool isUpdateOrginal)
+        public void SaveCellModelForPointCoordinate(string pointId, List<CellModelInfoForPoint> cells, bool isUpdateOrginal, bool runInTransaction = true)
         {
             Connection.RunInTransaction(() =>
             {
@@ -189,6 +200,94 @@ namespace Com.Caltadex.App.DAL
                     Connection.Execute("UPDATE \"CellModelInfoForPoint\" SET \"FormValue\" = ? WHERE \"MainId\" = ? AND \"Key\" = 'PARENT'", item.Value, item.Key);
                 }
             });
+        }
+
+        // The construction points' rows (points of PointInfoForConstruct; ids as SQL literal lists where the callers give them so).
+
+        private const string ConstructPointsSql = "SELECT \"Id\" FROM \"PointInfoForConstruct\" WHERE \"SurveyId\"";
+
+        public List<CellModelInfoForPoint> GetAllByMainId(string mainId)
+        {
+            return GetByColumnValue("MainId", mainId);
+        }
+
+        public int DeleteAll(string column, string value)
+        {
+            return DeleteByColumn(column, value);
+        }
+
+        public int DeleteCellModelInfoForPoint(string pointIds)
+        {
+            return DeleteByColumnValues("MainId", ValuesOf(pointIds).Cast<string>());
+        }
+
+        /// <summary>
+        /// The rows of that key of the points that hang on one of these points become "0".
+        /// </summary>
+        private int UpdateChildrenRows(string key, object[] parentIds)
+        {
+            var args = new List<object> { key };
+            args.AddRange(parentIds);
+            return Connection.Execute($"UPDATE \"CellModelInfoForPoint\" SET \"FormValue\" = '0' WHERE \"Key\" = ? AND \"MainId\" IN (SELECT \"MainId\" FROM \"CellModelInfoForPoint\" WHERE \"Key\" = 'PARENT' AND \"FormValue\" IN ({Marks(parentIds.Length)}))", args.ToArray());
+        }
+
+        public int UpdateUnionDistanceValue(string pointId)
+        {
+            return UpdateChildrenRows("DISTANCE", new object[] { pointId });
+        }
+
+        public int UpdateUnionPoint(string pointId)
+        {
+            return UpdateChildrenRows("PARENT", new object[] { pointId });
+        }
+
+        public int UpdateAllUnionDistanceValue(string pointIds)
+        {
+            return UpdateChildrenRows("DISTANCE", ValuesOf(pointIds));
+        }
+
+        public int UpdateAllUnionParentValue(string pointIds)
+        {
+            return UpdateChildrenRows("PARENT", ValuesOf(pointIds));
+        }
+
+        public List<CellModelInfoForPointExtand> GetExtendCellModelInfoForCrossarmBySurveyId(string surveyId)
+        {
+            return GetConstructExtendCellModelInfo(surveyId, "CROSSARM_CODE");
+        }
+
+        /// <summary>
+        /// The code (or name) rows of the construction survey's points.
+        /// </summary>
+        public List<CellModelInfoForPoint> GetAllPileCodeAndNameListBySurveyId(string surveyId)
+        {
+            var args = new List<object> { surveyId };
+            args.AddRange(PointTypeConsts.CodeKeys);
+            return Query($"SELECT * FROM \"CellModelInfoForPoint\" WHERE \"MainId\" IN ({ConstructPointsSql} = ?) AND \"Key\" IN ({Marks(PointTypeConsts.CodeKeys.Length)})", args.ToArray());
+        }
+
+        /// <summary>
+        /// The rows of the points of a construction survey, or of surveys (a list of SQL literals).
+        /// </summary>
+        public List<CellModelInfoForPoint> GetCellModelInfoForPointList(string surveyIds)
+        {
+            var ids = surveyIds != null && surveyIds.Contains("'") ? ValuesOf(surveyIds) : new object[] { surveyIds };
+            return Query($"SELECT * FROM \"CellModelInfoForPoint\" WHERE \"MainId\" IN ({ConstructPointsSql} IN ({Marks(ids.Length)}))", ids);
+        }
+
+        /// <summary>
+        /// The rows of the transformers of a construction survey (or of the zone's survey).
+        /// </summary>
+        public List<CellModelInfoForPoint> GetCellTransformerListByZoneId(string surveyId)
+        {
+            return Query($"SELECT * FROM \"CellModelInfoForPoint\" WHERE \"MainId\" IN ({ConstructPointsSql} IN (?, (SELECT \"Id\" FROM \"SurveyInfo\" WHERE \"ZoneId\" = ?)) AND \"Type\" = ?)", surveyId, surveyId, PointTypeConsts.Transformer);
+        }
+
+        public List<CellModelInfoForPoint> GetTypeValueForPointBySurveyId(string surveyId)
+        {
+            var args = new List<object> { surveyId };
+            args.AddRange(TypeKeys);
+            return Query($"SELECT * FROM \"CellModelInfoForPoint\" WHERE \"MainId\" IN ({ConstructPointsSql} = ?) AND \"Key\" IN ({Marks(TypeKeys.Length)})", args.ToArray());
         }
     }
 }

@@ -92,7 +92,7 @@ namespace Com.Caltadex.App.DAL
             return points;
         }
 
-        private static double[] Original(PointInfo point)
+        internal static double[] Original(PointInfo point)
         {
             var cells = CellModelInfoForPointDao.Instance().GetByColumnValue("MainId", point.Id);
             var latitude = cells.GetFieldValueByProperty("LATITUDE_ORIGINAL");

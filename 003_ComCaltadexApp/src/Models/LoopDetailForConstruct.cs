@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace Com.Caltadex.App.Models
 {
     /// <summary>
@@ -25,6 +27,16 @@ namespace Com.Caltadex.App.Models
         public LoopDetailForConstruct CopyModel()
         {
             return (LoopDetailForConstruct)MemberwiseClone();
+        }
+
+        public static explicit operator LoopDetailForConstruct(List<CellModelInfoForSegment> rows)
+        {
+            return FromRows<LoopDetailForConstruct>(rows, nameof(SegmentId));
+        }
+
+        public static explicit operator List<CellModelInfoForSegment>(LoopDetailForConstruct loop)
+        {
+            return loop.ToRows(nameof(SegmentId));
         }
     }
 }

@@ -29,5 +29,15 @@ namespace Com.Caltadex.App.Models
         {
             return picker != null && picker.Any(p => p.Key == value);
         }
+
+        public static explicit operator PassageDetailForConstruct(List<CellModelInfoForSegment> rows)
+        {
+            return FromRows<PassageDetailForConstruct>(rows, nameof(PassageId));
+        }
+
+        public static explicit operator List<CellModelInfoForSegment>(PassageDetailForConstruct passage)
+        {
+            return passage.ToRows(nameof(PassageId));
+        }
     }
 }

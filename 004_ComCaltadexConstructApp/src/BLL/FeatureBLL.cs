@@ -40,6 +40,16 @@ namespace Com.Caltadex.ConstructApp.BLL
         }
 
         /// <summary>
+        /// A new feature at the point, with its altitude and the pickers' defaults.
+        /// </summary>
+        public PointDetailForConstruct GetPileInstanceByPoint(PointInfoForConstruct addPoint, double altitude, PointInfoForConstruct lastPoint)
+        {
+            var feature = new FeatureDetailForConstruct { MainId = addPoint.Id, PointInfoId = addPoint.Id, Code = addPoint.Code.ToString(), Altitude = UtilsForBll.GetAltitudeDefault(altitude) };
+            InitSelectValue(feature);
+            return feature;
+        }
+
+        /// <summary>
         /// 初始化特征下拉列表
         /// </summary>
         /// <param name="featureDetail">特征实体对象</param>

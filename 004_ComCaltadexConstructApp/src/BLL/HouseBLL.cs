@@ -112,6 +112,17 @@ namespace Com.Caltadex.ConstructApp.BLL
         }
 
         /// <summary>
+        /// A new house at the point: InitMain's, with its altitude and the pickers' defaults.
+        /// </summary>
+        public PointDetailForConstruct GetPileInstanceByPoint(PointInfoForConstruct addPoint, double altitude, PointInfoForConstruct lastPoint)
+        {
+            var house = InitMain(new HouseDetailForConstruct { MainId = addPoint.Id, PointInfoId = addPoint.Id }, addPoint);
+            house.Altitude = UtilsForBll.GetAltitudeDefault(altitude);
+            InitSelectValue(house);
+            return house;
+        }
+
+        /// <summary>
         /// 初始化电力房屋下拉列表
         /// </summary>
         /// <param name="house">电力房屋实体对象</param>

@@ -204,7 +204,7 @@ namespace Com.Caltadex.ConstructApp.BLL
             for (var i = 0; i < loopDetailList.Count; i++)
             {
                 var childModel = InitialCommonSegmentCellListTest(startCellList, cellList, startType, endType);
-                loopDetailList[i] = ReflexUtils.CommunalInitialParentAttribute(loopDetailList[i], childModel);
+                loopDetailList[i] = ReflexUtils.ObjectAttrMapping(loopDetailList[i], childModel);
                 InitialLoopSegmentCellList(cellList, loopDetailList[i], segmentList[i].Id, zoneName);
             }
             return loopDetailList;
@@ -336,7 +336,7 @@ namespace Com.Caltadex.ConstructApp.BLL
             // object only. The store is updated through the END_ID-based call below.
             var cellModeForSegment = CellModelForSegmentDao.Instance().GetByColumnValue("MainId", loopDetail.SegmentId).FirstOrDefault(x => x.Key == "LINE_LENGTH");
             cellModeForSegment.FormValue = loopDetail.LineLength;
-            CellModelForSegmentDao.Instance().UpDataLineList(loopDetail.EndId, loopDetail.LineLength);
+            CellModelForSegmentDao.Instance().UpdateLineLengthByEndId(loopDetail.EndId, loopDetail.LineLength);
         }
 
         /// <summary>
