@@ -48,6 +48,17 @@ namespace Com.Caltadex.App.DAL
 
         private const string LivePointsSql = "SELECT \"Id\" FROM \"PointInfo\" WHERE \"SurveyId\" = ? AND \"ReformFlag\" = ? AND \"RecordState\" <> 2";
 
+        /// <summary>
+        /// The rows of these keys of the construction survey's live points, with each point's
+        /// code, kind, position and parent.
+        /// </summary>
+        public List<CellModelInfoForPointExtand> GetConstructExtendCellModelInfo(string surveyId, params string[] keys)
+        {
+            var args = new List<object> { surveyId };
+            args.AddRange(keys);
+            return Connection.Query<CellModelInfoForPointExtand>(ExtendSql.Replace("\"PointInfo\"", "\"PointInfoForConstruct\"") + $" AND c.\"Key\" IN ({Marks(keys.Length)})", args.ToArray());
+        }
+
         public List<CellModelInfoForPointExtand> GetAllExtendCellModelInfoBySurveyId(string surveyId)
         {
             return Connection.Query<CellModelInfoForPointExtand>(ExtendSql, surveyId);

@@ -13,7 +13,7 @@ namespace Com.Caltadex.ConstructApp.BLL
         /// <summary>
         /// 保存动态点和段信息
         /// </summary>
-        void SavePointAndSegment(List<CellModelInfoForPoint> cellModelList, PointInfoForConstruct point, IList<Polyline> polylines, IList<Pin> pins,string zoneName , List<LoopDetailForConstruct> loopDetailList, PassageDetailForConstruct passageDetail);
+        void SavePointAndSegment(List<CellModelInfoForPoint> cellModelList, PointInfoForConstruct point, IList<Polyline> polylines, IList<Pin> pins,string zoneName , List<LoopDetailForConstruct> loopDetailList = null, PassageDetailForConstruct passageDetail = null);
 
 
         /// <summary>

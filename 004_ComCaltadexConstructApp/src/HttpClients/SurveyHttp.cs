@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using Com.Caltadex.App.Constant;
-using Com.Caltadex.App.Crypto;
 using Com.Caltadex.App.HttpClients;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.Utils;

@@ -1,0 +1,75 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text.Json.Nodes;
+using Caltadex.Tests.Account;
+using Com.Caltadex.App.FormViews;
+using Com.Caltadex.App.Models;
+using Com.Caltadex.App.Utils;
+using Com.Caltadex.ConstructApp.HttpClients;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.Extensions.DependencyInjection;
+using Xunit;
+using static Caltadex.Tests.App.StartTests;
+
+namespace Caltadex.Tests.Construct
+{
+	/// <summary>The construction survey jobs after login, against the backend stand-in on a free loopback port.</summary>
+	[Collection("App start")]
+	public class SurveyTests : IDisposable
+	{
+		readonly App.StartTests device = new App.StartTests();
+		readonly WebApplication server;
+
+		public SurveyTests()
+		{
+			int port = FreePort();
+			server = Caltadex.Server.ServerApp.Start("http://127.0.0.1:" + port);
+			device.preferences.SetFunc(port.ToString(), "HostPort");
+		}
+
+		public void Dispose() => server.StopAsync().Wait();
+
+		static (List<string> ids, Exception ex) Submit(SurveyRequestModelForConstruct request)
+		{
+			(List<string> ids, Exception ex)? answer = null;
+			OnMain(() => { SurveyHttp.GetInstance().SurveySubmitRequest(request, (ids, ex) => answer = (ids, ex)); return 0; });
+			AccountTests.WaitFor(() => answer != null);
+			return answer.Value;
+		}
+
+		[Fact]
+		public void ASubmittedSurveyIsStoredOnItsZoneAndAZoneNotTheUsersIsRefused()
+		{
+			AccountTests.Login(StartAndEnter(), AccountTests.Password);
+			WaitForPage<HomeTablePage>();
+			var point = new PointInfoModelForConstruct
+			{
+				Pointid = "P1", Type = "rod", Code = 1, Parent = "0", Latitude = 30.5, Longitude = 114.25,
+				CellModelInfoForPoints = new List<FormCellModel> { new FormCellModel { Key = "ROD_CODE", FormValue = "N1" } }
+			};
+			var segment = new SegmentModel { Segmentid = "S1", Type = "loop", Object = new List<CellModelInfoForSegment> { new CellModelInfoForSegment { Key = "LINE_NAME", FormValue = "一标段-N1" } } };
+			var request = new SurveyRequestModelForConstruct
+			{
+				Token = SharedPreferencesProxy.GetInstance().GetFunc("Token"), SubmitType = "1",
+				Data = new List<SurveyModelForConstruct> { new SurveyModelForConstruct { Projectid = "CZ1", Surveyid = "CS1", Points = new List<PointInfoModelForConstruct> { point }, Segments = new List<SegmentModel> { segment },
+					CellModelInfoForZones = new List<FormCellModel> { new FormCellModel { Key = "STATE", FormValue = "BUILD_END" } } } }
+			};
+
+			var (ids, ex) = Submit(request);
+			Assert.Null(ex);
+			Assert.Equal(new[] { "CS1" }, ids);
+			var store = server.Services.GetRequiredService<Caltadex.Server.Store>();
+			var survey = store.List("constructProjects").SelectMany(p => p["zones"].AsArray()).Single(z => (string)z["id"] == "CZ1")["survey"];
+			Assert.Equal(("BUILD_END", "1"), ((string)survey["state"], (string)survey["submitType"]));
+			var stored = survey["points"].AsArray().Single();
+			Assert.Equal(("P1", "rod", "1", "N1"), ((string)stored["pointid"], (string)stored["type"], (string)stored["code"], (string)stored["object"][0]["formValue"]));
+			Assert.Equal("一标段-N1", (string)survey["segments"][0]["object"][0]["formValue"]);
+
+			request.Data[0].Projectid = "CZ4";
+			(ids, ex) = Submit(request);
+			Assert.Equal("标段不存在或无权限：CZ4", ex.Message);
+			Assert.Equal(new[] { "CS1" }, ids);
+		}
+	}
+}
