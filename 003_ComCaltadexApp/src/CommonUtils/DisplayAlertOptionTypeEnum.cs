@@ -2,7 +2,8 @@ namespace Com.Caltadex.App.CommonUtils
 {
     /// <summary>
     /// The buttons of an alert (DisplayAlertOptionModel): OK and the one-button kinds show one
-    /// button; Cancel shows OK and cancel; OkAndOkHandleEvent runs the handler on OK.
+    /// button; Cancel shows OK and cancel; OkAndOkHandleEvent runs the handler on OK;
+    /// the POINT_ACCURACY kinds tell that a point lies out of its allowed range or distance.
     /// </summary>
     public enum DisplayAlertOptionTypeEnum
     {
@@ -11,6 +12,8 @@ namespace Com.Caltadex.App.CommonUtils
         OkAndOkHandleEvent,
         OneButton,
         OnlyOneButton,
-        OnlyYes
+        OnlyYes,
+        POINT_ACCURACY_WARN_IS_COLLECT_BY_NOT_IN_RANGE,
+        POINT_ACCURACY_ERROR_IS_COLLECT_BY_NOT_DISTANCE
     }
 }

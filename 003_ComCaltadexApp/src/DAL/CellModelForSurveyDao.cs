@@ -68,5 +68,23 @@ namespace Com.Caltadex.App.DAL
         {
             return Connection.Query<CellModelInfoForPointExtand>(CellModelInfoForPointDao.ExtendSql + " AND c.\"Key\" = 'ROD_CODE' AND p.\"ReformFlag\" = ?", surveyId, reformFlag);
         }
+
+        /// <summary>
+        /// The code rows of the construction survey's rods.
+        /// </summary>
+        public List<CellModelInfoForPointExtand> GetAllRodPointListForConstruct(string surveyId)
+        {
+            return CellModelInfoForPointDao.Instance(DbEnum).GetConstructCodeRows(surveyId, PointTypeConsts.Rod);
+        }
+
+        /// <summary>
+        /// The code rows of the construction survey's rods that no transformer stands on yet
+        /// (as main or side rod), so a new transformer may.
+        /// </summary>
+        public List<CellModelInfoForPointExtand> GetTransformPointList(string surveyId)
+        {
+            var taken = CellModelInfoForPointDao.Instance(DbEnum).GetByColumnValue("Key", new[] { "MAIN_ROD_ID", "SUB_ROD_ID" }).Select(c => c.FormValue).ToList();
+            return GetAllRodPointListForConstruct(surveyId).Where(c => !taken.Contains(c.MainId)).ToList();
+        }
     }
 }

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using Xamarin.Forms;
 using Xamarin.Forms.CaltadexMap;
-using Com.Caltadex.App.Extensions;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.CommonUtils;

@@ -3,7 +3,7 @@ using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.DAL;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.Utils;
-using Com.Caltadex.ConstructApp.Events;
+using Com.Caltadex.App.Events;
 using Com.Caltadex.ConstructApp.ViewModels;
 using System;
 using System.Collections.ObjectModel;
