@@ -384,7 +384,7 @@ namespace Com.Caltadex.App.Models
             set => Set(ref _isSurveyMode, value);
         }
 
-        private void Set<T>(ref T field, T value, [CallerMemberName] string propertyName = null)
+        protected void Set<T>(ref T field, T value, [CallerMemberName] string propertyName = null)
         {
             field = value;
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));

@@ -11,23 +11,17 @@ using Com.Caltadex.ConstructApp.ViewModels;
 using System.Threading.Tasks;
 using Com.Caltadex.App.Utils;
 using Com.Caltadex.App.CrossModal;
-using Com.Caltadex.App.Tools;
 using System.Collections.Concurrent;
-using Com.Caltadex.ConstructApp.Events;
 using Com.Caltadex.ConstructApp.BLL;
 using Com.Caltadex.App.Events;
 using Xamarin.Forms.CaltadexMap;
 using Plugin.Connectivity;
 using Com.Caltadex.App.UIControlViews;
-using Com.Caltadex.App.ViewModels.Models;
 using Com.Caltadex.App.Models;
-using Com.Caltadex.App.Enumeration;
-using Com.Caltadex.App.CommonUtils.CommonModel;
-using Com.Caltadex.App.Models.BaiDuMap;
 using Com.Caltadex.App.Log;
-using Com.Caltadex.ConstructApp.EO.ConstructProject.SurveyTask;
 using Com.Caltadex.ConstructApp.ContentViews;
 using Com.Caltadex.App.Constant;
+using BaiduMapViewModel = Com.Caltadex.ConstructApp.ViewModels.BaiduMapViewModel;
 
 namespace Com.Caltadex.ConstructApp.FormViews
 {
@@ -861,7 +855,7 @@ namespace Com.Caltadex.ConstructApp.FormViews
             mapView.HeightRequest = AppNatureProxy.GetInstance().GetContentHeight() - 50;
         }
 
-        void RemoveRangeMapTextByTextIds(object sender, Events.MapPinEventArgs.RangeMapTextEventArgs args)
+        void RemoveRangeMapTextByTextIds(object sender, RangeMapTextEventArgs args)
         {
             if (args.MapTextIds != null)
             {

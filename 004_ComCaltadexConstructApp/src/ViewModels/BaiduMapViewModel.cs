@@ -13,7 +13,7 @@ using Com.Caltadex.App.UIControlViews;
 using Com.Caltadex.App.Utils;
 using Com.Caltadex.App.ViewModels;
 using Com.Caltadex.ConstructApp.BLL;
-using Com.Caltadex.ConstructApp.Events;
+using Com.Caltadex.App.Events;
 using Com.Caltadex.ConstructApp.FormViews;
 using Newtonsoft.Json.Linq;
 using Plugin.Connectivity;
@@ -25,6 +25,16 @@ using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 using Xamarin.Forms.CaltadexMap;
+using IProjetBLL = Com.Caltadex.ConstructApp.BLL.IProjetBLL;
+using IMapBLL = Com.Caltadex.ConstructApp.BLL.IMapBLL;
+using MapBLL = Com.Caltadex.ConstructApp.BLL.MapBLL;
+using IPointBLL = Com.Caltadex.ConstructApp.BLL.IPointBLL;
+using PointBLL = Com.Caltadex.ConstructApp.BLL.PointBLL;
+using IPassageBLL = Com.Caltadex.ConstructApp.BLL.IPassageBLL;
+using PassageBLL = Com.Caltadex.ConstructApp.BLL.PassageBLL;
+using ILoopBLL = Com.Caltadex.ConstructApp.BLL.ILoopBLL;
+using LoopBLL = Com.Caltadex.ConstructApp.BLL.LoopBLL;
+using ProjectBLL = Com.Caltadex.ConstructApp.BLL.ProjectBLL;
 
 namespace Com.Caltadex.ConstructApp.ViewModels
 {
@@ -909,7 +919,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
         {
             // A missing coordinate type is treated as BD-09. Each system gets its own fallback
             // centre, because the same place has different values in BD-09 and GCJ-02.
-            if (mSurveyCoordType == null || mSurveyCoordType.Equals(((int)SURVEY_COORD_TYPE.BD_09).ToString(), StringComparison.Ordinal))
+            if (mSurveyCoordType == null || mSurveyCoordType.Equals(((int)SurveyCoordEnum.Normal).ToString(), StringComparison.Ordinal))
             {
                 return new Coordinate(28.692913, 115.957614);
             }
@@ -1451,7 +1461,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                     return;
                 }
 
-                if (zwPinker_addPin.SelectedItem.Equals(DWDWENUMFORNEARP.corner.ToString(), StringComparison.Ordinal)
+                if (zwPinker_addPin.SelectedItem.Equals(PointTypeConsts.Corner, StringComparison.Ordinal)
                     && string.IsNullOrEmpty(ckdPicker.SelectedItem))
                 {
                     AlertUtils.DisplayAlert(new DisplayToastOptionModel("上一节点信息不能为空"));
@@ -2183,7 +2193,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
 
             // Navigation apps are given GCJ-02 coordinates, so BD-09 surveys, or surveys with no
             // type, are converted first.
-            if (bMapPage.surveyCoordType == null || bMapPage.surveyCoordType.Equals(((int)SURVEY_COORD_TYPE.BD_09).ToString(), StringComparison.Ordinal))
+            if (bMapPage.surveyCoordType == null || bMapPage.surveyCoordType.Equals(((int)SurveyCoordEnum.Normal).ToString(), StringComparison.Ordinal))
             {
                 //百度坐标系转Gcj-02坐标系
                 origin = CoordinateUtils.Bd09ConvertToGcj02(origin);
@@ -2375,13 +2385,13 @@ namespace Com.Caltadex.ConstructApp.ViewModels
 
             };
             //处理原地定位类型公共部分
-            if (zwPicker.SelectedItem.Equals(DWDWENUMFORNEARP.corner.ToString(), StringComparison.Ordinal) && string.IsNullOrEmpty(ckdPinker.SelectedItem))
+            if (zwPicker.SelectedItem.Equals(PointTypeConsts.Corner, StringComparison.Ordinal) && string.IsNullOrEmpty(ckdPinker.SelectedItem))
             {
                 AlertUtils.DisplayAlert(new DisplayToastOptionModel("上一节点信息不能为空"));
                 return true;
             }
             // If no type is picked, the point defaults to rod.
-            var mPointType = zwPicker.SelectedItem == null ? PointTypeEnum.ROD.ToString().ToLower() : zwPicker.SelectedItem.ToLower();
+            var mPointType = zwPicker.SelectedItem == null ? PointTypeConsts.Rod : zwPicker.SelectedItem.ToLower();
             point.Type = mPointType;
             point.Code = _mapBll.GetMaxCode(bMapPage.zoneID);
             bMapPage.curPoint = point;
@@ -2476,7 +2486,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
         }
         private bool LPLocation()
         {
-            if (zwPicker.SelectedItem.Equals(DWDWENUMFORNEARP.corner.ToString(), StringComparison.Ordinal) && string.IsNullOrEmpty(ckdPinker.SelectedItem))
+            if (zwPicker.SelectedItem.Equals(PointTypeConsts.Corner, StringComparison.Ordinal) && string.IsNullOrEmpty(ckdPinker.SelectedItem))
             {
                 AlertUtils.DisplayAlert(new DisplayToastOptionModel("上一节点信息不能为空"));
                 return true;
@@ -2509,7 +2519,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             }
 
 
-            var mPointType = zwPicker.SelectedItem == null ? PointTypeEnum.ROD.ToString().ToLower() : zwPicker.SelectedItem.ToLower();
+            var mPointType = zwPicker.SelectedItem == null ? PointTypeConsts.Rod : zwPicker.SelectedItem.ToLower();
             PointInfoForConstruct point = new PointInfoForConstruct
             {
                 Id = Guid.NewGuid().ToString("N"),
@@ -2812,7 +2822,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                     {
                         Id = Guid.NewGuid().ToString("N"),
                         SurveyId = this.bMapPage.surveyID,
-                        Type = TYPE.loop.ToString()
+                        Type = SegmentDetailType.Loop
                     };
                     tempSegmentToAdd.Add(itemSegmentInfo);
                 }
@@ -2851,7 +2861,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                     {
                         Id = Guid.NewGuid().ToString("N"),
                         SurveyId = this.bMapPage.surveyID,
-                        Type = TYPE.passage.ToString()
+                        Type = SegmentDetailType.Passage
                     }
                 };
                 segmentListToAdd.AddRange(tempSegmentToAdd);
@@ -3235,7 +3245,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
 
             if (startPoint.Type == "electric" || startPoint.Type == "cable")
             {
-                SegmentForConstruct segmentPassage = _passageBll.InitialSegmentInfo(surveyId.FormValue, TYPE.passage.ToString());
+                SegmentForConstruct segmentPassage = _passageBll.InitialSegmentInfo(surveyId.FormValue, SegmentDetailType.Passage);
                 detailPassage = _passageBll.FillCellSegmentListInfoPassage(cellModelForPointNew, cellModel, detailPassage, segmentPassage, ProjectName, type, endType);
                 _passageBll.SavePassageInfo(segmentPassage, detailPassage);
             }
