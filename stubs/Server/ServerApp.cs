@@ -40,6 +40,7 @@ namespace Caltadex.Server
             SurveyApi.Map(app);
             BoardsApi.Map(app);
             ConstructApi.Map(app, store);
+            PhotoApi.Map(app, store);
             return app;
         }
 

@@ -3,6 +3,7 @@ using Com.Caltadex.App.Log;
 using Com.Caltadex.App.UIControlViews;
 using Com.Caltadex.App.ViewModels;
 using Com.Caltadex.ConstructApp.ViewModels;
+using HouseDetailViewModel = Com.Caltadex.ConstructApp.ViewModels.HouseDetailViewModel;
 using System;
 using Xamarin.Forms;
 

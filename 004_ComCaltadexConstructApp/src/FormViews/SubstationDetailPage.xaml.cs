@@ -2,6 +2,7 @@ using Com.Caltadex.App.CommonUtils;
 using Com.Caltadex.App.UIControlViews;
 using Com.Caltadex.App.ViewModels;
 using Com.Caltadex.ConstructApp.ViewModels;
+using SubstationDetailViewModel = Com.Caltadex.ConstructApp.ViewModels.SubstationDetailViewModel;
 using System;
 using System.Linq;
 using Xamarin.Forms;

@@ -1,11 +1,11 @@
 using System;
 
-using Com.Caltadex.App.Constants;
 
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.ViewModels;
 using Com.Caltadex.ConstructApp.BLL;
 using Com.Caltadex.ConstructApp.ViewModels;
+using TransformerDetailViewModel = Com.Caltadex.ConstructApp.ViewModels.TransformerDetailViewModel;
 
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

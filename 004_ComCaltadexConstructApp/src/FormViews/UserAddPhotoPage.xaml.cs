@@ -6,8 +6,6 @@ using Com.Caltadex.ConstructApp.ViewModels;
 
 using Xamarin.Forms.CaltadexMap;
 using Com.Caltadex.App.ViewModels;
-using Com.Caltadex.App.Constants;
-using Com.Caltadex.ConstructApp.BLL.BusinessViewModels;
 
 namespace Com.Caltadex.ConstructApp.FormViews
 {

@@ -1,6 +1,4 @@
-using Com.Caltadex.App.Common;
 using Com.Caltadex.App.Models;
-using Com.Caltadex.ConstructApp.Models;
 using System.Collections.Generic;
 using Xamarin.Forms;
 

@@ -95,9 +95,8 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                 return;
             }
 
-            // Assumes every cell in the list is a CellModelInfoForZone and that a LINE_VOLTAGE
-            // cell exists; otherwise the cast or the FormValue read throws.
-            var voltage = cellModelList.Find(x => ((CellModelInfoForZone)x).Key == "LINE_VOLTAGE") as CellModelInfoForZone;
+            // Assumes a LINE_VOLTAGE cell exists; otherwise the FormValue read throws.
+            var voltage = cellModelList.Find(x => x.Key == "LINE_VOLTAGE");
             // Voltage key "2" gives one line and meter style "1"; any other key, including one not
             // chosen, gives two lines and style "2".
             if (voltage.FormValue == "2")

@@ -4,15 +4,12 @@ using Com.Caltadex.App.Models;
 using System.Collections.Generic;
 using Com.Caltadex.App.ViewModels;
 using Com.Caltadex.App.Constant;
-using Com.Caltadex.App.FormViews.Selections;
-using Com.Caltadex.ConstructApp.FormViews.Material.MaterialReadOnly;
 using JaltaTor.Construct.FormViews.Material.AddMaterial;  //施工主卡-详细材料列表View层         
 using Com.Caltadex.ConstructApp.FormViews;
 using System.Text.RegularExpressions;
 using Com.Caltadex.App.CommonUtils;
 using Com.Caltadex.ConstructApp.BLL;
 using Xamarin.Forms;
-using Com.Caltadex.ConstructApp.FormViews.MaterialBalance;
 using Com.Caltadex.App.Log;
 using Xamarin.Forms.CaltadexMap;
 using Com.Caltadex.App.CrossModal;
@@ -185,7 +182,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                 }
 
                 //台变状态
-                if (string.IsNullOrEmpty(pageModel.transformerDetail.TransformerState) && ViewModels.UtilsForViewModelsBase.GetEditState(bMapPage.surveyState))
+                if (string.IsNullOrEmpty(pageModel.transformerDetail.TransformerState) && UtilsForViewModelsBase.GetEditState(bMapPage.surveyState))
                     pageModel.transformerDetail.TransformerState = pageModel.TransformerStatus.FirstOrDefault()?.Key;
 
                 // An empty capacity defaults to "200", which passes the positive-integer and
@@ -194,7 +191,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                     pageModel.transformerDetail.TransCapacity = "200";
             }
 
-            pageModel.IsEnable = ViewModels.UtilsForViewModelsBase.GetEditState(bMapPage.surveyState);
+            pageModel.IsEnable = UtilsForViewModelsBase.GetEditState(bMapPage.surveyState);
             pageModel.Notes = new Dictionary<string, string>();
            
             pageModel.voiceRecordUtils = new VoiceRecordUtils();
@@ -242,7 +239,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             try
             {
                 // Ignores a fast second tap so the point and attachments are not saved twice.
-                if (ViewModels.UtilsForViewModelsBase.isFastDoubleClick()) return false;
+                if (UtilsForViewModelsBase.isFastDoubleClick()) return false;
 
                 if (!ValidationDatas(pageModel.transformerDetail))
                 {
@@ -405,7 +402,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
 
             if (!string.IsNullOrEmpty(entity.Remarks))
             {
-                if (ViewModels.UtilsForViewModelsBase.ContainsEmoji(entity.Remarks))
+                if (UtilsForViewModelsBase.ContainsEmoji(entity.Remarks))
                 {
                     AlertUtils.DisplayAlert(new DisplayToastOptionModel(entity.RemarksLabel + "不能包含表情符号"));
                     return false;

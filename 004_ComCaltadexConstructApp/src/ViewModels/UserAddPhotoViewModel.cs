@@ -1,9 +1,5 @@
 using System.Collections.Generic;
-using Com.Caltadex.App.FormViews.Selections;
-using Com.Caltadex.ConstructApp.FormViews.Material.MaterialReadOnly;
-using Com.Caltadex.ConstructApp.FormViews.Building.AddMaterial;  //施工主卡-详细材料列表View层
 using Xamarin.Forms;
-using Com.Caltadex.App.FormViews.Material;
 using Com.Caltadex.App.ViewModels;
 using System.Linq;
 using System;
@@ -14,9 +10,7 @@ using System.Threading.Tasks;
 using Newtonsoft.Json.Linq;
 using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.Models;
-using Com.Caltadex.App.Tools;
 using Com.Caltadex.App.Log;
-using Com.Caltadex.App.CustomControls;
 using Com.Caltadex.App.CrossModal;
 
 namespace Com.Caltadex.ConstructApp.ViewModels
