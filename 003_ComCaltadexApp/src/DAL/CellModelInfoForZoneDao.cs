@@ -37,6 +37,11 @@ namespace Com.Caltadex.App.DAL
             FirstDeleteThenInsert("MainId", mainId, list);
         }
 
+        public int DeleteCellModelInfoForZone(string mainId)
+        {
+            return DeleteByColumn("MainId", mainId);
+        }
+
         public int UpdateServeyState(CellModelInfoForZone stateRow)
         {
             return Update(stateRow);

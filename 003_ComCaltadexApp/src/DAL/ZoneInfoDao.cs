@@ -52,5 +52,10 @@ namespace Com.Caltadex.App.DAL
         {
             return Query($"SELECT * FROM \"ZoneInfo\" WHERE \"Id\" IN (SELECT \"ZoneId\" FROM \"SurveyInfo\" WHERE \"Type\" IN ({Marks(types.Count)}))", types.Cast<object>().ToArray());
         }
+
+        public int DeleteZone(string zoneId)
+        {
+            return DeleteByColumn("Id", zoneId);
+        }
 }
 }

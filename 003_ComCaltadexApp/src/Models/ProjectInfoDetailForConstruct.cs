@@ -1,4 +1,5 @@
 using System.Collections.ObjectModel;
+using System.Linq;
 
 namespace Com.Caltadex.App.Models
 {
@@ -14,7 +15,34 @@ namespace Com.Caltadex.App.Models
 
         public string ProjectCreateTime { get; set; }
 
-        public bool IsCheck { get; set; }
+        private bool isCheck;
+
+        /// <summary>
+        /// Checking or unchecking the project does the same to its enabled zones, unless a zone's own
+        /// click is setting it (IsTriggerIsCheck false meanwhile).
+        /// </summary>
+        public bool IsCheck
+        {
+            get { return isCheck; }
+            set
+            {
+                isCheck = value;
+                if (IsTriggerIsCheck)
+                {
+                    foreach (var zone in this.Where(z => z.IsEnabled))
+                    {
+                        zone.IsChecked = value;
+                    }
+                }
+            }
+        }
+
+        public bool IsTriggerIsCheck { get; set; } = true;
+
+        /// <summary>
+        /// Whether a click on one of the project's zones checks it.
+        /// </summary>
+        public bool isTriggerZoneIsChecked { get; set; } = true;
 
         public bool IsShowCheckBoxProject { get; set; }
 

@@ -21,5 +21,10 @@ namespace Com.Caltadex.App.Models
         public bool IsShowCheckBox { get; set; }
 
         public bool IsLastItem { get; set; }
+
+        /// <summary>
+        /// Whether the zone can be checked; a project is checked when all its enabled zones are.
+        /// </summary>
+        public bool IsEnabled { get; set; } = true;
     }
 }

@@ -1,3 +1,6 @@
+using System;
+using Com.Caltadex.App.Constant;
+
 namespace Com.Caltadex.App.Models
 {
     /// <summary>
@@ -21,5 +24,11 @@ namespace Com.Caltadex.App.Models
         public string UpperProjectProcess { get; set; }
 
         public string UpperProjectState { get; set; }
+
+        /// <summary>
+        /// The survey's state as the enum whose name the STATE cell holds; NOMAL for any other value.
+        /// </summary>
+        public SurveyStateEnum SurveyStateEnumValue =>
+            SurveyStateValue != null && Enum.IsDefined(typeof(SurveyStateEnum), SurveyStateValue) ? (SurveyStateEnum)Enum.Parse(typeof(SurveyStateEnum), SurveyStateValue) : SurveyStateEnum.NOMAL;
     }
 }
