@@ -41,6 +41,7 @@ namespace Caltadex.Server
             BoardsApi.Map(app);
             ConstructApi.Map(app, store);
             ConstructSurveyApi.Map(app);
+            PhotoApi.Map(app, store);
             return app;
         }
 
