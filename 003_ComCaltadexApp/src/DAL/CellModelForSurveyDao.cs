@@ -86,5 +86,16 @@ namespace Com.Caltadex.App.DAL
             var taken = CellModelInfoForPointDao.Instance(DbEnum).GetByColumnValue("Key", new[] { "MAIN_ROD_ID", "SUB_ROD_ID" }).Select(c => c.FormValue).ToList();
             return GetAllRodPointListForConstruct(surveyId).Where(c => !taken.Contains(c.MainId)).ToList();
         }
+
+        /// <summary>
+        /// The code rows of the construction survey's points that a new point may be placed from
+        /// (reference points), with each point's position, parent and the parent's position.
+        /// </summary>
+        public List<CellModelInfoForPointCKExtand> GetAllCkExtands(string surveyId, int locationType)
+        {
+            var args = new List<object> { surveyId };
+            args.AddRange(PointTypeConsts.CodeKeys);
+            return Connection.Query<CellModelInfoForPointCKExtand>(CellModelInfoForPointDao.ConstructExtendSql + $" AND c.\"Key\" IN ({Marks(PointTypeConsts.CodeKeys.Length)})", args.ToArray());
+        }
     }
 }
