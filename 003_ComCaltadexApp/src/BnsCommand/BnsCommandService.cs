@@ -6,6 +6,11 @@ namespace Com.Caltadex.App.BnsCommand
     /// </summary>
     public class BnsCommandService : IBnsCommandService
     {
+        private static readonly BnsCommandService Instance = new BnsCommandService();
+
+        /// <summary>The history that the construction map shares.</summary>
+        public static BnsCommandService GetInstance() => Instance;
+
         public CommandStack undoStack = new CommandStack();
 
         public CommandStack redoStack = new CommandStack();

@@ -5,7 +5,7 @@ namespace Com.Caltadex.App.CommonUtils
     /// <summary>
     /// What the logged-in user's role (the "UserRole" setting written at login) allows.
     /// </summary>
-    public static class UserRoleUtils
+    public static partial class UserRoleUtils
     {
         /// <summary>
         /// The province, city and county leaders and officers, whom the home page's management

@@ -1,11 +1,17 @@
 namespace Com.Caltadex.App.Constant
 {
     /// <summary>
-    /// Menu ids of the user's rights (userRights' menuId) that the survey map checks.
+    /// Menu ids of the user's rights (userRights' menuId) that the survey and construction maps
+    /// check. The construction map's line and transformer-area rights (editing the survey,
+    /// clocking in and taking photos) have ids of their own, which no other page names.
     /// </summary>
     public enum MenuPrivilege
     {
         SketchMap = 3,
-        摄录 = 4
+        摄录 = 4,
+        EditSurveyPrivilege = 2,
+        EditTransQCYEditSurveyPrivilege = 10,
+        DakaPaiusSeminarAndTrainingPrivilege = 11,
+        DakaPaiZhaoTransQYCyxPrivilege = 14
     }
 }

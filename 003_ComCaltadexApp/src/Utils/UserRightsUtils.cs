@@ -32,6 +32,14 @@ namespace Com.Caltadex.App.Utils
             return GetRights().Any(r => r["menuId"]?.ToString() == menuId && r["edit"]?.ToString() == "1");
         }
 
+        /// <summary>
+        /// Whether the user holds the menu that allows clocking in and taking photos there.
+        /// </summary>
+        public static bool IsDaKaPaiZhaoByMenuPrivilege(string menuId)
+        {
+            return MenuList.Contains(menuId);
+        }
+
         public static bool IsOnlyCheckByMenuPrivilege(string menuId)
         {
             return GetRights().Any(r => r["menuId"]?.ToString() == menuId && r["edit"]?.ToString() != "1");

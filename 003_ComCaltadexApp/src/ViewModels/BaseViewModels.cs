@@ -24,6 +24,11 @@ namespace Com.Caltadex.App.ViewModels
             return NavigationUtils.Push(page, animated);
         }
 
+        public Task Push(Page page, Page replacedPage)
+        {
+            return NavigationUtils.Push(page, replacedPage);
+        }
+
         public Task Pop(bool animated = true)
         {
             return NavigationUtils.Pop(animated);

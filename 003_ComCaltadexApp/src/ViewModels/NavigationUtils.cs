@@ -17,6 +17,15 @@ namespace Com.Caltadex.App.ViewModels
             return Navigation.PushAsync(page, animated);
         }
 
+        /// <summary>
+        /// Pushes the page in place of the given one, which leaves the stack.
+        /// </summary>
+        public static async Task Push(Page page, Page replacedPage)
+        {
+            await Navigation.PushAsync(page);
+            Navigation.RemovePage(replacedPage);
+        }
+
         public static Task Pop(bool animated = true)
         {
             return Navigation.PopAsync(animated);

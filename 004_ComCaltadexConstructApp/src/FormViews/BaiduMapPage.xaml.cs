@@ -573,7 +573,7 @@ namespace Com.Caltadex.ConstructApp.FormViews
                     // The distance is filled in automatically only for the pickers' combinations
                     // that IsAutoCalculate accepts. It is measured from the current device
                     // position.
-                    if (UtilsForViewModelsBase.IsAutoCalculate(zwPicker.SelectedItem, dwPicker.SelectedItem))
+                    if (UtilsForViewModels.IsAutoCalculate(zwPicker.SelectedItem, dwPicker.SelectedItem))
                     {
                         baiduMapViewModel.mapPageModel.LabelDJText = baiduMapViewModel.CalculateDistanceForCompass(localPosition);
                     }
@@ -589,7 +589,7 @@ namespace Com.Caltadex.ConstructApp.FormViews
 
         void CkdPinker_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (UtilsForViewModelsBase.IsAutoCalculate(zwPicker.SelectedItem, dwPicker.SelectedItem))
+            if (UtilsForViewModels.IsAutoCalculate(zwPicker.SelectedItem, dwPicker.SelectedItem))
             {
                 baiduMapViewModel.mapPageModel.LabelDJText = baiduMapViewModel.CalculateDistanceForCompass(localPosition);
             }            

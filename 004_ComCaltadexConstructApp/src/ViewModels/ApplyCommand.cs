@@ -76,7 +76,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
 			if (result.Count != backups.Count) { return; }
 			// Only a straight-line fit is checked. An R2 below 0.3 asks the user before any point
 			// is moved.
-			if (type == CorrectType.Linier && R2 < 0.3)
+			if (type == CorrectType.Linear && R2 < 0.3)
 			{
 				isAwait = true;
 				var answer = await Xamarin.Forms.Application.Current.MainPage.DisplayAlert("提示", "当前矫正误差较大是否继续矫正？", "是", "否");

@@ -1383,7 +1383,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                 PileCodeIsVisble(1);
                 SelectLoactionStyle();
                 mapPageModel.IsBifurcate = "false";
-                if (UtilsForViewModelsBase.IsAutoCalculate(mapPageModel.PilePositionstyle, mapPageModel.Locationstyle))
+                if (UtilsForViewModels.IsAutoCalculate(mapPageModel.PilePositionstyle, mapPageModel.Locationstyle))
                 {
                     mapPageModel.LabelDJText = CalculateDistanceForCompass(bMapPage.localPosition);
                 }
@@ -2609,7 +2609,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                     compasspin.Coordinate = nextCoor;
                 }
 
-                if (UtilsForViewModelsBase.IsAutoCalculate(mapPageModel.PilePositionstyle, mapPageModel.Locationstyle))
+                if (UtilsForViewModels.IsAutoCalculate(mapPageModel.PilePositionstyle, mapPageModel.Locationstyle))
                 {
                     CalculateDistanceForCompass(bMapPage.localPosition);
                 }
