@@ -139,7 +139,7 @@ namespace Caltadex.Server
         }
 
         /// <summary>The unit is the ancestor or the unit itself.</summary>
-        private static bool Under(Store store, string unit, string ancestor)
+        internal static bool Under(Store store, string unit, string ancestor)
         {
             for (; unit != null; unit = Parent(store, unit))
             {

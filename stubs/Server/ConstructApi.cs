@@ -25,12 +25,14 @@ namespace Caltadex.Server
         }
 
         /// <summary>The user's unit's projects, with their zones of the asked step (ObtainType), filtered by PageSearchKey, one page by PageIndex.</summary>
-        private static JsonObject AllList(Call call)
+        private static JsonObject AllList(Call call) => AllList(call, UserProjects(call));
+
+        internal static JsonObject AllList(Call call, IEnumerable<JsonObject> userProjects)
         {
             string step = call.Field("ObtainType");
             string key = call.Field("PageSearchKey");
             var data = new JsonArray();
-            var projects = UserProjects(call)
+            var projects = userProjects
                 .Select(p => (project: p, zones: p["zones"].AsArray().Select(z => z.AsObject()).Where(z => string.IsNullOrEmpty(step) || (string)z["period"] == step).ToList()))
                 .Where(p => p.zones.Any() && (string.IsNullOrEmpty(key) || ((string)p.project["name"]).Contains(key) || p.zones.Any(z => ((string)z["name"]).Contains(key))));
             int index = int.TryParse(call.Field("PageIndex"), out int i) && i > 0 ? i : 1;
@@ -59,11 +61,13 @@ namespace Caltadex.Server
         }
 
         /// <summary>The surveys of the asked zones (ProjectIds) of the user's projects: their points, segments, materials, and the project's and zone's state and progress.</summary>
-        private static JsonObject SurveyData(Call call)
+        private static JsonObject SurveyData(Call call) => SurveyData(call, UserProjects(call));
+
+        internal static JsonObject SurveyData(Call call, IEnumerable<JsonObject> userProjects)
         {
             var zoneIds = call.Node("ProjectIds")?.AsArray().Select(n => (string)n).ToList() ?? new List<string>();
             var data = new JsonArray();
-            foreach (JsonObject project in UserProjects(call))
+            foreach (JsonObject project in userProjects)
             {
                 foreach (JsonObject zone in project["zones"].AsArray().Where(z => zoneIds.Contains((string)z["id"])))
                 {

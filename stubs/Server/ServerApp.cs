@@ -40,6 +40,7 @@ namespace Caltadex.Server
             SurveyApi.Map(app);
             BoardsApi.Map(app);
             ConstructApi.Map(app, store);
+            ConstructGetApi.Map(app);
             return app;
         }
 

@@ -19,7 +19,6 @@ namespace Com.Caltadex.ConstructApp.FormViews
     /// <summary>
     /// 负责显示工程列表内容
     /// </summary>
-    [XamlFilePath("FormViews\\Project\\GetProjectListPage.xaml")]
     public partial class GetProjectListPage : BaseContentPage
     {
         private bool isDisappearing = false;
