@@ -41,6 +41,7 @@ namespace Caltadex.Server
             BoardsApi.Map(app);
             ConstructApi.Map(app, store);
             PhotoApi.Map(app, store);
+            ConstructGetApi.Map(app);
             return app;
         }
 
