@@ -42,6 +42,7 @@ namespace Caltadex.Server
             ConstructApi.Map(app, store);
             ConstructSurveyApi.Map(app);
             PhotoApi.Map(app, store);
+            ConstructGetApi.Map(app);
             return app;
         }
 
