@@ -7,6 +7,19 @@ namespace Com.Caltadex.App.Constant
     {
         HH,
         DRDS,
-        DYQ
+        DYQ,
+        Design,
+        CBtype,
+        DQSB,
+        电缆井,
+        crossarm,
+        housing,
+        下户处,
+        PSMETER,
+        ELEMENTBOX,
+        POWERLINE,
+        GASMETER,
+        JZLINK,
+        GASBACKUPSTATION
     }
 }

@@ -5,6 +5,7 @@ using Com.Caltadex.App.Models;
 using Com.Caltadex.App.UIControlViews;
 using Com.Caltadex.App.ViewModels;
 using Com.Caltadex.ConstructApp.ViewModels;
+using CableDetailViewModel = Com.Caltadex.ConstructApp.ViewModels.CableDetailViewModel;
 using Xamarin.Forms;
 
 namespace Com.Caltadex.ConstructApp.FormViews

@@ -5,6 +5,7 @@ using Com.Caltadex.App.Models;
 using Com.Caltadex.App.UIControlViews;
 using Com.Caltadex.App.ViewModels;
 using Com.Caltadex.ConstructApp.ViewModels;
+using CornerDetailViewModel = Com.Caltadex.ConstructApp.ViewModels.CornerDetailViewModel;
 using Xamarin.Forms;
 
 namespace Com.Caltadex.ConstructApp.FormViews

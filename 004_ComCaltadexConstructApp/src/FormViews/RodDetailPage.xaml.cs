@@ -2,6 +2,7 @@ using Com.Caltadex.App.CommonUtils;
 using Com.Caltadex.App.UIControlViews;
 using Com.Caltadex.App.ViewModels;
 using Com.Caltadex.ConstructApp.ViewModels;
+using RodDetailViewModel = Com.Caltadex.ConstructApp.ViewModels.RodDetailViewModel;
 using System;
 using Xamarin.Forms;
 

@@ -5,7 +5,6 @@ using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.CrossModal;
 using Com.Caltadex.App.Log;
 using Com.Caltadex.App.Models;
-using Com.Caltadex.App.Protocol;
 using Com.Caltadex.App.ViewModels;
 using Com.Caltadex.ConstructApp.BLL;
 using Com.Caltadex.ConstructApp.FormViews;

@@ -3,8 +3,8 @@ using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.CommonUtils;
 using Com.Caltadex.App.ViewModels;
 using Com.Caltadex.App.FormViews;
-using Com.Caltadex.ConstructApp.Models;
 using Com.Caltadex.ConstructApp.FormViews;
+using BaiduMapPage = Com.Caltadex.ConstructApp.FormViews.BaiduMapPage;
 namespace Com.Caltadex.ConstructApp.ViewModels
 {
     /// <summary>

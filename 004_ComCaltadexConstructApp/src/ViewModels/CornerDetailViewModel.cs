@@ -2,13 +2,13 @@ using Xamarin.Forms;
 using System;
 using Com.Caltadex.App.ViewModels;
 using Com.Caltadex.ConstructApp.FormViews;
+using BaiduMapPage = Com.Caltadex.ConstructApp.FormViews.BaiduMapPage;
 using Com.Caltadex.ConstructApp.BLL;
 using Com.Caltadex.App.Models;
 using System.Collections.Generic;
 using System.Linq;
 using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.CommonUtils;
-using Com.Caltadex.App.Domain.Service.Interface;
 using Com.Caltadex.App.Utils;
 using Com.Caltadex.App.FormViews;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Com.Caltadex.App.Common.Constant;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.ViewModels;
 using Com.Caltadex.ConstructApp.BLL;
@@ -11,7 +10,6 @@ using Com.Caltadex.App.UIControlViews;
 using Com.Caltadex.App.CommonUtils;
 using System.Text.RegularExpressions;
 using Com.Caltadex.App.Constant;
-using Com.Caltadex.ConstructApp.FormViews.Common;
 using JaltaTor.Construct.FormViews;
 
 namespace Com.Caltadex.ConstructApp.ViewModels

@@ -1,4 +1,3 @@
-using Com.Caltadex.App.Common;
 using Com.Caltadex.App.Models;
 using System.Collections.Generic;
 using Xamarin.Forms;

@@ -1,7 +1,6 @@
 using JaltaTor.Construct.FormViews;
 using Com.Caltadex.App.CommonUtils;
 using Com.Caltadex.App.Constant;
-using Com.Caltadex.App.ExceptionHandle;
 using Com.Caltadex.App.Log;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.UIControlViews;

@@ -9,11 +9,9 @@ using Com.Caltadex.App.CommonUtils;
 using System.Text.RegularExpressions;
 using Com.Caltadex.App.UIControlViews;
 using System.Timers;
-using Com.Caltadex.App.Common;
 using Com.Caltadex.App.ViewModels;
 using Xamarin.Forms.CaltadexMap;
 using JaltaTor.Construct.FormViews;
-using JaltaTor.Construct.Controllers;
 using Com.Caltadex.App.Log;
 
 namespace Com.Caltadex.ConstructApp.ViewModels
@@ -273,7 +271,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             }
             else
             {
-                loopList = _loopBll.GetInheritsLoopList(parentId, pageModel.Rod.parentType, "rod");
+                loopList = _loopBll.GetInheritsLoopList(parentId, pageModel.Rod.parentType, "rod", false);
             }
 
             // With no loops found, the layout keeps the items it already has.

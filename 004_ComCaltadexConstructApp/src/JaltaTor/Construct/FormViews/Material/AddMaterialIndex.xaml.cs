@@ -8,7 +8,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Com.Caltadex.App.CommonUtils;
 
-namespace JaltaTor.Construct.FormViews.Material
+namespace JaltaTor.Construct.FormViews
 {
     public partial class AddMaterialIndex : Com.Caltadex.App.ViewModels.BaseContentPage
     {

@@ -7,7 +7,7 @@ using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
-namespace JaltaTor.Construct.FormViews.Material
+namespace JaltaTor.Construct.FormViews
 {
     public partial class AddMaterialSimpleIndex : Com.Caltadex.App.ViewModels.BaseContentPage
     {
