@@ -11,5 +11,19 @@ namespace Com.Caltadex.App.Models
         public string Height { get; set; }
         public string Radius { get; set; }
         public string Mode { get; set; }
+        public string PointId { get; set; }
+        public string PointType { get; set; }
+        public string RodState { get; set; }
+        public bool IsRoedStateModify { get; set; }
+        public string UserMeterStyle { get; set; }
+        public string Epitopes { get; set; }
+        public string LineVoltageForHouse { get; set; }
+        public string TransCapacity { get; set; }
+        public string CityGroupId { get; set; }
+
+        /// <summary>
+        /// Whether the point's materials may be edited; viewing them sets it false.
+        /// </summary>
+        public bool EditFlag { get; set; } = true;
     }
 }
