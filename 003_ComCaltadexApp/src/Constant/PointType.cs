@@ -7,6 +7,8 @@ namespace Com.Caltadex.App.Constant
     {
         HH,
         DRDS,
-        DYQ
+        DYQ,
+        housing,
+        下户处 = housing
     }
 }
