@@ -7,6 +7,19 @@ namespace Com.Caltadex.App.Constant
     {
         HH,
         DRDS,
-        DYQ
+        DYQ,
+        housing,
+        下户处 = housing,
+        Design,
+        CBtype,
+        DQSB,
+        电缆井,
+        crossarm,
+        PSMETER,
+        ELEMENTBOX,
+        POWERLINE,
+        GASMETER,
+        JZLINK,
+        GASBACKUPSTATION
     }
 }
