@@ -2,7 +2,8 @@ namespace Com.Caltadex.App.Constant
 {
     /// <summary>
     /// The kinds of materials of a construction point: modules (ZJ), materials (WL) and parts (LJ);
-    /// and the kinds of a design's material row: a panel (盘) holds boxes, modules and boards.
+    /// the kinds of a design's material row: a panel (盘) holds boxes, modules and boards; and the
+    /// rows of a custom scheme: a module, a material in a module, a material on its own.
     /// </summary>
     public enum MaterialType
     {
@@ -17,6 +18,9 @@ namespace Com.Caltadex.App.Constant
         [Enum(Value = "模组", TextColor = "Gray")]
         模组,
         [Enum(Value = "板卡", TextColor = "Gray")]
-        板卡
+        板卡,
+        MATERIAL_ZJ,
+        MATERIAL_BLANK,
+        ORIGIN_MATERIAL
     }
 }

@@ -9,8 +9,13 @@ namespace Com.Caltadex.App.DAL
     /// <summary>
     /// The materials of the construction points (RodId: the point).
     /// </summary>
-    public class MaterialDetailDal : BaseDao<MaterialDetailDal, MaterialDetailModel>
+    public class MaterialDetailDal : BaseDao<MaterialDetailDal, MaterialDetailModel>, IMaterialDetailDal
     {
+        public List<MaterialDetailModel> GetMaterialDetailModelsByMaterialId(List<string> materialIds)
+        {
+            return GetByColumnValue("MaterialId", materialIds);
+        }
+
         public int Delete(MaterialDetailModel entity)
         {
             return DeleteByIds(new[] { entity.Id });

@@ -7,6 +7,25 @@ namespace Com.Caltadex.App.Models
     /// </summary>
     public class MaterialTemplate
     {
+        public MaterialTemplate()
+        {
+        }
+
+        /// <summary>
+        /// A custom material as a material of the custom store; AppMaterialId keeps its id.
+        /// </summary>
+        public MaterialTemplate(CusMaterialTemplate material)
+        {
+            Id = AppMaterialId = material.Id;
+            Name = material.Name;
+            Specs = material.Specs;
+            Unit = material.Unit;
+            BelongType = Constant.Stores.自定义材料库;
+            CityId = material.CityId;
+            CityName = material.CityName;
+            Version = material.Version;
+        }
+
         [PrimaryKey]
         public string Id { get; set; }
 
@@ -21,5 +40,11 @@ namespace Com.Caltadex.App.Models
         public Constant.Stores BelongType { get; set; }
 
         public string Version { get; set; }
+
+        public string AppMaterialId { get; set; }
+
+        public string CityId { get; set; }
+
+        public string CityName { get; set; }
     }
 }

@@ -1,5 +1,3 @@
-using JaltaTor.Constant;
-using JaltaTor.Response;
 using Com.Caltadex.App.Models;
 using System.Collections.Generic;
 

@@ -3,9 +3,13 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text.Json.Nodes;
 using Caltadex.Tests.Account;
+using Com.Caltadex.App.BLL;
+using Com.Caltadex.App.Constant;
+using Com.Caltadex.App.DAL;
 using Com.Caltadex.App.FormViews;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.Utils;
+using Com.Caltadex.ConstructApp.BLL;
 using Com.Caltadex.ConstructApp.HttpClients;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.Extensions.DependencyInjection;
@@ -70,6 +74,46 @@ namespace Caltadex.Tests.Construct
 			(ids, ex) = Submit(request);
 			Assert.Equal("标段不存在或无权限：CZ4", ex.Message);
 			Assert.Equal(new[] { "CS1" }, ids);
+		}
+			[Fact]
+		public void ASavedSchemeUploadsItsModulesUnderTheSchemeAndItsMaterialsUnderTheirModule()
+		{
+			AccountTests.Login(StartAndEnter(), AccountTests.Password);
+			WaitForPage<HomeTablePage>();
+			var schemes = SchemeInfoBll.GetInstance();
+			schemes.SaveOrUpdateSchemeInfo(new SchemeInfo { Id = "S1", SchemeName = "直线杆", PointType = "rod", TemplateId = "T1", RodType = "直线杆" });
+			var records = new List<RecordModel>
+			{
+				new RecordModel { Id = "z1", MaterialId = "ZJ1", Type = MaterialType.MATERIAL_ZJ, Quantity = "1" },
+				new RecordModel { Id = "m1", ParentId = "z1", MaterialId = "M1", Type = MaterialType.MATERIAL_BLANK, Quantity = "2" }
+			};
+			schemes.SaveOrUpdateSchemeMaterialInfo(schemes.TurnRecrdModel(records, "S1"));
+			Assert.Single(schemes.GetSchemeInfosBySearchInfo(new PointInformation { Type = "直线杆" }, false));
+
+			var upload = Assert.Single(schemes.ConvertUploadMaterials(schemes.GetUploadSchemeInfos(), "G1"));
+			var module = Assert.Single(upload.zjRelas);
+			var material = Assert.Single(upload.materialRelas);
+			Assert.Equal(("S1", "ZJ1", module.Id, "M1", "2", "G1"), (module.MainId, module.ZjlibId, material.MainId, material.Materialid, material.Num, upload.CityGroupId));
+			schemes.UpdateSchemeState(new List<string> { "S1" });
+			Assert.Empty(schemes.GetUploadSchemeInfos());
+		}
+
+		[Fact]
+		public void ACustomMaterialTheServerHoldsAlreadyIsReplacedInTheLibraryAndInThePointsMaterials()
+		{
+			AccountTests.Login(StartAndEnter(), AccountTests.Password);
+			WaitForPage<HomeTablePage>();
+			var custom = CustomMaterialBll.GetInstance();
+			custom.InsertOrUpdateMaterial(new CusMaterialTemplate { Id = "C1", Name = "自制横担", CityId = "G1" });
+			MaterialDetailDal.GetInstance().Insert(new List<MaterialDetailModel> { new MaterialDetailModel { Id = "D1", MaterialId = "C1", RodId = "P1" } });
+			Assert.Equal(new[] { "G1" }, custom.GetCityIds());
+
+			var repeat = Assert.Single(custom.GetDataListBy_Ids(new List<string> { "C1" }));
+			repeat.Id = "M9";
+			custom.BatchRemoveRepeatMaterial(new List<MaterialTemplate> { repeat });
+			Assert.Null(custom.GetDataBy_ID("C1"));
+			Assert.Equal("M9", MaterialDetailDal.GetInstance().Get("D1").MaterialId);
+			Assert.Equal("自制横担", MaterialDal.GetInstance(DbEnum.设计).Get("M9").Name);
 		}
 	}
 }
