@@ -21,5 +21,10 @@ namespace Com.Caltadex.App.Models
         public Constant.Stores BelongType { get; set; }
 
         public string Version { get; set; }
+
+        /// <summary>
+        /// Set by the server on a submitted custom material that repeats one it holds already.
+        /// </summary>
+        public bool RepeatFlag { get; set; }
     }
 }

@@ -5,6 +5,8 @@ namespace Com.Caltadex.App.Models
     /// </summary>
     public class PointInfoEx
     {
+        public string PointId { get; set; }
+
         public string ProjectName { get; set; }
 
         public string ZoneName { get; set; }

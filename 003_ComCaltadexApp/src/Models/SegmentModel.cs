@@ -11,5 +11,11 @@ namespace Com.Caltadex.App.Models
         public string Type { get; set; }
         public int ReformFlag { get; set; }
         public List<CellModelInfoForSegment> Object { get; set; }
+
+        /// <summary>
+        /// A construction segment's survey and rows, as the construction submit sends them.
+        /// </summary>
+        public string Surveyid { get; set; }
+        public List<FormCellModel> CellModelInfoForSegments { get; set; }
     }
 }

@@ -210,6 +210,7 @@ namespace Com.Caltadex.ConstructApp.BLL
                 return null;
             }
             var info = CellModelInfoForPointDao.Instance().GetPointInfoExBySurveyId(point.SurveyId) ?? new PointInfoEx();
+            info.PointId = pointId;
             info.Code = point.Code.ToString();
             info.RodType = point.Type;
             return info;

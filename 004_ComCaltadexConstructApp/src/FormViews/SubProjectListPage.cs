@@ -1,9 +1,6 @@
 using System;
 using Com.Caltadex.App.Constant;
-using Com.Caltadex.App.Models.Business.Lookup;
 using Com.Caltadex.App.Utils;
-using Com.Caltadex.App.Utils.Logging;
-using Com.Caltadex.App.Utils.Toast;
 using Com.Caltadex.App.ViewModels;
 using Com.Caltadex.ConstructApp.ViewModels;
 using Xamarin.Forms;

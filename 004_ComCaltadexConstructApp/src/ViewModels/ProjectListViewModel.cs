@@ -81,6 +81,14 @@ namespace Com.Caltadex.ConstructApp.ViewModels
         }
 
         /// <summary>
+        /// Reads the stored zones again (after a zone was reported from the submit page).
+        /// </summary>
+        public void UpdateZoneEx()
+        {
+            SetPageSource();
+        }
+
+        /// <summary>
         /// Puts the opened zone at the top of the user's recent tasks on the home page (type 1:
         /// construction).
         /// </summary>

@@ -24,6 +24,16 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Plugin.Connectivity;
 using Xamarin.Forms;
+using IProjetBLL = Com.Caltadex.ConstructApp.BLL.IProjetBLL;
+using ProjectBLL = Com.Caltadex.ConstructApp.BLL.ProjectBLL;
+using IAttachmentBLL = Com.Caltadex.ConstructApp.BLL.IAttachmentBLL;
+using AttachmentBLL = Com.Caltadex.ConstructApp.BLL.AttachmentBLL;
+using ILoopBLL = Com.Caltadex.ConstructApp.BLL.ILoopBLL;
+using LoopBLL = Com.Caltadex.ConstructApp.BLL.LoopBLL;
+using IPointBLL = Com.Caltadex.ConstructApp.BLL.IPointBLL;
+using PointBLL = Com.Caltadex.ConstructApp.BLL.PointBLL;
+using SyncStateHttp = Com.Caltadex.ConstructApp.HttpClients.SyncStateHttp;
+using AttachmentHttp = Com.Caltadex.ConstructApp.HttpClients.AttachmentHttp;
 namespace Com.Caltadex.ConstructApp.ViewModels
 {
     public class SubProjectViewModel : BaseProjectViewModel
@@ -871,7 +881,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                     PointType = pointAttach.PointType,
                     ImageType = pointAttach.ImageType,
                     AttachType = pointAttach.AttachType,
-                    Notes = pointAttach.Notes
+                    Notes = pointAttach.Note
                 };
                 string attachPath = string.Empty;
                 switch (pointAttach.AttachType)
