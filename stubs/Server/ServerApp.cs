@@ -40,6 +40,8 @@ namespace Caltadex.Server
             SurveyApi.Map(app);
             BoardsApi.Map(app);
             ConstructApi.Map(app, store);
+            ConstructSurveyApi.Map(app);
+            PhotoApi.Map(app, store);
             ConstructGetApi.Map(app);
             return app;
         }
