@@ -41,17 +41,15 @@ namespace Com.Caltadex.App.Models
 
         public string Version { get; set; }
 
-<<<<<<< HEAD
         public string AppMaterialId { get; set; }
 
         public string CityId { get; set; }
 
         public string CityName { get; set; }
-=======
+
         /// <summary>
         /// Set by the server on a submitted custom material that repeats one it holds already.
         /// </summary>
         public bool RepeatFlag { get; set; }
->>>>>>> cget
     }
 }
