@@ -74,7 +74,7 @@ namespace Com.Caltadex.App.DAL
         /// </summary>
         public List<CellModelInfoForPointExtand> GetAllRodPointListForConstruct(string surveyId)
         {
-            return CellModelInfoForPointDao.Instance(DbEnum).GetConstructCodeRows(surveyId, PointTypeConsts.Rod);
+            return CellModelInfoForPointDao.Instance(DbEnum).GetConstructExtendCellModelInfo(surveyId, "ROD_CODE");
         }
 
         /// <summary>
@@ -95,7 +95,8 @@ namespace Com.Caltadex.App.DAL
         {
             var args = new List<object> { surveyId };
             args.AddRange(PointTypeConsts.CodeKeys);
-            return Connection.Query<CellModelInfoForPointCKExtand>(CellModelInfoForPointDao.ConstructExtendSql + $" AND c.\"Key\" IN ({Marks(PointTypeConsts.CodeKeys.Length)})", args.ToArray());
+            var sql = CellModelInfoForPointDao.ExtendSql.Replace("\"PointInfo\"", "\"PointInfoForConstruct\"").Replace("p.\"Latitude\", p.\"Longitude\"", "p.\"Latitude\" AS \"CurLatitude\", p.\"Longitude\" AS \"CurLongitude\"");
+            return Connection.Query<CellModelInfoForPointCKExtand>(sql + $" AND c.\"Key\" IN ({Marks(PointTypeConsts.CodeKeys.Length)})", args.ToArray());
         }
     }
 }

@@ -47,28 +47,12 @@ namespace Com.Caltadex.App.DAL
         internal const string ExtendSql = "SELECT c.*, p.\"Code\" AS \"SortCode\", p.\"Type\" AS \"CodeType\", p.\"Latitude\", p.\"Longitude\", p.\"Parent\" AS \"ParentId\", pp.\"Latitude\" AS \"ParLatitude\", pp.\"Longitude\" AS \"ParLongitude\" FROM \"CellModelInfoForPoint\" c JOIN \"PointInfo\" p ON c.\"MainId\" = p.\"Id\" LEFT JOIN \"PointInfo\" pp ON pp.\"Id\" = p.\"Parent\" WHERE p.\"SurveyId\" = ? AND p.\"RecordState\" <> 2";
 
         /// <summary>
-        /// The same rows for the points of a construction survey (PointInfoForConstruct).
-        /// </summary>
-        internal const string ConstructExtendSql = "SELECT c.*, p.\"Code\" AS \"SortCode\", p.\"Type\" AS \"CodeType\", p.\"Latitude\", p.\"Longitude\", p.\"Latitude\" AS \"CurLatitude\", p.\"Longitude\" AS \"CurLongitude\", p.\"Parent\" AS \"ParentId\", pp.\"Latitude\" AS \"ParLatitude\", pp.\"Longitude\" AS \"ParLongitude\" FROM \"CellModelInfoForPoint\" c JOIN \"PointInfoForConstruct\" p ON c.\"MainId\" = p.\"Id\" LEFT JOIN \"PointInfoForConstruct\" pp ON pp.\"Id\" = p.\"Parent\" WHERE p.\"SurveyId\" = ?";
-
-        /// <summary>
-        /// The code rows of the construction survey's points of these kinds.
-        /// </summary>
-        internal List<CellModelInfoForPointExtand> GetConstructCodeRows(string surveyId, params string[] pointTypes)
-        {
-            var args = new List<object> { surveyId };
-            args.AddRange(pointTypes);
-            args.AddRange(PointTypeConsts.CodeKeys);
-            return Connection.Query<CellModelInfoForPointExtand>(ConstructExtendSql + $" AND p.\"Type\" IN ({Marks(pointTypes.Length)}) AND c.\"Key\" IN ({Marks(PointTypeConsts.CodeKeys.Length)})", args.ToArray());
-        }
-
-        /// <summary>
         /// The points of the construction survey that a new corner may hang on: the points of the
         /// line (rods, cable wells, electric devices, crossarms, substations and corners).
         /// </summary>
         public List<CellModelInfoForPointExtand> GetAllParentExtendCellModelInfoForCornerBySurveyId(string surveyId)
         {
-            return GetConstructCodeRows(surveyId, LinePointTypes);
+            return GetConstructExtendCellModelInfo(surveyId, LinePointCodeKeys);
         }
 
         /// <summary>
@@ -76,10 +60,10 @@ namespace Com.Caltadex.App.DAL
         /// </summary>
         public List<CellModelInfoForPointExtand> GetAllParentExtendCellModelInfoForSubstationBySurveyId(string surveyId)
         {
-            return GetConstructCodeRows(surveyId, LinePointTypes);
+            return GetConstructExtendCellModelInfo(surveyId, LinePointCodeKeys);
         }
 
-        private static readonly string[] LinePointTypes = { PointTypeConsts.Rod, PointTypeConsts.Cable, PointTypeConsts.Electric, PointTypeConsts.Crossarm, PointTypeConsts.Substation, PointTypeConsts.Corner };
+        private static readonly string[] LinePointCodeKeys = { "ROD_CODE", "CABLE_CODE", "ELECTRIC_CODE", "CROSSARM_CODE", "SUBSTATION_NAME", "CORNER_NAME" };
 
         private const string LivePointsSql = "SELECT \"Id\" FROM \"PointInfo\" WHERE \"SurveyId\" = ? AND \"ReformFlag\" = ? AND \"RecordState\" <> 2";
 
