@@ -13,6 +13,7 @@ using Com.Caltadex.ConstructApp.BLL;
 using Com.Caltadex.ConstructApp.HttpClients;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.Extensions.DependencyInjection;
+using Xamarin.Forms.CaltadexMap;
 using Xunit;
 using static Caltadex.Tests.App.StartTests;
 
@@ -75,7 +76,35 @@ namespace Caltadex.Tests.Construct
 			Assert.Equal("标段不存在或无权限：CZ4", ex.Message);
 			Assert.Equal(new[] { "CS1" }, ids);
 		}
-			[Fact]
+			static List<CellModelInfoForPoint> Rows(PointInfoForConstruct point, string code) => new List<CellModelInfoForPoint>
+		{
+			new CellModelInfoForPoint { MainId = point.Id, Key = "ID", FormValue = point.Id },
+			new CellModelInfoForPoint { MainId = point.Id, Key = "ROD_CODE", FormValue = code },
+			new CellModelInfoForPoint { MainId = point.Id, Key = "SUREY_ID", FormValue = point.SurveyId }
+		};
+
+		[Fact]
+		public void APointSavedUnderItsParentIsJoinedToItByItsLoopAndOffersTheParentFirst()
+		{
+			AccountTests.Login(StartAndEnter(), AccountTests.Password);
+			WaitForPage<HomeTablePage>();
+			var surveys = SurveyBLL.GetInstance();
+			var parent = new PointInfoForConstruct { Id = "P1", SurveyId = "S1", Type = "rod", Code = 1, Parent = "0", Latitude = 30.5, Longitude = 114.25 };
+			var point = new PointInfoForConstruct { Id = "P2", SurveyId = "S1", Type = "rod", Code = 2, Parent = "P1", Latitude = 30.501, Longitude = 114.25 };
+			var pins = new List<Pin> { new Pin { BindingContext = parent }, new Pin { BindingContext = new PointInfoForConstruct { Id = "P2" } } };
+			var lines = new List<Polyline>();
+			surveys.SavePointAndSegment(Rows(parent, "N1"), parent, lines, pins, "一标段");
+			surveys.SavePointAndSegment(Rows(point, "N2"), point, lines, pins, "一标段", new List<LoopDetailForConstruct> { new LoopDetailForConstruct { Sort = "0" } });
+
+			var loop = (LoopDetailForConstruct)Assert.Single(lines).BindingContext;
+			Assert.Equal(("P1", "P2", "一标段-N2"), (loop.StartId, loop.EndId, loop.LineName));
+			Assert.Same(point, pins[1].BindingContext);
+			Assert.Equal(new[] { "0", "P1" }, surveys.ParentInfo(surveys.GetPullDownListSource("S1", point, 0)).Select(p => p.Key));
+			Assert.True(surveys.IsExsitForPointCode("S1", "N1", "P2"));
+			Assert.False(surveys.IsExsitForPointCode("S1", "N2", "P2"));
+		}
+
+		[Fact]
 		public void ASavedSchemeUploadsItsModulesUnderTheSchemeAndItsMaterialsUnderTheirModule()
 		{
 			AccountTests.Login(StartAndEnter(), AccountTests.Password);
