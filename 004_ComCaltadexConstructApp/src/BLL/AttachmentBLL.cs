@@ -102,9 +102,15 @@ namespace Com.Caltadex.ConstructApp.BLL
             return GetAttachPath(GetAttachmentsByPointId(pointid), attachType);
         }
 
+        /// <summary>
+        /// The kinds of a point's attachments (their ImageType) that its page shows: the recording ("1") and the photos.
+        /// </summary>
+        private static readonly string[] PointAttachKinds = { "1", "其他图片", "隐蔽工程", "青苗补偿" };
+
         public List<AttachmentInfoForConstruct> SetAttahcPath(PointDetailForConstruct pointDetail, List<AttachmentInfoForConstruct> lstAttachmentInfos)
         {
             pointDetail.PhotoList = GetAttachPath(lstAttachmentInfos, "0");
+            pointDetail.Attachments = PointAttachKinds.ToDictionary(kind => kind, kind => lstAttachmentInfos.Where(a => a.ImageType == kind).Select(PathOf).ToList());
             return lstAttachmentInfos;
         }
 

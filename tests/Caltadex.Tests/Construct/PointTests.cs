@@ -43,7 +43,7 @@ namespace Caltadex.Tests.Construct
 		}
 
 		[Fact]
-		public void ARodAddedUnderARodContinuesItsCodeAndIsReadBackWithItsForm()
+		public void ARodAddedUnderARodContinuesItsCodeAndIsReadBackWithItsFormAndPhotos()
 		{
 			Login();
 			var first = Point("rod", 1, "0", 30);
@@ -55,6 +55,9 @@ namespace Caltadex.Tests.Construct
 			var rod = ProjectBLL.GetInstance().GetRodDetailByMainId(second.Id);
 			Assert.Equal(("Z-2", first.Id, "2", "12.3", second.Id), (rod.RodCode, rod.Parent, rod.Code, rod.Altitude, rod.PointInfoId));
 			Assert.InRange(double.Parse(rod.Distance), 100, 120);
+			AttachmentBLL.GetInstance().SaveAttachments(second, new Dictionary<string, List<string>> { { "隐蔽工程", new List<string> { "/photos/a1.jpg" } } }, null);
+			AttachmentBLL.GetInstance().InitAttacheDetail(rod);
+			Assert.Equal(("a1.jpg", 0), (System.IO.Path.GetFileName(Assert.Single(rod.Attachments["隐蔽工程"])), rod.Attachments["1"].Count));
 			Assert.True(RodBLL.GetInstance().IsExsitForPointCode(survey, "Z-1", second.Id));
 			Assert.False(RodBLL.GetInstance().IsExsitForPointCode(survey, "Z-2", second.Id));
 		}
