@@ -41,6 +41,7 @@ namespace Caltadex.Server
             BoardsApi.Map(app);
             ConstructApi.Map(app, store);
             ConstructSurveyApi.Map(app);
+            DesignSchemeApi.Map(app, store);
             PhotoApi.Map(app, store);
             ConstructGetApi.Map(app);
             return app;

@@ -6,7 +6,6 @@ using Com.Caltadex.App.UIControlViews;
 using Com.Caltadex.App.Utils;
 using Com.Caltadex.App.ViewModels;
 using Com.Caltadex.App.ViewModels.EventSource;
-using Com.Caltadex.ConstructApp.Styles;
 using Com.Caltadex.ConstructApp.ViewModels;
 using Plugin.Connectivity;
 using Xamarin.Forms;

@@ -9,7 +9,6 @@ using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.CrossModal;
 using Com.Caltadex.App.DAL;
 using Com.Caltadex.App.HttpClients;
-using Com.Caltadex.App.ImageControl;
 using Com.Caltadex.App.Log;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.Models.Material;
@@ -304,7 +303,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             Coordinate destPosition = new Coordinate(curPoint.Latitude, curPoint.Longitude);
             // Only Baidu-typed surveys are converted from BD-09 to GCJ-02; other coordinate types
             // are passed through unchanged.
-            if (SurveyMapPage?.surveyCoordType == ((int)SurveyCoordTypeEnum.百度坐标).ToString())
+            if (SurveyMapPage?.surveyCoordType == ((int)SurveyCoordEnum.WithBaiDu).ToString())
             {
                 originPosition = CoordinateUtils.Bd09ConvertToGcj02(originPosition);
                 destPosition = CoordinateUtils.Bd09ConvertToGcj02(destPosition);
@@ -523,7 +522,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
         {
             // Only deletions recorded locally are sent; with none, the delete request is skipped
             // and the chain goes straight to the download.
-            List<string> schemeIds = DeleteSchemeInfoDal.GetInstance().GetAll()?.Select(t => t.Id).ToList();
+            List<string> schemeIds = DeleteSchemeInfoDal.GetInstance().GetAll()?.Select(t => t.SchemeId).ToList();
             if (schemeIds?.Count > 0)
             {
                 CrossModalViewFactory.Current.PushCustomModal("更新自定义方案", 160, 100);
