@@ -1,6 +1,7 @@
 using System;
 using System.Reflection;
 using System.Threading.Tasks;
+using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.CrossModal;
 using Com.Caltadex.App.UIControlViews;
 using Com.Caltadex.App.Utils;
@@ -10,6 +11,7 @@ using Com.Caltadex.ConstructApp.ViewModels;
 using Plugin.Connectivity;
 using Xamarin.Forms;
 using Xamarin.Forms.CaltadexMap;
+using CommonUtils = Com.Caltadex.App.CommonUtils;
 
 namespace Com.Caltadex.ConstructApp.FormViews
 {

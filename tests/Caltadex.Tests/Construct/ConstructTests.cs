@@ -39,7 +39,7 @@ namespace Caltadex.Tests.Construct
 		public void Dispose() => account.Dispose();
 
 		/// <summary>Downloads the user's projects of one step as the download page does: the list, then the zones' surveys, stored for that period.</summary>
-		static void Download(string step, ConstructPeriodEnum period)
+		internal static void Download(string step, ConstructPeriodEnum period)
 		{
 			var request = new ProjectRequestModelForConstruct { Token = SharedPreferencesProxy.GetInstance().GetFunc("Token"), PageIndex = "1", ObtainType = step };
 			JObject list = null;

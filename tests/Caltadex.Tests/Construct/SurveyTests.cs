@@ -9,6 +9,7 @@ using Com.Caltadex.App.DAL;
 using Com.Caltadex.App.FormViews;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.Utils;
+using Com.Caltadex.App.ViewModels;
 using Com.Caltadex.ConstructApp.BLL;
 using Com.Caltadex.ConstructApp.HttpClients;
 using Microsoft.AspNetCore.Builder;
