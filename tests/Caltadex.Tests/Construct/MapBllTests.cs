@@ -134,6 +134,19 @@ namespace Caltadex.Tests.Construct
 		}
 
 		[Fact]
+		public void ANewCornerOrSubstationIsOfferedThePointsOfTheLineToHangOn()
+		{
+			var here = new PointInfoForConstruct { Latitude = 30.0, Longitude = 114.0 };
+			Assert.Equal(new[] { "无" }, map.NewCornerParentSource("S1", here).Select(e => e.Value));
+			Store(("R1", "rod", 1, 30.0, Rows("ROD_CODE", "N1")), ("C1", "corner", 0, 30.001, Rows("CORNER_NAME", "J1")),
+				("H1", "house", 0, 30.0, Rows("HOUSE_NAME", "U1")), ("T1", "transformer", 0, 30.0, Rows("TRANSFORMER_CODE", "B1")));
+
+			Assert.Equal(new[] { "J1", "N1" }, map.NewCornerParentSource("S1", here).Select(e => e.Value).OrderBy(v => v));
+			var substationParents = map.NewSubstationParentSource("S1", here).Select(e => e.Value).ToList();
+			Assert.Equal(new[] { "无", "J1", "N1" }, substationParents.Take(1).Concat(substationParents.Skip(1).OrderBy(v => v)));
+		}
+
+		[Fact]
 		public void APointTooFarFromTheLocationIsToldBeforeOneOutOfTheSurveyArea()
 		{
 			var area = new List<Coordinate[]> { new[] { new Coordinate(30, 114), new Coordinate(30, 114.01), new Coordinate(30.01, 114.01), new Coordinate(30.01, 114) } };
