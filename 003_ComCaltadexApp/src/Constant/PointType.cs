@@ -9,6 +9,17 @@ namespace Com.Caltadex.App.Constant
         DRDS,
         DYQ,
         housing,
-        下户处 = housing
+        下户处 = housing,
+        Design,
+        CBtype,
+        DQSB,
+        电缆井,
+        crossarm,
+        PSMETER,
+        ELEMENTBOX,
+        POWERLINE,
+        GASMETER,
+        JZLINK,
+        GASBACKUPSTATION
     }
 }
