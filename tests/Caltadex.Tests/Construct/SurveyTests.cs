@@ -3,12 +3,17 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text.Json.Nodes;
 using Caltadex.Tests.Account;
+using Com.Caltadex.App.BLL;
+using Com.Caltadex.App.Constant;
+using Com.Caltadex.App.DAL;
 using Com.Caltadex.App.FormViews;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.Utils;
+using Com.Caltadex.ConstructApp.BLL;
 using Com.Caltadex.ConstructApp.HttpClients;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.Extensions.DependencyInjection;
+using Xamarin.Forms.CaltadexMap;
 using Xunit;
 using static Caltadex.Tests.App.StartTests;
 
@@ -70,6 +75,74 @@ namespace Caltadex.Tests.Construct
 			(ids, ex) = Submit(request);
 			Assert.Equal("标段不存在或无权限：CZ4", ex.Message);
 			Assert.Equal(new[] { "CS1" }, ids);
+		}
+			static List<CellModelInfoForPoint> Rows(PointInfoForConstruct point, string code) => new List<CellModelInfoForPoint>
+		{
+			new CellModelInfoForPoint { MainId = point.Id, Key = "ID", FormValue = point.Id },
+			new CellModelInfoForPoint { MainId = point.Id, Key = "ROD_CODE", FormValue = code },
+			new CellModelInfoForPoint { MainId = point.Id, Key = "SUREY_ID", FormValue = point.SurveyId }
+		};
+
+		[Fact]
+		public void APointSavedUnderItsParentIsJoinedToItByItsLoopAndOffersTheParentFirst()
+		{
+			AccountTests.Login(StartAndEnter(), AccountTests.Password);
+			WaitForPage<HomeTablePage>();
+			var surveys = SurveyBLL.GetInstance();
+			var parent = new PointInfoForConstruct { Id = "P1", SurveyId = "S1", Type = "rod", Code = 1, Parent = "0", Latitude = 30.5, Longitude = 114.25 };
+			var point = new PointInfoForConstruct { Id = "P2", SurveyId = "S1", Type = "rod", Code = 2, Parent = "P1", Latitude = 30.501, Longitude = 114.25 };
+			var pins = new List<Pin> { new Pin { BindingContext = parent }, new Pin { BindingContext = new PointInfoForConstruct { Id = "P2" } } };
+			var lines = new List<Polyline>();
+			surveys.SavePointAndSegment(Rows(parent, "N1"), parent, lines, pins, "一标段");
+			surveys.SavePointAndSegment(Rows(point, "N2"), point, lines, pins, "一标段", new List<LoopDetailForConstruct> { new LoopDetailForConstruct { Sort = "0" } });
+
+			var loop = (LoopDetailForConstruct)Assert.Single(lines).BindingContext;
+			Assert.Equal(("P1", "P2", "一标段-N2"), (loop.StartId, loop.EndId, loop.LineName));
+			Assert.Same(point, pins[1].BindingContext);
+			Assert.Equal(new[] { "0", "P1" }, surveys.ParentInfo(surveys.GetPullDownListSource("S1", point, 0)).Select(p => p.Key));
+			Assert.True(surveys.IsExsitForPointCode("S1", "N1", "P2"));
+			Assert.False(surveys.IsExsitForPointCode("S1", "N2", "P2"));
+		}
+
+		[Fact]
+		public void ASavedSchemeUploadsItsModulesUnderTheSchemeAndItsMaterialsUnderTheirModule()
+		{
+			AccountTests.Login(StartAndEnter(), AccountTests.Password);
+			WaitForPage<HomeTablePage>();
+			var schemes = SchemeInfoBll.GetInstance();
+			schemes.SaveOrUpdateSchemeInfo(new SchemeInfo { Id = "S1", SchemeName = "直线杆", PointType = "rod", TemplateId = "T1", RodType = "直线杆" });
+			var records = new List<RecordModel>
+			{
+				new RecordModel { Id = "z1", MaterialId = "ZJ1", Type = MaterialType.MATERIAL_ZJ, Quantity = "1" },
+				new RecordModel { Id = "m1", ParentId = "z1", MaterialId = "M1", Type = MaterialType.MATERIAL_BLANK, Quantity = "2" }
+			};
+			schemes.SaveOrUpdateSchemeMaterialInfo(schemes.TurnRecrdModel(records, "S1"));
+			Assert.Single(schemes.GetSchemeInfosBySearchInfo(new PointInformation { Type = "直线杆" }, false));
+
+			var upload = Assert.Single(schemes.ConvertUploadMaterials(schemes.GetUploadSchemeInfos(), "G1"));
+			var module = Assert.Single(upload.zjRelas);
+			var material = Assert.Single(upload.materialRelas);
+			Assert.Equal(("S1", "ZJ1", module.Id, "M1", "2", "G1"), (module.MainId, module.ZjlibId, material.MainId, material.Materialid, material.Num, upload.CityGroupId));
+			schemes.UpdateSchemeState(new List<string> { "S1" });
+			Assert.Empty(schemes.GetUploadSchemeInfos());
+		}
+
+		[Fact]
+		public void ACustomMaterialTheServerHoldsAlreadyIsReplacedInTheLibraryAndInThePointsMaterials()
+		{
+			AccountTests.Login(StartAndEnter(), AccountTests.Password);
+			WaitForPage<HomeTablePage>();
+			var custom = CustomMaterialBll.GetInstance();
+			custom.InsertOrUpdateMaterial(new CusMaterialTemplate { Id = "C1", Name = "自制横担", CityId = "G1" });
+			MaterialDetailDal.GetInstance().Insert(new List<MaterialDetailModel> { new MaterialDetailModel { Id = "D1", MaterialId = "C1", RodId = "P1" } });
+			Assert.Equal(new[] { "G1" }, custom.GetCityIds());
+
+			var repeat = Assert.Single(custom.GetDataListBy_Ids(new List<string> { "C1" }));
+			repeat.Id = "M9";
+			custom.BatchRemoveRepeatMaterial(new List<MaterialTemplate> { repeat });
+			Assert.Null(custom.GetDataBy_ID("C1"));
+			Assert.Equal("M9", MaterialDetailDal.GetInstance().Get("D1").MaterialId);
+			Assert.Equal("自制横担", MaterialDal.GetInstance(DbEnum.设计).Get("M9").Name);
 		}
 	}
 }
