@@ -3,6 +3,8 @@ using Com.Caltadex.App.Models;
 using Com.Caltadex.App.UIControlViews;
 using Com.Caltadex.ConstructApp.ViewModels;
 using MR.Gestures;
+using Button = Xamarin.Forms.Button;
+using StackLayout = Xamarin.Forms.StackLayout;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

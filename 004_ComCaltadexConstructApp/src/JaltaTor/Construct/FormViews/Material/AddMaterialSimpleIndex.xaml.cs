@@ -3,6 +3,7 @@ using Com.Caltadex.App.Models;
 using Com.Caltadex.App.UIControlViews;
 using Com.Caltadex.ConstructApp.ViewModels;
 using MR.Gestures;
+using StackLayout = Xamarin.Forms.StackLayout;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
