@@ -9,13 +9,39 @@ namespace Com.Caltadex.App.UIControlViews
     /// <summary>
     /// A borderless, right-aligned Picker; TextSize is in sp, and IsPadding keeps the platform's
     /// padding. Its items (ItemsSource) are PullDownListEntity choices shown by Value; SelectedItem is the Key of
-    /// the chosen one (the first choice of that Key when set).
+    /// the chosen one (the first choice of that Key when set); SelectedKey holds it for bindings,
+    /// and keeps it while the items change.
     /// </summary>
     public class UserDefinedPicker : Picker
     {
+        public static readonly BindableProperty SelectedKeyProperty = BindableProperty.Create(nameof(SelectedKey), typeof(string), typeof(UserDefinedPicker), null, BindingMode.TwoWay,
+            propertyChanged: (bindable, oldValue, newValue) => ((UserDefinedPicker)bindable).SelectedItem = (string)newValue);
+
         public UserDefinedPicker()
         {
             ItemDisplayBinding = new Binding(nameof(PullDownListEntity.Value));
+            SelectedIndexChanged += (sender, e) =>
+            {
+                if (SelectedIndex >= 0)
+                {
+                    SelectedKey = SelectedItem;
+                }
+            };
+        }
+
+        public string SelectedKey
+        {
+            get { return (string)GetValue(SelectedKeyProperty); }
+            set { SetValue(SelectedKeyProperty, value); }
+        }
+
+        protected override void OnPropertyChanged(string propertyName = null)
+        {
+            base.OnPropertyChanged(propertyName);
+            if (propertyName == Picker.ItemsSourceProperty.PropertyName)
+            {
+                SelectedItem = SelectedKey;
+            }
         }
 
         public float TextSize { get; set; } = 14;
