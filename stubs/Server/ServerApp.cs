@@ -44,6 +44,7 @@ namespace Caltadex.Server
             DesignSchemeApi.Map(app, store);
             PhotoApi.Map(app, store);
             ConstructGetApi.Map(app);
+            ConstructMapApi.Map(app, store);
             return app;
         }
 
