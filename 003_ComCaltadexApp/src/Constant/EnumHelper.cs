@@ -12,6 +12,7 @@ namespace Com.Caltadex.App.Constant
         public string Value { get; set; }
         public string ImagePath { get; set; }
         public string TextColor { get; set; } = "Black";
+        public string BackColor { get; set; } = "#FFFFFF";
     }
 
     /// <summary>

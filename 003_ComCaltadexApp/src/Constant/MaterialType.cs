@@ -3,7 +3,9 @@ namespace Com.Caltadex.App.Constant
     /// <summary>
     /// The kinds of materials of a construction point: modules (ZJ), materials (WL) and parts (LJ);
     /// the kinds of a design's material row: a panel (盘) holds boxes, modules and boards; and the
-    /// rows of a custom scheme: a module, a material in a module, a material on its own.
+    /// rows of a custom scheme: a module, a material in a module, a material on its own. A material
+    /// page names a point's module, a material in it and a material on its own Module,
+    /// FittingToPart and Material (the ZJ, WL and LJ rows).
     /// </summary>
     public enum MaterialType
     {
@@ -21,6 +23,17 @@ namespace Com.Caltadex.App.Constant
         板卡,
         MATERIAL_ZJ,
         MATERIAL_BLANK,
-        ORIGIN_MATERIAL
+        ORIGIN_MATERIAL,
+        Accessories,
+        Template,
+        Component,
+        Appurtenance,
+        TakeAdvanced,
+        ReplaceSpare,
+        ReplaceMaterial,
+        Smt,
+        Module = ZJ,
+        FittingToPart = WL,
+        Material = LJ
     }
 }

@@ -12,6 +12,9 @@ namespace Com.Caltadex.App.Constant
         [Enum(Value = "其他")]
         Other,
         [Enum(Value = "盘模组设备通信光缆")]
-        盘模组设备通信光缆
+        盘模组设备通信光缆,
+        elementmeter,
+        backupstation,
+        Unknown
     }
 }

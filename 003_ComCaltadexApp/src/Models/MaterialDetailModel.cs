@@ -21,6 +21,8 @@ namespace Com.Caltadex.App.Models
 
         public string MaterialId { get; set; }
 
+        public string ItemId { get; set; }
+
         public string ParentId { get; set; }
 
         public decimal Quantity { get; set; }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using Com.Caltadex.App.Constant;
@@ -14,6 +15,11 @@ namespace Com.Caltadex.App.Models
         public Part PartType { get; set; }
         public string PartName { get; set; }
         public int Order { get; set; }
+        public string Supplier { get; set; }
+        public string StateValue { get; set; }
+        public bool IsEdit { get; set; }
+        public List<PullDownListEntity> SupplierPickerSource { get; set; }
+        public List<PullDownListEntity> StatePickerSource { get; set; }
 
         public bool IsOpen
         {

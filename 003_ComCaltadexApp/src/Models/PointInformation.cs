@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace Com.Caltadex.App.Models
 {
     /// <summary>
@@ -20,6 +22,10 @@ namespace Com.Caltadex.App.Models
         public string LineVoltageForHouse { get; set; }
         public string TransCapacity { get; set; }
         public string CityGroupId { get; set; }
+        public string Voltage { get; set; }
+        public List<string> VoltageList { get; set; } = new List<string>();
+        public string LoopNum { get; set; }
+        public string LineVoltageForCrossArm { get; set; }
 
         /// <summary>
         /// Whether the point's materials may be edited; viewing them sets it false.

@@ -16,6 +16,8 @@ namespace Com.Caltadex.App.Models
         public string RodType { get; set; }
         public string Distance { get; set; }
         public string ApiVersion { get; set; }
+        public bool ShowFlag { get; set; }
+        public string BackgroundColor { get; set; }
         public Coordinate EndLatLng { get; set; }
         public Coordinate ParentLatLng { get; set; }
     }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.ComponentModel;
 using Com.Caltadex.App.Constant;
 
@@ -33,6 +34,12 @@ namespace Com.Caltadex.App.Models
         public bool IsSelected { get; set; }
         public int Order { get; set; }
         public string SecondOrder { get; set; }
+        public string BackColor { get; set; }
+        public bool IsEdit { get; set; }
+        public bool IsEnabledEntry { get; set; }
+        public List<PullDownListEntity> SupplierPickerSource { get; set; }
+        public List<PullDownListEntity> StatePickerSource { get; set; }
+        public List<RecordModel> ChildRecordModels { get; set; } = new List<RecordModel>();
 
         public bool IsShow
         {

@@ -1,0 +1,81 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using Com.Caltadex.App.Models;
+using Com.Caltadex.App.UIControlViews;
+using Com.Caltadex.ConstructApp.BLL;
+using Com.Caltadex.ConstructApp.ViewModels;
+using Plugin.Media;
+using Plugin.Media.Abstractions;
+using Xunit;
+using static Caltadex.Tests.App.StartTests;
+
+namespace Caltadex.Tests.Construct
+{
+	/// <summary>The construction point detail pages' loops and photos, on the started app.</summary>
+	[Collection("App start")]
+	public class DetailTests
+	{
+		readonly App.StartTests device = new App.StartTests();
+
+		public DetailTests() => StartAndEnter();
+
+		static UserDefinedPicker Picker(LinkageLayoutForConstruct layout, int row, int column) =>
+			((LinkageRelativeLayout)((LinkageStackLayoutForConstruct)layout.Children[row]).Children[column]).stackItemLayout.picker;
+
+		[Fact]
+		public void APointsLoopRowsFollowItsLoopNumberAndGiveTheLoopsItSaves()
+		{
+			var voltages = new List<PullDownListEntity> { new PullDownListEntity { Key = "1", Value = "10kV" }, new PullDownListEntity { Key = "2", Value = "0.4kV" } };
+			var types = new List<PullDownListEntity> { new PullDownListEntity { Key = "A", Value = "架空", ParentValue = "1" }, new PullDownListEntity { Key = "B", Value = "电缆", ParentValue = "2" } };
+			var layout = OnMain(() =>
+			{
+				// As the rod page lays out its loops: the line type follows the voltage.
+				var l = new LinkageLayoutForConstruct { ItemsSource = new List<LinkageModelForConstruct> { new LinkageModelForConstruct(new LineModelForConstruct("电压等级", "LINE_VOLTAGE"), voltages, false, true), new LinkageModelForConstruct(new LineModelForConstruct("线路类型", "LINE_TYPE"), types, true, true) } };
+				l.ItemsList = new List<LoopDetailForConstruct> { new LoopDetailForConstruct { LineVoltage = "2", LineType = "B" } };
+				l.AddChildLayout(3);
+				Picker(l, 1, 0).SelectedItem = "2";
+				l.RemoveChildLayout(2);
+				return l;
+			});
+			Assert.Equal(new[] { "B" }, OnMain(() => Picker(layout, 1, 1).ItemsSource.Select(t => t.Key).ToArray()));
+			var loops = LoopBLL.GetInstance().GetCellModelSegmentList(layout, "P1");
+			Assert.Equal(new[] { ("0", "2", "B"), ("1", "2", "B") }, loops.Select(l => (l.Sort, l.LineVoltage, l.LineType)));
+			Assert.Equal(2, layout.ItemsList.Count);
+			Assert.Empty(LoopBLL.GetInstance().GetCellModelSegmentList(layout, "0"));
+		}
+
+		class Camera : IMedia
+		{
+			public bool IsCameraAvailable => true;
+
+			public Task<MediaFile> TakePhotoAsync(StoreCameraMediaOptions options) => Task.FromResult(new MediaFile("/photos/1.jpg"));
+		}
+
+		[Fact]
+		public void APhotoTakenOnAnEditablePointGoesBeforeTheAddTileAndAViewOnlyPointTakesNone()
+		{
+			var old = CrossMedia.Current;
+			CrossMedia.Current = new Camera();
+			try
+			{
+				var attachments = new List<string> { "/photos/0.jpg" };
+				var photos = new PhotoUtils(new PointInfoForConstruct { Id = "P1" }, attachments, true);
+				photos.DisplayPhotoByDynamic();
+				photos.TakePhotoCommand.Execute(null);
+				Assert.Equal(new[] { "/photos/0.jpg", "/photos/1.jpg", "JaltaTor.Common.Images.addimage.png" }, attachments);
+				Assert.Equal(new[] { "/photos/0.jpg", "/photos/1.jpg" }, photos.Photos);
+
+				var viewOnly = new List<string>();
+				var none = new PhotoUtils(new PointInfoForConstruct { Id = "P2" }, viewOnly, false);
+				none.DisplayPhotoByDynamic();
+				none.TakePhotoCommand.Execute(null);
+				Assert.Empty(viewOnly);
+			}
+			finally
+			{
+				CrossMedia.Current = old;
+			}
+		}
+	}
+}
