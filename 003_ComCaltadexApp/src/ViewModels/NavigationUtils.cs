@@ -18,12 +18,13 @@ namespace Com.Caltadex.App.ViewModels
         }
 
         /// <summary>
-        /// Pushes the page in place of the given one, which leaves the stack.
+        /// Puts the page in place of the given one, the top page, which is popped: the page
+        /// appears without being pushed.
         /// </summary>
-        public static async Task Push(Page page, Page replacedPage)
+        public static Task Push(Page page, Page replacedPage)
         {
-            await Navigation.PushAsync(page);
-            Navigation.RemovePage(replacedPage);
+            Navigation.InsertPageBefore(page, replacedPage);
+            return Navigation.PopAsync(false);
         }
 
         public static Task Pop(bool animated = true)
