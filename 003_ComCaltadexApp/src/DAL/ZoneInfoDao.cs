@@ -18,11 +18,11 @@ namespace Com.Caltadex.App.DAL
         }
 
         /// <summary>
-        /// The zones that have no survey yet.
+        /// The zones whose survey holds no survey data (no live points) yet.
         /// </summary>
         public List<ZoneInfo> GetZoneInfoSurveyDataNull()
         {
-            return Query("SELECT * FROM \"ZoneInfo\" WHERE \"Id\" NOT IN (SELECT \"ZoneId\" FROM \"SurveyInfo\" WHERE \"ZoneId\" IS NOT NULL)");
+            return Query("SELECT * FROM \"ZoneInfo\" WHERE \"Id\" IN (SELECT \"ZoneId\" FROM \"SurveyInfo\" WHERE \"Id\" NOT IN (SELECT \"SurveyId\" FROM \"PointInfo\" WHERE \"SurveyId\" IS NOT NULL AND \"RecordState\" <> 2))");
         }
 
         /// <summary>

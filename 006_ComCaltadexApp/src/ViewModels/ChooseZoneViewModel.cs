@@ -1,11 +1,8 @@
 using Com.Caltadex.App.BLL;
-using Com.Caltadex.App.CommandModel;
 using Com.Caltadex.App.CommonUtils;
+using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.CrossModal;
 using Com.Caltadex.App.Models;
-using Com.Caltadex.App.Pages.Models.Base;
-using Com.Caltadex.App.Services;
-using Com.Caltadex.App.Views.Survey;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -16,7 +13,7 @@ using Com.Caltadex.App.Log;
 
 namespace Com.Caltadex.App.ViewModels
 {
-    public class ChooseZoneViewModel : ProjectBaseViewModel
+    public class ChooseZoneViewModel : BaseViewModels
     {
         private static Log.ILogger Logger = LoggerFactory.GetLogger(typeof(ChooseZoneViewModel));
         #region private

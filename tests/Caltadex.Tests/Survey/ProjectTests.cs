@@ -31,7 +31,7 @@ namespace Caltadex.Tests.Survey
 		{
 			int port = FreePort();
 			server = ServerApp.Start("http://127.0.0.1:" + port);
-			SharedPreferencesProxy.GetInstance().SetFunc(port.ToString(), "HostPort");
+			device.preferences.SetFunc(port.ToString(), "HostPort");
 			Login(StartAndEnter(), "Caltadex#2025");
 			WaitForPage<HomeTablePage>();
 			var stored = ZoneInfoDao.Instance().GetAll().ToDictionary(z => z.Id, z => SurveyInfoDao.Instance().GetByColumnValue("ZoneId", z.Id).FirstOrDefault()?.Id ?? "");
@@ -42,7 +42,7 @@ namespace Caltadex.Tests.Survey
 		public void Dispose() => server.StopAsync().Wait();
 
 		/// <summary>Opens the list of the mode on the home page and waits until it lists its projects.</summary>
-		static GetProjectListViewModel Open(string mode)
+		internal static GetProjectListViewModel Open(string mode)
 		{
 			var page = BeanFactory.Instance().GetBean<GetProjectListPage>(typeof(GetProjectListPage));
 			page.IsSubmit = mode;
@@ -54,7 +54,7 @@ namespace Caltadex.Tests.Survey
 		}
 
 		/// <summary>Checks the zones and taps the list's button, then waits until it has gone back.</summary>
-		static void CheckAndSend(GetProjectListViewModel viewModel, params string[] zoneIds)
+		internal static void CheckAndSend(GetProjectListViewModel viewModel, params string[] zoneIds)
 		{
 			OnMain(() =>
 			{

@@ -1,0 +1,139 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Caltadex.Tests.App;
+using Com.Caltadex.App.BLL;
+using Com.Caltadex.App.CommonUtils;
+using Com.Caltadex.App.ContentViews;
+using Com.Caltadex.App.DAL;
+using Com.Caltadex.App.FormViews;
+using Com.Caltadex.App.Models;
+using Com.Caltadex.App.ViewModels;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
+using Xunit;
+using static Caltadex.Tests.Account.AccountTests;
+using static Caltadex.Tests.App.StartTests;
+
+namespace Caltadex.Tests.Survey
+{
+	/// <summary>The pages the survey map opens (zone copy, batch loops, aided navigation), after zhangsan's login with Z2 and Z3 downloaded.</summary>
+	[Collection("App start")]
+	public class ZoneTests : IDisposable
+	{
+		readonly ProjectTests project = new ProjectTests();
+		readonly string source, target;
+
+		public ZoneTests()
+		{
+			ProjectTests.CheckAndSend(ProjectTests.Open("getProjectPage"), "Z2", "Z3");
+			source = SurveyInfoDao.Instance().GetByColumnValue("ZoneId", "Z3").Single().Id;
+			target = SurveyInfoDao.Instance().GetByColumnValue("ZoneId", "Z2").Single().Id;
+		}
+
+		public void Dispose() => project.Dispose();
+
+		static void SaveRod(string surveyId, string id, string parent, string segmentId = null)
+		{
+			var loops = segmentId == null ? new List<LoopDetail>() : new List<LoopDetail> { new LoopDetail { SegmentId = segmentId, Sort = "0", LineVoltage = "1", LineModel = "old" } };
+			RodBLL.GetInstance().SavePointAndSegment(new RodDetail { PointInfoId = id, Parent = parent, RodCode = id }, new PointInfo { Id = id, SurveyId = surveyId, Type = "rod", Parent = parent, RecordState = 1, Latitude = 30.5, Longitude = 114.3 }, loops);
+		}
+
+		/// <summary>Pushes the page as the map does and waits until it is shown.</summary>
+		static T Open<T>(T page) where T : Page
+		{
+			OnMain(() => NavigationUtils.Push(page));
+			return WaitForPage<T>();
+		}
+
+		static IEnumerable<Element> All(Element element) => new[] { element }.Concat(element.LogicalChildren.SelectMany(All));
+
+		static bool Left<T>() => !(((NavigationPage)Xamarin.Forms.Application.Current.MainPage).CurrentPage is T);
+
+		static void Tap(Page page, string text) => OnMain(() => { ((IButtonController)All(page).OfType<Button>().Single(b => b.Text == text)).SendClicked(); return 0; });
+
+		[Fact]
+		public void ChoosingAnEmptyZoneCopiesTheSurveyPointsAndSegmentsIntoIt()
+		{
+			SaveRod(source, "c1", "0");
+			SaveRod(source, "c2", "c1", "cs1");
+			var page = BeanFactory.Instance().GetBean<ChooseZonePage>(typeof(ChooseZonePage));
+			page.SourceSurveyId = source;
+			var viewModel = (ChooseZoneViewModel)Open(page).BindingContext;
+			var zone = Assert.Single(viewModel.ProjectList.SelectMany(p => p));
+			Assert.Equal(target, zone.SurveyId);
+
+			MessagingCenter.Subscribe<Page, AlertArguments>(this, "Xamarin.SendAlert", (p, alert) => alert.SetResult(true));
+			try
+			{
+				OnMain(() => { viewModel.choiceZoneInfo = zone; viewModel.SubmitCommand.Execute(null); return 0; });
+				WaitFor(Left<ChooseZonePage>);
+			}
+			finally
+			{
+				MessagingCenter.Unsubscribe<Page, AlertArguments>(this, "Xamarin.SendAlert");
+			}
+
+			var copied = PointBLL.GetInstance().GetPointInfoByReformFlag(target, 0);
+			Assert.Equal(PointBLL.GetInstance().GetPointInfoByReformFlag(source, 0).Count, copied.Count);
+			var child = copied.Single(p => p.Parent != "0" && copied.Any(q => q.Id == p.Parent));
+			Assert.DoesNotContain(child.Id, new[] { "c1", "c2" });
+			var segment = Assert.Single(LoopBLL.GetInstance().GetSegmentListBySurveyId(target));
+			Assert.Contains(LoopBLL.GetInstance().GetCellModelBySegmentIds(new List<string> { segment.Id }), c => c.Key == "END_ID" && c.FormValue == child.Id);
+			Assert.Contains(ProjectBLL.GetInstance().GetSurveyDataBySurveyId(target), c => c.Key == "STATE" && c.FormValue == "6");
+		}
+
+		[Fact]
+		public void TheBatchLoopPageGivesEveryLoopOfTheLineTheStartLoopsLineModel()
+		{
+			SaveRod(source, "b1", "0");
+			SaveRod(source, "b2", "b1", "bs1");
+			SaveRod(source, "b3", "b2", "bs2");
+			// What the map hands over after its checks: the loops of the picked line and those leaving its start.
+			var loops = LoopBLL.GetInstance().GetLoopListByPointIds(LoopBLL.GetInstance().GetSegmentCellByPointIds(new List<string> { "b2", "b3" }));
+			var page = BeanFactory.Instance().GetBean<BatchSetLoopsPage>(typeof(BatchSetLoopsPage));
+			page.pageModel = new BatchSetLoopsModel { Type = 1, StartPointId = "b1", EndPointId = "b3", LoopDetails = loops.Where(x => x.StartId == "b1").ToList(), AllLoopDetails = loops };
+			Open(page);
+			var model = MetaDataUtils.GetSurveyMetaDataByType("rodMeta", "XLJH").Last();
+
+			OnMain(() => All(page).OfType<Picker>().Single().SelectedItem = model);
+			Tap(page, "确定");
+			WaitFor(Left<BatchSetLoopsPage>);
+
+			var stored = LoopBLL.GetInstance().GetCellModelBySegmentIds(new List<string> { "bs1", "bs2" });
+			Assert.Equal(new[] { model.Key, model.Key }, stored.Where(c => c.Key == "LINE_MODEL").Select(c => c.FormValue));
+			Assert.Equal(new[] { model.ParentValue, model.ParentValue }, stored.Where(c => c.Key == "LINE_TYPE").Select(c => c.FormValue));
+		}
+
+		[Fact]
+		public void TheNavigationListStoresItsPointsAndShowsTheTickedOnesOnTheMap()
+		{
+			AidedNavigationBLL.GetInstance().InsertAndUpdateNavigationPoints(new List<NavigationPointInfo> { new NavigationPointInfo { Id = "n1", RelationId = source, Name = "塔一", Latitude = "30°30′10.5″", Longitude = "114°18′0″" } });
+			var map = BeanFactory.Instance().GetBean<BaiduMapPage>(typeof(BaiduMapPage));
+			map.ZoneInfoParamIn = new ZoneInfoDetail { MainId = "Z3", SurveyId = source, ProjectName = "城西1号台区", SurveyCoordType = "1" };
+			OnMain(() => map.baiduMapViewModel = new BaiduMapViewModel());
+			var page = BeanFactory.Instance().GetBean<AidedNavigationListPage>(typeof(AidedNavigationListPage));
+			page.projectId = source;
+			Open(page);
+
+			var row = Assert.Single(page.pageModel.AidedNavigationList);
+			Assert.Equal(("塔一", "30", "30", "10.5", "114"), (row.Name, row.LatDegree, row.LatMinute, row.LatSecond, row.LngDegree));
+			Tap(page, "添加");
+			var added = page.pageModel.AidedNavigationList.Last();
+			OnMain(() =>
+			{
+				(added.Name, added.LatDegree, added.LatMinute, added.LatSecond, added.LngDegree, added.LngMinute, added.LngSecond) = ("塔二", "30", "31", "0", "114", "19", "0");
+				var tickRow = All(All(page).OfType<AidedNavigationItem>().Last()).OfType<StackLayout>().First(s => s.GestureRecognizers.Any());
+				((TapGestureRecognizer)tickRow.GestureRecognizers[0]).SendTapped(tickRow);
+				return 0;
+			});
+			Tap(page, "确定");
+			WaitFor(Left<AidedNavigationListPage>);
+
+			var stored = AidedNavigationBLL.GetInstance().GetAidedNavigationInfoListByRelationId(source);
+			Assert.Equal(new[] { "30°30′10.5″", "30°31′0″" }, stored.OrderBy(p => p.Name).Select(p => p.Latitude));
+			var pin = Assert.Single(OnMain(() => map.MapView.Pins.Where(p => p.Info?.Type == "navigationpoint").ToList()));
+			Assert.Equal(("塔二", "30°31′0″/114°19′0″"), (pin.Info.Name, pin.Info.Memo));
+		}
+	}
+}
