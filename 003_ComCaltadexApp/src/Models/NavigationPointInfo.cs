@@ -7,7 +7,7 @@ namespace Com.Caltadex.App.Models
     /// An aided-navigation point of a survey (RelationId), with its coordinates in
     /// degrees-minutes-seconds as entered.
     /// </summary>
-    public class NavigationPointInfo : PinInfo
+    public class NavigationPointInfo : PointInfo
     {
         [PrimaryKey]
         public override string Id { get; set; }

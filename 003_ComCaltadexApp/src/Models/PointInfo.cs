@@ -26,11 +26,11 @@ namespace Com.Caltadex.App.Models
         }
 
         /// <summary>
-        /// No point, or one not saved yet.
+        /// A point put on the map and not saved yet (no Id).
         /// </summary>
         public static bool IsEmpty(PointInfo point)
         {
-            return point == null || string.IsNullOrEmpty(point.Id);
+            return point != null && string.IsNullOrEmpty(point.Id);
         }
 
         [PrimaryKey]

@@ -134,6 +134,8 @@ namespace Caltadex.Tests.Survey
 			Assert.Equal(new[] { "30°30′10.5″", "30°31′0″" }, stored.OrderBy(p => p.Name).Select(p => p.Latitude));
 			var pin = Assert.Single(OnMain(() => map.MapView.Pins.Where(p => p.Info?.Type == "navigationpoint").ToList()));
 			Assert.Equal(("塔二", "30°31′0″/114°19′0″"), (pin.Info.Name, pin.Info.Memo));
+			// A tapped navigation pin becomes the map's current point (NavigationPointClicked).
+			Assert.IsAssignableFrom<PointInfo>(pin.Info);
 		}
 	}
 }
