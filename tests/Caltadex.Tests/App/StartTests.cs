@@ -69,6 +69,7 @@ namespace Caltadex.Tests.App
 					case "GetAppConfigPath": return Path.Combine(Directory.CreateDirectory(Path.Combine(Root, "serialize")).FullName, (string)args[0]);
 					case "GetAppUserDetailsPath": return Path.Combine(Directory.CreateDirectory(Path.Combine(Root, "serialize", (string)args[0])).FullName, "UserDetails");
 					case "GetAppUserRightsPath": return Path.Combine(Directory.CreateDirectory(Path.Combine(Root, "serialize", (string)args[0])).FullName, "UserRights");
+					case "GetAttachmentDataSource": return File.ReadAllBytes((string)args[0]);
 					case "GetAttachmentPath": return Directory.CreateDirectory(Path.Combine(Root, "attach", (string)args[0])).FullName;
 					default: return method.ReturnType.IsValueType && method.ReturnType != typeof(void) ? Activator.CreateInstance(method.ReturnType) : null;
 				}
