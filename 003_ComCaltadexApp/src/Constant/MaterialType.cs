@@ -32,6 +32,7 @@ namespace Com.Caltadex.App.Constant
         ReplaceSpare,
         ReplaceMaterial,
         Smt,
+        匹配添加,
         Module = ZJ,
         FittingToPart = WL,
         Material = LJ

@@ -14,7 +14,7 @@ namespace Com.Caltadex.App.DAL
         {
             typeof(ProjectInfo), typeof(ZoneInfo), typeof(SurveyInfo), typeof(MarkerInfo), typeof(PointInfo), typeof(Segment), typeof(AttachmentInfo), typeof(NavigationPointInfo),
             typeof(CellModelInfoForProject), typeof(CellModelInfoForZone), typeof(CellModelInfoForPoint), typeof(CellModelInfoForSegment),
-            typeof(DataBaseConfigInfo)
+            typeof(DataBaseConfigInfo), typeof(SearchModel)
         };
 
         public Task<bool> Update()

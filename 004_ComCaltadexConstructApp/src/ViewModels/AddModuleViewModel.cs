@@ -4,7 +4,6 @@ using Com.Caltadex.App.Log;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.ViewModels;
 using Com.Caltadex.ConstructApp.BLL;
-using Com.Caltadex.ConstructApp.Utils;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

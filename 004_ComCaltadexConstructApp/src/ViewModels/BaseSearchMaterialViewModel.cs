@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Com.Caltadex.ConstructApp.BLL;
-using Com.Caltadex.ConstructApp.Utils;
 using Com.Caltadex.App.ViewModels;
 using Com.Caltadex.App.Log;
 using Com.Caltadex.App.Constant;
