@@ -5,7 +5,7 @@ namespace Com.Caltadex.App.Constant
     /// the kinds of a design's material row: a panel (盘) holds boxes, modules and boards; and the
     /// rows of a custom scheme: a module, a material in a module, a material on its own. A material
     /// page names a point's module, a material in it and a material on its own Module,
-    /// FittingToPart and Material (the ZJ, WL and LJ rows).
+    /// FittingToPart and Material (the ZJ, WL and LJ rows); the transformer's page Part and Detail.
     /// </summary>
     public enum MaterialType
     {
@@ -33,8 +33,15 @@ namespace Com.Caltadex.App.Constant
         ReplaceMaterial,
         Smt,
         匹配添加,
+        Other,
+        ExistsTBName,
+        NotExistsTBName,
+        ModuleState,
+        AddCustomScheme,
         Module = ZJ,
         FittingToPart = WL,
-        Material = LJ
+        Material = LJ,
+        Part = WL,
+        Detail = LJ
     }
 }

@@ -15,6 +15,7 @@ namespace Com.Caltadex.App.Constant
         盘模组设备通信光缆,
         elementmeter,
         backupstation,
-        Unknown
+        Unknown,
+        D_TbChange
     }
 }
