@@ -42,12 +42,15 @@ namespace Caltadex.Server
                 foreach (var zone in zones)
                 {
                     JsonObject survey = zone["survey"].AsObject();
+                    JsonArray surveyForm = Form(("ID", survey["id"]), ("PROJECT_ID", zone["id"]), ("NAME", zone["name"]), ("STATE", survey["state"]), ("COORD_TYPE", survey["coordType"]));
+                    // The survey's state cell names its options (KCZT, the survey states), as the app looks it up.
+                    surveyForm.First(c => (string)c["key"] == "STATE")["optionName"] = "KCZT";
                     zoneList.Add(new JsonObject
                     {
                         ["form"] = Form(("ID", zone["id"]), ("NAME", zone["name"]), ("VOLTAGE", zone["voltage"]), ("YEAR", zone["year"]), ("BATCH", zone["batch"]), ("CITY", zone["city"])),
                         ["survey"] = new JsonObject
                         {
-                            ["object"] = Form(("ID", survey["id"]), ("PROJECT_ID", zone["id"]), ("NAME", zone["name"]), ("STATE", survey["state"]), ("COORD_TYPE", survey["coordType"])),
+                            ["object"] = surveyForm,
                         },
                     });
                 }

@@ -8,6 +8,9 @@ using Com.Caltadex.App.Models;
 using Com.Caltadex.App.Utils;
 using Com.Caltadex.App.ViewModels;
 using Com.Caltadex.ConstructApp.BLL;
+using Com.Caltadex.ConstructApp.FormViews;
+using Com.Caltadex.ConstructApp.HttpClients;
+using Com.Caltadex.App.CommonUtils;
 using Newtonsoft.Json;
 
 namespace Com.Caltadex.ConstructApp.ViewModels
@@ -37,6 +40,10 @@ namespace Com.Caltadex.ConstructApp.ViewModels
         public ProjectListViewModel(ProjectTypeEnum projectType)
         {
             this.projectType = projectType;
+        }
+
+        public ProjectListViewModel(ProjectTypeEnum projectType, object param) : this(projectType)
+        {
         }
 
         private string _titleInfo;
@@ -78,6 +85,42 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                 projectInfoList.Add(project);
             }
             IsGetSource = false;
+        }
+
+        /// <summary>
+        /// Opens the download of this list's projects from the server.
+        /// </summary>
+        public void GetDataListHandle(object param)
+        {
+            var page = BeanFactory.Instance().GetBean<GetProjectListPage>(typeof(GetProjectListPage));
+            page.projectType = projectType;
+            Push(page);
+        }
+
+        /// <summary>
+        /// Asks the server again for the surveys of the project's listed zones, and keeps the project's and the zones'
+        /// state and progress that come with them.
+        /// </summary>
+        public void InitUpadeProgessData(string projectId)
+        {
+            var request = new ProjectRequestModelForConstruct
+            {
+                ProjectIds = projectInfoList.Where(p => p.UpperProjectId == projectId).SelectMany(p => p).Select(z => z.ProjectId).ToList(),
+                Token = SharedPreferencesProxy.GetInstance().GetFunc("Token"),
+                UserDeviceInfo = UtilsForViewModelsBase.GetUserDeviceInfo()
+            };
+            string address = UserRoleUtils.IsManagementBoardRole() ? HttpConstantForConstruct.LEADER_SURVEY : HttpConstantForConstruct.SURVEY_DATA;
+            ProjectHttp.GetInStance().GetPointAndSegment(request, address,
+                (points, pointCells, segments, segmentCells, materials, attachments, projectCells, zoneCells, projectIds, zoneIds, surveys, e) =>
+                {
+                    if (e != null)
+                    {
+                        AppNatureProxy.GetInstance().ToastShow(UtilsForViewModelsBase.GetFriendlyTips(e));
+                        return;
+                    }
+                    _projectBll.InsertAndUpdateProgress(projectCells, zoneCells, projectIds, zoneIds);
+                    SetPageSource();
+                });
         }
 
         /// <summary>

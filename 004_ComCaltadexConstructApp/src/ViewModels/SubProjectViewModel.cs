@@ -34,6 +34,7 @@ using IPointBLL = Com.Caltadex.ConstructApp.BLL.IPointBLL;
 using PointBLL = Com.Caltadex.ConstructApp.BLL.PointBLL;
 using SyncStateHttp = Com.Caltadex.ConstructApp.HttpClients.SyncStateHttp;
 using AttachmentHttp = Com.Caltadex.ConstructApp.HttpClients.AttachmentHttp;
+using SurveyHttp = Com.Caltadex.ConstructApp.HttpClients.SurveyHttp;
 namespace Com.Caltadex.ConstructApp.ViewModels
 {
     public class SubProjectViewModel : BaseProjectViewModel

@@ -1,0 +1,105 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using Caltadex.Tests.Account;
+using Com.Caltadex.App.Constant;
+using Com.Caltadex.App.FormViews;
+using Com.Caltadex.App.ViewModels;
+using Com.Caltadex.ConstructApp.BLL;
+using Com.Caltadex.ConstructApp.FormViews;
+using Com.Caltadex.ConstructApp.ViewModels;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.Extensions.DependencyInjection;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
+using Xunit;
+using static Caltadex.Tests.App.StartTests;
+using GetProjectListPage = Com.Caltadex.ConstructApp.FormViews.GetProjectListPage;
+
+namespace Caltadex.Tests.Construct
+{
+	/// <summary>The construction download and submit after login, against the backend stand-in on a free loopback port.</summary>
+	[Collection("App start")]
+	public class DownloadTests : IDisposable
+	{
+		readonly App.StartTests device = new App.StartTests();
+		readonly WebApplication server;
+
+		public DownloadTests()
+		{
+			int port = FreePort();
+			server = Caltadex.Server.ServerApp.Start("http://127.0.0.1:" + port);
+			device.preferences.SetFunc(port.ToString(), "HostPort");
+		}
+
+		public void Dispose()
+		{
+			MessagingCenter.Unsubscribe<Page, AlertArguments>(this, "Xamarin.SendAlert");
+			server.StopAsync().Wait();
+		}
+
+		static T Open<T>(T page) where T : Page
+		{
+			OnMain(() => { ((Page)Xamarin.Forms.Application.Current.MainPage).Navigation.PushAsync(page); return 0; });
+			return WaitForPage<T>();
+		}
+
+		/// <summary>Opens the download page for the project type (and tab), checks the named project and gets it; the page closes when it is stored.</summary>
+		static void Download(ProjectTypeEnum type, string projectName, GetStateEnum? tab = null)
+		{
+			var page = BeanFactory.Instance().GetBean<GetProjectListPage>(typeof(GetProjectListPage));
+			page.projectType = type;
+			Open(page);
+			var viewModel = OnMain(() => (GetProjectViewModel)page.Content.BindingContext);
+			if (tab != null)
+			{
+				OnMain(() => { viewModel.TabClickCommand.Execute(tab.Value); return 0; });
+			}
+			AccountTests.WaitFor(() => viewModel.projectInfoList.Any(p => p.UpperProjectName == projectName));
+			Thread.Sleep(500);
+			OnMain(() =>
+			{
+				viewModel.ChildrenHeader_Toggled(viewModel.projectInfoList.Single(p => p.UpperProjectName == projectName).UpperProjectId, "GroupClick");
+				viewModel.SaveDataCommand.Execute(null);
+				return 0;
+			});
+			WaitForPage<HomeTablePage>();
+		}
+
+		[Fact]
+		public void DownloadingAConstructionProjectStoresItsZonesForTheirPeriod()
+		{
+			AccountTests.Login(StartAndEnter(), AccountTests.Password);
+			WaitForPage<HomeTablePage>();
+			Download(ProjectTypeEnum.FUZHU, "示例台区改造工程");
+
+			var zone = Assert.Single(ProjectBLL.GetInstance().GetALLZoneInfoByType(new List<string> { ((int)ConstructPeriodEnum.QUALITYINSPECTION).ToString() }));
+			Assert.Equal(("CZ3", "示例台区标段", "示例台区改造工程", "CS3"), (zone.ProjectId, zone.ProjectName, zone.UpperProjectName, zone.SurveyId));
+		}
+
+		[Fact]
+		public void SubmittingAFinishedZoneSendsItsStoredSurveyAndTheServerKeepsIt()
+		{
+			AccountTests.Login(StartAndEnter(), AccountTests.Password);
+			WaitForPage<HomeTablePage>();
+			Download(ProjectTypeEnum.SG0, "示例10kV配网新建工程", GetStateEnum.SearchBuild);
+			ProjectBLL.GetInstance().UpdateServeyState("CS1", SurveyStateEnum.FINISHED.ToString());
+			MessagingCenter.Subscribe<Page, AlertArguments>(this, "Xamarin.SendAlert", (sender, alert) => alert.SetResult(true));
+
+			var page = BeanFactory.Instance().GetBean<SubProjectListPage>(typeof(SubProjectListPage));
+			page.projectType = ProjectTypeEnum.SGGK;
+			Open(page);
+			var viewModel = OnMain(() => (SubProjectViewModel)page.Content.BindingContext);
+			Assert.Equal(new[] { "示例线路一标段" }, viewModel.ProjectInfoList.SelectMany(p => p).Select(z => z.ProjectName));
+			OnMain(() => { viewModel.SaveDataCommand.Execute(null); return 0; });
+			WaitForPage<HomeTablePage>();
+
+			var store = server.Services.GetRequiredService<Caltadex.Server.Store>();
+			var survey = store.List("constructProjects").SelectMany(p => p["zones"].AsArray()).Single(z => (string)z["id"] == "CZ1")["survey"];
+			Assert.Equal(("FINISHED", "1"), ((string)survey["state"], (string)survey["submitType"]));
+			Assert.Contains(survey["object"].AsArray(), row => (string)row["key"] == "NAME" && (string)row["formValue"] == "示例线路一标段");
+			Assert.Equal(SurveyStateEnum.REPORTED, ProjectBLL.GetInstance().GetZoneInfoDetailByMainId("CZ1").SurveyStateEnumValue);
+		}
+	}
+}
