@@ -10,6 +10,7 @@ using Com.Caltadex.App.Utils;
 using Com.Caltadex.App.UIControlViews;
 using Com.Caltadex.App.Constant;
 using ZXing.Net.Mobile.Forms;
+using ProjectListViewModel = Com.Caltadex.ConstructApp.ViewModels.ProjectListViewModel;
 
 namespace Com.Caltadex.ConstructApp.FormViews
 {
