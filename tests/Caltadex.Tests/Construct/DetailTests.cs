@@ -1,10 +1,20 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using Caltadex.Tests.Account;
+using SchemeInfoBll = Com.Caltadex.App.BLL.SchemeInfoBll;
+using SchemeService = Com.Caltadex.App.BLL.SchemeService;
+using Com.Caltadex.App.Constant;
+using Com.Caltadex.App.FormViews;
+using Com.Caltadex.App.HttpClients;
 using Com.Caltadex.App.Models;
+using Com.Caltadex.App.Utils;
 using Com.Caltadex.App.UIControlViews;
 using Com.Caltadex.ConstructApp.BLL;
 using Com.Caltadex.ConstructApp.ViewModels;
+using Microsoft.AspNetCore.Builder;
+using Newtonsoft.Json.Linq;
 using Plugin.Media;
 using Plugin.Media.Abstractions;
 using Xunit;
@@ -12,13 +22,23 @@ using static Caltadex.Tests.App.StartTests;
 
 namespace Caltadex.Tests.Construct
 {
-	/// <summary>The construction point detail pages' loops and photos, on the started app.</summary>
+	/// <summary>The construction point detail pages' loops and photos, and their material pages' schemes, on the started app with the backend stand-in.</summary>
 	[Collection("App start")]
-	public class DetailTests
+	public class DetailTests : IDisposable
 	{
 		readonly App.StartTests device = new App.StartTests();
+		readonly WebApplication server;
 
-		public DetailTests() => StartAndEnter();
+		public DetailTests()
+		{
+			int port = FreePort();
+			server = Caltadex.Server.ServerApp.Start("http://127.0.0.1:" + port);
+			device.preferences.SetFunc(port.ToString(), "HostPort");
+			AccountTests.Login(StartAndEnter(), AccountTests.Password);
+			WaitForPage<HomeTablePage>();
+		}
+
+		public void Dispose() => server.StopAsync().Wait();
 
 		static UserDefinedPicker Picker(LinkageLayoutForConstruct layout, int row, int column) =>
 			((LinkageRelativeLayout)((LinkageStackLayoutForConstruct)layout.Children[row]).Children[column]).stackItemLayout.picker;
@@ -76,6 +96,20 @@ namespace Caltadex.Tests.Construct
 			{
 				CrossMedia.Current = old;
 			}
+		}
+
+		[Fact]
+		public void ASchemeDeletedOnAMaterialPageIsTakenOffTheServerAndNoLongerPending()
+		{
+			// As the material page deletes a custom scheme: here first, then on the server.
+			SchemeInfoBll.GetInstance().DeleteSchemeInfo("SC1");
+			Assert.True(SchemeService.GetInstance().DeleteSchemeInfo(new List<string> { "SC1" }).Wait(TimeSpan.FromSeconds(20)));
+			Assert.Empty(SchemeInfoBll.GetInstance().GetDeleteSchemeIds());
+
+			JToken left = null;
+			HandleHttp.GetInstance().BaseHandle(new { Token = SharedPreferencesProxy.GetInstance().GetFunc("Token"), Version = "" }, HttpConstantForConstruct.GETSCHEME, (ex, data) => { left = data ?? new JValue(ex.Message); return Task.CompletedTask; });
+			AccountTests.WaitFor(() => left != null);
+			Assert.Empty(left["list"]);
 		}
 	}
 }
