@@ -2,7 +2,6 @@ using JaltaTor.Construct.ViewModels.Material.AddMaterial;
 using Com.Caltadex.App.Models;
 using LongPressEventArgs = MR.Gestures.LongPressEventArgs;
 using System;
-using Com.Caltadex.ConstructApp.ViewModels.Material;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Com.Caltadex.App.ViewModels;

@@ -1040,7 +1040,7 @@ namespace JaltaTor.Construct.ViewModels.Material.AddMaterial
 
                         if (!string.IsNullOrWhiteSpace(G_Model.Template_Selected))
                         {
-                            var customSelect = CreateCustomSelect();
+                            var customSelect = CreateCustomSelect(true);
                             // A saved scheme that is no longer in the custom list leaves the
                             // entity null, and the code resets to empty.
                             G_Model.Template_SelectedEntity = customSelect.Find(m => m.Code == schemeId);
