@@ -11,7 +11,11 @@ namespace Com.Caltadex.ConstructApp.BLL
     {
         public TDetail GetVoFormPo(string mainId)
         {
-            return GetInfoFormPo(CellModelInfoForPointDao.Instance().GetByColumnValue("MainId", mainId));
+            var rows = CellModelInfoForPointDao.Instance().GetByColumnValue("MainId", mainId);
+            var detail = GetInfoFormPo(rows);
+            detail.MainId = mainId;
+            detail.isExistence = rows.Count > 0;
+            return detail;
         }
 
         /// <summary>
