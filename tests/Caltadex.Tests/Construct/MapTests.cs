@@ -66,5 +66,14 @@ namespace Caltadex.Tests.Construct
 			OnMain(() => { page.MapView.Pins.Single(p => p.Info?.Id == "P1").SendClicked(); page.baiduMapViewModel.ViewCommand.Execute(null); return 0; });
 			Assert.Equal("P1", WaitForPage<RodDetailPage>().curPoint.Id);
 		}
+
+		[Fact]
+		public void FinishingAMapEnteredFromTheSurveyMapGoesBackToTheSurveyMap()
+		{
+			var page = OpenMap();
+			OnMain(() => { page.baiduMapViewModel.FinishCommand.Execute(null); return 0; });
+			WaitForPage<Com.Caltadex.ConstructApp.FormViews.BaiduMapSurveyPage>();
+			Assert.False(page.isReturnSurveyMap);
+		}
 	}
 }
