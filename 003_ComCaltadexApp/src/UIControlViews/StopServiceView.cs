@@ -10,6 +10,7 @@ namespace Com.Caltadex.App.UIControlViews
     public class StopServiceView
     {
         private static readonly StopServiceView instance = new StopServiceView();
+        private StackLayout shownIn;
 
         private StopServiceView()
         {
@@ -22,6 +23,7 @@ namespace Com.Caltadex.App.UIControlViews
 
         public void InitStopServiceView(StackLayout promptBox)
         {
+            shownIn = promptBox;
             promptBox.Children.Clear();
             promptBox.Children.Add(new Label
             {
@@ -31,6 +33,15 @@ namespace Com.Caltadex.App.UIControlViews
                 Padding = new Thickness(10, 6)
             });
             promptBox.IsVisible = true;
+        }
+
+        /// <summary>Hides the banner last shown (back pressed during maintenance).</summary>
+        public void PromptBoxCloseHandle(object param)
+        {
+            if (shownIn != null)
+            {
+                shownIn.IsVisible = false;
+            }
         }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading.Tasks;
 using System.Xml.Linq;
 using Android.OS;
@@ -64,6 +65,26 @@ namespace Caltadex.Tests.Droid
 			OnMain(() => Host.Value.App.MainPage = new ContentPage { Content = new LivenessView { IsScanning = true, ResultListener = r => result.TrySetResult(r) } });
 			Assert.True(result.Task.Wait(5000));
 			return result.Task.Result;
+		}
+
+		[Fact]
+		public void TheLauncherOpensMainActivityWhichStartsTheApp()
+		{
+			// Forms' DependencyService reads the head's [assembly: Dependency] services once per process, at the first
+			// Forms host of the tests, which may have come before the head was loaded.
+			DependencyService.Register<ISharedPreferences, SharedPreferencesForAndroid>();
+			var system = new Android.App.Application();
+			system.GetSharedPreferences("default", Android.Content.FileCreationMode.Private).Edit().PutString("HostIP", "127.0.0.1").PutString("HostPort", "1").Apply();
+			var launcher = typeof(Com.Caltadex.App.Andrioid.MainActivity).Assembly.GetTypes().Single(t => t.GetCustomAttribute<Android.App.ActivityAttribute>()?.MainLauncher == true);
+			Assert.Equal(typeof(Com.Caltadex.App.Andrioid.SplashActivity), launcher);
+
+			system.StartActivity(new Intent(system, launcher));
+
+			// The splash asks for the permissions, opens MainActivity, and MainActivity loads the app's first page.
+			var deadline = DateTime.Now.AddSeconds(10);
+			while (!OnMain(() => Xamarin.Forms.Application.Current is Com.Caltadex.App.App { MainPage: NavigationPage { CurrentPage: Com.Caltadex.App.FormViews.IntroductoryPages } }) && DateTime.Now < deadline)
+				System.Threading.Thread.Sleep(100);
+			Assert.IsType<Com.Caltadex.App.FormViews.IntroductoryPages>(OnMain(() => ((NavigationPage)Xamarin.Forms.Application.Current.MainPage).CurrentPage));
 		}
 
 		[Fact]
