@@ -62,6 +62,7 @@ namespace Caltadex.Tests.Construct
 		{
 			var point = new PointInfoForConstruct { Id = "P9", SurveyId = "S1", Type = "rod", Parent = "0", Latitude = 30.5, Longitude = 114.25 };
 			var viewModel = OpenRod(point);
+			System.Threading.Thread.Sleep(500); // past the app's double-tap guard (ClickUtils), which the start's taps armed
 			Assert.True(OnMain(() =>
 			{
 				viewModel.pageModel.Rod.RodCode = "N9";

@@ -11,6 +11,7 @@ using Com.Caltadex.App.Models;
 using Com.Caltadex.App.Utils;
 using Com.Caltadex.App.ViewModels;
 using Com.Caltadex.ConstructApp.BLL;
+using Com.Caltadex.ConstructApp.FormViews;
 using Com.Caltadex.ConstructApp.HttpClients;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.Extensions.DependencyInjection;
@@ -103,6 +104,26 @@ namespace Caltadex.Tests.Construct
 			Assert.Equal(new[] { "0", "P1" }, surveys.ParentInfo(surveys.GetPullDownListSource("S1", point, 0)).Select(p => p.Key));
 			Assert.True(surveys.IsExsitForPointCode("S1", "N1", "P2"));
 			Assert.False(surveys.IsExsitForPointCode("S1", "N2", "P2"));
+		}
+
+		[Fact]
+		public void TheSurveyMapShowsTheProjectsZonesWhereTheyStandAndSyncsTheCustomDesigns()
+		{
+			AccountTests.Login(StartAndEnter(), AccountTests.Password);
+			WaitForPage<HomeTablePage>();
+			ConstructTests.Download("SearchBuild", ConstructPeriodEnum.CONSTRUCTION);
+			PointInfoForConstructDao.Instance().InsertOrReplace(new PointInfoForConstruct { Id = "P1", SurveyId = "CS1", Type = "rod", Code = 1, Latitude = 30.5, Longitude = 114.25 });
+
+			var page = BeanFactory.Instance().GetBean<BaiduMapSurveyPage>(typeof(BaiduMapSurveyPage));
+			(page.ProjectId, page.TitleName) = ("CP1", "示例10kV配网新建工程");
+			OnMain(() => { ((Xamarin.Forms.Page)Xamarin.Forms.Application.Current.MainPage).Navigation.PushAsync(page); return 0; });
+			AccountTests.WaitFor(() => page.SurveyMapView.Pins.Count > 0 && SchemeInfoBll.GetInstance().GetMaterialInfosBySchemeId("SC1").Count > 0);
+			var pin = Assert.Single(page.SurveyMapView.Pins);
+			Assert.Equal(("CZ1", 30.5, 114.25), (((ProjectPointInfo)pin.BindingContext).Id, pin.Coordinate.Latitude, pin.Coordinate.Longitude));
+			OnMain(() => { pin.SendClicked(); return 0; });
+			var shown = page.viewModel.pageModel;
+			Assert.Equal(("示例线路一标段", "第一批", "2026", "10kV", "示例10kV配网新建工程"), (shown.Name, shown.Batch, shown.Year, shown.Voltage, shown.TitleName));
+			Assert.Equal(new[] { "自制抱箍" }, CustomMaterialBll.GetInstance().GetCommonMaterials().Select(m => m.Name));
 		}
 
 		[Fact]
