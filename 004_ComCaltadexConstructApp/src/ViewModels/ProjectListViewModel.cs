@@ -98,6 +98,17 @@ namespace Com.Caltadex.ConstructApp.ViewModels
         }
 
         /// <summary>
+        /// Opens the survey map of the zone (its id and name).
+        /// </summary>
+        public void PushMapSurveyView(string zoneId, string zoneName)
+        {
+            var page = BeanFactory.Instance().GetBean<BaiduMapSurveyPage>(typeof(BaiduMapSurveyPage));
+            page.ProjectId = zoneId;
+            page.TitleName = zoneName;
+            Push(page);
+        }
+
+        /// <summary>
         /// Asks the server again for the surveys of the project's listed zones, and keeps the project's and the zones'
         /// state and progress that come with them.
         /// </summary>
