@@ -72,7 +72,10 @@ namespace Caltadex.Tests.Droid
 		{
 			// Forms' DependencyService reads the head's [assembly: Dependency] services once per process, at the first
 			// Forms host of the tests, which may have come before the head was loaded.
-			DependencyService.Register<ISharedPreferences, SharedPreferencesForAndroid>();
+			var register = typeof(DependencyService).GetMethods().Single(m => m.Name == "Register" && m.GetGenericArguments().Length == 2);
+			foreach (var implementor in typeof(Com.Caltadex.App.Andrioid.MainActivity).Assembly.GetCustomAttributesData().Where(a => a.AttributeType == typeof(DependencyAttribute)).Select(a => (Type)a.ConstructorArguments[0].Value))
+				foreach (var service in implementor.GetInterfaces())
+					register.MakeGenericMethod(service, implementor).Invoke(null, null);
 			var system = new Android.App.Application();
 			system.GetSharedPreferences("default", Android.Content.FileCreationMode.Private).Edit().PutString("HostIP", "127.0.0.1").PutString("HostPort", "1").Apply();
 			var launcher = typeof(Com.Caltadex.App.Andrioid.MainActivity).Assembly.GetTypes().Single(t => t.GetCustomAttribute<Android.App.ActivityAttribute>()?.MainLauncher == true);
