@@ -81,13 +81,17 @@ namespace Caltadex.Tests.Droid
 			var launcher = typeof(Com.Caltadex.App.Andrioid.MainActivity).Assembly.GetTypes().Single(t => t.GetCustomAttribute<Android.App.ActivityAttribute>()?.MainLauncher == true);
 			Assert.Equal(typeof(Com.Caltadex.App.Andrioid.SplashActivity), launcher);
 
+			var before = OnMain(() => Xamarin.Forms.Application.Current);
 			system.StartActivity(new Intent(system, launcher));
 
-			// The splash asks for the permissions, opens MainActivity, and MainActivity loads the app's first page.
+			// The splash asks for the permissions, opens MainActivity, and MainActivity loads the app's first page: the intro,
+			// or, when this process has started the app before (the launch mode is kept per process), the login page it enters.
 			var deadline = DateTime.Now.AddSeconds(10);
-			while (!OnMain(() => Xamarin.Forms.Application.Current is Com.Caltadex.App.App { MainPage: NavigationPage { CurrentPage: Com.Caltadex.App.FormViews.IntroductoryPages } }) && DateTime.Now < deadline)
+			while (!OnMain(() => Xamarin.Forms.Application.Current != before && Xamarin.Forms.Application.Current is Com.Caltadex.App.App { MainPage: NavigationPage { CurrentPage: Com.Caltadex.App.FormViews.IntroductoryPages or Com.Caltadex.App.FormViews.LoginPage } }) && DateTime.Now < deadline)
 				System.Threading.Thread.Sleep(100);
-			Assert.IsType<Com.Caltadex.App.FormViews.IntroductoryPages>(OnMain(() => ((NavigationPage)Xamarin.Forms.Application.Current.MainPage).CurrentPage));
+			Assert.NotSame(before, Xamarin.Forms.Application.Current);
+			Assert.IsType<Com.Caltadex.App.App>(Xamarin.Forms.Application.Current);
+			Assert.Contains(OnMain(() => ((NavigationPage)Xamarin.Forms.Application.Current.MainPage).CurrentPage.GetType()), new[] { typeof(Com.Caltadex.App.FormViews.IntroductoryPages), typeof(Com.Caltadex.App.FormViews.LoginPage) });
 		}
 
 		[Fact]
