@@ -525,7 +525,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
         {
             // Only deletions recorded locally are sent; with none, the delete request is skipped
             // and the chain goes straight to the download.
-            List<string> schemeIds = DeleteSchemeInfoDal.GetInstance().GetAll()?.Select(t => t.SchemeId).ToList();
+            List<string> schemeIds = DeleteSchemeInfoDal.GetInstance().GetAll()?.Select(t => t.Id).ToList();
             if (schemeIds?.Count > 0)
             {
                 CrossModalViewFactory.Current.PushCustomModal("更新自定义方案", 160, 100);
