@@ -17,29 +17,10 @@ namespace Caltadex.Server
     {
         public static void Map(WebApplication app)
         {
-            Seed(app.Services.GetRequiredService<Store>(), Path.Combine(AppContext.BaseDirectory, "boards.json"));
+            app.Services.GetRequiredService<Store>().Seed("boards.json");
             ServerApp.Post(app, "CONSTRUCT/KAN_BAN_DATA", true, KanBanData);
             ServerApp.Post(app, "CONSTRUCT/STATISTICS_DATA", true, StatisticsData);
             ServerApp.Post(app, "FIREPROOF_STATIS", true, FireproofStatis);
-        }
-
-        /// <summary>Adds the seed's lists to the store's (units to units), and its other entries as they are.</summary>
-        private static void Seed(Store store, string file)
-        {
-            foreach (var entry in JsonNode.Parse(File.ReadAllText(file)).AsObject().ToList())
-            {
-                if (store.Data[entry.Key] is JsonArray list)
-                {
-                    foreach (JsonNode item in entry.Value.AsArray())
-                    {
-                        list.Add(item.DeepClone());
-                    }
-                }
-                else
-                {
-                    store.Data[entry.Key] = entry.Value.DeepClone();
-                }
-            }
         }
 
         /// <summary>
@@ -128,7 +109,7 @@ namespace Caltadex.Server
             return store.List(name).Select(r => r.AsObject());
         }
 
-        private static string Parent(Store store, string unit)
+        internal static string Parent(Store store, string unit)
         {
             return (string)store.Data["unitParents"][unit];
         }

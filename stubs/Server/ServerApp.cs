@@ -45,6 +45,7 @@ namespace Caltadex.Server
             PhotoApi.Map(app, store);
             ConstructGetApi.Map(app);
             ConstructMapApi.Map(app, store);
+            CityCountyApi.Map(app);
             return app;
         }
 

@@ -25,6 +25,25 @@ namespace Caltadex.Server
             Data = JsonNode.Parse(File.ReadAllText(dataFile)).AsObject();
         }
 
+        /// <summary>Adds a seed file's lists (beside the program) to the store's (users to users, units to units), and its other entries as they are.</summary>
+        public void Seed(string file)
+        {
+            foreach (var entry in JsonNode.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, file))).AsObject().ToList())
+            {
+                if (Data[entry.Key] is JsonArray list)
+                {
+                    foreach (JsonNode item in entry.Value.AsArray())
+                    {
+                        list.Add(item.DeepClone());
+                    }
+                }
+                else
+                {
+                    Data[entry.Key] = entry.Value.DeepClone();
+                }
+            }
+        }
+
         public JsonArray List(string name)
         {
             return Data[name].AsArray();

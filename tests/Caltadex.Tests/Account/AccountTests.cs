@@ -42,13 +42,13 @@ namespace Caltadex.Tests.Account
 
 		internal static Page CurrentPage() => OnMain(() => ((NavigationPage)Xamarin.Forms.Application.Current.MainPage).CurrentPage);
 
-		/// <summary>Types the name and password on the login page and taps its button.</summary>
-		internal static void Login(LoginPage login, string password)
+		/// <summary>Types the name (zhangsan unless another seeded user is named) and password on the login page and taps its button.</summary>
+		internal static void Login(LoginPage login, string password, string user = User)
 		{
 			lock (StartTests.Device.Toasts) StartTests.Device.Toasts.Clear();
 			OnMain(() =>
 			{
-				login.FindByName<Entry>("userName").Text = User;
+				login.FindByName<Entry>("userName").Text = user;
 				login.FindByName<Entry>("userCode").Text = password;
 				((IButtonController)login.FindByName<Button>("loginButton")).SendClicked();
 				return 0;
