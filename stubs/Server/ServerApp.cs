@@ -46,6 +46,7 @@ namespace Caltadex.Server
             ConstructGetApi.Map(app);
             ConstructMapApi.Map(app, store);
             CityCountyApi.Map(app);
+            AttachApi.Map(app, store);
             return app;
         }
 
