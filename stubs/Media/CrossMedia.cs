@@ -1,6 +1,7 @@
 // Stand-in for Plugin.Media (not served): the device's camera. The stand-in device's camera sees the newest
 // picture in the folder camera/ of the device's data folder (a blank picture while that folder is empty);
-// a photo taken is a copy of what it sees, kept as a new file in the device's storage (Pictures/).
+// a photo taken is a copy of what it sees, kept as a new file in the device's storage (Pictures/IMG_<time>.jpg,
+// named as the device's camera names its photos).
 using System;
 using System.IO;
 using System.Linq;
@@ -20,7 +21,7 @@ namespace Plugin.Media
             {
                 string seen = Sees();
                 string folder = Directory.CreateDirectory(Path.Combine(Android.App.Application.DataFolder, "Pictures")).FullName;
-                string path = Path.Combine(folder, "IMG_" + DateTime.Now.ToString("yyyyMMdd_HHmmssfff") + Path.GetExtension(seen));
+                string path = Path.Combine(folder, "IMG_" + DateTime.Now.ToString("yyyyMMdd_HHmmssfff") + ".jpg");
                 File.Copy(seen, path);
                 return Task.FromResult(new Abstractions.MediaFile(path));
             }

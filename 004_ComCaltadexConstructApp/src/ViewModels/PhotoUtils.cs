@@ -2,6 +2,7 @@ using System.Collections.ObjectModel;
 using System.Collections.Generic;
 using System.Linq;
 using Com.Caltadex.App.Models;
+using Com.Caltadex.App.ViewModels;
 using Plugin.Media;
 using Plugin.Media.Abstractions;
 using Xamarin.Forms;
@@ -11,7 +12,8 @@ namespace Com.Caltadex.ConstructApp.ViewModels
     /// <summary>
     /// The photo row of a point's (or a zone's) form: the photos of one attachment kind, held in
     /// the form's attachment list, with the add-image tile last while the form may be edited. A tap
-    /// on TakePhotoCommand takes a photo with the camera and puts it before the tile.
+    /// on TakePhotoCommand takes a photo with the camera, keeps it in the photo attachment folder
+    /// and puts the kept file before the tile.
     /// </summary>
     public class PhotoUtils
     {
@@ -80,11 +82,12 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             IsStartSelectPhoto = true;
             var file = await CrossMedia.Current.TakePhotoAsync(new StoreCameraMediaOptions { DefaultCamera = CameraDevice.Rear });
             IsStartSelectPhoto = false;
-            if (file == null)
+            string path = file == null ? null : UtilsForViewModelsBase.GetAttachFilePath(file.Path, "0");
+            if (path == null)
             {
                 return;
             }
-            photoPaths.Insert(photoPaths.Contains(AddImage) ? photoPaths.IndexOf(AddImage) : photoPaths.Count, file.Path);
+            photoPaths.Insert(photoPaths.Contains(AddImage) ? photoPaths.IndexOf(AddImage) : photoPaths.Count, path);
             DisplayPhotoByDynamic();
         }
     }

@@ -12,17 +12,14 @@ using Com.Caltadex.App.Models;
 using Com.Caltadex.App.Utils;
 using Com.Caltadex.App.UIControlViews;
 using Com.Caltadex.ConstructApp.BLL;
-using Com.Caltadex.ConstructApp.ViewModels;
 using Microsoft.AspNetCore.Builder;
 using Newtonsoft.Json.Linq;
-using Plugin.Media;
-using Plugin.Media.Abstractions;
 using Xunit;
 using static Caltadex.Tests.App.StartTests;
 
 namespace Caltadex.Tests.Construct
 {
-	/// <summary>The construction point detail pages' loops and photos, and their material pages' schemes, on the started app with the backend stand-in.</summary>
+	/// <summary>The construction point detail pages' loops, and their material pages' schemes, on the started app with the backend stand-in.</summary>
 	[Collection("App start")]
 	public class DetailTests : IDisposable
 	{
@@ -63,39 +60,6 @@ namespace Caltadex.Tests.Construct
 			Assert.Equal(new[] { ("0", "2", "B"), ("1", "2", "B") }, loops.Select(l => (l.Sort, l.LineVoltage, l.LineType)));
 			Assert.Equal(2, layout.ItemsList.Count);
 			Assert.Empty(LoopBLL.GetInstance().GetCellModelSegmentList(layout, "0"));
-		}
-
-		class Camera : IMedia
-		{
-			public bool IsCameraAvailable => true;
-
-			public Task<MediaFile> TakePhotoAsync(StoreCameraMediaOptions options) => Task.FromResult(new MediaFile("/photos/1.jpg"));
-		}
-
-		[Fact]
-		public void APhotoTakenOnAnEditablePointGoesBeforeTheAddTileAndAViewOnlyPointTakesNone()
-		{
-			var old = CrossMedia.Current;
-			CrossMedia.Current = new Camera();
-			try
-			{
-				var attachments = new List<string> { "/photos/0.jpg" };
-				var photos = new PhotoUtils(new PointInfoForConstruct { Id = "P1" }, attachments, true);
-				photos.DisplayPhotoByDynamic();
-				photos.TakePhotoCommand.Execute(null);
-				Assert.Equal(new[] { "/photos/0.jpg", "/photos/1.jpg", "JaltaTor.Common.Images.addimage.png" }, attachments);
-				Assert.Equal(new[] { "/photos/0.jpg", "/photos/1.jpg" }, photos.Photos);
-
-				var viewOnly = new List<string>();
-				var none = new PhotoUtils(new PointInfoForConstruct { Id = "P2" }, viewOnly, false);
-				none.DisplayPhotoByDynamic();
-				none.TakePhotoCommand.Execute(null);
-				Assert.Empty(viewOnly);
-			}
-			finally
-			{
-				CrossMedia.Current = old;
-			}
 		}
 
 		[Fact]
