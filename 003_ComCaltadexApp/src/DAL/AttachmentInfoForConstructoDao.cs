@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Com.Caltadex.App.Models;
 
 namespace Com.Caltadex.App.DAL
@@ -8,6 +9,11 @@ namespace Com.Caltadex.App.DAL
     public class AttachmentInfoForConstructoDao : BaseDao<AttachmentInfoForConstructoDao, AttachmentInfoForConstruct>
     {
         public static new AttachmentInfoForConstructoDao Instance => GetInstance();
+
+        public List<AttachmentInfoForConstruct> GetListByAttachId(string attachId)
+        {
+            return GetByColumnValue("AttachId", attachId);
+        }
 
         public int DeleteAllByPointId(string pointId)
         {

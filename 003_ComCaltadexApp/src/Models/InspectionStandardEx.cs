@@ -38,6 +38,11 @@ namespace Com.Caltadex.App.Models
 
         public List<AttachmentInfo> Attachments { get; set; } = new List<AttachmentInfo>();
 
+        /// <summary>
+        /// The item as rectified (整改): its rectified measured values and photos.
+        /// </summary>
+        public InspectionStandardEx ZGExs { get; set; }
+
         public InspectionStandardInfo GetInfo()
         {
             return new InspectionStandardInfo

@@ -11,5 +11,10 @@ namespace Com.Caltadex.App.UIControlViews
         public string FilePath { get; set; }
 
         public Action<string, bool> DelegateCallBackFromNetwork { get; set; }
+
+        /// <summary>
+        /// The record that the photo belongs to.
+        /// </summary>
+        public string MainId { get; set; }
     }
 }

@@ -307,6 +307,11 @@ namespace Com.Caltadex.ConstructApp.BLL
             Dao.DeleteByColumnValues("RouteId", routeIds);
         }
 
+        public void DelectAttachmentByPointIds(List<string> pointIds)
+        {
+            Dao.DeleteByColumnValues("PointId", pointIds);
+        }
+
         public void DelectAttachmentByPointIdAndType(string pointId, string type)
         {
             Dao.DeleteByIds(GetAttachmentsByPointId(pointId).Where(a => a.AttachType == type).Select(a => a.Id).ToList());

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Com.Caltadex.App.Extensions;
 using Com.Caltadex.App.Models;
 
 namespace Com.Caltadex.ConstructApp.BLL

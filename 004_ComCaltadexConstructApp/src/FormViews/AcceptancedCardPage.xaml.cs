@@ -2,7 +2,6 @@ using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.UIControlViews;
 using Com.Caltadex.App.ViewModels;
-using Com.Caltadex.App.Views;
 using Com.Caltadex.ConstructApp.ViewModels;
 using System;
 using System.Collections.Generic;

@@ -16,5 +16,20 @@ namespace Com.Caltadex.ConstructApp.FormViews
         {
             Pop();
         }
+
+        private void SuppliesAcceptanceClicked(object sender, System.EventArgs e)
+        {
+            Push(BeanFactory.Instance().GetBean<SuppliesAcceptanceListPage>(typeof(SuppliesAcceptanceListPage)));
+        }
+
+        private void ArrivalAcceptanceClicked(object sender, System.EventArgs e)
+        {
+            Push(BeanFactory.Instance().GetBean<ArrivalAcceptanceWorkOrderListPage>(typeof(ArrivalAcceptanceWorkOrderListPage)));
+        }
+
+        private void MaterialRectificationClicked(object sender, System.EventArgs e)
+        {
+            Push(BeanFactory.Instance().GetBean<MaterialRectificationListPage>(typeof(MaterialRectificationListPage)));
+        }
     }
 }

@@ -1,14 +1,12 @@
 using System;
 using Xamarin.Forms;
-using Com.Caltadex.Map;
 using Com.Caltadex.App.Utils;
-using Com.Caltadex.ConstructApp.FormModels;
 using System.Threading.Tasks;
 using Xamarin.Forms.Xaml;
 using Com.Caltadex.App.ViewModels;
 using Com.Caltadex.App.UIControlViews;
 using Com.Caltadex.ConstructApp.ViewModels;
-using Com.Caltadex.App.UIControlView;
+using EventSource = Com.Caltadex.App.ViewModels.EventSource;
 using Com.Caltadex.App.FormViews;
 using static Com.Caltadex.App.UIControlViews.CustomDateView;
 

@@ -1,0 +1,203 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using Com.Caltadex.App.CommonUtils;
+using Com.Caltadex.App.Models;
+using Com.Caltadex.App.Utils;
+using Com.Caltadex.App.ViewModels;
+using Com.Caltadex.ConstructApp.BLL;
+using Com.Caltadex.ConstructApp.FormViews;
+using Com.Caltadex.ConstructApp.HttpClients;
+using Newtonsoft.Json.Linq;
+using Xamarin.Forms;
+
+namespace Com.Caltadex.ConstructApp.ViewModels
+{
+    /// <summary>
+    /// 物资整改: the materials to rectify (MATERIA_RECTIFICATION), ten a page, searched by FilterText. A material
+    /// opens its standard cards (RectificationStandardCardPage), its details (MATERIA_RECTIFICATION_CHECK) kept on
+    /// the device the first time; once rectified there (整改中) it is submitted (SUBMIT_RECTIFICATION_DETAILS)
+    /// with its notes, rectified values and record, and is rectified to the end (整改完毕).
+    /// </summary>
+    public class MaterialRectificationListViewModel : BaseProjectViewModel
+    {
+        private readonly IMaterialRectificationProjectBLL materialRectificationBLL = MaterialRectificationProjectBLL.GetInstance();
+        private readonly IRectificationCardInfoBLL rectificationCardInfoBLL = RectificationCardInfoBLL.GetInstance();
+        private readonly IRectificationDetailInfoBLL rectificationDetailInfoBLL = RectificationDetailInfoBLL.GetInstance();
+        private readonly IRectificationMeasureInfoBLL rectificationMeasureInfoBLL = RectificationMeasureInfoBLL.GetInstance();
+        private readonly IRectificationNoteInfoBLL rectificationNoteInfoBLL = RectificationNoteInfoBLL.GetInstance();
+        private readonly IRectificationRecordInfoBLL rectificationRecordInfoBLL = RectificationRecordInfoBLL.GetInstance();
+
+        private int pageIndex = 1;
+        private bool hasMore;
+
+        public ObservableCollection<MaterialRectificationProjectEx> Details { get; } = new ObservableCollection<MaterialRectificationProjectEx>();
+
+        public bool HasMore
+        {
+            get { return hasMore; }
+            set { hasMore = value; OnPropertyChanged("HasMore"); }
+        }
+
+        public SafeCommand FinishCommand => new SafeCommand(FinishHandle, true);
+
+        public SafeCommand SearchCommand => new SafeCommand(para => { pageIndex = 1; RequestData(); });
+
+        public SafeCommand MoreCommand => new SafeCommand(para => { pageIndex++; RequestData(); }, true);
+
+        public void RequestData()
+        {
+            var request = new GetMaterialRectificationInfoRequest
+            {
+                Token = SharedPreferencesProxy.GetInstance().GetFunc("Token"),
+                UserDeviceInfo = GetUserDeviceInfo(),
+                PageIndex = pageIndex.ToString(),
+                SearchKey = FilterText
+            };
+            int asked = pageIndex;
+            MaterialRectificationHttp.GetInStance().GetMaterialRectificationList(request, (JObject responseData, Exception ex) =>
+            {
+                if (ex != null)
+                {
+                    AlertUtils.DisplayAlert(new DisplayToastOptionModel(GetFriendlyTips(ex), false));
+                    return;
+                }
+                var rows = responseData["data"].ToObject<MaterialRectificationProjectEx[]>();
+                Device.BeginInvokeOnMainThread(() =>
+                {
+                    if (asked == 1)
+                    {
+                        Details.Clear();
+                    }
+                    foreach (var row in rows)
+                    {
+                        row.StateExValue = row.State;
+                        Details.Add(row);
+                    }
+                    HasMore = rows.Length == 10;
+                });
+            });
+        }
+
+        private MaterialRectificationProjectEx Local(string mainId)
+        {
+            return materialRectificationBLL.GetMaterialRectificationList().FirstOrDefault(x => x.MainId == mainId);
+        }
+
+        public SafeCommand OpenCommand => new SafeCommand(para =>
+        {
+            var row = (MaterialRectificationProjectEx)para;
+            if (Local(row.MainId) != null)
+            {
+                Open(row);
+                return;
+            }
+            var request = new HandleMaterialRectificationInfoRequest
+            {
+                Token = SharedPreferencesProxy.GetInstance().GetFunc("Token"),
+                UserDeviceInfo = GetUserDeviceInfo(),
+                ID = row.MainId
+            };
+            MaterialRectificationHttp.GetInStance().GetCheckMaterialDetails(request, (JObject responseData, Exception ex) =>
+            {
+                if (ex != null)
+                {
+                    AlertUtils.DisplayAlert(new DisplayToastOptionModel(GetFriendlyTips(ex), false));
+                    return;
+                }
+                Save(responseData["data"]);
+                Device.BeginInvokeOnMainThread(() => Open(row));
+            });
+        }, true);
+
+        private void Open(MaterialRectificationProjectEx row)
+        {
+            var local = Local(row.MainId);
+            local.StateExValue = row.StateExValue;
+            RectificationStandardCardPage page = BeanFactory.Instance().GetBean<RectificationStandardCardPage>(typeof(RectificationStandardCardPage));
+            page.materialRectificationProject = local;
+            Push(page);
+        }
+
+        /// <summary>
+        /// Keeps a rectification's details on the device: the material, its cards, their check items with the
+        /// accepted (and any rectified) values and notes, and its record.
+        /// </summary>
+        private void Save(JToken data)
+        {
+            var project = data.ToObject<MaterialRectificationProjectEx>();
+            var cards = new List<RectificationCardInfo>();
+            var details = new List<RectificationDetailInfo>();
+            var measureds = new List<RectificationMeasuredInfo>();
+            var notes = new List<RectificationNoteInfo>();
+            foreach (var card in data["cards"])
+            {
+                var cardInfo = card.ToObject<RectificationCardInfo>();
+                cardInfo.MaterialId = project.MainId;
+                cards.Add(cardInfo);
+                foreach (var detail in card["details"])
+                {
+                    var detailInfo = detail.ToObject<RectificationDetailInfo>();
+                    detailInfo.BzkId = cardInfo.Id;
+                    details.Add(detailInfo);
+                    if (!string.IsNullOrEmpty((string)detail["note"]))
+                    {
+                        notes.Add(new RectificationNoteInfo { Id = detailInfo.Id, MainId = detailInfo.Id, WzysId = project.MainId, note = (string)detail["note"] });
+                    }
+                    foreach (var measured in detail["measured"])
+                    {
+                        var measuredInfo = measured.ToObject<RectificationMeasuredInfo>();
+                        measuredInfo.MainId = detailInfo.Id;
+                        measuredInfo.WzysId = project.MainId;
+                        measureds.Add(measuredInfo);
+                    }
+                }
+            }
+            materialRectificationBLL.SaveMaterialRectificationDatas(new List<MaterialRectificationProjectEx> { project });
+            rectificationCardInfoBLL.SaveRectificationCardInfos(cards);
+            rectificationDetailInfoBLL.SaveRectificationDetailInfos(details);
+            rectificationMeasureInfoBLL.SaveRectificationMeasureInfos(measureds);
+            rectificationNoteInfoBLL.SaveRectificationNoteInfos(notes);
+            if (data["record"] is JObject record)
+            {
+                rectificationRecordInfoBLL.SaveRectificationRecordInfo(record.ToObject<RectificationRecordInfo>());
+            }
+        }
+
+        /// <summary>
+        /// Sends what was rectified on the device; a material not rectified there yet is not sent.
+        /// </summary>
+        public SafeCommand SubmitCommand => new SafeCommand(para =>
+        {
+            var local = Local(((MaterialRectificationProjectEx)para).MainId);
+            if (local == null || local.State == "待整改")
+            {
+                AlertUtils.DisplayAlert(new DisplayToastOptionModel("请先填写整改内容", false));
+                return;
+            }
+            var cardIds = rectificationCardInfoBLL.GetRectificationCardInfoListByMaterialId(local.MainId).Select(x => x.Id).ToList();
+            var detailIds = rectificationDetailInfoBLL.GetRectificationDetailInfosBybzkIds(cardIds).Select(x => x.Id).ToList();
+            var request = new SubmitMaterialRectificationInfoRequest
+            {
+                Token = SharedPreferencesProxy.GetInstance().GetFunc("Token"),
+                UserDeviceInfo = GetUserDeviceInfo(),
+                ID = local.MainId,
+                Notes = rectificationNoteInfoBLL.GetInfosByWzysId(local.MainId),
+                MeasuredInfos = rectificationMeasureInfoBLL.GetInfosByMainIds(detailIds).Where(x => x.Type == "整改").ToList(),
+                Record = rectificationRecordInfoBLL.GetRectificationRecordInfos(local.MaterialId)
+            };
+            MaterialRectificationHttp.GetInStance().SubmitCheckMaterialDetails(request, (JObject responseData, Exception ex) =>
+            {
+                if (ex != null)
+                {
+                    AlertUtils.DisplayAlert(new DisplayToastOptionModel(GetFriendlyTips(ex), false));
+                    return;
+                }
+                materialRectificationBLL.UpdateStateById("整改完毕", local.MainId);
+                AlertUtils.DisplayAlert(new DisplayToastOptionModel("提交成功", false));
+                Device.BeginInvokeOnMainThread(() => SearchCommand.Execute(null));
+            });
+        }, true);
+    }
+}
