@@ -48,6 +48,7 @@ namespace Caltadex.Server
             CityCountyApi.Map(app);
             AttachApi.Map(app, store);
             FaceApi.Map(app);
+            AcceptanceApi.Map(app);
             return app;
         }
 
