@@ -20,6 +20,8 @@ namespace Caltadex.Server
                 seed.Remove(entry.Key);
                 store.Data[entry.Key] = entry.Value;
             }
+            // The builder who edits construction control and completion acceptance (menus 3 and 4).
+            store.Seed("cmap.json");
             ServerApp.Post(app, "construct/ALL_LIST", true, AllList);
             ServerApp.Post(app, "construct/SURVEY_DATA", true, SurveyData);
         }

@@ -45,7 +45,7 @@ namespace Caltadex.Server
                 }).ToArray());
                 survey["segments"] = new JsonArray(Items(item, "Segments").Select(s => (JsonNode)new JsonObject
                 {
-                    ["segmentid"] = Text(s, "Segmentid"), ["type"] = Text(s, "Type"), ["object"] = Cells(Field(s, "Object"))
+                    ["segmentid"] = Text(s, "Segmentid"), ["type"] = Text(s, "Type"), ["object"] = Cells(Field(s, "Object") ?? Field(s, "CellModelInfoForSegments"))
                 }).ToArray());
                 survey["materialDetails"] = Field(item, "MaterialDetailModels")?.DeepClone() ?? new JsonArray();
                 string state = rows.Where(r => (string)r["key"] == "STATE").Select(r => (string)r["formValue"]).FirstOrDefault();

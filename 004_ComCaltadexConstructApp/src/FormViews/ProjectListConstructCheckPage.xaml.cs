@@ -345,8 +345,8 @@ namespace Com.Caltadex.ConstructApp.FormViews
         private void NavigationHandle(object sender, EventArgs e)
         {
             var temp = sender as Label;
-            // The label's ClassId and its text are passed together to open the map view.
-            this.viewModel.PushMapSurveyView(temp.ClassId, temp.Text);
+            // The label's ClassId is the zone's project: the map shows the project's zones under its name.
+            this.viewModel.PushMapSurveyView(temp.ClassId, ((ZoneInfoDetailExtForConstruct)temp.BindingContext).UpperProjectName);
         }
     }
 }

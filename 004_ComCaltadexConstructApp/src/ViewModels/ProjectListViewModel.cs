@@ -87,24 +87,41 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             IsGetSource = false;
         }
 
+        public SafeCommand ShowProjMenuCommand => new SafeCommand(param => IsShowProjMenuView = true);
+
+        public SafeCommand GetDataListCommand => new SafeCommand(GetDataListHandle);
+
+        public SafeCommand SubProjectListCommand => new SafeCommand(SubProjectListHandle);
+
         /// <summary>
-        /// Opens the download of this list's projects from the server.
+        /// Opens the download of this list's projects from the server: the construction download (SG0, with its
+        /// survey, construction and quality tabs) for construction control, the quality download (FUZHU) for acceptance.
         /// </summary>
         public void GetDataListHandle(object param)
         {
             var page = BeanFactory.Instance().GetBean<GetProjectListPage>(typeof(GetProjectListPage));
+            page.projectType = projectType == ProjectTypeEnum.JGYS ? ProjectTypeEnum.FUZHU : ProjectTypeEnum.SG0;
+            Push(page);
+        }
+
+        /// <summary>
+        /// Opens the submit list of this list's project type.
+        /// </summary>
+        public void SubProjectListHandle(object param)
+        {
+            var page = BeanFactory.Instance().GetBean<SubProjectListPage>(typeof(SubProjectListPage));
             page.projectType = projectType;
             Push(page);
         }
 
         /// <summary>
-        /// Opens the survey map of the zone (its id and name).
+        /// Opens the survey map of the project (its id and name), which shows the project's zones.
         /// </summary>
-        public void PushMapSurveyView(string zoneId, string zoneName)
+        public void PushMapSurveyView(string projectId, string projectName)
         {
             var page = BeanFactory.Instance().GetBean<BaiduMapSurveyPage>(typeof(BaiduMapSurveyPage));
-            page.ProjectId = zoneId;
-            page.TitleName = zoneName;
+            page.ProjectId = projectId;
+            page.TitleName = projectName;
             Push(page);
         }
 
