@@ -1,0 +1,164 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using Caltadex.Tests.Account;
+using Com.Caltadex.App.Constant;
+using Com.Caltadex.App.DAL;
+using Com.Caltadex.App.FormViews;
+using Com.Caltadex.App.Models;
+using Com.Caltadex.App.UIControlViews;
+using Com.Caltadex.App.ViewModels;
+using Com.Caltadex.ConstructApp.BLL;
+using Com.Caltadex.ConstructApp.FormViews;
+using Com.Caltadex.ConstructApp.ViewModels;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.Extensions.DependencyInjection;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
+using Xunit;
+using static Caltadex.Tests.App.StartTests;
+using BaiduMapPage = Com.Caltadex.ConstructApp.FormViews.BaiduMapPage;
+using GetProjectListPage = Com.Caltadex.ConstructApp.FormViews.GetProjectListPage;
+using ProjectListViewModel = Com.Caltadex.ConstructApp.ViewModels.ProjectListViewModel;
+using ZoneDetailsPage = Com.Caltadex.ConstructApp.FormViews.ZoneDetailsPage;
+
+namespace Caltadex.Tests.Construct
+{
+	/// <summary>施工管控 from the program's start: the lists' download, the zones' maps and details and the upload, against the backend stand-in on a free loopback port.</summary>
+	[Collection("App start")]
+	public class ControlTests : IDisposable
+	{
+		readonly App.StartTests device = new App.StartTests();
+		readonly WebApplication server;
+
+		public ControlTests()
+		{
+			int port = FreePort();
+			server = Caltadex.Server.ServerApp.Start("http://127.0.0.1:" + port);
+			device.preferences.SetFunc(port.ToString(), "HostPort");
+			MessagingCenter.Subscribe<Page, AlertArguments>(this, "Xamarin.SendAlert", (sender, alert) => alert.SetResult(true));
+		}
+
+		public void Dispose()
+		{
+			Forget();
+			MessagingCenter.Unsubscribe<Page, AlertArguments>(this, "Xamarin.SendAlert");
+			server.StopAsync().Wait();
+		}
+
+		/// <summary>Takes the sample project's zones off the device with their surveys, points and loops: the device's database lives through the test run.</summary>
+		static void Forget() => SurveyBLL.GetInstance().DeleteZoneInfoAndSurveyInfo(new[] { "CZ1", "CZ2" }.ToDictionary(id => id, id => SurveyInfoDao.Instance().GetSingleSurveyInfoByZoneId(id)?.Id));
+
+		static IEnumerable<Element> All(Element root) => new[] { root }.Concat(root.LogicalChildren.SelectMany(All));
+
+		static void Tap(Element root, string button) => OnMain(() => { ((IButtonController)All(root).OfType<Button>().First(b => b.Text == button)).SendClicked(); return 0; });
+
+		/// <summary>Logs the user in, with none of the sample zones on the device, and taps the home tab's 施工管控.</summary>
+		static void Enter(string user, string password)
+		{
+			AccountTests.Login(StartAndEnter(), password, user);
+			WaitForPage<HomeTablePage>();
+			Forget();
+			var home = BeanFactory.Instance().GetBean<HomePage>(typeof(HomePage));
+			OnMain(() => { ((GridLayout)home.FindByName("gridLayout")).ItemsSource.Single(m => m.Name == "施工管控").BtnCommand.Execute(null); return 0; });
+		}
+
+		/// <summary>On the download page that a list's 获取 opened: the 施工获取 tab, the sample project checked, 获取; back on the list when it is stored.</summary>
+		static void Download<T>(Func<ProjectListViewModel> listViewModel) where T : Page
+		{
+			var page = WaitForPage<GetProjectListPage>();
+			var viewModel = OnMain(() => (GetProjectViewModel)page.Content.BindingContext);
+			Tap(page, "施工获取");
+			AccountTests.WaitFor(() => viewModel.projectInfoList.Any(p => p.UpperProjectName == "示例10kV配网新建工程"));
+			Thread.Sleep(500);
+			OnMain(() => { viewModel.ChildrenHeader_Toggled(viewModel.projectInfoList.Single(p => p.UpperProjectName == "示例10kV配网新建工程").UpperProjectId, "GroupClick"); return 0; });
+			Tap(page, "获取");
+			WaitForPage<T>();
+			AccountTests.WaitFor(() => listViewModel().projectInfoList.Count == 1);
+		}
+
+		/// <summary>The builder's editing list (menus 3 and 4 his to edit), its project menu open.</summary>
+		static ProjectListConstructPage OpenEditingList()
+		{
+			Enter("shigong", "Caltadex#2031");
+			var list = WaitForPage<ProjectListConstructPage>();
+			Tap(list, "···");
+			Assert.True(OnMain(() => list.viewModel.IsShowProjMenuView));
+			return list;
+		}
+
+		static int Loops(BaiduMapPage map) => map.MapView.Polylines.Count(l => l.BindingContext is LoopDetailForConstruct);
+
+		[Fact]
+		public void ACheckListZonesNameShowsItsProjectsZonesOnTheSurveyMapAndAZonesViewOpensItsConstructionMap()
+		{
+			Enter(AccountTests.User, AccountTests.Password);
+			var list = WaitForPage<ProjectListConstructCheckPage>();
+			Tap(list, "获取");
+			Download<ProjectListConstructCheckPage>(() => list.viewModel);
+			OnMain(() =>
+			{
+				var cell = (ViewCell)list.projectListView.ItemTemplate.CreateContent();
+				cell.BindingContext = list.viewModel.projectInfoList[0][1];
+				var name = All(cell.View).OfType<Label>().Single(l => l.Text == "示例线路二标段");
+				((TapGestureRecognizer)name.GestureRecognizers.Single()).SendTapped(name);
+				return 0;
+			});
+
+			var survey = WaitForPage<BaiduMapSurveyPage>();
+			AccountTests.WaitFor(() => survey.SurveyMapView.Pins.Count == 2);
+			var pins = OnMain(() => survey.SurveyMapView.Pins.ToList());
+			Assert.Equal(new[] { ("CZ1", 30.521, 114.301), ("CZ2", 30.5402, 114.3305) }, pins.Select(p => (((ProjectPointInfo)p.BindingContext).Id, p.Coordinate.Latitude, p.Coordinate.Longitude)));
+			Assert.Equal("示例10kV配网新建工程", survey.viewModel.pageModel.TitleName);
+			OnMain(() => { pins[1].SendClicked(); return 0; });
+			Tap(survey.FindByName<RelativeLayout>("ViewPinLayout"), "查看一处一表");
+
+			var map = WaitForPage<BaiduMapPage>();
+			AccountTests.WaitFor(() => map.MapView.Pins.Count(p => p.Info?.Id?.StartsWith("CZ2-R") == true) == 2 && Loops(map) == 1);
+			Assert.Equal("示例线路二标段", map.baiduMapViewModel.ProjectName);
+		}
+
+		[Fact]
+		public void TheEditingListsMenuDownloadsAZoneWhoseDetailsOpenItsConstructionMap()
+		{
+			var list = OpenEditingList();
+			Tap(list, "获取");
+			Download<ProjectListConstructPage>(() => list.viewModel);
+			var project = OnMain(() => list.viewModel.projectInfoList[0]);
+			OnMain(() => { list.DataItemTapped(list.projectListView, new ItemTappedEventArgs(project, project[0], 0)); return 0; });
+
+			var detail = WaitForPage<ZoneDetailsPage>();
+			var shown = OnMain(() => All(detail).OfType<Label>().Select(l => l.Text).ToList());
+			Assert.Equal(new[] { "示例线路一标段", "所属项目：示例10kV配网新建工程", "批次：第一批", "年份：2026", "电压等级：10kV" }, shown.Where(text => !text.StartsWith("状态")));
+			Tap(detail, "施工地图");
+
+			var map = WaitForPage<BaiduMapPage>();
+			AccountTests.WaitFor(() => map.MapView.Pins.Count(p => p.Info?.Id?.StartsWith("CZ1-R") == true) == 3 && Loops(map) == 2);
+			OnMain(() => { map.baiduMapViewModel.FinishCommand.Execute(null); return 0; });
+			Assert.Same(detail, WaitForPage<ZoneDetailsPage>());
+		}
+
+		[Fact]
+		public void TheEditingListsMenuUploadsTheFinishedZonesSurveyAndTheServerKeepsItsPointsAndLoops()
+		{
+			var list = OpenEditingList();
+			Tap(list, "获取");
+			Download<ProjectListConstructPage>(() => list.viewModel);
+			ProjectBLL.GetInstance().UpdateServeyState("CS1", SurveyStateEnum.FINISHED.ToString());
+			Tap(list, "···");
+			Tap(list, "上传");
+
+			var submit = WaitForPage<SubProjectListPage>();
+			Assert.Equal(new[] { "示例线路一标段" }, OnMain(() => ((SubProjectViewModel)submit.Content.BindingContext).ProjectInfoList.SelectMany(p => p).Select(z => z.ProjectName)));
+			Tap(submit, "提交");
+			WaitForPage<ProjectListConstructPage>();
+
+			var store = server.Services.GetRequiredService<Caltadex.Server.Store>();
+			var survey = store.List("constructProjects").SelectMany(p => p["zones"].AsArray()).Single(z => (string)z["id"] == "CZ1")["survey"];
+			Assert.Equal(("FINISHED", "1"), ((string)survey["state"], (string)survey["submitType"]));
+			Assert.Equal(new[] { "CZ1-R1", "CZ1-R2", "CZ1-R3" }, survey["points"].AsArray().Select(p => (string)p["pointid"]).OrderBy(id => id));
+			Assert.Equal(new[] { "CZ1-R2", "CZ1-R3" }, survey["segments"].AsArray().Select(s => (string)s["object"].AsArray().Single(r => (string)r["key"] == "END_ID")["formValue"]).OrderBy(id => id));
+		}
+	}
+}
