@@ -1,11 +1,13 @@
 namespace Com.Caltadex.App.Models
 {
     /// <summary>
-    /// Body of the request to delete a project's PMS files (nothing sets more than the user's token).
+    /// Deletes a file (FileId) of a PMS project.
     /// </summary>
     public class DelPMSProjectFileRequest
     {
         public string Token { get; set; }
         public UserDeviceInfo UserDeviceInfo { get; set; }
+        public string ProjectId { get; set; }
+        public string FileId { get; set; }
     }
 }

@@ -5,5 +5,8 @@ namespace Com.Caltadex.App.Models
     /// </summary>
     public class GetPMSProjectDetailListRequestModel
     {
+        public string Token { get; set; }
+        public UserDeviceInfo UserDeviceInfo { get; set; }
+        public string ProjectId { get; set; }
     }
 }

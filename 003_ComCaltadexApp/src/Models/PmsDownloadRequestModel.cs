@@ -1,11 +1,12 @@
 namespace Com.Caltadex.App.Models
 {
     /// <summary>
-    /// Body of a PMS file download (nothing sets more than the user's token).
+    /// Downloads a file (FileId) of a PMS project.
     /// </summary>
     public class PmsDownloadRequestModel
     {
         public string Token { get; set; }
         public UserDeviceInfo UserDeviceInfo { get; set; }
+        public string FileId { get; set; }
     }
 }

@@ -1,11 +1,15 @@
 namespace Com.Caltadex.App.Models
 {
     /// <summary>
-    /// Body of the request for a project's PMS files (nothing sets more than the user's token).
+    /// Uploads a file (FileName, its bytes) of a file type (FileTypeId) to a PMS project.
     /// </summary>
     public class PostProjectFileRequest
     {
         public string Token { get; set; }
         public UserDeviceInfo UserDeviceInfo { get; set; }
+        public string ProjectId { get; set; }
+        public string FileTypeId { get; set; }
+        public string FileName { get; set; }
+        public byte[] FileSource { get; set; }
     }
 }

@@ -294,11 +294,10 @@ namespace Com.Caltadex.App.ViewModels
             Push(archivesQRPage, true);
         }
 
-        /// <summary>
-        /// Kept as a bindable no-op. Callers get no navigation.
-        /// </summary>
         public void PushSetHttp()
         {
+            var page = BeanFactory.Instance().GetBean<SetHttpAddressPage>(typeof(SetHttpAddressPage));
+            Push(page, true);
         }
     }
 }

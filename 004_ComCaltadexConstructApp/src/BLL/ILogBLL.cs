@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.Models;
-using Com.Caltadex.App.Extensions;
 
 namespace Com.Caltadex.ConstructApp.BLL
 {

@@ -1,8 +1,6 @@
 using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.Models;
-using Com.Caltadex.App.UIControlViews.FilterProjectControl;
 using Com.Caltadex.App.ViewModels;
-using Com.Caltadex.ConstructApp.ModelServices;
 using Com.Caltadex.ConstructApp.ViewModels;
 using MR.Gestures;
 using System;
@@ -17,7 +15,7 @@ namespace Com.Caltadex.ConstructApp.FormViews
 	public partial class PackProjectListPage : BaseContentPage
 	{
 		private bool isDisappearing = false;
-		public ListView projectListView;
+		public Xamarin.Forms.ListView projectListView;
         public PackProejctTypeEnum projectType;
 		public PackProjectListViewModel viewModel;
 

@@ -1,6 +1,5 @@
 using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.Models;
-using Com.Caltadex.App.UIControlViews.FilterProjectControl;
 using Com.Caltadex.App.ViewModels;
 using Com.Caltadex.ConstructApp.ViewModels;
 using MR.Gestures;

@@ -1,5 +1,3 @@
-using Caltadex.ConstructApp.Log.InfoAcquisition.Models;
-using Com.Caltadex.App.AppInterface;
 using Com.Caltadex.App.CommonUtils;
 using Com.Caltadex.App.CrossModal;
 using Com.Caltadex.App.FormViews;
@@ -124,7 +122,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             // Only one list request runs at a time; a filter, search or paging call made while one
             // is in flight is dropped, not queued.
             if (IsCompletionRequest || pageIndex < 1) return;
-            CrossModalViewFactory.Current.PushCustomModal("加载中...", modalWidth: 160, modalHeight: 100);
+            CrossModalViewFactory.Current.PushCustomModal("加载中...", 160, 100);
             // Set before the request is sent, so a second trigger arriving before the callback
             // sees the flag and returns.
             IsCompletionRequest = true;//请求未完成，暂未设置false，避免重复动作

@@ -12,14 +12,12 @@ using Com.Caltadex.App.ViewModels;
 using Com.Caltadex.ConstructApp.BLL;
 using Com.Caltadex.ConstructApp.FormViews;
 using Com.Caltadex.ConstructApp.HttpClients;
-using Com.Caltadex.ConstructApp.Models.KeySaftyModels;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.IO;
 using Plugin.Connectivity;
-using ZXing.Mobile;
 
 namespace Com.Caltadex.ConstructApp.ViewModels
 {
@@ -185,7 +183,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                                 PointType = "防患管理",
                                 AttachType = image["attachType"].ToString(),
                                 Status = AttachmentStateEnum.ScanNotChange,
-                                Notes = data["id"]?.ToString(),
+                                Note = data["id"]?.ToString(),
                             };
                             attachmentData.Add(attachInfo);
                         }
@@ -570,7 +568,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                     attachCount++;
                     continue;
                 }
-                AttachmentHttp.GetInStance().AttachmentUpload(request,
+                HttpClients.AttachmentHttp.GetInStance().AttachmentUpload(request,
                                 UploadAttachHandle);
             }
         }
