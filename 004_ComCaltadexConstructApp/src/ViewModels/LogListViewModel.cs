@@ -521,8 +521,8 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             foreach (var id in uploadLogIds)
             {
                 // GetAttachmentsByMainId returning null makes FindAll's ?. yield null, and
-                // AddRange(null) throws. Only attachments still in the UnHandle state are resent.
-                attachInfos.AddRange(AttachmentBLL.GetInstance().GetAttachmentsByMainId(id)?.FindAll(x => x.Status == AttachmentStateEnum.UnHandle));
+                // AddRange(null) throws. Only attachments still waiting for their upload (待上传) are resent.
+                attachInfos.AddRange(AttachmentBLL.GetInstance().GetAttachmentsByMainId(id)?.FindAll(x => x.Status == AttachmentStateEnum.待上传));
 
             }
             // With no pending attachments the upload is complete, so the page closes immediately.
@@ -584,7 +584,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             }
             else
             {
-                attachmentBLL.UpdateAttachmentState(id, AttachmentStateEnum.No_Change);
+                attachmentBLL.UpdateAttachmentState(id, AttachmentStateEnum.上传成功);
                 attachUploadSuccess++;
             }
             // Shows the successful uploads against the total, so the displayed count never reaches

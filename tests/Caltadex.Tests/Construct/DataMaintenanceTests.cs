@@ -1,0 +1,262 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text.Json.Nodes;
+using System.Threading;
+using Caltadex.Server;
+using Com.Caltadex.App.DAL;
+using Com.Caltadex.App.FormViews;
+using Com.Caltadex.App.Models;
+using Com.Caltadex.App.UIControlViews;
+using Com.Caltadex.App.Utils;
+using Com.Caltadex.App.ViewModels;
+using Com.Caltadex.ConstructApp.BLL;
+using Com.Caltadex.ConstructApp.FormViews;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.Extensions.DependencyInjection;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
+using Xunit;
+using static Caltadex.Tests.Account.AccountTests;
+using static Caltadex.Tests.App.StartTests;
+
+namespace Caltadex.Tests.Construct
+{
+	/// <summary>资料维护 (the supervision logs and the PMS pack projects' files), after zhaoliu (city unit U1) logs in, against the backend stand-in.</summary>
+	[Collection("App start")]
+	public class DataMaintenanceTests : IDisposable
+	{
+		/// <summary>The test device, which also keeps the files the app saves as attachments.</summary>
+		public class FileDevice : App.StartTests.Device
+		{
+			protected override object Invoke(MethodInfo method, object[] args)
+			{
+				if (method.Name != "SaveAttachment")
+					return base.Invoke(method, args);
+				string path = Path.Combine(Directory.CreateDirectory(Path.Combine(Root, "attach", (string)args[2])).FullName, (string)args[1]);
+				File.WriteAllBytes(path, (byte[])args[0]);
+				return path;
+			}
+		}
+
+		readonly App.StartTests device = new App.StartTests();
+		readonly WebApplication server;
+		readonly List<string> alerts = new List<string>();
+		readonly string today = DateTime.Now.ToString("yyyy-MM-dd");
+
+		public DataMaintenanceTests()
+		{
+			DependencyService.RegisterSingleton(DispatchProxy.Create<IDeviceEnvironment, FileDevice>());
+			int port = FreePort();
+			server = ServerApp.Start("http://127.0.0.1:" + port);
+			device.preferences.SetFunc(port.ToString(), "HostPort");
+			// Each question is answered yes; its text is kept.
+			MessagingCenter.Subscribe<Page, AlertArguments>(this, "Xamarin.SendAlert", (page, alert) => { lock (alerts) alerts.Add(alert.Message); alert.SetResult(true); });
+			Login(StartAndEnter(), "Caltadex#2028", "zhaoliu");
+			WaitForPage<HomeTablePage>();
+			// The device keeps no projects or logs of an earlier test.
+			ProjectInLogInfoDao.Instance().DeleteByIds(ProjectInLogInfoDao.Instance().Select(p => p.Id).ToList());
+			LogInfoDao.Instance().DeleteByIds(LogInfoDao.Instance().Select(l => l.Id).ToList());
+		}
+
+		public void Dispose()
+		{
+			MessagingCenter.Unsubscribe<Page, AlertArguments>(this, "Xamarin.SendAlert");
+			server.StopAsync().Wait();
+		}
+
+		JsonArray Kept(string list) => server.Services.GetRequiredService<Store>().List(list);
+
+		static bool Toasted(string text)
+		{
+			lock (App.StartTests.Device.Toasts) return App.StartTests.Device.Toasts.Contains(text);
+		}
+
+		bool Alerted(string text)
+		{
+			lock (alerts) return alerts.Contains(text);
+		}
+
+		/// <summary>Taps 资料维护 on the home tab, then the entry of that name.</summary>
+		static void Open(string entry)
+		{
+			var home = BeanFactory.Instance().GetBean<HomePage>(typeof(HomePage));
+			OnMain(() => { ((GridLayout)home.FindByName("gridLayout")).ItemsSource.Single(m => m.Name == "资料维护").BtnCommand.Execute(null); return 0; });
+			var hub = WaitForPage<ProjectStatisticsPage>();
+			OnMain(() => { ((IButtonController)((StackLayout)hub.Content).Children.OfType<Button>().Single(b => b.Text == entry)).SendClicked(); return 0; });
+		}
+
+		static void Run(Action action) => OnMain(() => { action(); return 0; });
+
+		/// <summary>The new log's page of the project stored on the device, with the log's date, text and temperatures.</summary>
+		static LogDetailPage WriteLog(LogListPage logs, string date, string body, string max = null, string min = null)
+		{
+			var page = BeanFactory.Instance().GetBean<LogDetailPage>(typeof(LogDetailPage));
+			var shown = page.viewModel;
+			Thread.Sleep(500);
+			Run(() => logs.viewModel.WriteLogCommand.Execute(null));
+			WaitForPage<LogDetailPage>();
+			WaitFor(() => page.viewModel != null && page.viewModel != shown);
+			Run(() =>
+			{
+				var log = page.viewModel.detail;
+				(log.LogDate, log.LogBody, log.DayWeather, log.MaxTemperature, log.MinTemperature) = (date, body, "晴", max, min);
+			});
+			return page;
+		}
+
+		/// <summary>Taps the photo row's camera button, which adds the photo the camera sees.</summary>
+		static void TakePhoto(LogDetailPage page)
+		{
+			int count = page.viewModel.pageModel.PhotoList.Count;
+			Run(() => ((IButtonController)page.FindByName<PictureSelectView>("ScenePhoto").Children.OfType<Button>().Single()).SendClicked());
+			WaitFor(() => page.viewModel.pageModel.PhotoList.Count == count + 1);
+		}
+
+		[Fact]
+		public void AProjectIsFetchedAndItsLogWrittenWithAPhotoAndUploaded()
+		{
+			Open("监理日志");
+			var projects = WaitForPage<LogProjectListPage>();
+			Assert.Empty(projects.viewModel.pageModel.details);
+
+			Run(() => projects.viewModel.GetProjectCommand.Execute(null));
+			var fetch = WaitForPage<LogGetProjectListPage>();
+			WaitFor(() => fetch.viewModel?.pageModel.details.Count == 4);
+			Run(() => { fetch.viewModel.InitCheckedDatas("L1"); fetch.viewModel.ConfirmCommand.Execute(null); });
+
+			projects = WaitForPage<LogProjectListPage>();
+			WaitFor(() => projects.viewModel.pageModel.details.Select(p => $"{p.ProName} {p.JlName}").SequenceEqual(new[] { "示例10kV配网新建工程 示例监理公司" }));
+			Run(() => ((ListView)projects.FindByName("dataList")).NotifyRowTapped(0, null));
+			var logs = WaitForPage<LogListPage>();
+
+			var detail = WriteLog(logs, today, "立杆3基，拉线安装完成。", "20", "8");
+			TakePhoto(detail);
+			Run(() => detail.viewModel.UploadCommand.Execute(null));
+
+			// The log is kept with its photo's id, then the photo's file under that id.
+			WaitFor(() => Kept("attaches").Count == 1);
+			JsonNode kept = Kept("supervisorLogs").Single(l => (string)l["logDate"] == today);
+			Assert.Equal(("L1", "立杆3基，拉线安装完成。", "赵六"), ((string)kept["proId"], (string)kept["logBody"], (string)kept["created"]));
+			Assert.Equal((string)kept["imgIds"][0], (string)Kept("attaches")[0]["id"]);
+			Assert.Equal((string)kept["id"], (string)Kept("attaches")[0]["pointId"]);
+
+			logs = WaitForPage<LogListPage>();
+			WaitFor(() => logs.viewModel.logDetailList.Count == 1 && logs.viewModel.logDetailList[0].UploadState == "已上传");
+		}
+
+		[Fact]
+		public void TheLogFormRefusesAnEmptyTextNoPhotoALaterDateAndReversedTemperaturesAndTheServerASecondLogOfADay()
+		{
+			ProjectInLogBLL.GetInstance().SaveProjectDatas(new List<ProjectListDetail> { new ProjectListDetail { Id = "L1", ProName = "示例10kV配网新建工程", ProYear = "2", ProBatch = "3", ProMunicipalCompany = "U1", JlName = "示例监理公司", GetProTime = "2026-03-01 08:00:00" } });
+			Open("监理日志");
+			var projects = WaitForPage<LogProjectListPage>();
+
+			// A project on the device is not fetched again.
+			Run(() => projects.viewModel.GetProjectCommand.Execute(null));
+			var fetch = WaitForPage<LogGetProjectListPage>();
+			WaitFor(() => fetch.viewModel?.pageModel.details.Count == 4);
+			Run(() => { fetch.viewModel.InitCheckedDatas("L1"); fetch.viewModel.ConfirmCommand.Execute(null); });
+			WaitFor(() => Toasted("示例10kV配网新建工程项目已存在不可重复获取"));
+			Run(() => fetch.viewModel.FinishCommand.Execute(null));
+
+			projects = WaitForPage<LogProjectListPage>();
+			Run(() => ((ListView)projects.FindByName("dataList")).NotifyRowTapped(0, null));
+			var logs = WaitForPage<LogListPage>();
+			var detail = WriteLog(logs, today, "");
+			Action<string> refused = message =>
+			{
+				Run(() => detail.viewModel.SaveCommand.Execute(null));
+				WaitFor(() => Alerted(message));
+			};
+			refused("日志正文不能为空");
+			Run(() => detail.viewModel.detail.LogBody = "基础浇筑。");
+			refused("请先添加现场照片");
+			TakePhoto(detail);
+			Run(() => detail.viewModel.detail.LogDate = DateTime.Now.AddDays(1).ToString("yyyy-MM-dd"));
+			refused("日志日期只能选择当天或当天之前的日期");
+			Run(() => (detail.viewModel.detail.LogDate, detail.viewModel.detail.MaxTemperature, detail.viewModel.detail.MinTemperature) = ("2026-03-02", "10", "20"));
+			refused("最低气温不能高于最高气温");
+			Assert.Empty(LogInfoDao.Instance().QueryDatasByProId("L1"));
+
+			// The server holds a log of 2026-03-02 already: the upload is refused and the log stays on the device, not uploaded.
+			Run(() => { detail.viewModel.detail.MinTemperature = "5"; detail.viewModel.UploadCommand.Execute(null); });
+			WaitFor(() => Toasted("该日期已上传日志，不能重复上传"));
+			Assert.Equal("待上传", LogInfoDao.Instance().QueryDatasByProId("L1").Single().UploadState);
+			Assert.Equal(new[] { "SL1" }, Kept("supervisorLogs").Where(l => (string)l["logDate"] == "2026-03-02").Select(l => (string)l["id"]));
+
+			// A second log of that day is refused on the device.
+			Run(() => detail.viewModel.BackCommand.Execute(null));
+			logs = WaitForPage<LogListPage>();
+			detail = WriteLog(logs, "2026-03-02", "复测。");
+			TakePhoto(detail);
+			refused("本工程已存在此日期的日志数据");
+			Assert.Single(LogInfoDao.Instance().QueryDatasByProId("L1"));
+		}
+
+		[Fact]
+		public void TheQueriedProjectsUploadedLogsAreReadBackByMonthAndOpenReadOnly()
+		{
+			Open("监理日志");
+			var projects = WaitForPage<LogProjectListPage>();
+			Run(() => projects.viewModel.QueryLogCommand.Execute(null));
+			var query = WaitForPage<QueryLogListPage>();
+			WaitFor(() => query.viewModel?.pageModel.details.Count == 4);
+			Assert.Equal(new[] { "示例10kV配网新建工程 3", "示例县低压新建工程 0" }, query.viewModel.pageModel.details.Take(2).Select(p => $"{p.ProName} {p.UploadLogNum}"));
+
+			Run(() => ((ListView)query.FindByName("dataList")).NotifyRowTapped(0, null));
+			var logs = WaitForPage<LogListPage>();
+			WaitFor(() => logs.viewModel?.logDetailList.Count == 3);
+			Assert.Equal(new[] { "2026-03", "2026-02" }, OnMain(() => logs.viewModel.logInfoList.Select(g => g.Date).ToList()));
+
+			Thread.Sleep(500);
+			Run(() => logs.MonthHandle(null, EventArgs.Empty));
+			var month = WaitForPage<ChoiceYearPage>();
+			WaitFor(() => month.viewModel?.pageModel.details.Count == 12);
+			Run(() => { month.viewModel.InitCheckedDatas("02月"); month.viewModel.SureCommand.Execute(null); });
+			logs = WaitForPage<LogListPage>();
+			WaitFor(() => logs.viewModel.logDetailList.Select(l => l.Id).SequenceEqual(new[] { "SL3" }));
+			Assert.Equal(("26", "周四", "示例监理公司"), (logs.viewModel.logDetailList[0].DetailDay, logs.viewModel.logDetailList[0].Day, logs.viewModel.logDetailList[0].BelongUnit));
+
+			Thread.Sleep(500);
+			Run(() => ((ListView)logs.FindByName("dataList")).NotifyRowTapped(0, 0, null));
+			var detail = WaitForPage<LogDetailPage>();
+			WaitFor(() => detail.viewModel?.detail.Id == "SL3");
+			Assert.Equal(("日志详情", false, "施工准备，材料进场。"), (detail.viewModel.pageModel.LogTitle, detail.viewModel.pageModel.IsEnable, detail.viewModel.detail.LogBody));
+		}
+
+		[Fact]
+		public void APackProjectsSingleProjectKeepsItsFilesByTypeAndAFileIsDownloadedUploadedAndDeleted()
+		{
+			Open("项目资料");
+			var packs = WaitForPage<PackProjectListPage>();
+			WaitFor(() => packs.viewModel?.projectInfoList.Count == 3);
+			Assert.Equal("示例市2026年第一批配网打包工程 国网示例市供电公司 2", OnMain(() => { var p = packs.viewModel.projectInfoList[0]; return $"{p.Xmmc} {p.Ssdwmc} {p.Dtgcgs}"; }));
+
+			Run(() => packs.projectListView.NotifyRowTapped(0, null));
+			var singles = WaitForPage<SingleProjectPage>();
+			WaitFor(() => singles.viewModel?.projectInfoList.Count == 2);
+			Run(() => singles.projectListView.NotifyRowTapped(0, null));
+			var files = WaitForPage<PhotoUploadPage>();
+			WaitFor(() => files.viewModel?.details.Count == 3);
+			Assert.Equal(new[] { "竣工图 1", "竣工验收报告 0", "施工现场照片 0" }, OnMain(() => files.viewModel.details.Select(d => $"{d.name} {d.imagePaths.Count}").ToList()));
+
+			// The drawing is downloaded to the path the list names.
+			var drawing = files.viewModel.details[0].imagePaths.Single();
+			Run(() => files.viewModel.Download(drawing));
+			WaitFor(() => File.Exists(drawing.Key));
+			Assert.Equal("竣工图一.png", Path.GetFileName(drawing.Key));
+
+			// A photo of the site is uploaded to its type, then deleted.
+			OnMain(() => files.viewModel.Upload(files.viewModel.details[2]));
+			WaitFor(() => files.viewModel.details.Count == 3 && files.viewModel.details[2].imagePaths.Count == 1);
+			JsonArray kept = Kept("packProjects")[0]["projects"][0]["files"].AsArray();
+			Assert.Equal(new[] { "FT1", "FT3" }, kept.Select(f => (string)f["fileTypeId"]));
+			Run(() => files.viewModel.Delete(files.viewModel.details[2].imagePaths.Single()));
+			WaitFor(() => files.viewModel.details.Count == 3 && files.viewModel.details[2].imagePaths.Count == 0);
+			Assert.Equal(new[] { "F1" }, kept.Select(f => (string)f["fileId"]));
+		}
+	}
+}
