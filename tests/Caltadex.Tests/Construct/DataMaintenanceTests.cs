@@ -44,7 +44,7 @@ namespace Caltadex.Tests.Construct
 		readonly App.StartTests device = new App.StartTests();
 		readonly WebApplication server;
 		readonly List<string> alerts = new List<string>();
-		readonly string today = DateTime.Now.ToString("yyyy-MM-dd");
+		readonly string today = DateTime.Now.ToString("yyyy-MM-dd"), yesterday = DateTime.Now.AddDays(-1).ToString("yyyy-MM-dd");
 
 		public DataMaintenanceTests()
 		{
@@ -116,7 +116,7 @@ namespace Caltadex.Tests.Construct
 		}
 
 		[Fact]
-		public void AProjectIsFetchedAndItsLogWrittenWithAPhotoAndUploaded()
+		public void AProjectIsFetchedAndItsLogsWrittenWithPhotosAndUploadedFromTheirPageAndFromTheList()
 		{
 			Open("监理日志");
 			var projects = WaitForPage<LogProjectListPage>();
@@ -132,7 +132,13 @@ namespace Caltadex.Tests.Construct
 			Run(() => ((ListView)projects.FindByName("dataList")).NotifyRowTapped(0, null));
 			var logs = WaitForPage<LogListPage>();
 
-			var detail = WriteLog(logs, today, "立杆3基，拉线安装完成。", "20", "8");
+			// Yesterday's log is saved on the device; today's is uploaded from its page.
+			var detail = WriteLog(logs, yesterday, "基础开挖，完成2基。");
+			TakePhoto(detail);
+			Run(() => detail.viewModel.SaveCommand.Execute(null));
+			logs = WaitForPage<LogListPage>();
+			WaitFor(() => logs.viewModel.logDetailList.Count == 1 && logs.viewModel.logDetailList[0].UploadState == "待上传");
+			detail = WriteLog(logs, today, "立杆3基，拉线安装完成。", "20", "8");
 			TakePhoto(detail);
 			Run(() => detail.viewModel.UploadCommand.Execute(null));
 
@@ -143,8 +149,15 @@ namespace Caltadex.Tests.Construct
 			Assert.Equal((string)kept["imgIds"][0], (string)Kept("attaches")[0]["id"]);
 			Assert.Equal((string)kept["id"], (string)Kept("attaches")[0]["pointId"]);
 
+			// The list uploads the checked logs, and then their photos.
 			logs = WaitForPage<LogListPage>();
-			WaitFor(() => logs.viewModel.logDetailList.Count == 1 && logs.viewModel.logDetailList[0].UploadState == "已上传");
+			WaitFor(() => logs.viewModel.logDetailList.Count == 2);
+			Thread.Sleep(500);
+			Run(() => { logs.BatchUploadClicked(null, EventArgs.Empty); logs.viewModel.InitCheckedDatas(logs.viewModel.logDetailList.Single(l => l.LogDate == yesterday).Id, false); logs.viewModel.UploadCommand.Execute(null); });
+			WaitFor(() => Kept("attaches").Count == 2);
+			kept = Kept("supervisorLogs").Single(l => (string)l["logDate"] == yesterday);
+			Assert.Equal(((string)kept["imgIds"][0], (string)kept["id"]), ((string)Kept("attaches")[1]["id"], (string)Kept("attaches")[1]["pointId"]));
+			WaitFor(() => logs.viewModel.logDetailList.Count == 2 && logs.viewModel.logDetailList.All(l => l.UploadState == "已上传"));
 		}
 
 		[Fact]
