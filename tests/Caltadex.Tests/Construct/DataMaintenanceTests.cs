@@ -219,6 +219,9 @@ namespace Caltadex.Tests.Construct
 			WaitFor(() => query.viewModel?.pageModel.details.Count == 4);
 			Assert.Equal(new[] { "示例10kV配网新建工程 3", "示例县低压新建工程 0" }, query.viewModel.pageModel.details.Take(2).Select(p => $"{p.ProName} {p.UploadLogNum}"));
 
+			// The year 2026 (key 2) leaves out the 2025 project.
+			Run(() => { query.viewModel.pageModel.Year = "2"; query.viewModel.YearPickerChange(); });
+			WaitFor(() => query.viewModel.pageModel.details.Select(p => p.Id).SequenceEqual(new[] { "L1", "L2", "L4" }));
 			Run(() => ((ListView)query.FindByName("dataList")).NotifyRowTapped(0, null));
 			var logs = WaitForPage<LogListPage>();
 			WaitFor(() => logs.viewModel?.logDetailList.Count == 3);
