@@ -90,6 +90,13 @@ namespace Caltadex.Tests.Construct
 
 		static void Run(Action action) => OnMain(() => { action(); return 0; });
 
+		/// <summary>Waits for the check, which may meet a list that an answer is filling on another thread.</summary>
+		static void Until(Func<bool> check) => WaitFor(() =>
+		{
+			try { return check(); }
+			catch (Exception e) when (e is InvalidOperationException || e is ArgumentOutOfRangeException) { return false; }
+		});
+
 		/// <summary>The new log's page of the project stored on the device, with the log's date, text and temperatures.</summary>
 		static LogDetailPage WriteLog(LogListPage logs, string date, string body, string max = null, string min = null)
 		{
@@ -98,7 +105,7 @@ namespace Caltadex.Tests.Construct
 			Thread.Sleep(500);
 			Run(() => logs.viewModel.WriteLogCommand.Execute(null));
 			WaitForPage<LogDetailPage>();
-			WaitFor(() => page.viewModel != null && page.viewModel != shown);
+			Until(() => page.viewModel != null && page.viewModel != shown);
 			Run(() =>
 			{
 				var log = page.viewModel.detail;
@@ -112,7 +119,7 @@ namespace Caltadex.Tests.Construct
 		{
 			int count = page.viewModel.pageModel.PhotoList.Count;
 			Run(() => ((IButtonController)page.FindByName<PictureSelectView>("ScenePhoto").Children.OfType<Button>().Single()).SendClicked());
-			WaitFor(() => page.viewModel.pageModel.PhotoList.Count == count + 1);
+			Until(() => page.viewModel.pageModel.PhotoList.Count == count + 1);
 		}
 
 		[Fact]
@@ -124,11 +131,11 @@ namespace Caltadex.Tests.Construct
 
 			Run(() => projects.viewModel.GetProjectCommand.Execute(null));
 			var fetch = WaitForPage<LogGetProjectListPage>();
-			WaitFor(() => fetch.viewModel?.pageModel.details.Count == 4);
+			Until(() => fetch.viewModel?.pageModel.details.Count == 4);
 			Run(() => { fetch.viewModel.InitCheckedDatas("L1"); fetch.viewModel.ConfirmCommand.Execute(null); });
 
 			projects = WaitForPage<LogProjectListPage>();
-			WaitFor(() => projects.viewModel.pageModel.details.Select(p => $"{p.ProName} {p.JlName}").SequenceEqual(new[] { "示例10kV配网新建工程 示例监理公司" }));
+			Until(() => projects.viewModel.pageModel.details.Select(p => $"{p.ProName} {p.JlName}").SequenceEqual(new[] { "示例10kV配网新建工程 示例监理公司" }));
 			Run(() => ((ListView)projects.FindByName("dataList")).NotifyRowTapped(0, null));
 			var logs = WaitForPage<LogListPage>();
 
@@ -137,13 +144,13 @@ namespace Caltadex.Tests.Construct
 			TakePhoto(detail);
 			Run(() => detail.viewModel.SaveCommand.Execute(null));
 			logs = WaitForPage<LogListPage>();
-			WaitFor(() => logs.viewModel.logDetailList.Count == 1 && logs.viewModel.logDetailList[0].UploadState == "待上传");
+			Until(() => logs.viewModel.logDetailList.Count == 1 && logs.viewModel.logDetailList[0].UploadState == "待上传");
 			detail = WriteLog(logs, today, "立杆3基，拉线安装完成。", "20", "8");
 			TakePhoto(detail);
 			Run(() => detail.viewModel.UploadCommand.Execute(null));
 
 			// The log is kept with its photo's id, then the photo's file under that id.
-			WaitFor(() => Kept("attaches").Count == 1);
+			Until(() => Kept("attaches").Count == 1);
 			JsonNode kept = Kept("supervisorLogs").Single(l => (string)l["logDate"] == today);
 			Assert.Equal(("L1", "立杆3基，拉线安装完成。", "赵六"), ((string)kept["proId"], (string)kept["logBody"], (string)kept["created"]));
 			Assert.Equal((string)kept["imgIds"][0], (string)Kept("attaches")[0]["id"]);
@@ -151,13 +158,13 @@ namespace Caltadex.Tests.Construct
 
 			// The list uploads the checked logs, and then their photos.
 			logs = WaitForPage<LogListPage>();
-			WaitFor(() => logs.viewModel.logDetailList.Count == 2);
+			Until(() => logs.viewModel.logDetailList.Count == 2);
 			Thread.Sleep(500);
 			Run(() => { logs.BatchUploadClicked(null, EventArgs.Empty); logs.viewModel.InitCheckedDatas(logs.viewModel.logDetailList.Single(l => l.LogDate == yesterday).Id, false); logs.viewModel.UploadCommand.Execute(null); });
-			WaitFor(() => Kept("attaches").Count == 2);
+			Until(() => Kept("attaches").Count == 2);
 			kept = Kept("supervisorLogs").Single(l => (string)l["logDate"] == yesterday);
 			Assert.Equal(((string)kept["imgIds"][0], (string)kept["id"]), ((string)Kept("attaches")[1]["id"], (string)Kept("attaches")[1]["pointId"]));
-			WaitFor(() => logs.viewModel.logDetailList.Count == 2 && logs.viewModel.logDetailList.All(l => l.UploadState == "已上传"));
+			Until(() => logs.viewModel.logDetailList.Count == 2 && logs.viewModel.logDetailList.All(l => l.UploadState == "已上传"));
 		}
 
 		[Fact]
@@ -170,9 +177,9 @@ namespace Caltadex.Tests.Construct
 			// A project on the device is not fetched again.
 			Run(() => projects.viewModel.GetProjectCommand.Execute(null));
 			var fetch = WaitForPage<LogGetProjectListPage>();
-			WaitFor(() => fetch.viewModel?.pageModel.details.Count == 4);
+			Until(() => fetch.viewModel?.pageModel.details.Count == 4);
 			Run(() => { fetch.viewModel.InitCheckedDatas("L1"); fetch.viewModel.ConfirmCommand.Execute(null); });
-			WaitFor(() => Toasted("示例10kV配网新建工程项目已存在不可重复获取"));
+			Until(() => Toasted("示例10kV配网新建工程项目已存在不可重复获取"));
 			Run(() => fetch.viewModel.FinishCommand.Execute(null));
 
 			projects = WaitForPage<LogProjectListPage>();
@@ -182,7 +189,7 @@ namespace Caltadex.Tests.Construct
 			Action<string> refused = message =>
 			{
 				Run(() => detail.viewModel.SaveCommand.Execute(null));
-				WaitFor(() => Alerted(message));
+				Until(() => Alerted(message));
 			};
 			refused("日志正文不能为空");
 			Run(() => detail.viewModel.detail.LogBody = "基础浇筑。");
@@ -196,7 +203,7 @@ namespace Caltadex.Tests.Construct
 
 			// The server holds a log of 2026-03-02 already: the upload is refused and the log stays on the device, not uploaded.
 			Run(() => { detail.viewModel.detail.MinTemperature = "5"; detail.viewModel.UploadCommand.Execute(null); });
-			WaitFor(() => Toasted("该日期已上传日志，不能重复上传"));
+			Until(() => Toasted("该日期已上传日志，不能重复上传"));
 			Assert.Equal("待上传", LogInfoDao.Instance().QueryDatasByProId("L1").Single().UploadState);
 			Assert.Equal(new[] { "SL1" }, Kept("supervisorLogs").Where(l => (string)l["logDate"] == "2026-03-02").Select(l => (string)l["id"]));
 
@@ -216,30 +223,30 @@ namespace Caltadex.Tests.Construct
 			var projects = WaitForPage<LogProjectListPage>();
 			Run(() => projects.viewModel.QueryLogCommand.Execute(null));
 			var query = WaitForPage<QueryLogListPage>();
-			WaitFor(() => query.viewModel?.pageModel.details.Count == 4);
+			Until(() => query.viewModel?.pageModel.details.Count == 4);
 			Assert.Equal(new[] { "示例10kV配网新建工程 3", "示例县低压新建工程 0" }, query.viewModel.pageModel.details.Take(2).Select(p => $"{p.ProName} {p.UploadLogNum}"));
 
 			// The year 2026 (key 2) leaves out the 2025 project.
 			Run(() => { query.viewModel.pageModel.Year = "2"; query.viewModel.YearPickerChange(); });
-			WaitFor(() => query.viewModel.pageModel.details.Select(p => p.Id).SequenceEqual(new[] { "L1", "L2", "L4" }));
+			Until(() => query.viewModel.pageModel.details.Select(p => p.Id).SequenceEqual(new[] { "L1", "L2", "L4" }));
 			Run(() => ((ListView)query.FindByName("dataList")).NotifyRowTapped(0, null));
 			var logs = WaitForPage<LogListPage>();
-			WaitFor(() => logs.viewModel?.logDetailList.Count == 3);
+			Until(() => logs.viewModel?.logDetailList.Count == 3);
 			Assert.Equal(new[] { "2026-03", "2026-02" }, OnMain(() => logs.viewModel.logInfoList.Select(g => g.Date).ToList()));
 
 			Thread.Sleep(500);
 			Run(() => logs.MonthHandle(null, EventArgs.Empty));
 			var month = WaitForPage<ChoiceYearPage>();
-			WaitFor(() => month.viewModel?.pageModel.details.Count == 12);
+			Until(() => month.viewModel?.pageModel.details.Count == 12);
 			Run(() => { month.viewModel.InitCheckedDatas("02月"); month.viewModel.SureCommand.Execute(null); });
 			logs = WaitForPage<LogListPage>();
-			WaitFor(() => logs.viewModel.logDetailList.Select(l => l.Id).SequenceEqual(new[] { "SL3" }));
+			Until(() => logs.viewModel.logDetailList.Select(l => l.Id).SequenceEqual(new[] { "SL3" }));
 			Assert.Equal(("26", "周四", "示例监理公司"), (logs.viewModel.logDetailList[0].DetailDay, logs.viewModel.logDetailList[0].Day, logs.viewModel.logDetailList[0].BelongUnit));
 
 			Thread.Sleep(500);
 			Run(() => ((ListView)logs.FindByName("dataList")).NotifyRowTapped(0, 0, null));
 			var detail = WaitForPage<LogDetailPage>();
-			WaitFor(() => detail.viewModel?.detail.Id == "SL3");
+			Until(() => detail.viewModel?.detail.Id == "SL3");
 			Assert.Equal(("日志详情", false, "施工准备，材料进场。"), (detail.viewModel.pageModel.LogTitle, detail.viewModel.pageModel.IsEnable, detail.viewModel.detail.LogBody));
 		}
 
@@ -248,30 +255,30 @@ namespace Caltadex.Tests.Construct
 		{
 			Open("项目资料");
 			var packs = WaitForPage<PackProjectListPage>();
-			WaitFor(() => packs.viewModel?.projectInfoList.Count == 3);
+			Until(() => packs.viewModel?.projectInfoList.Count == 3);
 			Assert.Equal("示例市2026年第一批配网打包工程 国网示例市供电公司 2", OnMain(() => { var p = packs.viewModel.projectInfoList[0]; return $"{p.Xmmc} {p.Ssdwmc} {p.Dtgcgs}"; }));
 
 			Run(() => packs.projectListView.NotifyRowTapped(0, null));
 			var singles = WaitForPage<SingleProjectPage>();
-			WaitFor(() => singles.viewModel?.projectInfoList.Count == 2);
+			Until(() => singles.viewModel?.projectInfoList.Count == 2);
 			Run(() => singles.projectListView.NotifyRowTapped(0, null));
 			var files = WaitForPage<PhotoUploadPage>();
-			WaitFor(() => files.viewModel?.details.Count == 3);
+			Until(() => files.viewModel?.details.Count == 3);
 			Assert.Equal(new[] { "竣工图 1", "竣工验收报告 0", "施工现场照片 0" }, OnMain(() => files.viewModel.details.Select(d => $"{d.name} {d.imagePaths.Count}").ToList()));
 
 			// The drawing is downloaded to the path the list names.
 			var drawing = files.viewModel.details[0].imagePaths.Single();
 			Run(() => files.viewModel.Download(drawing));
-			WaitFor(() => File.Exists(drawing.Key));
+			Until(() => File.Exists(drawing.Key));
 			Assert.Equal("竣工图一.png", Path.GetFileName(drawing.Key));
 
 			// A photo of the site is uploaded to its type, then deleted.
 			OnMain(() => files.viewModel.Upload(files.viewModel.details[2]));
-			WaitFor(() => files.viewModel.details.Count == 3 && files.viewModel.details[2].imagePaths.Count == 1);
+			Until(() => files.viewModel.details.Count == 3 && files.viewModel.details[2].imagePaths.Count == 1);
 			JsonArray kept = Kept("packProjects")[0]["projects"][0]["files"].AsArray();
 			Assert.Equal(new[] { "FT1", "FT3" }, kept.Select(f => (string)f["fileTypeId"]));
 			Run(() => files.viewModel.Delete(files.viewModel.details[2].imagePaths.Single()));
-			WaitFor(() => files.viewModel.details.Count == 3 && files.viewModel.details[2].imagePaths.Count == 0);
+			Until(() => files.viewModel.details.Count == 3 && files.viewModel.details[2].imagePaths.Count == 0);
 			Assert.Equal(new[] { "F1" }, kept.Select(f => (string)f["fileId"]));
 		}
 	}
