@@ -49,6 +49,7 @@ namespace Caltadex.Server
             AttachApi.Map(app, store);
             FaceApi.Map(app);
             AcceptanceApi.Map(app);
+            LogApi.Map(app, store);
             return app;
         }
 

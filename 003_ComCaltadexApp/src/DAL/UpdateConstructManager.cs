@@ -15,7 +15,8 @@ namespace Com.Caltadex.App.DAL
             typeof(AcceptanceCardInfo), typeof(AcceptanceStandardCardInfo), typeof(InspectionStandardInfo), typeof(MeasuredInfo),
             typeof(CellModelInfoForArrivalAcceptanceForm), typeof(CellModelInfoForMaterialAcceptance), typeof(MaterialDetailModel),
             typeof(SchemeInfo), typeof(SchemeMaterialInfo), typeof(DeleteSchemeInfo), typeof(CusMaterialTemplate),
-            typeof(CellModelInfoForMaterialRectification), typeof(RectificationCardInfo), typeof(RectificationDetailInfo), typeof(RectificationMeasuredInfo), typeof(RectificationNoteInfo), typeof(RectificationRecordInfo) };
+            typeof(CellModelInfoForMaterialRectification), typeof(RectificationCardInfo), typeof(RectificationDetailInfo), typeof(RectificationMeasuredInfo), typeof(RectificationNoteInfo), typeof(RectificationRecordInfo),
+            typeof(LogInfo), typeof(ProjectInLogInfo) };
 
         public Task<bool> Update()
         {

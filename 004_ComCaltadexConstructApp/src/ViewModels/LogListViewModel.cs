@@ -12,14 +12,12 @@ using Com.Caltadex.App.ViewModels;
 using Com.Caltadex.ConstructApp.BLL;
 using Com.Caltadex.ConstructApp.FormViews;
 using Com.Caltadex.ConstructApp.HttpClients;
-using Com.Caltadex.ConstructApp.Models.KeySaftyModels;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.IO;
 using Plugin.Connectivity;
-using ZXing.Mobile;
 
 namespace Com.Caltadex.ConstructApp.ViewModels
 {
@@ -185,7 +183,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                                 PointType = "防患管理",
                                 AttachType = image["attachType"].ToString(),
                                 Status = AttachmentStateEnum.ScanNotChange,
-                                Notes = data["id"]?.ToString(),
+                                Note = data["id"]?.ToString(),
                             };
                             attachmentData.Add(attachInfo);
                         }
@@ -523,8 +521,8 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             foreach (var id in uploadLogIds)
             {
                 // GetAttachmentsByMainId returning null makes FindAll's ?. yield null, and
-                // AddRange(null) throws. Only attachments still in the UnHandle state are resent.
-                attachInfos.AddRange(AttachmentBLL.GetInstance().GetAttachmentsByMainId(id)?.FindAll(x => x.Status == AttachmentStateEnum.UnHandle));
+                // AddRange(null) throws. Only attachments still waiting for their upload (待上传) are resent.
+                attachInfos.AddRange(AttachmentBLL.GetInstance().GetAttachmentsByMainId(id)?.FindAll(x => x.Status == AttachmentStateEnum.待上传));
 
             }
             // With no pending attachments the upload is complete, so the page closes immediately.
@@ -570,7 +568,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                     attachCount++;
                     continue;
                 }
-                AttachmentHttp.GetInStance().AttachmentUpload(request,
+                HttpClients.AttachmentHttp.GetInStance().AttachmentUpload(request,
                                 UploadAttachHandle);
             }
         }
@@ -586,7 +584,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             }
             else
             {
-                attachmentBLL.UpdateAttachmentState(id, AttachmentStateEnum.No_Change);
+                attachmentBLL.UpdateAttachmentState(id, AttachmentStateEnum.上传成功);
                 attachUploadSuccess++;
             }
             // Shows the successful uploads against the total, so the displayed count never reaches
