@@ -1,5 +1,6 @@
 // Stand-in for Android's SDK (stubs/Android, see the README): android.os.Looper. The main looper
-// runs posted work, in order, on one main thread of its own.
+// runs posted work, in order, on one main thread of its own, whose SynchronizationContext posts to it
+// (as on Android's UI thread, an await there goes on on the main thread).
 using System;
 using System.Collections.Concurrent;
 using System.Threading;
@@ -34,11 +35,37 @@ namespace Android.OS
 
 		void Run()
 		{
+			SynchronizationContext.SetSynchronizationContext(new LooperContext(this));
 			foreach (var action in queue.GetConsumingEnumerable())
 			{
 				try { action(); }
 				catch (Exception e) { Console.Error.WriteLine("Looper: " + e); }
 			}
+		}
+
+		sealed class LooperContext : SynchronizationContext
+		{
+			readonly Looper looper;
+
+			public LooperContext(Looper looper) { this.looper = looper; }
+
+			public override void Post(SendOrPostCallback d, object state) => looper.Post(() => d(state));
+
+			public override void Send(SendOrPostCallback d, object state)
+			{
+				if (looper.IsCurrentThread)
+				{
+					d(state);
+					return;
+				}
+				using (var done = new ManualResetEventSlim())
+				{
+					looper.Post(() => { try { d(state); } finally { done.Set(); } });
+					done.Wait();
+				}
+			}
+
+			public override SynchronizationContext CreateCopy() => this;
 		}
 	}
 }
