@@ -5,7 +5,7 @@ namespace Com.Caltadex.App.CrossModal
     /// </summary>
     public interface IModalView
     {
-        void PushCustomModal(string tips, int width = 200, int height = 100);
+        void PushCustomModal(string tips = "加载中...", int width = 200, int height = 100);
 
         void PopCustomModal();
 

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Com.Caltadex.App.Models;
 
 namespace Com.Caltadex.App.DAL
@@ -7,5 +8,9 @@ namespace Com.Caltadex.App.DAL
     /// </summary>
     public class AcceptanceStandardCardInfoDao : BaseDao<AcceptanceStandardCardInfoDao, AcceptanceStandardCardInfo>
     {
+        public List<AcceptanceStandardCardInfo> GetAcceptanceStandardCardInfo(string mainId, string subject, string content)
+        {
+            return Query($"SELECT * FROM \"{TableName}\" WHERE \"MainId\" = ? AND \"Subject\" = ? AND \"Content\" = ?", mainId, subject, content);
+        }
     }
 }

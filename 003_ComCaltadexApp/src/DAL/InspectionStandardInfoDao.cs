@@ -12,5 +12,10 @@ namespace Com.Caltadex.App.DAL
         {
             return GetByColumnValue("MainId", mainIds);
         }
+
+        public List<InspectionStandardInfo> GetInspectionStandardInfo(string mainId, string label)
+        {
+            return Query($"SELECT * FROM \"{TableName}\" WHERE \"MainId\" = ? AND \"FormLabel\" = ?", mainId, label);
+        }
     }
 }

@@ -12,5 +12,15 @@ namespace Com.Caltadex.App.DAL
         {
             return GetByColumnValue("MainId", mainIds);
         }
+
+        public List<MeasuredInfo> GetMeasuredInfo(string mainId, string formLabel)
+        {
+            return Query($"SELECT * FROM \"{TableName}\" WHERE \"MainId\" = ? AND \"FormLabel\" = ?", mainId, formLabel);
+        }
+
+        public int UpdateMeasuredInfoById(string id, string value)
+        {
+            return Connection.Execute($"UPDATE \"{TableName}\" SET \"FormValue\" = ? WHERE \"Id\" = ?", value, id);
+        }
     }
 }

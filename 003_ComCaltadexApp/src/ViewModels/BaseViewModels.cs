@@ -68,7 +68,7 @@ namespace Com.Caltadex.App.ViewModels
             return UtilsForViewModelsBase.GetFriendlyTips(ex);
         }
 
-        public UserDeviceInfo GetUserDeviceInfo()
+        public static UserDeviceInfo GetUserDeviceInfo()
         {
             return UtilsForViewModelsBase.GetUserDeviceInfo();
         }

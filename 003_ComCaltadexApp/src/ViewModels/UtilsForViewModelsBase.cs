@@ -17,7 +17,7 @@ namespace Com.Caltadex.App.ViewModels
         /// <summary>
         /// The text to show the user for a failure.
         /// </summary>
-        public static string GetFriendlyTips(Exception ex)
+        public static string GetFriendlyTips(this Exception ex)
         {
             return ex?.Message;
         }

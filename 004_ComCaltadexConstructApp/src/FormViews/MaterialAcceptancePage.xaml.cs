@@ -16,5 +16,20 @@ namespace Com.Caltadex.ConstructApp.FormViews
         {
             Pop();
         }
+
+        private void ArrivalCheckClicked(object sender, System.EventArgs e)
+        {
+            Push(BeanFactory.Instance().GetBean<MaterialProjectListPage>(typeof(MaterialProjectListPage)));
+        }
+
+        private void AcceptanceProjectClicked(object sender, System.EventArgs e)
+        {
+            Push(BeanFactory.Instance().GetBean<MaterialAcceptanceProjectListPage>(typeof(MaterialAcceptanceProjectListPage)));
+        }
+
+        private void QualitySamplingClicked(object sender, System.EventArgs e)
+        {
+            Push(BeanFactory.Instance().GetBean<QualitySamplingPage>(typeof(QualitySamplingPage)));
+        }
     }
 }

@@ -1,12 +1,7 @@
-using Com.Caltadex.App.Common;
 using Com.Caltadex.App.CommonUtils;
 using Com.Caltadex.App.FormViews;
 using Com.Caltadex.App.Models;
-using Com.Caltadex.App.Models.DataTransferObject;
-using Com.Caltadex.App.Models.Display;
 using Com.Caltadex.App.ViewModels;
-using Com.Caltadex.App.ViewModels.Base;
-using Com.Caltadex.App.ViewModels.Member;
 using Com.Caltadex.ConstructApp.ViewModels;
 using MR.Gestures;
 using System;

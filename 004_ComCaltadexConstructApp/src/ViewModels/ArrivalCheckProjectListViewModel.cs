@@ -1,4 +1,3 @@
-using Com.Caltadex.App.Async;
 using Com.Caltadex.App.CommonUtils;
 using Com.Caltadex.App.CrossModal;
 using Com.Caltadex.App.FormViews;
@@ -321,11 +320,11 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             {
                 pageModel.descList.Clear();
                 // Tabs are matched by their display text; any other value keeps the current state.
-                if (obj.Equals("待到货验收"))
+                if (obj.Equals(GetCheckEnum.待验收.ToString()))
                 {
                     checkState = GetCheckEnum.WaitGetCheck;
                 }
-                if (obj.Equals("已到货验收"))
+                if (obj.Equals(GetCheckEnum.已验收.ToString()))
                 {
                     checkState = GetCheckEnum.Off;
                 }

@@ -10,7 +10,6 @@ using Com.Caltadex.App.Models;
 using Com.Caltadex.App.ViewModels;
 using Com.Caltadex.ConstructApp.BLL;
 using Com.Caltadex.ConstructApp.HttpClients;
-using Com.Caltadex.ConstructApp.ViewModels.NataProxy;
 using Newtonsoft.Json.Linq;
 using Plugin.Connectivity;
 using Xamarin.Forms;

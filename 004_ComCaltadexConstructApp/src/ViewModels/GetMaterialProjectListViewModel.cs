@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Com.Caltadex.App.Async;
 using Com.Caltadex.App.CommonUtils;
 using Com.Caltadex.App.CrossModal;
 using Com.Caltadex.App.FormViews;
@@ -15,6 +14,7 @@ using Newtonsoft.Json.Linq;
 using Plugin.Connectivity;
 using Xamarin.Forms;
 using Com.Caltadex.App.Constant;
+using Models = Com.Caltadex.App.Models;
 
 namespace Com.Caltadex.ConstructApp.ViewModels
 {

@@ -1,14 +1,8 @@
-using Com.Caltadex.App.Common.ResponseModel;
 using Com.Caltadex.App.Utils;
 using Com.Caltadex.App.ViewModels;
-using Com.Caltadex.App.UIControlView;
 using Com.Caltadex.App.UIControlViews;
-using Com.Caltadex.App.Common;
 using System.Collections.Generic;
 using Xamarin.Forms;
-using Com.Caltadex.ConstructApp.ResponseModels;
-using Com.Caltadex.ConstructApp.ResposeModels;
-using Com.Caltadex.App.FormModels;
 using Xamarin.Forms.Xaml;
 
 namespace Com.Caltadex.App.FormViews
