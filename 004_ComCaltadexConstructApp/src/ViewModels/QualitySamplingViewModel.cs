@@ -1,11 +1,13 @@
 using System;
 using System.Collections.ObjectModel;
+using System.Linq;
 using Com.Caltadex.App.CommonUtils;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.Utils;
 using Com.Caltadex.App.ViewModels;
 using Com.Caltadex.ConstructApp.HttpClients;
 using Newtonsoft.Json.Linq;
+using Xamarin.Forms;
 
 namespace Com.Caltadex.ConstructApp.ViewModels
 {
@@ -51,11 +53,12 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                 AlertUtils.DisplayAlert(new DisplayToastOptionModel(UtilsForViewModelsBase.GetFriendlyTips(ex), false));
                 return;
             }
-            Libraries.Clear();
-            foreach (JToken item in responseData["data"])
+            var libraries = responseData["data"].Select(item => item.ToObject<SampleLibraryDetail>()).ToList();
+            Device.BeginInvokeOnMainThread(() =>
             {
-                Libraries.Add(item.ToObject<SampleLibraryDetail>());
-            }
+                Libraries.Clear();
+                libraries.ForEach(Libraries.Add);
+            });
         }
 
         public SafeCommand FinishCommand => new SafeCommand(FinishHandle, true);
