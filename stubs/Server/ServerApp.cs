@@ -50,6 +50,7 @@ namespace Caltadex.Server
             FaceApi.Map(app);
             AcceptanceApi.Map(app);
             LogApi.Map(app, store);
+            MaterialApi.Map(app, store);
             return app;
         }
 

@@ -19,5 +19,10 @@ namespace Com.Caltadex.App.DAL
         {
             return DeleteByColumn("PointId", pointId);
         }
+
+        public int DeleteAllByIds(string column, IEnumerable<string> ids)
+        {
+            return DeleteByColumnValues(column, ids);
+        }
     }
 }

@@ -16,7 +16,8 @@ namespace Com.Caltadex.App.DAL
             typeof(CellModelInfoForArrivalAcceptanceForm), typeof(CellModelInfoForMaterialAcceptance), typeof(MaterialDetailModel),
             typeof(SchemeInfo), typeof(SchemeMaterialInfo), typeof(DeleteSchemeInfo), typeof(CusMaterialTemplate),
             typeof(CellModelInfoForMaterialRectification), typeof(RectificationCardInfo), typeof(RectificationDetailInfo), typeof(RectificationMeasuredInfo), typeof(RectificationNoteInfo), typeof(RectificationRecordInfo),
-            typeof(LogInfo), typeof(ProjectInLogInfo) };
+            typeof(LogInfo), typeof(ProjectInLogInfo),
+            typeof(MainInfo), typeof(SupplyPlanInfo), typeof(ChildrenProjectInfo), typeof(MaterialDescInfo), typeof(MaterialEditInfo), typeof(MaterialDetailInfo) };
 
         public Task<bool> Update()
         {

@@ -17,6 +17,21 @@ namespace Com.Caltadex.ConstructApp.FormViews
             Pop();
         }
 
+        private void ArrivalCheckClicked(object sender, System.EventArgs e)
+        {
+            Push(BeanFactory.Instance().GetBean<MaterialProjectListPage>(typeof(MaterialProjectListPage)));
+        }
+
+        private void AcceptanceProjectClicked(object sender, System.EventArgs e)
+        {
+            Push(BeanFactory.Instance().GetBean<MaterialAcceptanceProjectListPage>(typeof(MaterialAcceptanceProjectListPage)));
+        }
+
+        private void QualitySamplingClicked(object sender, System.EventArgs e)
+        {
+            Push(BeanFactory.Instance().GetBean<QualitySamplingPage>(typeof(QualitySamplingPage)));
+        }
+
         private void SuppliesAcceptanceClicked(object sender, System.EventArgs e)
         {
             Push(BeanFactory.Instance().GetBean<SuppliesAcceptanceListPage>(typeof(SuppliesAcceptanceListPage)));
