@@ -3,7 +3,6 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using Com.Caltadex.App.DAL;
 using Com.Caltadex.App.Models;
-using Com.Caltadex.ConstructApp.IBLL;
 
 namespace Com.Caltadex.ConstructApp.BLL {
     public class SignWorkListBLL :ISignWorkListBLL{

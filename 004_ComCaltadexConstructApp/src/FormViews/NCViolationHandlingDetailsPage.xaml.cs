@@ -1,7 +1,5 @@
 using Com.Caltadex.App.UIControlViews;
 using Com.Caltadex.App.ViewModels;
-using Com.Caltadex.App.Views;
-using Com.Caltadex.BWMapService.Models;
 using Com.Caltadex.ConstructApp.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration;

@@ -1,4 +1,3 @@
-using Com.Caltadex.App.Common;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.ViewModels;
 using Com.Caltadex.ConstructApp.ViewModels;

@@ -1,8 +1,5 @@
 using System;
 using Com.Caltadex.App.ViewModels;
-using Com.Caltadex.App.ViewModels.Services;
-using Com.Caltadex.App.Widgets;
-using Com.Caltadex.ConstructApp.Services;
 using Com.Caltadex.ConstructApp.ViewModels;
 using Xamarin.Forms;
 using ZXing.Net.Mobile.Forms;

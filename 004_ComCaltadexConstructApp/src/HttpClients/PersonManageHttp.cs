@@ -3,7 +3,6 @@ using Newtonsoft.Json.Linq;
 using Com.Caltadex.App.HttpClients;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.Constant;
-using Com.Caltadex.App.Loggers;
 
 namespace Com.Caltadex.ConstructApp.HttpClients
 {

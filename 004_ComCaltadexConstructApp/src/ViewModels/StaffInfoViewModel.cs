@@ -15,17 +15,14 @@ using Com.Caltadex.App.CrossModal;
 using Com.Caltadex.App.CommonUtils;
 using Com.Caltadex.App.ViewModels;
 using Com.Caltadex.App.FormViews;
-using Com.Caltadex.App.Plugin;
 using Com.Caltadex.App.Utils;
 using Com.Caltadex.App.DAL;
 using Com.Caltadex.App.UIControlViews;
 using Com.Caltadex.ConstructApp.BLL;
-using Com.Caltadex.ConstructApp.Models;
 using Com.Caltadex.ConstructApp.FormViews;
 using Com.Caltadex.ConstructApp.ViewModels;
 using Com.Caltadex.ConstructApp.HttpClients;
 using Plugin.Connectivity;
-using Xamarin.Forms.CaltadexMap.Behavious;
 
 namespace Com.Caltadex.ConstructApp.ViewModels
 {
