@@ -51,6 +51,7 @@ namespace Caltadex.Server
             AcceptanceApi.Map(app);
             LogApi.Map(app, store);
             MaterialApi.Map(app, store);
+            StaffApi.Map(app);
             return app;
         }
 

@@ -17,7 +17,8 @@ namespace Com.Caltadex.App.DAL
             typeof(SchemeInfo), typeof(SchemeMaterialInfo), typeof(DeleteSchemeInfo), typeof(CusMaterialTemplate),
             typeof(CellModelInfoForMaterialRectification), typeof(RectificationCardInfo), typeof(RectificationDetailInfo), typeof(RectificationMeasuredInfo), typeof(RectificationNoteInfo), typeof(RectificationRecordInfo),
             typeof(LogInfo), typeof(ProjectInLogInfo),
-            typeof(MainInfo), typeof(SupplyPlanInfo), typeof(ChildrenProjectInfo), typeof(MaterialDescInfo), typeof(MaterialEditInfo), typeof(MaterialDetailInfo) };
+            typeof(MainInfo), typeof(SupplyPlanInfo), typeof(ChildrenProjectInfo), typeof(MaterialDescInfo), typeof(MaterialEditInfo), typeof(MaterialDetailInfo),
+            typeof(SignWorkDetailInfo), typeof(PersonnelSignDetailInfo) };
 
         public Task<bool> Update()
         {
