@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.Models;
 
 namespace Com.Caltadex.App.DAL
@@ -12,6 +14,30 @@ namespace Com.Caltadex.App.DAL
         public int DeleteAllByPointId(string pointId)
         {
             return DeleteByColumn("PointId", pointId);
+        }
+
+        /// <summary>
+        /// The attachments of these points (or records).
+        /// </summary>
+        public List<AttachmentInfoForConstruct> GetAttachmentInfoForPointId(List<string> pointIds)
+        {
+            return GetByColumnValue("PointId", pointIds);
+        }
+
+        /// <summary>
+        /// The attachments of a file (its AttachId, the file's name without extension).
+        /// </summary>
+        public List<AttachmentInfoForConstruct> GetListByAttachId(string attachId)
+        {
+            return GetByColumnValue("AttachId", attachId);
+        }
+
+        /// <summary>
+        /// The photos of the stored work orders' steps (the face photos of step "0" among them) that wait to be uploaded.
+        /// </summary>
+        public List<AttachmentInfoForConstruct> FindToBeUploadOrders()
+        {
+            return Query($"SELECT * FROM \"{TableName}\" WHERE \"Status\" = ? AND \"MainId\" IN (SELECT \"Id\" FROM \"ConstructionManageDetail\")", (int)AttachmentStateEnum.待上传);
         }
     }
 }

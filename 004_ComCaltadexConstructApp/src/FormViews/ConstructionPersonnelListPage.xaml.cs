@@ -12,7 +12,6 @@ using Newtonsoft.Json;
 
 namespace Com.Caltadex.ConstructApp.FormViews
 {
-    [XamlFilePath("FormViews\\Security\\ConstructionPersonnelListPage.xaml")]
     public partial class ConstructionPersonnelListPage : BaseContentPage
     {
 

@@ -4,7 +4,6 @@ using Xamarin.Forms.Xaml;
 using Com.Caltadex.App.ViewModels;
 using Com.Caltadex.ConstructApp.ViewModels;
 using Com.Caltadex.App.Models;
-using Com.Caltadex.ConstructApp.FormViews.Security;
 
 namespace Com.Caltadex.ConstructApp.FormViews
 {

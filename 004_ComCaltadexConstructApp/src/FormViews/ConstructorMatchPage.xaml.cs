@@ -40,7 +40,7 @@ namespace Com.Caltadex.ConstructApp.FormViews
             OnAfterPushEventHander += OnPush;
         }
 
-        private void OnPush(object sender, EventSource.MyEventArgs e)
+        private void OnPush(object sender, Com.Caltadex.App.ViewModels.EventSource.MyEventArgs e)
         {
             if (lastDetailId != detail.Id)
             {

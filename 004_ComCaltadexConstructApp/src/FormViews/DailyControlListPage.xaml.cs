@@ -14,7 +14,6 @@ using Com.Caltadex.App.CommonUtils;
 
 namespace Com.Caltadex.ConstructApp.FormViews
 {
-    [XamlFilePath("FormViews\\Security\\DailyControlListPage.xaml")]
     public partial class DailyControlListPage : BaseContentPage
     {
         public DailyControlListViewModel viewModel;

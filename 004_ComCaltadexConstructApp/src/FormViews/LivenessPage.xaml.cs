@@ -1,14 +1,10 @@
-using Com.Caltadex.App.Tools;
 using Com.Caltadex.App.ViewModels;
 using Plugin.Media;
 using Plugin.Media.Abstractions;
 using Plugin.Connectivity;
 using Face.Forms;
 using Newtonsoft.Json.Linq;
-using Com.Caltadex.App.Views.Tools;
-using Face.Forms.Common.Events;
 using Com.Caltadex.App.Models;
-using Com.Caltadex.App.Pages;
 
 using Xamarin.Forms;
 

@@ -12,7 +12,6 @@ using Newtonsoft.Json;
 
 namespace Com.Caltadex.ConstructApp.FormViews
 {
-    [XamlFilePath("FormViews\\Security\\PlanQueryMatchPage.xaml")]
     public partial class PlanQueryMatchPage : BaseContentPage
     {
         public WorkOrderDetail detail;

@@ -1,6 +1,5 @@
 using System;
 using Xamarin.Forms;
-using Com.Caltadex.App.Crypto;
 using Com.Caltadex.App.Models;
 using Newtonsoft.Json.Linq;
 using Com.Caltadex.App.Utils;

@@ -3,20 +3,16 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Runtime.CompilerServices;
-using Com.Caltadex.App.BLL;
 using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.CrossModal;
-using Com.Caltadex.App.Encrypt;
 using Com.Caltadex.App.FormViews;
 using Com.Caltadex.App.Log;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.Utils;
 using Com.Caltadex.App.ViewModels;
 using Com.Caltadex.ConstructApp.BLL;
-using Com.Caltadex.ConstructApp.Constant;
 using Com.Caltadex.ConstructApp.FormViews;
 using Com.Caltadex.ConstructApp.HttpClients;
-using Com.Caltadex.ConstructApp.Services;
 using Newtonsoft.Json.Linq;
 using Xamarin.Forms;
 using Xamarin.Forms.CaltadexMap;
@@ -228,7 +224,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
         private void SubmitAttachs()
         {
             List<AttachmentInfoForConstruct> attachs =
-                AttachmentBLL.GetInstance().GetAttachmentsByMainId(workId+detail.Step)?.FindAll(x => x.Status == AttachmentStateEnum.Unpublish);
+                AttachmentBLL.GetInstance().GetAttachmentsByMainId(workId+detail.Step)?.FindAll(x => x.Status == AttachmentStateEnum.待上传);
             attachUploadSuccess = 0;
             attachUploadError = 0;
             attachCount = 0;
@@ -467,7 +463,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
         {
             try
             {
-                mapNavigation = new Com.Caltadex.App.Utils.MapNavigation();
+                mapNavigation = new MapNavigation();
                 mapNavigation.RegistCallback(GeoCoderCallback);
                 mapNavigation.RegistReverseCallback(ReverseGeoCodeCallback);
             }

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.ComponentModel;
-using Com.Caltadex.App.Common;
 using Com.Caltadex.App.Models;
 
 namespace Com.Caltadex.ConstructApp.ViewModels

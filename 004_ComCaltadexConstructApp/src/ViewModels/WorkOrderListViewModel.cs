@@ -248,35 +248,35 @@ namespace Com.Caltadex.ConstructApp.ViewModels
 				/**
                  * 附件
                  */
-				foreach (var group in uploadOrders.GroupBy(p => p.Notes))
+				foreach (var group in uploadOrders.GroupBy(p => p.Note))
 				{
-					// Within one Notes group, rows are sorted by PointType so that rows of the
+					// Within one Note group, rows are sorted by PointType so that rows of the
 					// same step sit next to each other and the nodeNo check can skip repeats.
 					var orderDatas = group.OrderBy<AttachmentInfoForConstruct, string>(X => X.PointType);
 					string nodeNo = string.Empty;
 					foreach (var data in orderDatas)
 					{
-						// nodeNo is only updated in the Notes branch, so rows with empty Notes are
+						// nodeNo is only updated in the Note branch, so rows with empty Note are
 						// never skipped and each adds its own wait-upload files.
 						if (nodeNo == data.PointType)
 						{
 							continue;
 						}
 						var fileDatas = AttachmentBLL.GetInstance().GetAttachmentsByMainId(data.PointId);
-						if (string.IsNullOrEmpty(data.Notes))
+						if (string.IsNullOrEmpty(data.Note))
 						{
 							iamgeDatas.AddRange(fileDatas.FindAll(
-								x => x.Status == AttachmentStateEnum.STATE_WAIT_UPLOAD && x.PointType == data.PointType));
+								x => x.Status == AttachmentStateEnum.待上传 && x.PointType == data.PointType));
 						}
 						else
 						{
 							iamgeDatas.AddRange(fileDatas.FindAll(
-								x => x.Status == AttachmentStateEnum.STATE_WAIT_UPLOAD));
+								x => x.Status == AttachmentStateEnum.待上传));
 
 							ExecutePlanProcessList executePlan = new ExecutePlanProcessList
 							{
 								nodeNo = data.PointType,
-								id = data.Notes,
+								id = data.Note,
 								fileIds = fileDatas.Select(x => x.Id).ToList()
 							};
 							//上传的数据
@@ -569,7 +569,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
 				return;
 			}
 			string contentStr = "附件上传中：0／" + attachHttpRequestCount;
-			CrossModalViewFactory.Current.PushCustomModal(contentStr, attachStateWidth: 200); //弹出等待提示框   
+			CrossModalViewFactory.Current.PushCustomModal(contentStr, 200); //弹出等待提示框   
 			foreach (var data in iamgeDatas)
 			{
 				string fileName = System.IO.Path.Combine(DeviceEnvironmentProxy.GetInstance().GetAttachmentPath(data.AttachType), data.AttachId + ".jpg");
@@ -628,7 +628,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
 			// though all requests are done.
 			string contentStr = string.Format("附件上传中：{0}／{1}", this.attachUploadSuccess, this.attachHttpRequestCount);
 
-			CrossModalViewFactory.Current.PushCustomModal(contentStr, attachStateWidth: 200);
+			CrossModalViewFactory.Current.PushCustomModal(contentStr, 200);
 			if (this.attachHttpRequestCount == this.attachCount)
 			{
 				CrossModalViewFactory.Current.PopCustomModal(); //关闭等待提示框

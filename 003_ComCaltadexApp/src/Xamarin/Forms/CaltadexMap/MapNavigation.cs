@@ -3,9 +3,31 @@ using Com.Caltadex.App.Models;
 
 namespace Xamarin.Forms.CaltadexMap
 {
-    /// <summary>Hands a route to the outside map app through its URI scheme (GCJ-02 coordinates).</summary>
+    /// <summary>
+    /// Hands a route to the outside map app through its URI scheme (GCJ-02 coordinates), and looks up addresses. The
+    /// map provider's geocoder is an online search: with no network to it here, an address looked up comes back empty.
+    /// </summary>
     public class MapNavigation : IMapNavigation
     {
+        private Action<Coordinate> geoCoderCallback;
+
+        private Action<string> reverseGeoCodeCallback;
+
+        public void RegistCallback(Action<Coordinate> geoCoderCallback)
+        {
+            this.geoCoderCallback = geoCoderCallback;
+        }
+
+        public void RegistReverseCallback(Action<string> reverseGeoCodeCallback)
+        {
+            this.reverseGeoCodeCallback = reverseGeoCodeCallback;
+        }
+
+        public void ReverseGeoCode(Coordinate coordinate)
+        {
+            reverseGeoCodeCallback?.Invoke(string.Empty);
+        }
+
         public void StartNavigation(string mapApp, NavigationParam param)
         {
             string uri = mapApp == "高德地图"
