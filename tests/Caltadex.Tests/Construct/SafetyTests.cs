@@ -115,8 +115,9 @@ namespace Caltadex.Tests.Construct
 		}
 
 		/// <summary>
-		/// 工单 tapped on a device that holds no orders of an earlier test: the list shows the stored orders while the server's
-		/// come, and on the host stand-in the server's answer comes on another thread than that first reading.
+		/// 工单 tapped on a device that holds no orders of an earlier test, then 更新. The list first shows the orders the device
+		/// holds while the server's come, and on the host stand-in the server's answer comes on another thread than that first
+		/// reading (the device's main thread has no synchronization context), so the list is read once more.
 		/// </summary>
 		static WorkOrderListPage OpenWorkOrders()
 		{
@@ -124,7 +125,9 @@ namespace Caltadex.Tests.Construct
 			Com.Caltadex.ConstructApp.BLL.SecurityBLL.GetInstance().DelectDailyOrderData();
 			Tap(security, "工单");
 			var list = WaitForPage<WorkOrderListPage>();
-			WaitFor(() => list.viewModel?.pageModel.details.Select(d => d.Id).SequenceEqual(new[] { "D1", "D2" }) == true);
+			WaitFor(() => list.viewModel != null);
+			Tap(list, "更新");
+			WaitFor(() => list.viewModel.pageModel.details.Select(d => d.Id).SequenceEqual(new[] { "D1", "D2" }));
 			return list;
 		}
 
