@@ -115,9 +115,9 @@ namespace Caltadex.Tests.Construct
 		}
 
 		/// <summary>
-		/// 工单 tapped on a device that holds no orders of an earlier test, then 更新. The list first shows the orders the device
-		/// holds while the server's come, and on the host stand-in the server's answer comes on another thread than that first
-		/// reading (the device's main thread has no synchronization context), so the list is read once more.
+		/// 工单 tapped on a device that holds no orders of an earlier test, then 更新 until the server's orders show. The list
+		/// first shows the orders the device holds while the server's come; on the host stand-in the server's answer comes on
+		/// another thread than that first reading (the device's main thread has no synchronization context), which may wipe it.
 		/// </summary>
 		static WorkOrderListPage OpenWorkOrders()
 		{
@@ -126,8 +126,11 @@ namespace Caltadex.Tests.Construct
 			Tap(security, "工单");
 			var list = WaitForPage<WorkOrderListPage>();
 			WaitFor(() => list.viewModel != null);
-			Tap(list, "更新");
-			WaitFor(() => list.viewModel.pageModel.details.Select(d => d.Id).SequenceEqual(new[] { "D1", "D2" }));
+			for (var until = DateTime.Now.AddSeconds(30); !OnMain(() => list.viewModel.pageModel.details.Select(d => d.Id).SequenceEqual(new[] { "D1", "D2" })); Thread.Sleep(1000))
+			{
+				Assert.True(DateTime.Now < until, "timed out");
+				Tap(list, "更新");
+			}
 			return list;
 		}
 
