@@ -181,7 +181,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
 
         /// <summary>
         /// The order matters. SavePic writes the photos to storage first, and SubmitAttachs then
-        /// reads back the ones still Unpublish under the same key. If the order were swapped, the
+        /// reads back the ones still 待上传 under the same key. If the order were swapped, the
         /// new photos would not be uploaded.
         /// </summary>
         private void ConstructionHandle(object param)
