@@ -52,6 +52,7 @@ namespace Caltadex.Server
             LogApi.Map(app, store);
             MaterialApi.Map(app, store);
             StaffApi.Map(app);
+            SafetyApi.Map(app);
             return app;
         }
 

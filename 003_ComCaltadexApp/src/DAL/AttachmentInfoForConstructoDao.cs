@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.Models;
 
 namespace Com.Caltadex.App.DAL
@@ -23,6 +24,22 @@ namespace Com.Caltadex.App.DAL
         public int DeleteAllByIds(string column, IEnumerable<string> ids)
         {
             return DeleteByColumnValues(column, ids);
+        }
+
+        /// <summary>
+        /// The attachments of these points (or records).
+        /// </summary>
+        public List<AttachmentInfoForConstruct> GetAttachmentInfoForPointId(List<string> pointIds)
+        {
+            return GetByColumnValue("PointId", pointIds);
+        }
+
+        /// <summary>
+        /// The photos of the stored work orders' steps (the face photos of step "0" among them) that wait to be uploaded.
+        /// </summary>
+        public List<AttachmentInfoForConstruct> FindToBeUploadOrders()
+        {
+            return Query($"SELECT * FROM \"{TableName}\" WHERE \"Status\" = ? AND \"MainId\" IN (SELECT \"Id\" FROM \"ConstructionManageDetail\")", (int)AttachmentStateEnum.待上传);
         }
     }
 }

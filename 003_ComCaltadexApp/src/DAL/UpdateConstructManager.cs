@@ -18,7 +18,8 @@ namespace Com.Caltadex.App.DAL
             typeof(CellModelInfoForMaterialRectification), typeof(RectificationCardInfo), typeof(RectificationDetailInfo), typeof(RectificationMeasuredInfo), typeof(RectificationNoteInfo), typeof(RectificationRecordInfo),
             typeof(LogInfo), typeof(ProjectInLogInfo),
             typeof(MainInfo), typeof(SupplyPlanInfo), typeof(ChildrenProjectInfo), typeof(MaterialDescInfo), typeof(MaterialEditInfo), typeof(MaterialDetailInfo),
-            typeof(SignWorkDetailInfo), typeof(PersonnelSignDetailInfo) };
+            typeof(SignWorkDetailInfo), typeof(PersonnelSignDetailInfo),
+            typeof(WorkOrderDetail), typeof(ConstructionManageDetail) };
 
         public Task<bool> Update()
         {

@@ -1,33 +1,41 @@
 using System.Collections.Generic;
+using System.Windows.Input;
 using Com.Caltadex.App.Models;
 using Xamarin.Forms;
 
 namespace Com.Caltadex.App.UIControlViews
 {
     /// <summary>
-    /// A page's tab row: one button a tab, showing its Name; a tap hands the tab's Value to the
-    /// page view model's TabClickCommand.
+    /// A page's tab row: a button for each tab (ItemSource) showing its Name; a tap runs TabClickCommand with its Value.
     /// </summary>
     public class TabView : StackLayout
     {
-        private IEnumerable<TabViewMenuModel> itemSource;
+        public static readonly BindableProperty TabClickCommandProperty = BindableProperty.Create(nameof(TabClickCommand), typeof(ICommand), typeof(TabView));
+
+        private List<TabViewMenuModel> itemSource;
 
         public TabView()
         {
             Orientation = StackOrientation.Horizontal;
         }
 
-        public IEnumerable<TabViewMenuModel> ItemSource
+        public ICommand TabClickCommand
         {
-            get { return itemSource; }
+            get => (ICommand)GetValue(TabClickCommandProperty);
+            set => SetValue(TabClickCommandProperty, value);
+        }
+
+        public List<TabViewMenuModel> ItemSource
+        {
+            get => itemSource;
             set
             {
                 itemSource = value;
                 Children.Clear();
                 foreach (var tab in value ?? new List<TabViewMenuModel>())
                 {
-                    var button = new Button { Text = tab.Name, CommandParameter = tab.Value, HorizontalOptions = LayoutOptions.FillAndExpand };
-                    button.SetBinding(Button.CommandProperty, "TabClickCommand");
+                    var button = new Button { Text = tab.Name, HorizontalOptions = LayoutOptions.FillAndExpand };
+                    button.Clicked += (sender, e) => TabClickCommand?.Execute(tab.Value);
                     Children.Add(button);
                 }
             }
