@@ -156,7 +156,9 @@ namespace Caltadex.Tests.Construct
 			// A member's form: read from the server, changed and saved.
 			TapRow(members, 1);
 			var form = WaitForPage<PersonnelInformationPage>();
-			WaitFor(() => ((PersonnelInformationViewModel)form.Content.BindingContext).Person.IdCard == "420102199003030022");
+			// The form shows the row's person until the server's answer takes its place.
+			var row = rows()[1];
+			WaitFor(() => ((PersonnelInformationViewModel)form.Content.BindingContext).Person is var p && p != row && p.IdCard == "420102199003030022");
 			Type(form, "何小勇", "420102199003030022", "男", "34", "13911112222");
 			Tap(form, "保存");
 			WaitForPage<TeamPersonManageListPage>();
