@@ -10,7 +10,8 @@ using Xamarin.Forms;
 namespace Com.Caltadex.App.UIControlViews
 {
     /// <summary>
-    /// A record's photo row: the photos of PictureSource, and, while IsEditable, a button that takes a photo. Before a
+    /// A record's photo row: the photos of PictureSource, and, while IsEditable, a button that takes a photo (up to
+    /// MaxPictureNum photos). Before a
     /// photo is taken AddPicCommand runs (the page's watermark lines); the photo is kept in the attachment folder and its
     /// path added to PictureSource. A tapped photo that is not on the device is asked for through GetPicCommand
     /// (GetPicFromNetworkPara) and shown once it came.
@@ -63,9 +64,11 @@ namespace Com.Caltadex.App.UIControlViews
             set => SetValue(GetPicCommandProperty, value);
         }
 
+        public int MaxPictureNum { get; set; } = int.MaxValue;
+
         private void Refresh()
         {
-            takeButton.IsVisible = IsEditable;
+            takeButton.IsVisible = IsEditable && (PictureSource?.Count ?? 0) < MaxPictureNum;
             photos.Children.Clear();
             foreach (var path in PictureSource ?? new List<string>())
             {
@@ -85,7 +88,7 @@ namespace Com.Caltadex.App.UIControlViews
 
         private async void TakePhoto()
         {
-            if (PictureSource == null || !CrossMedia.Current.IsCameraAvailable)
+            if (PictureSource == null || PictureSource.Count >= MaxPictureNum || !CrossMedia.Current.IsCameraAvailable)
             {
                 return;
             }

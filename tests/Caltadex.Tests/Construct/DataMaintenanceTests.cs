@@ -118,7 +118,7 @@ namespace Caltadex.Tests.Construct
 		static void TakePhoto(LogDetailPage page)
 		{
 			int count = page.viewModel.pageModel.PhotoList.Count;
-			Run(() => ((IButtonController)page.FindByName<PictureSelectView>("ScenePhoto").Children.OfType<Button>().Single()).SendClicked());
+			Run(() => ((IButtonController)page.FindByName<PhotoListView>("ScenePhoto").Children.OfType<Button>().Single()).SendClicked());
 			Until(() => page.viewModel.pageModel.PhotoList.Count == count + 1);
 		}
 
