@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Com.Caltadex.App.Models;
 
 namespace Com.Caltadex.App.DAL
@@ -12,6 +13,14 @@ namespace Com.Caltadex.App.DAL
         public int DeleteAllByPointId(string pointId)
         {
             return DeleteByColumn("PointId", pointId);
+        }
+
+        /// <summary>
+        /// The records of a file (its attachment id, the file's name without extension).
+        /// </summary>
+        public List<AttachmentInfoForConstruct> GetListByAttachId(string attachId)
+        {
+            return GetByColumnValue("AttachId", attachId);
         }
     }
 }

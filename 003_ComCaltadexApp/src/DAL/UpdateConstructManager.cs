@@ -14,7 +14,8 @@ namespace Com.Caltadex.App.DAL
         internal static readonly Type[] Tables = { typeof(PointInfoForConstruct), typeof(SegmentForConstruct), typeof(AttachmentInfoForConstruct),
             typeof(AcceptanceCardInfo), typeof(AcceptanceStandardCardInfo), typeof(InspectionStandardInfo), typeof(MeasuredInfo),
             typeof(CellModelInfoForArrivalAcceptanceForm), typeof(CellModelInfoForMaterialAcceptance), typeof(MaterialDetailModel),
-            typeof(SchemeInfo), typeof(SchemeMaterialInfo), typeof(DeleteSchemeInfo), typeof(CusMaterialTemplate) };
+            typeof(SchemeInfo), typeof(SchemeMaterialInfo), typeof(DeleteSchemeInfo), typeof(CusMaterialTemplate),
+            typeof(InspectionInfo), typeof(ViolationInfo), typeof(DeviceInformationInfo), typeof(HiddenDangerRecordInfo) };
 
         public Task<bool> Update()
         {

@@ -292,7 +292,7 @@ namespace Com.Caltadex.ConstructApp.BLL
             return Dao.GetByColumnValue("PointType", pointType);
         }
 
-        public List<string> GetAttachPath(List<AttachmentInfoForConstruct> attachmentList, string attachType)
+        public List<string> GetAttachPath(List<AttachmentInfoForConstruct> attachmentList, string attachType = "0")
         {
             return (attachmentList ?? new List<AttachmentInfoForConstruct>()).Where(a => (string.IsNullOrEmpty(a.AttachType) ? "0" : a.AttachType) == attachType).Select(PathOf).ToList();
         }

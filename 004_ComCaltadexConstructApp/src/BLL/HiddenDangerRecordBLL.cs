@@ -1,7 +1,6 @@
 using Com.Caltadex.App.BLL;
 using Com.Caltadex.App.DAL;
 using Com.Caltadex.App.Models;
-using Com.Caltadex.ConstructApp.IBLL;
 using System;
 using System.Collections.Generic;
 

@@ -166,9 +166,10 @@ namespace Com.Caltadex.ConstructApp.BLL {
         List<AttachmentInfoForConstruct> GetAttachmentsByPoinType(string pointType);
 
         /// <summary>
-        /// Filters a list the caller already holds instead of querying by point id.
+        /// Filters a list the caller already holds instead of querying by point id; the photos ("0") unless
+        /// another kind is named.
         /// </summary>
-        List<string> GetAttachPath(List<AttachmentInfoForConstruct> attachmentList, string attachType);
+        List<string> GetAttachPath(List<AttachmentInfoForConstruct> attachmentList, string attachType = "0");
 
         /// <summary>
         /// Returns every attachment under one route.

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Com.Caltadex.App.Models;
-using Com.Caltadex.App.Extensions;
 using Com.Caltadex.App.CommonUtils;
 
 namespace Com.Caltadex.ConstructApp.BLL

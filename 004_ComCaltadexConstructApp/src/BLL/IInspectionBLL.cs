@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Com.Caltadex.App.CommonUtils;
 using Com.Caltadex.App.Constant;
-using Com.Caltadex.App.Extensions;
 using Com.Caltadex.App.Models;
 
 namespace Com.Caltadex.ConstructApp.BLL

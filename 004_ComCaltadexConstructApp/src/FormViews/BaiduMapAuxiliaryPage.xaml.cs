@@ -1,8 +1,8 @@
 using Com.Caltadex.App.CommonUtils;
+using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.CrossModal;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.ViewModels;
-using Com.Caltadex.ConstructApp.Database;
 using Com.Caltadex.ConstructApp.ViewModels;
 using System;
 using Xamarin.Forms;
@@ -10,7 +10,6 @@ using Xamarin.Forms.Xaml;
 using System.Threading.Tasks;
 using Xamarin.Forms.CaltadexMap;
 using System.Reflection;
-using Com.Caltadex.ConstructApp.Models;
 using Com.Caltadex.App.UIControlViews;
 using Com.Caltadex.App.Utils;
 using Plugin.Connectivity;

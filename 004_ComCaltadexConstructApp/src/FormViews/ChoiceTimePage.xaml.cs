@@ -7,7 +7,6 @@ using Xamarin.Forms.Xaml;
 using System.Timers;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.Utils;
-using Com.Caltadex.App.Data.Repositories;
 
 namespace Com.Caltadex.ConstructApp.FormViews
 {

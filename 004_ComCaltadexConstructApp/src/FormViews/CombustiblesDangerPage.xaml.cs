@@ -1,7 +1,6 @@
 using System;
 using Xamarin.Forms;
 
-using Com.Caltadex.App.CommonClass;
 using Com.Caltadex.App.ViewModels;
 using Com.Caltadex.App.UIControlViews;
 using Com.Caltadex.ConstructApp.ViewModels;

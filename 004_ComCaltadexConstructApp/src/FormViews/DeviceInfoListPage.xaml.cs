@@ -1,11 +1,8 @@
 using Com.Caltadex.App.ViewModels;
-using Com.Caltadex.ConstructApp.Widgets;
 using Xamarin.Forms;
 using Com.Caltadex.ConstructApp.ViewModels;
 using System;
-using Com.Caltadex.ConstructApp.Utils;
 using Com.Caltadex.App.Utils;
-using Com.Caltadex.ConstructApp.CommonUtils;
 using Com.Caltadex.App.Models;
 
 namespace Com.Caltadex.ConstructApp.FormViews

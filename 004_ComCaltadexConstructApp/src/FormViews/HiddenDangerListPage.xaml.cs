@@ -1,5 +1,4 @@
 using System;
-using Com.Caltadex.App.Data.Repositories;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.Utils;
 using Com.Caltadex.App.ViewModels;
@@ -11,7 +10,6 @@ using Com.Caltadex.App.CrossModal;
 using Xamarin.Forms;
 using Xamarin.Forms.CaltadexMap;
 using Xamarin.Forms.Xaml;
-using Com.Caltadex.ConstructApp.Models;
 
 namespace Com.Caltadex.ConstructApp.FormViews
 {

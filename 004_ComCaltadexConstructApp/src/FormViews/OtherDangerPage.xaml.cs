@@ -1,4 +1,3 @@
-using Com.Caltadex.App.Model;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.UIControlViews;
 using Com.Caltadex.App.ViewModels;

@@ -8,7 +8,6 @@ using Com.Caltadex.App.Models;
 using Com.Caltadex.App.ViewModels;
 using Xamarin.Forms;
 using Com.Caltadex.App.CrossModal;
-using Com.Caltadex.App.SharedPreferences;
 using Com.Caltadex.App.CommonUtils;
 using Com.Caltadex.App.FormViews;
 

@@ -1,5 +1,6 @@
 using Com.Caltadex.App;
 using Com.Caltadex.App.CommonUtils;
+using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.CrossModal;
 using Com.Caltadex.App.DAL;
 using Com.Caltadex.App.Models;
@@ -66,7 +67,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
         {
             pageModel = new HiddenDangerPageModel();
             // Editing on the page is enabled only with the hidden danger register menu privilege.
-            if (UserRightsUtils.IsEditByMenuPrivilege(((int)MenuPrivilegeEntities.InspectionHiddenDangerRegister).ToString()))
+            if (UserRightsUtils.IsEditByMenuPrivilege(((int)MenuPrivilege.InspectionHiddenDangerRegister).ToString()))
             {
                 pageModel.IsEnable = true;
             }
@@ -170,7 +171,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
 
                     // The map page becomes editable under the same menu privilege that allows
                     // saving.
-                    if (UserRightsUtils.IsEditByMenuPrivilege(((int)MenuPrivilegeEntities.InspectionHiddenDangerRegister).ToString()))
+                    if (UserRightsUtils.IsEditByMenuPrivilege(((int)MenuPrivilege.InspectionHiddenDangerRegister).ToString()))
                     {
                         pageBaidu.isEdit = true;
                     }
@@ -205,7 +206,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             //设置状态
             detail.IsGovernment = this.pageModel.IsGovernment;
             //保存数据
-            int MenuPrivilegeIndex = ((int)MenuPrivilegeEntities.InspectionHiddenDangerRegister);      //隐患信息保存之前
+            int MenuPrivilegeIndex = ((int)MenuPrivilege.InspectionHiddenDangerRegister);      //隐患信息保存之前
             // A user without edit rights leaves the page without anything being saved. Validation
             // also does not run for that user.
             if (UserRightsUtils.IsEditByMenuPrivilege(MenuPrivilegeIndex.ToString()))

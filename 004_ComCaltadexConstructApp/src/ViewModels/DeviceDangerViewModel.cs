@@ -1,4 +1,5 @@
 using Com.Caltadex.App.CommonUtils;
+using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.CrossModal;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.UIControlViews;
@@ -40,7 +41,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
         private void InitView()
         {
             this.pageModel = new HiddenDangerPageModel();
-            if (UserRightsUtils.IsEditByMenuPrivilege(((int)HomeMenuEnums.隐患记录).ToString()))
+            if (UserRightsUtils.IsEditByMenuPrivilege(((int)MenuPrivilege.隐患记录).ToString()))
             {
                 this.pageModel.IsEnable = true;
             }
@@ -124,7 +125,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             page.latitude = Convert.ToDouble(this.detail.Lat);
             page.longitude = Convert.ToDouble(this.detail.Lng);
 
-            if (UserRightsUtils.IsEditByMenuPrivilege(((int)HomeMenuEnums.隐患记录).ToString()))
+            if (UserRightsUtils.IsEditByMenuPrivilege(((int)MenuPrivilege.隐患记录).ToString()))
             {
                 page.isEdit = true;
             }
@@ -147,7 +148,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             // Take the picker choice before checking, since the plan time check reads
             // detail.IsGovernment.
             this.detail.IsGovernment = this.pageModel.IsGovernment;
-            int menuType = (int)HomeMenuEnums.隐患记录;
+            int menuType = (int)MenuPrivilege.隐患记录;
 
             // Without edit rights the page simply closes and nothing is saved.
             if (UserRightsUtils.IsEditByMenuPrivilege(menuType.ToString()))

@@ -6,6 +6,7 @@ using Com.Caltadex.App.CrossModal;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.Utils;
 using Com.Caltadex.App.ViewModels;
+using Com.Caltadex.ConstructApp.FormViews;
 using Com.Caltadex.ConstructApp.HttpClients;
 using Newtonsoft.Json.Linq;
 using Xamarin.Forms;
@@ -14,7 +15,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
 {
     /// <summary>
     /// The fire hidden-danger statistics: one row per subunit of the user's unit; a tapped row shows its own subunits,
-    /// and the back button climbs one level before it leaves the page.
+    /// and the back button climbs one level before it leaves the page. 隐患记录 opens the lines downloaded for hidden-danger work.
     /// </summary>
     public class HiddenDangerStatisticsViewModel : BaseViewModels
     {
@@ -76,6 +77,8 @@ namespace Com.Caltadex.ConstructApp.ViewModels
         }
 
         public SafeCommand BackCommand => new SafeCommand(BackHandle, true);
+
+        public SafeCommand DeviceInfoListCommand => new SafeCommand(param => Push(BeanFactory.Instance().GetBean<DeviceInfoListPage>(typeof(DeviceInfoListPage))), true);
 
         private void BackHandle(object param)
         {

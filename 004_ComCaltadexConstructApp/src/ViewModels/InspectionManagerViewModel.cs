@@ -181,7 +181,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
         /// </summary>
         public async void DeleteItem(ViolationListDetail violationListDetail)
         {
-            bool answer = await App.Current.MainPage.DisplayAlert("警告", "删除后不数据无法恢复，是否确定删除？", "确定", "取消");
+            bool answer = await Application.Current.MainPage.DisplayAlert("警告", "删除后不数据无法恢复，是否确定删除？", "确定", "取消");
             if (answer)
             {
 

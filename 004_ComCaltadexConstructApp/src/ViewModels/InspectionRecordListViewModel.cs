@@ -140,7 +140,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                 AppNatureProxy.GetInstance().ToastShow("请选择需要删除的记录");
                 return;
             }
-            bool answer = await App.Current.MainPage.DisplayAlert("警告", "删除后数据无法恢复，是否确定删除？", "确定", "取消");
+            bool answer = await Application.Current.MainPage.DisplayAlert("警告", "删除后数据无法恢复，是否确定删除？", "确定", "取消");
             if (answer)
             {
                 InspectionBLL.GetInstance().DelectDatasByIds(inspectionIds);

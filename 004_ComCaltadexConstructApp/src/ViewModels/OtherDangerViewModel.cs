@@ -1,4 +1,5 @@
 using Com.Caltadex.App.CommonUtils;
+using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.ViewModels;
 using Com.Caltadex.ConstructApp.BLL;
@@ -41,7 +42,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             page.content = this.detail.HiddenDangerRanger;
             page.latitude = Convert.ToDouble(this.detail.Lat);
             page.longitude = Convert.ToDouble(this.detail.Lng);
-            if (UserRightsUtils.IsEditByMenuPrivilege(((int)HomeMenuEnums.隐患记录).ToString()))
+            if (UserRightsUtils.IsEditByMenuPrivilege(((int)MenuPrivilege.隐患记录).ToString()))
             {
                 page.isEdit = true;
             }
@@ -64,7 +65,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
         private void InitView()
         {
             this.pageModel = new HiddenDangerPageModel();
-            if (UserRightsUtils.IsEditByMenuPrivilege(((int)HomeMenuEnums.隐患记录).ToString()))
+            if (UserRightsUtils.IsEditByMenuPrivilege(((int)MenuPrivilege.隐患记录).ToString()))
             {
                 this.pageModel.IsEnable = true;
             }
@@ -135,7 +136,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             // Copy the picker choice into the record before checking it, because the check for the
             // plan time reads detail.IsGovernment.
             this.detail.IsGovernment = this.pageModel.IsGovernment;
-            int menuType = (int)HomeMenuEnums.隐患记录;
+            int menuType = (int)MenuPrivilege.隐患记录;
 
             // A user without edit rights on the hazard record menu leaves the page without saving
             // anything.

@@ -1,4 +1,5 @@
 using Com.Caltadex.App.ViewModels;
+using Com.Caltadex.ConstructApp.FormViews;
 
 namespace Com.Caltadex.ConstructApp.ViewModels
 {
@@ -8,5 +9,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
     public class SecurityHomePageViewModel : BaseViewModels
     {
         public SafeCommand FinishCommand => new SafeCommand(FinishHandle, true);
+
+        public SafeCommand InspectionCommand => new SafeCommand(param => Push(BeanFactory.Instance().GetBean<InspectionRecordListPage>(typeof(InspectionRecordListPage))), true);
     }
 }
