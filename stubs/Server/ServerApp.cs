@@ -47,6 +47,7 @@ namespace Caltadex.Server
             ConstructMapApi.Map(app, store);
             CityCountyApi.Map(app);
             AttachApi.Map(app, store);
+            InspectApi.Map(app);
             return app;
         }
 

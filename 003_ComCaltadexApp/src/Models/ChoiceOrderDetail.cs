@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.ComponentModel;
 
 namespace Com.Caltadex.App.Models
 {
@@ -6,7 +7,7 @@ namespace Com.Caltadex.App.Models
     /// One work order in the order picker: its number, project, content, start and time span, state, unit,
     /// leader and workers, and the colour of its row (darker while chosen).
     /// </summary>
-    public class ChoiceOrderDetail
+    public class ChoiceOrderDetail : INotifyPropertyChanged
     {
         public string Id { get; set; }
         public string DayCode { get; set; }
@@ -18,6 +19,18 @@ namespace Com.Caltadex.App.Models
         public string Company { get; set; }
         public string LeadPerson { get; set; }
         public List<string> Personers { get; set; }
-        public string ItemBackgroundColor { get; set; } = "#EEEEEE";
+
+        private string _itemBackgroundColor = "#EEEEEE";
+        public string ItemBackgroundColor
+        {
+            get { return _itemBackgroundColor; }
+            set
+            {
+                _itemBackgroundColor = value;
+                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(ItemBackgroundColor)));
+            }
+        }
+
+        public event PropertyChangedEventHandler PropertyChanged;
     }
 }

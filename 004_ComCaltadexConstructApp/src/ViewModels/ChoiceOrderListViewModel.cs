@@ -75,9 +75,9 @@ namespace Com.Caltadex.ConstructApp.ViewModels
          * */
         public void ChangeItemBackgroundColor(Object selectedItem)
         {
-            // The list is rebuilt from choiceDetailList so every row gets its new colour; the
-            // selected row is darker (#CDCDCD), all others #EEEEEE.
-            pageModel.details.Clear();
+            // Every row gets its new colour in place (rebuilding the list here would unbind the
+            // tapped row before its tap is reported); the selected row is darker (#CDCDCD), all
+            // others #EEEEEE.
             foreach (ChoiceOrderDetail Detail in choiceDetailList)
             {
                 ChoiceOrderDetail checkSelectedItem = selectedItem as ChoiceOrderDetail;
@@ -91,7 +91,6 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                 {
                     Detail.ItemBackgroundColor = "#EEEEEE";
                 }
-                pageModel.details.Add(Detail);
             }
         }
 
