@@ -113,8 +113,8 @@ namespace Com.Caltadex.ConstructApp.BLL
         /// <param name="count">++或-</param>
         public void UpdateInspectionDataById(string id, string count)
         {
-            // count is a text delta such as "+1" or "-1" that the DAO applies to the stored
-            // violation count.
+            // count is the inspection's count of violations as its callers recount it; the DAO
+            // stores it.
             InspectionInfoDao.Instance().UpdateInspectionDataById(id, count);
         }
 

@@ -16,6 +16,7 @@ using Com.Caltadex.ConstructApp.ViewModels;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.Extensions.DependencyInjection;
 using Xamarin.Forms;
+using Xamarin.Forms.CaltadexMap;
 using Xamarin.Forms.Internals;
 using Xunit;
 using static Caltadex.Tests.Account.AccountTests;
@@ -24,27 +25,21 @@ using static Caltadex.Tests.App.StartTests;
 namespace Caltadex.Tests.Construct
 {
 	/// <summary>
-	/// Patrol inspections (安全管理 > 巡视检查) after sunqi (county unit U3; rights 6, 8, 13) logs in, against the backend stand-in:
-	/// the work orders of U3 are GD20260306002 and GD20260305001 (workers 郑一, 王二).
+	/// The backend stand-in on a free loopback port, and the device, whose questions are answered yes (their messages kept).
+	/// Seeded users: sunqi (county unit U3; rights 6, 8 and 13, all to edit) and zhouba (U3; 8 and 13 to view only).
 	/// </summary>
-	[Collection("App start")]
-	public class InspectTests : IDisposable
+	public abstract class InspectionFixture : IDisposable
 	{
-		internal const string Inspector = "sunqi";
-
 		readonly App.StartTests device = new App.StartTests();
 		readonly WebApplication server;
 		readonly List<string> alerts = new List<string>();
 
-		public InspectTests()
+		protected InspectionFixture()
 		{
 			int port = FreePort();
 			server = Caltadex.Server.ServerApp.Start("http://127.0.0.1:" + port);
 			device.preferences.SetFunc(port.ToString(), "HostPort");
-			// Every question is answered yes; the alerts' messages are kept.
 			MessagingCenter.Subscribe<Page, AlertArguments>(this, "Xamarin.SendAlert", (page, alert) => { lock (alerts) alerts.Add(alert.Message); alert.SetResult(true); });
-			Login(StartAndEnter(), Password, Inspector);
-			WaitForPage<HomeTablePage>();
 		}
 
 		public void Dispose()
@@ -53,51 +48,71 @@ namespace Caltadex.Tests.Construct
 			server.StopAsync().Wait();
 		}
 
-		internal JsonArray Stored(string list) => server.Services.GetRequiredService<Caltadex.Server.Store>().List(list);
+		/// <summary>Logs the user in, on a device that holds none of their inspections or lines from an earlier test.</summary>
+		protected static void Enter(string user = "sunqi")
+		{
+			Login(StartAndEnter(), Password, user);
+			WaitForPage<HomeTablePage>();
+			Com.Caltadex.App.DAL.InspectionInfoDao.Instance().DeleteByIds(Com.Caltadex.App.DAL.InspectionInfoDao.Instance().GetAll().Select(i => i.Id));
+			Com.Caltadex.App.DAL.DeviceInformationInfoDao.Instance().DeleteByIds(Com.Caltadex.App.DAL.DeviceInformationInfoDao.Instance().GetAll().Select(i => i.Id));
+			Com.Caltadex.App.DAL.HiddenDangerRecordInfoDao.Instance().DeleteByIds(Com.Caltadex.App.DAL.HiddenDangerRecordInfoDao.Instance().GetAll().Select(i => i.Id));
+		}
+
+		protected JsonArray Stored(string list) => server.Services.GetRequiredService<Caltadex.Server.Store>().List(list);
 
 		/// <summary>A tap on the screen (a tap within 500 ms of the last is taken for a double tap).</summary>
-		internal static void Tap(Action tap)
+		protected static void Tap(Action tap)
 		{
 			Thread.Sleep(600);
 			OnMain(() => { tap(); return 0; });
 		}
 
 		/// <summary>Taps the home tab's module of that name and waits for its page.</summary>
-		internal static T Module<T>(string name) where T : Page
+		protected static T Module<T>(string name) where T : Page
 		{
 			var home = BeanFactory.Instance().GetBean<HomePage>(typeof(HomePage));
 			Tap(() => ((GridLayout)home.FindByName("gridLayout")).ItemsSource.Single(m => m.Name == name).BtnCommand.Execute(null));
 			return WaitForPage<T>();
 		}
 
-		internal static void TapRow(Page page, int row) => Tap(() => ((ListView)page.FindByName("dataList")).NotifyRowTapped(row, null));
+		protected static void TapRow(Page page, int row) => Tap(() => ((ListView)page.FindByName("dataList")).NotifyRowTapped(row, null));
 
-		internal bool Alerted(string message)
+		protected bool Alerted(string message)
 		{
 			lock (alerts) return alerts.Contains(message);
 		}
 
-		internal static bool Toasted(string text)
+		protected static bool Toasted(string text)
 		{
 			lock (App.StartTests.Device.Toasts) return App.StartTests.Device.Toasts.Contains(text);
 		}
 
-		/// <summary>A photo in the attachment folder, as the camera row keeps it.</summary>
-		internal static string Photo()
+		/// <summary>A photo in the attachment folder, where the camera row keeps the photos it takes.</summary>
+		protected static string Photo()
 		{
 			string path = Path.Combine(DeviceEnvironmentProxy.GetInstance().GetAttachmentPath("0"), Path.GetRandomFileName() + ".jpg");
 			File.WriteAllBytes(path, new byte[] { 1, 2, 3 });
 			return path;
 		}
+	}
 
-		/// <summary>From the safety home: a new inspection of the work order GD20260305001.</summary>
+	/// <summary>Patrol inspections (安全管理 > 巡视检查): the work orders of U3 are GD20260306002 and GD20260305001 (workers 郑一, 王二).</summary>
+	[Collection("App start")]
+	public class InspectTests : InspectionFixture
+	{
+		/// <summary>From the safety home: the inspection records, and a new inspection.</summary>
 		static InspectionManagerPage NewInspection()
 		{
 			var security = Module<SecurityHomePage>("安全管理");
 			Tap(() => ((SecurityHomePageViewModel)security.BindingContext).InspectionCommand.Execute(null));
 			var records = WaitForPage<InspectionRecordListPage>();
 			Tap(() => records.viewModel.AddCommand.Execute(null));
-			var inspection = WaitForPage<InspectionManagerPage>();
+			return WaitForPage<InspectionManagerPage>();
+		}
+
+		/// <summary>Picks the work order GD20260305001 for the inspection.</summary>
+		static void ChooseOrder(InspectionManagerPage inspection)
+		{
 			Tap(() => inspection.viewModel.WorkOrderCommand.Execute(null));
 			var orders = WaitForPage<ChoiceOrderListPage>();
 			WaitFor(() => orders.viewModel?.pageModel.details.Count == 2);
@@ -105,18 +120,34 @@ namespace Caltadex.Tests.Construct
 			TapRow(orders, 1);
 			Tap(() => orders.viewModel.ConfirmCommand.Execute(null));
 			WaitForPage<InspectionManagerPage>();
-			return inspection;
+			OnMain(() => { inspection.viewModel.detail.InspectionDate = "2026-03-05"; inspection.viewModel.pageModel.InspectionMode = "现场巡查"; return 0; });
+		}
+
+		/// <summary>Fills the violation's page with a violation that is not typical, with the photos given, and saves it.</summary>
+		static void SaveViolation(ViolationManagerPage violation, params string[] photos)
+		{
+			var model = violation.viewModel.pageModel;
+			Tap(() =>
+			{
+				model.IsTypicalViolation = "否";
+				(violation.viewModel.detail.ViolationClause, violation.viewModel.detail.ViolationDesc) = ("现场材料堆放杂乱", "导线盘堆放在道路上");
+				(model.ViolationReason, model.ViolationNature, model.ViolationType, model.ViolationLevel, model.ViolationPerson) = ("不知", "管理违章", "一般违章", "班组级", "郑一");
+				model.PhotoList = photos.ToList();
+				violation.viewModel.SaveCommand.Execute(null);
+			});
 		}
 
 		[Fact]
 		public void AnInspectionOfAWorkOrderWithATypicalViolationIsUploadedWithItsPhoto()
 		{
+			Enter();
 			var inspection = NewInspection();
+			ChooseOrder(inspection);
 			var detail = inspection.viewModel.detail;
 			Assert.Equal(("GD20260305001", "示例二县10kV示例一线改造工程", "2026-03-05", "国网示例二县供电公司"), (detail.DayCode, detail.ProId, detail.StartDate, detail.ViolationUnit));
 			Assert.Equal(("孙七", "示例二县公司"), (detail.Inspectionors, detail.InspectionUnit));
-			OnMain(() => { detail.InspectionDate = "2026-03-05"; inspection.viewModel.pageModel.InspectionMode = "现场巡查"; return 0; });
 
+			// A typical violation: its clause is one of the typical clauses, found by its type.
 			Tap(() => inspection.viewModel.AddCommand.Execute(null));
 			var violation = WaitForPage<ViolationManagerPage>();
 			var model = violation.viewModel.pageModel;
@@ -143,6 +174,7 @@ namespace Caltadex.Tests.Construct
 			WaitForPage<InspectionManagerPage>();
 			Assert.Equal("高处作业未正确使用安全带", Assert.Single(inspection.viewModel.pageModel.details).ViolationClause);
 
+			// The upload: the inspection with its violation, then the violation's photo; the record is then 已上传.
 			Tap(() => inspection.viewModel.UpdateCommand.Execute(null));
 			var records = WaitForPage<InspectionRecordListPage>();
 			WaitFor(() => Stored("attaches").Count == 1);
@@ -153,6 +185,258 @@ namespace Caltadex.Tests.Construct
 			Assert.Equal((string)Assert.Single(sent["dangerImages"].AsArray())["fileId"], (string)Stored("attaches")[0]["id"]);
 			WaitFor(() => records.viewModel?.pageModel.details.FirstOrDefault()?.State == "已上传");
 			Assert.Equal("1", records.viewModel.pageModel.details[0].ViolationNum);
+		}
+
+		[Fact]
+		public void AViolationNeedsAnOrderAndAPhotoAndAnUploadNeedsAViolationAndAnOrderTheServerKnows()
+		{
+			Enter();
+			var inspection = NewInspection();
+			Tap(() => inspection.viewModel.AddCommand.Execute(null));
+			WaitFor(() => Toasted("请先选择工单号"));
+			Assert.IsType<InspectionManagerPage>(CurrentPage());
+
+			ChooseOrder(inspection);
+			Tap(() => inspection.viewModel.UpdateCommand.Execute(null));
+			WaitFor(() => Toasted("请先添加违章数据"));
+
+			Tap(() => inspection.viewModel.AddCommand.Execute(null));
+			var violation = WaitForPage<ViolationManagerPage>();
+			SaveViolation(violation);
+			WaitFor(() => Alerted("请先添加违章照片"));
+			Assert.Empty(ViolationBLL.GetInstance().GetViolationListByInspectionId(inspection.viewModel.detail.Id));
+			SaveViolation(violation, Photo());
+			WaitForPage<InspectionManagerPage>();
+			Assert.Single(inspection.viewModel.pageModel.details);
+
+			// The order is withdrawn before the upload: the server refuses it, and the inspection stays unsent.
+			OnMain(() => { Stored("inspectWorkOrders").RemoveAt(0); return 0; });
+			Tap(() => inspection.viewModel.UpdateCommand.Execute(null));
+			WaitFor(() => Toasted("工单不存在"));
+			Assert.Empty(Stored("inspections"));
+			Assert.Empty(Stored("attaches"));
+			Assert.Equal("巡查中", InspectionBLL.GetInstance().GetInspectionDataById(inspection.viewModel.detail.Id).State);
+		}
+
+		[Fact]
+		public void TheRecordListShowsTheInspectionsOfTheChosenDaysAndRefusesAReversedSpan()
+		{
+			Enter();
+			foreach (var (id, day) in new[] { ("I1", "2026-03-02"), ("I2", "2026-03-05") })
+			{
+				InspectionBLL.GetInstance().SaveInspectionData(new InspectionManagerDetail { Id = id, ProId = "工程" + id, DayCode = "GD" + id, InspectionDate = day, State = "待巡查", CreateTime = day + " 08:00:00" });
+			}
+			var security = Module<SecurityHomePage>("安全管理");
+			Tap(() => ((SecurityHomePageViewModel)security.BindingContext).InspectionCommand.Execute(null));
+			var records = WaitForPage<InspectionRecordListPage>();
+			Assert.Equal(new[] { "I2", "I1" }, records.viewModel.pageModel.details.Select(r => r.Id));
+
+			Tap(() => records.TimeHandle(null, null));
+			var span = WaitForPage<ChoiceTimePage>();
+			Tap(() => { (span.viewModel.StartTime, span.viewModel.EndTime) = (new DateTime(2026, 3, 5), new DateTime(2026, 3, 1)); span.viewModel.ConfirmCommand.Execute(null); });
+			WaitFor(() => Toasted("开始时间不能晚于结束时间"));
+			Assert.IsType<ChoiceTimePage>(CurrentPage());
+
+			Tap(() => { span.viewModel.StartTime = new DateTime(2026, 3, 1); span.viewModel.EndTime = new DateTime(2026, 3, 3); span.viewModel.ConfirmCommand.Execute(null); });
+			WaitForPage<InspectionRecordListPage>();
+			WaitFor(() => records.viewModel.pageModel.details.Select(r => r.Id).SequenceEqual(new[] { "I1" }));
+		}
+	}
+
+	/// <summary>
+	/// Fire hidden dangers (防患管理 > 隐患记录): U3's lines are 10kV示例一线 (R1: D1 通道易燃物类 待治理, D2 设备本体类 已治理)
+	/// and 10kV示例二线 (R2: D3 其他隐患 待治理).
+	/// </summary>
+	[Collection("App start")]
+	public class HiddenDangerTests : InspectionFixture
+	{
+		/// <summary>From the fire hidden-danger home: the lines kept on the device, after downloading R1 and R2.</summary>
+		static DeviceInfoListPage DownloadLines()
+		{
+			var statistics = Module<HiddenDangerStatisticsPage>("防患管理");
+			Tap(() => ((HiddenDangerStatisticsViewModel)statistics.BindingContext).DeviceInfoListCommand.Execute(null));
+			var lines = WaitForPage<DeviceInfoListPage>();
+			var kept = (DeviceInfoListViewModel)lines.Content.BindingContext;
+			Assert.Empty(kept.pageModel.details);
+			Tap(() => kept.DownloadCommand.Execute(null));
+			var offered = WaitForPage<GetDeviceInfoListPage>();
+			var offer = OnMain(() => (GetDeviceInfoListViewModel)offered.Content.BindingContext);
+			WaitFor(() => offer.pageModel.details.Count == 2);
+			Assert.Equal(new[] { "10kV示例一线", "10kV示例二线" }, offer.pageModel.details.Select(d => d.RouteName));
+			Tap(() => { offer.InitCheckedDatas("R1"); offer.InitCheckedDatas("R2"); offer.DownloadCommand.Execute(null); });
+			WaitForPage<DeviceInfoListPage>();
+			WaitFor(() => ((DeviceInfoListViewModel)lines.Content.BindingContext).pageModel.details.Count == 2);
+			return lines;
+		}
+
+		/// <summary>The line's counts of hidden dangers as its row shows them (on the main thread).</summary>
+		static string Counts(DeviceInfoListPage lines, string id)
+		{
+			var line = ((DeviceInfoListViewModel)lines.Content.BindingContext).pageModel.details.Single(d => d.Id == id);
+			return $"{line.TotalNum} {line.GovernmentNum} {line.NoGovernmentNum}";
+		}
+
+		static HiddenDangerListPage OpenLine(DeviceInfoListPage lines, int row)
+		{
+			TapRow(lines, row);
+			return WaitForPage<HiddenDangerListPage>();
+		}
+
+		/// <summary>The line's hidden dangers as the page shows them (on the main thread).</summary>
+		static HiddenDangerListViewModel Dangers(HiddenDangerListPage page) => (HiddenDangerListViewModel)page.BindingContext;
+
+		[Fact]
+		public void ANewHiddenDangerOfADownloadedLineIsPlacedOnTheMapRecordedAndSubmittedWithItsPhoto()
+		{
+			Enter();
+			var lines = DownloadLines();
+			Assert.Equal("2 1 1", OnMain(() => Counts(lines, "R1")));
+			var line = OpenLine(lines, 0);
+			Assert.Equal(new[] { "D1", "D2" }, OnMain(() => Dangers(line).pageModel.details.Select(d => d.Id).ToList()));
+
+			Tap(() => Dangers(line).AddCommand.Execute(null));
+			var record = WaitForPage<HiddenDangerRecordPage>();
+			var viewModel = OnMain(() => (HiddenDangerRecordViewModel)record.BindingContext);
+			string photo = Photo();
+			Tap(() =>
+			{
+				viewModel.pageModel.HiddenDangerType = "其他隐患";
+				viewModel.pageModel.IsGovernment = "否";
+				(viewModel.detail.HiddenDangerDesc, viewModel.detail.HiddenDangerRanger) = ("线下违章搭建彩钢棚", "#6-#7杆");
+				record.UpdateStartDate("2026-03-07");
+				viewModel.pageModel.PhotoList = new List<string> { photo };
+			});
+
+			// The place: tapped on the map.
+			Tap(() => viewModel.PositionCommand.Execute(null));
+			var map = WaitForPage<BaiduMapAuxiliaryPage>();
+			WaitFor(() => map.viewModel != null);
+			Tap(() => map.SurveyMapView.SendBlankClicked(new Coordinate(30.61, 114.32)));
+			Assert.Equal((30.61, 114.32), (Assert.Single(map.SurveyMapView.Pins).Coordinate.Latitude, map.SurveyMapView.Pins[0].Coordinate.Longitude));
+			Tap(() => map.viewModel.ConfirmCommand.Execute(null));
+			WaitForPage<HiddenDangerRecordPage>();
+			Assert.Equal(("30.61", "114.32"), (viewModel.detail.Latitude, viewModel.detail.Longitude));
+
+			Tap(() => viewModel.SaveCommand.Execute(null));
+			WaitForPage<HiddenDangerListPage>();
+			WaitFor(() => Dangers(line).pageModel.details.Count == 3);
+			string id = OnMain(() => Dangers(line).pageModel.details.Single(d => d.HiddenDangerType == "其他隐患").Id);
+
+			Tap(() => Dangers(line).SubmitCommand.Execute(null));
+			var submit = WaitForPage<SubmitHiddenDangerListPage>();
+			var toSubmit = OnMain(() => (SubmitHiddenDangerListViewModel)submit.Content.BindingContext);
+			Tap(() => { toSubmit.InitCheckedDatas(id); toSubmit.SubmitCommand.Execute(null); });
+			WaitForPage<HiddenDangerListPage>();
+			var sent = (JsonObject)Stored("routeDangers").Single(d => (string)d["Id"] == id);
+			Assert.Equal(("R1", "其他隐患", "#6-#7杆", "2026-03-07", "30.61", "待治理"), ((string)sent["RouteId"], (string)sent["Type"], (string)sent["Ranger"], (string)sent["FindTime"], (string)sent["Lat"], (string)sent["Status"]));
+			WaitFor(() => Stored("attaches").Count == 1);
+			Assert.Equal((id, "隐患录入"), ((string)Stored("attaches")[0]["pointId"], (string)Stored("attaches")[0]["imageType"]));
+			Assert.NotNull(HiddenDangerRecordBLL.GetInstance().GetDatasByIds(new List<string> { id })[0].UpdatedTime);
+		}
+
+		[Fact]
+		public void ADownloadedHiddenDangerOpensThePageOfItsKindWhoseGovernanceIsStoredAndCounted()
+		{
+			Enter();
+			var lines = DownloadLines();
+			var line = OpenLine(lines, 0);
+			TapRow(line, 1);
+			var devicePage = WaitForPage<DeviceDangerPage>();
+			var device = OnMain(() => (DeviceDangerViewModel)devicePage.BindingContext);
+			Assert.Equal("绝缘子破损", device.detail.HiddenDangerDesc);
+			Tap(() => device.FinishCommand.Execute(null));
+			WaitForPage<HiddenDangerListPage>();
+
+			TapRow(line, 0);
+			var page = WaitForPage<CombustiblesDangerPage>();
+			var viewModel = OnMain(() => (CombustiblesDangerViewModel)page.BindingContext);
+			Assert.Equal(("线路通道内杂草茂密", "是", true), (viewModel.detail.HiddenDangerDesc, viewModel.pageModel.IsGovernment, viewModel.pageModel.IsEnable));
+			Tap(() =>
+			{
+				var d = viewModel.detail;
+				(d.PassagewayCutTreeNum, d.PassagewayCleanTreeNum, d.PassagewayCleanOtherNum, d.FireProofCutTreeNum, d.FireProofCleanTreeNum, d.MonitorNum) = ("12", "35.5", "3", "4", "20", "1");
+				d.GovernmentDetail = "清理通道杂草并砍伐超高树木";
+				viewModel.SaveCommand.Execute(null);
+			});
+			WaitForPage<HiddenDangerListPage>();
+			var stored = HiddenDangerRecordBLL.GetInstance().GetHiddenDangerRecordListForId("D1");
+			Assert.Equal(("已治理", "12", "35.5"), (stored.State, stored.PassagewayCutTreeNum, stored.PassagewayCleanTreeNum));
+			Tap(() => Dangers(line).FinishCommand.Execute(null));
+			WaitForPage<DeviceInfoListPage>();
+			WaitFor(() => Counts(lines, "R1") == "2 2 0");
+		}
+
+		[Fact]
+		public void AGovernanceNeedsWholeTreesARecordNeedsItsPlaceAndASubmitOfAWithdrawnLineIsRefused()
+		{
+			Enter();
+			var lines = DownloadLines();
+			var line = OpenLine(lines, 0);
+			TapRow(line, 0);
+			var page = WaitForPage<CombustiblesDangerPage>();
+			var governance = OnMain(() => (CombustiblesDangerViewModel)page.BindingContext);
+			Tap(() =>
+			{
+				var d = governance.detail;
+				(d.PassagewayCutTreeNum, d.PassagewayCleanTreeNum, d.PassagewayCleanOtherNum, d.FireProofCutTreeNum, d.FireProofCleanTreeNum, d.MonitorNum) = ("1.5", "35.5", "3", "4", "20", "1");
+				governance.SaveCommand.Execute(null);
+			});
+			WaitFor(() => Alerted("实际砍伐树木棵树请输入正整数"));
+			Assert.Equal("待治理", HiddenDangerRecordBLL.GetInstance().GetHiddenDangerRecordListForId("D1").State);
+			Tap(() => governance.FinishCommand.Execute(null));
+			WaitForPage<HiddenDangerListPage>();
+
+			Tap(() => Dangers(line).AddCommand.Execute(null));
+			var record = WaitForPage<HiddenDangerRecordPage>();
+			var viewModel = OnMain(() => (HiddenDangerRecordViewModel)record.BindingContext);
+			Tap(() =>
+			{
+				(viewModel.pageModel.HiddenDangerType, viewModel.pageModel.IsGovernment) = ("其他隐患", "否");
+				(viewModel.detail.HiddenDangerDesc, viewModel.detail.HiddenDangerRanger, viewModel.detail.HiddenDangerFindTime) = ("线下违章搭建彩钢棚", "#6杆", "2026-03-07");
+				viewModel.SaveCommand.Execute(null);
+			});
+			WaitFor(() => Alerted("隐患经纬度不能为空"));
+			Assert.Equal(2, HiddenDangerRecordBLL.GetInstance().GetHiddenDangerRecordListForRouteId("R1").Count);
+			Tap(() => viewModel.FinishCommand.Execute(null));
+			WaitForPage<HiddenDangerListPage>();
+
+			// The line is taken from the user's unit before the submit: the server refuses it, and nothing is stamped as sent.
+			OnMain(() => { Stored("fireRoutes").RemoveAt(0); return 0; });
+			Tap(() => Dangers(line).SubmitCommand.Execute(null));
+			var submit = WaitForPage<SubmitHiddenDangerListPage>();
+			var toSubmit = OnMain(() => (SubmitHiddenDangerListViewModel)submit.Content.BindingContext);
+			Tap(() => { toSubmit.InitCheckedDatas("D1"); toSubmit.SubmitCommand.Execute(null); });
+			WaitFor(() => Toasted("线路不存在"));
+			Assert.Null(HiddenDangerRecordBLL.GetInstance().GetDatasByIds(new List<string> { "D1" })[0].UpdatedTime);
+			Assert.IsType<SubmitHiddenDangerListPage>(CurrentPage());
+		}
+
+		[Fact]
+		public void AUserWhoMayOnlyViewHiddenDangersCannotChangeAGovernance()
+		{
+			Enter("zhouba");
+			var lines = DownloadLines();
+			var line = OpenLine(lines, 0);
+			TapRow(line, 0);
+			var page = WaitForPage<CombustiblesDangerPage>();
+			var viewModel = OnMain(() => (CombustiblesDangerViewModel)page.BindingContext);
+			Assert.False(viewModel.pageModel.IsEnable);
+			Tap(() =>
+			{
+				var d = viewModel.detail;
+				(d.PassagewayCutTreeNum, d.PassagewayCleanTreeNum, d.PassagewayCleanOtherNum, d.FireProofCutTreeNum, d.FireProofCleanTreeNum, d.MonitorNum) = ("12", "35.5", "3", "4", "20", "1");
+				viewModel.SaveCommand.Execute(null);
+			});
+			WaitForPage<HiddenDangerListPage>();
+			Assert.Equal("待治理", HiddenDangerRecordBLL.GetInstance().GetHiddenDangerRecordListForId("D1").State);
+
+			TapRow(line, 0);
+			WaitForPage<CombustiblesDangerPage>();
+			Tap(() => ((CombustiblesDangerViewModel)page.BindingContext).PositionCommand.Execute(null));
+			var map = WaitForPage<BaiduMapAuxiliaryPage>();
+			Assert.False(map.isEdit);
+			WaitFor(() => map.viewModel != null && map.SurveyMapView.Pins.Count == 1);
+			Assert.Equal((30.5921, 114.3052), (map.SurveyMapView.Pins[0].Coordinate.Latitude, map.SurveyMapView.Pins[0].Coordinate.Longitude));
 		}
 	}
 }
