@@ -53,6 +53,7 @@ namespace Caltadex.Server
             MaterialApi.Map(app, store);
             StaffApi.Map(app);
             SafetyApi.Map(app);
+            InspectApi.Map(app);
             return app;
         }
 

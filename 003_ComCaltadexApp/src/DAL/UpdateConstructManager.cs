@@ -19,7 +19,8 @@ namespace Com.Caltadex.App.DAL
             typeof(LogInfo), typeof(ProjectInLogInfo),
             typeof(MainInfo), typeof(SupplyPlanInfo), typeof(ChildrenProjectInfo), typeof(MaterialDescInfo), typeof(MaterialEditInfo), typeof(MaterialDetailInfo),
             typeof(SignWorkDetailInfo), typeof(PersonnelSignDetailInfo),
-            typeof(WorkOrderDetail), typeof(ConstructionManageDetail) };
+            typeof(WorkOrderDetail), typeof(ConstructionManageDetail),
+            typeof(InspectionInfo), typeof(ViolationInfo), typeof(DeviceInformationInfo), typeof(HiddenDangerRecordInfo) };
 
         public Task<bool> Update()
         {

@@ -29,5 +29,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             page.associatedWorkOrder = false;
             Push(page);
         }
+
+        public SafeCommand InspectionCommand => new SafeCommand(param => Push(BeanFactory.Instance().GetBean<InspectionRecordListPage>(typeof(InspectionRecordListPage))), true);
     }
 }
