@@ -95,7 +95,9 @@ namespace Caltadex.Tests.Construct
 			WaitForPage<ArrivalAcceptanceQueryPage>();
 			Run(query.FinishCommand);
 			WaitForPage<SuppliesAcceptanceListPage>();
-			Run(list.DetailCommand, list.Details[0]);
+			// The list is asked for again as it shows: its row is taken on the main thread once the answer is in.
+			WaitFor(() => list.Details.Count == 2);
+			Run(list.DetailCommand, OnMain(() => list.Details[0]));
 			var detail = WaitForPage<MaterialArrivalInAcceptedDetailPage>();
 			WaitFor(() => detail.viewModel.MaterialInfoModels != null);
 			Assert.Contains(detail.viewModel.MaterialInfoModels, m => m.FormLabel == "合同编码" && m.FormValue == "HT-2026-01");
