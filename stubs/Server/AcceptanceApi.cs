@@ -66,8 +66,7 @@ namespace Caltadex.Server
         private static JsonObject Page(Call call, string list, params string[] searched)
         {
             string key = call.Field("SearchKey") ?? "";
-            int page = int.TryParse(call.Field("PageIndex"), out int index) && index > 0 ? index : 1;
-            var rows = Visible(call, list).Where(r => searched.Any(f => ((string)r[f] ?? "").Contains(key))).Skip((page - 1) * PageSize).Take(PageSize);
+            var rows = call.Paged(Visible(call, list).Where(r => searched.Any(f => ((string)r[f] ?? "").Contains(key))), PageSize);
             return ServerApp.Ok(new JsonArray(rows.Select(r => (JsonNode)Without(r, "cards", "arrivalForm", "record")).ToArray()));
         }
 
@@ -98,8 +97,7 @@ namespace Caltadex.Server
         private static JsonObject SelectMaterialList(Call call)
         {
             string key = call.Field("SearchKey") ?? "";
-            int page = int.TryParse(call.Field("PageIndex"), out int index) && index > 0 ? index : 1;
-            var rows = call.Store.List("acceptanceMaterials").Where(m => ((string)m["materialSpec"]).Contains(key) || ((string)m["materialCode"]).Contains(key)).Skip((page - 1) * PageSize).Take(PageSize);
+            var rows = call.Paged(call.Store.List("acceptanceMaterials").Where(m => ((string)m["materialSpec"]).Contains(key) || ((string)m["materialCode"]).Contains(key)), PageSize);
             return ServerApp.Ok(new JsonArray(rows.Select(m => m.DeepClone()).ToArray()));
         }
 

@@ -37,8 +37,7 @@ namespace Caltadex.Server
             var projects = userProjects
                 .Select(p => (project: p, zones: p["zones"].AsArray().Select(z => z.AsObject()).Where(z => string.IsNullOrEmpty(step) || (string)z["period"] == step).ToList()))
                 .Where(p => p.zones.Any() && (string.IsNullOrEmpty(key) || ((string)p.project["name"]).Contains(key) || p.zones.Any(z => ((string)z["name"]).Contains(key))));
-            int index = int.TryParse(call.Field("PageIndex"), out int i) && i > 0 ? i : 1;
-            foreach (var (project, zones) in projects.Skip((index - 1) * PAGE_SIZE).Take(PAGE_SIZE))
+            foreach (var (project, zones) in call.Paged(projects, PAGE_SIZE))
             {
                 var zoneList = new JsonArray();
                 foreach (var zone in zones)

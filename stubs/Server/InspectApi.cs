@@ -53,8 +53,7 @@ namespace Caltadex.Server
 
         internal static System.Collections.Generic.IEnumerable<T> Page<T>(Call call, System.Collections.Generic.IEnumerable<T> all)
         {
-            int page = int.TryParse(call.Field("PageIndex"), out int index) && index > 0 ? index : 1;
-            return all.Skip((page - 1) * PageSize).Take(PageSize);
+            return call.Paged(all, PageSize);
         }
 
         /// <summary>The name of the county-level unit (two under the top) on the unit's line.</summary>

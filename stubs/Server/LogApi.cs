@@ -73,8 +73,7 @@ namespace Caltadex.Server
 
         private static JsonObject Page<T>(Call call, IEnumerable<T> items, Func<T, JsonNode> row)
         {
-            int index = int.TryParse(call.Field("PageIndex"), out int i) && i > 0 ? i : 1;
-            return ServerApp.Ok(new JsonArray(items.Skip((index - 1) * PAGE_SIZE).Take(PAGE_SIZE).Select(row).ToArray()));
+            return ServerApp.Ok(new JsonArray(call.Paged(items, PAGE_SIZE).Select(row).ToArray()));
         }
 
         private static IEnumerable<JsonObject> Logs(Store store, string projectId)

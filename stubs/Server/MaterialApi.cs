@@ -36,7 +36,7 @@ namespace Caltadex.Server
         {
             string key = call.Field("PageSearchKey") ?? "";
             var data = new JsonArray();
-            foreach (JsonObject project in Page(Own(call, "materialProjects").Where(p => ((string)p["proName"]).Contains(key) || ((string)p["supplyPlanName"]).Contains(key)), call.Field("PageIndex")))
+            foreach (JsonObject project in call.Paged(Own(call, "materialProjects").Where(p => ((string)p["proName"]).Contains(key) || ((string)p["supplyPlanName"]).Contains(key)), PAGE_SIZE))
             {
                 var item = Copy(project, "supplyPlanId", "requirePlanId", "proId", "proName", "supplyPlanName");
                 item["num"] = Checks(call).Count(a => (string)a["requirePlanId"] == (string)project["requirePlanId"] && (string)a["status"] == "待验收").ToString();
@@ -108,7 +108,7 @@ namespace Caltadex.Server
                 .Where(m => Asked(call, "year", m) && Asked(call, "batch", m) && Asked(call, "itemType", m) && Asked(call, "materialType", m))
                 .Where(m => (start == "" || string.CompareOrdinal((string)m["shipmentEndTimeStr"], start) >= 0) && (end == "" || string.CompareOrdinal((string)m["shipmentEndTimeStr"], end) <= 0));
             var data = new JsonArray();
-            foreach (JsonObject material in Page(materials, call.Field("pageIndex")))
+            foreach (JsonObject material in call.Paged(materials, PAGE_SIZE))
             {
                 var item = Copy(material, "id", "itemName", "materialType", "materialDescription", "arrivalState", "reason");
                 item["isLock"] = material["lock"] == null ? "未锁定" : "锁定";
@@ -207,12 +207,6 @@ namespace Caltadex.Server
         {
             var plans = Own(call, "materialProjects").Select(p => (string)p["requirePlanId"]).ToList();
             return call.Store.List("arrivalChecks").Select(n => n.AsObject()).Where(a => plans.Contains((string)a["requirePlanId"]));
-        }
-
-        private static IEnumerable<JsonObject> Page(IEnumerable<JsonObject> items, string pageIndex)
-        {
-            int index = int.TryParse(pageIndex, out int i) && i > 0 ? i : 1;
-            return items.Skip((index - 1) * PAGE_SIZE).Take(PAGE_SIZE);
         }
 
         private static bool HeldByOther(Call call, JsonObject material)

@@ -95,8 +95,7 @@ namespace Caltadex.Server
 
         private static IEnumerable<JsonObject> Page(Call call, IEnumerable<JsonObject> items)
         {
-            int index = int.TryParse(call.Field("PageIndex"), out int i) && i > 0 ? i : 1;
-            return items.Skip((index - 1) * PAGE_SIZE).Take(PAGE_SIZE);
+            return call.Paged(items, PAGE_SIZE);
         }
     }
 }

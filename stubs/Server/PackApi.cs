@@ -39,9 +39,8 @@ namespace Caltadex.Server
         /// <summary>The user's pack projects whose name or code holds SearchKey, one page by PageIndex, with their unit's name and count of single projects.</summary>
         private static JsonObject PackList(Call call)
         {
-            int index = int.TryParse(call.Field("PageIndex"), out int i) && i > 0 ? i : 1;
             var data = new JsonArray();
-            foreach (JsonObject pack in Packs(call).Where(p => Matches(p, call.Field("SearchKey"))).Skip((index - 1) * PAGE_SIZE).Take(PAGE_SIZE))
+            foreach (JsonObject pack in call.Paged(Packs(call).Where(p => Matches(p, call.Field("SearchKey"))), PAGE_SIZE))
             {
                 var row = pack.DeepClone().AsObject();
                 row.Remove("projects");

@@ -1,5 +1,6 @@
 // Stand-in for the app's backend (stubs/Server, see the README): builds the web app, its envelope and its token check.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text.Encodings.Web;
@@ -125,6 +126,13 @@ namespace Caltadex.Server
         public JsonNode Node(string name)
         {
             return Body.FirstOrDefault(p => string.Equals(p.Key, name, StringComparison.OrdinalIgnoreCase)).Value;
+        }
+
+        /// <summary>The page PageIndex (from 1; 1 when missing or not a number) of the items, size a page.</summary>
+        public IEnumerable<T> Paged<T>(IEnumerable<T> items, int size)
+        {
+            int index = int.TryParse(Field("PageIndex"), out int i) && i > 0 ? i : 1;
+            return items.Skip((index - 1) * size).Take(size);
         }
 
         public string Field(string name)

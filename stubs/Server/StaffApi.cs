@@ -39,8 +39,7 @@ namespace Caltadex.Server
         /// <summary>The page PageIndex (from 1, ten a page) of the items.</summary>
         internal static JsonArray Page(Call call, IEnumerable<JsonNode> items)
         {
-            int index = int.TryParse(call.Field("PageIndex"), out int i) && i > 0 ? i : 1;
-            return new JsonArray(items.Skip((index - 1) * PAGE_SIZE).Take(PAGE_SIZE).Select(item => item.DeepClone()).ToArray());
+            return new JsonArray(call.Paged(items, PAGE_SIZE).Select(item => item.DeepClone()).ToArray());
         }
 
         /// <summary>Whether one of the texts holds PageSearchKey (always, without one).</summary>

@@ -48,10 +48,9 @@ namespace Caltadex.Server
         private static JsonObject AllList(Call call)
         {
             string key = call.Field("PageSearchKey") ?? "";
-            int index = int.TryParse(call.Field("PageIndex"), out int i) && i > 0 ? i : 1;
-            var projects = UserProjects(call)
+            var projects = call.Paged(UserProjects(call)
                 .Where(p => ((string)p["name"]).Contains(key) || Zones(call, p).Any(z => ((string)z["name"]).Contains(key)))
-                .OrderByDescending(p => (string)p["createTime"]).Skip((index - 1) * PAGE_SIZE).Take(PAGE_SIZE);
+                .OrderByDescending(p => (string)p["createTime"]), PAGE_SIZE);
             var data = new JsonArray();
             foreach (JsonObject project in projects)
             {
