@@ -64,7 +64,7 @@ namespace Caltadex.Tests.Construct
 		{
 			var list = Enter<SuppliesAcceptanceListPage>("suppliesAcceptanceButton").viewModel;
 			WaitFor(() => list.Details.Count == 2);
-			Assert.Equal(new[] { "AM1", "AM2" }, list.Details.Select(d => d.MaterialId));
+			Assert.Equal(new[] { "AM1", "AM2" }, OnMain(() => list.Details.Select(d => d.MaterialId).ToList()));
 
 			Run(list.CardsCommand, list.Details[0]);
 			var cards = WaitForPage<ArrivalAcceptanceQueryPage>();
@@ -117,7 +117,7 @@ namespace Caltadex.Tests.Construct
 		{
 			var list = Enter<ArrivalAcceptanceWorkOrderListPage>("arrivalAcceptanceButton").viewModel;
 			WaitFor(() => list.Details.Count == 2);
-			Assert.Equal(new[] { "未发布", "已发布" }, list.Details.Select(d => d.State));
+			Assert.Equal(new[] { "未发布", "已发布" }, OnMain(() => list.Details.Select(d => d.State).ToList()));
 
 			var order = OpenOrder(list, "WO1");
 			Run(order.viewModel.SelectMaterialCommand);

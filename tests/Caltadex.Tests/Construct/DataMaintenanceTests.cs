@@ -224,7 +224,7 @@ namespace Caltadex.Tests.Construct
 			Run(() => projects.viewModel.QueryLogCommand.Execute(null));
 			var query = WaitForPage<QueryLogListPage>();
 			Until(() => query.viewModel?.pageModel.details.Count == 4);
-			Assert.Equal(new[] { "示例10kV配网新建工程 3", "示例县低压新建工程 0" }, query.viewModel.pageModel.details.Take(2).Select(p => $"{p.ProName} {p.UploadLogNum}"));
+			Assert.Equal(new[] { "示例10kV配网新建工程 3", "示例县低压新建工程 0" }, OnMain(() => query.viewModel.pageModel.details.Take(2).Select(p => $"{p.ProName} {p.UploadLogNum}").ToList()));
 
 			// The year 2026 (key 2) leaves out the 2025 project.
 			Run(() => { query.viewModel.pageModel.Year = "2"; query.viewModel.YearPickerChange(); });

@@ -157,7 +157,7 @@ namespace Caltadex.Tests.Construct
 			var clauses = WaitForPage<ChoiceViolationListPage>();
 			WaitFor(() => clauses.viewModel?.pageModel.details.Count == 8);
 			Tap(() => clauses.viewModel.ChangeViolationType("严重违章"));
-			Assert.Equal(new[] { "3", "4", "5" }, clauses.viewModel.pageModel.details.Select(c => c.Id));
+			Assert.Equal(new[] { "3", "4", "5" }, OnMain(() => clauses.viewModel.pageModel.details.Select(c => c.Id).ToList()));
 			TapRow(clauses, 0);
 			Tap(() => clauses.viewModel.ConfirmCommand.Execute(null));
 			WaitForPage<ViolationManagerPage>();
@@ -172,7 +172,7 @@ namespace Caltadex.Tests.Construct
 				violation.viewModel.SaveCommand.Execute(null);
 			});
 			WaitForPage<InspectionManagerPage>();
-			Assert.Equal("高处作业未正确使用安全带", Assert.Single(inspection.viewModel.pageModel.details).ViolationClause);
+			Assert.Equal("高处作业未正确使用安全带", Assert.Single(OnMain(() => inspection.viewModel.pageModel.details.ToList())).ViolationClause);
 
 			// The upload: the inspection with its violation, then the violation's photo; the record is then 已上传.
 			Tap(() => inspection.viewModel.UpdateCommand.Execute(null));
@@ -184,7 +184,7 @@ namespace Caltadex.Tests.Construct
 			Assert.Equal(("3:高处作业未正确使用安全带", "王二"), ((string)sent["ViolationClause"], (string)sent["ViolationStaff"]));
 			Assert.Equal((string)Assert.Single(sent["dangerImages"].AsArray())["fileId"], (string)Stored("attaches")[0]["id"]);
 			WaitFor(() => records.viewModel?.pageModel.details.FirstOrDefault()?.State == "已上传");
-			Assert.Equal("1", records.viewModel.pageModel.details[0].ViolationNum);
+			Assert.Equal("1", OnMain(() => records.viewModel.pageModel.details[0].ViolationNum));
 		}
 
 		[Fact]
@@ -207,7 +207,7 @@ namespace Caltadex.Tests.Construct
 			Assert.Empty(ViolationBLL.GetInstance().GetViolationListByInspectionId(inspection.viewModel.detail.Id));
 			SaveViolation(violation, Photo());
 			WaitForPage<InspectionManagerPage>();
-			Assert.Single(inspection.viewModel.pageModel.details);
+			Assert.Single(OnMain(() => inspection.viewModel.pageModel.details.ToList()));
 
 			// The order is withdrawn before the upload: the server refuses it, and the inspection stays unsent.
 			OnMain(() => { Stored("inspectWorkOrders").RemoveAt(0); return 0; });
@@ -229,7 +229,7 @@ namespace Caltadex.Tests.Construct
 			var security = Module<SecurityHomePage>("安全管理");
 			Tap(() => ((SecurityHomePageViewModel)security.BindingContext).InspectionCommand.Execute(null));
 			var records = WaitForPage<InspectionRecordListPage>();
-			Assert.Equal(new[] { "I2", "I1" }, records.viewModel.pageModel.details.Select(r => r.Id));
+			Assert.Equal(new[] { "I2", "I1" }, OnMain(() => records.viewModel.pageModel.details.Select(r => r.Id).ToList()));
 
 			Tap(() => records.TimeHandle(null, null));
 			var span = WaitForPage<ChoiceTimePage>();
@@ -262,7 +262,7 @@ namespace Caltadex.Tests.Construct
 			var offered = WaitForPage<GetDeviceInfoListPage>();
 			var offer = OnMain(() => (GetDeviceInfoListViewModel)offered.Content.BindingContext);
 			WaitFor(() => offer.pageModel.details.Count == 2);
-			Assert.Equal(new[] { "10kV示例一线", "10kV示例二线" }, offer.pageModel.details.Select(d => d.RouteName));
+			Assert.Equal(new[] { "10kV示例一线", "10kV示例二线" }, OnMain(() => offer.pageModel.details.Select(d => d.RouteName).ToList()));
 			Tap(() => { offer.InitCheckedDatas("R1"); offer.InitCheckedDatas("R2"); offer.DownloadCommand.Execute(null); });
 			WaitForPage<DeviceInfoListPage>();
 			WaitFor(() => ((DeviceInfoListViewModel)lines.Content.BindingContext).pageModel.details.Count == 2);

@@ -224,8 +224,8 @@ namespace Caltadex.Tests.Construct
 			Tap(WaitForPage<SupervisionWorkPage>(), "打卡记录");
 			var records = WaitForPage<CheckInRecordistPage>();
 			WaitFor(() => records.viewModel.pageModel.details.Count == 3);
-			Assert.Equal("示例县城西台区新建工程", records.viewModel.pageModel.details[0].ProjectName);
-			Assert.Equal(punch.viewModel.PunchTime, records.viewModel.pageModel.details[0].PunchTime);
+			Assert.Equal("示例县城西台区新建工程", OnMain(() => records.viewModel.pageModel.details[0].ProjectName));
+			Assert.Equal(punch.viewModel.PunchTime, OnMain(() => records.viewModel.pageModel.details[0].PunchTime));
 		}
 
 		[Fact]
@@ -286,7 +286,7 @@ namespace Caltadex.Tests.Construct
 			Tap(Supervision(), "值班签到");
 			var list = WaitForPage<SignWorkListPage>();
 			WaitFor(() => list.viewModel.Details.Count == 2);
-			Assert.Equal(new[] { "示例县城区配网值班", "示例县施工二班抢修值班" }, list.viewModel.Details.Select(w => w.WorkName));
+			Assert.Equal(new[] { "示例县城区配网值班", "示例县施工二班抢修值班" }, OnMain(() => list.viewModel.Details.Select(w => w.WorkName).ToList()));
 
 			TapRow(list, 0);
 			var sheet = WaitForPage<SignManagePage>();
@@ -312,7 +312,7 @@ namespace Caltadex.Tests.Construct
 			Module("班组维护");
 			var page = WaitForPage<NCSupervisionWorkPage>();
 			WaitFor(() => page.viewModel.pageModel.details.Count == 2);
-			Assert.Equal(new[] { true, false }, page.viewModel.pageModel.details.Select(v => v.HandleFlag));
+			Assert.Equal(new[] { true, false }, OnMain(() => page.viewModel.pageModel.details.Select(v => v.HandleFlag).ToList()));
 
 			TapRow(page, 0);
 			var details = WaitForPage<NCViolationHandlingDetailsPage>();
