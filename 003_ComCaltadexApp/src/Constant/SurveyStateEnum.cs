@@ -1,7 +1,8 @@
 namespace Com.Caltadex.App.Constant
 {
     /// <summary>
-    /// The state of a construction zone's survey (its STATE cell holds the name): the stake
+    /// The state of a construction zone's survey (its STATE cell holds the number, as the first-commit
+    /// code reads it; a STATE cell the app appends holds the name): the stake
     /// hand-over, construction and quality inspection steps, and the submit steps that follow them.
     /// </summary>
     public enum SurveyStateEnum

@@ -4,7 +4,8 @@ using Com.Caltadex.App.Constant;
 namespace Com.Caltadex.App.Models
 {
     /// <summary>
-    /// The survey states of construction zones, by their raw STATE value.
+    /// The survey states of construction zones, by their raw STATE value (the state's number, as
+    /// the first-commit code reads it).
     /// </summary>
     public static class ZoneDictionary
     {
@@ -16,9 +17,9 @@ namespace Com.Caltadex.App.Models
         {
             return new Dictionary<string, string>
             {
-                { SurveyStateEnum.FINISHED.ToString(), SurveyStateEnum.REPORTED.ToString() },
-                { SurveyStateEnum.SUBMITED.ToString(), SurveyStateEnum.REPORTED.ToString() },
-                { SurveyStateEnum.REPORTED.ToString(), SurveyStateEnum.REPORTED.ToString() }
+                { ((int)SurveyStateEnum.FINISHED).ToString(), ((int)SurveyStateEnum.REPORTED).ToString() },
+                { ((int)SurveyStateEnum.SUBMITED).ToString(), ((int)SurveyStateEnum.REPORTED).ToString() },
+                { ((int)SurveyStateEnum.REPORTED).ToString(), ((int)SurveyStateEnum.REPORTED).ToString() }
             };
         }
     }

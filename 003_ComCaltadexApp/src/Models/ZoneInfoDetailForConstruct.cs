@@ -26,9 +26,10 @@ namespace Com.Caltadex.App.Models
         public string UpperProjectState { get; set; }
 
         /// <summary>
-        /// The survey's state as the enum whose name the STATE cell holds; NOMAL for any other value.
+        /// The survey's state as the enum whose number (or, for a STATE cell the app appends, name)
+        /// the STATE cell holds; NOMAL for any other value.
         /// </summary>
         public SurveyStateEnum SurveyStateEnumValue =>
-            SurveyStateValue != null && Enum.IsDefined(typeof(SurveyStateEnum), SurveyStateValue) ? (SurveyStateEnum)Enum.Parse(typeof(SurveyStateEnum), SurveyStateValue) : SurveyStateEnum.NOMAL;
+            Enum.TryParse(SurveyStateValue, out SurveyStateEnum state) && Enum.IsDefined(typeof(SurveyStateEnum), state) ? state : SurveyStateEnum.NOMAL;
     }
 }

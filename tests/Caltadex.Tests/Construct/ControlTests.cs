@@ -145,7 +145,7 @@ namespace Caltadex.Tests.Construct
 			var list = OpenEditingList();
 			Tap(list, "获取");
 			Download<ProjectListConstructPage>(() => list.viewModel);
-			ProjectBLL.GetInstance().UpdateServeyState("CS1", SurveyStateEnum.FINISHED.ToString());
+			ProjectBLL.GetInstance().UpdateServeyState("CS1", ((int)SurveyStateEnum.FINISHED).ToString());
 			Tap(list, "···");
 			Tap(list, "上传");
 
@@ -156,7 +156,7 @@ namespace Caltadex.Tests.Construct
 
 			var store = server.Services.GetRequiredService<Caltadex.Server.Store>();
 			var survey = store.List("constructProjects").SelectMany(p => p["zones"].AsArray()).Single(z => (string)z["id"] == "CZ1")["survey"];
-			Assert.Equal(("FINISHED", "1"), ((string)survey["state"], (string)survey["submitType"]));
+			Assert.Equal(("14", "1"), ((string)survey["state"], (string)survey["submitType"]));
 			Assert.Equal(new[] { "CZ1-R1", "CZ1-R2", "CZ1-R3" }, survey["points"].AsArray().Select(p => (string)p["pointid"]).OrderBy(id => id));
 			Assert.Equal(new[] { "CZ1-R2", "CZ1-R3" }, survey["segments"].AsArray().Select(s => (string)s["object"].AsArray().Single(r => (string)r["key"] == "END_ID")["formValue"]).OrderBy(id => id));
 		}

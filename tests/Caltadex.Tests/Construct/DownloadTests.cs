@@ -84,7 +84,7 @@ namespace Caltadex.Tests.Construct
 			AccountTests.Login(StartAndEnter(), AccountTests.Password);
 			WaitForPage<HomeTablePage>();
 			Download(ProjectTypeEnum.SG0, "示例10kV配网新建工程", GetStateEnum.SearchBuild);
-			ProjectBLL.GetInstance().UpdateServeyState("CS1", SurveyStateEnum.FINISHED.ToString());
+			ProjectBLL.GetInstance().UpdateServeyState("CS1", ((int)SurveyStateEnum.FINISHED).ToString());
 			MessagingCenter.Subscribe<Page, AlertArguments>(this, "Xamarin.SendAlert", (sender, alert) => alert.SetResult(true));
 
 			var page = BeanFactory.Instance().GetBean<SubProjectListPage>(typeof(SubProjectListPage));
@@ -97,7 +97,7 @@ namespace Caltadex.Tests.Construct
 
 			var store = server.Services.GetRequiredService<Caltadex.Server.Store>();
 			var survey = store.List("constructProjects").SelectMany(p => p["zones"].AsArray()).Single(z => (string)z["id"] == "CZ1")["survey"];
-			Assert.Equal(("FINISHED", "1"), ((string)survey["state"], (string)survey["submitType"]));
+			Assert.Equal(("14", "1"), ((string)survey["state"], (string)survey["submitType"]));
 			Assert.Contains(survey["object"].AsArray(), row => (string)row["key"] == "NAME" && (string)row["formValue"] == "示例线路一标段");
 			Assert.Equal(SurveyStateEnum.REPORTED, ProjectBLL.GetInstance().GetZoneInfoDetailByMainId("CZ1").SurveyStateEnumValue);
 		}

@@ -12,6 +12,7 @@ using Xunit;
 using static Caltadex.Tests.App.StartTests;
 using BaiduMapPage = Com.Caltadex.ConstructApp.FormViews.BaiduMapPage;
 using RodDetailPage = Com.Caltadex.ConstructApp.FormViews.RodDetailPage;
+using BasePointDetialViewModel = Com.Caltadex.ConstructApp.ViewModels.BasePointDetialViewModel;
 
 namespace Caltadex.Tests.Construct
 {
@@ -64,7 +65,11 @@ namespace Caltadex.Tests.Construct
 		{
 			var page = OpenMap();
 			OnMain(() => { page.MapView.Pins.Single(p => p.Info?.Id == "P1").SendClicked(); page.baiduMapViewModel.ViewCommand.Execute(null); return 0; });
-			Assert.Equal("P1", WaitForPage<RodDetailPage>().curPoint.Id);
+			var detail = WaitForPage<RodDetailPage>();
+			Assert.Equal("P1", detail.curPoint.Id);
+			// The seeded zone is under construction (施工中): its point's form opens to be viewed.
+			AccountTests.WaitFor(() => detail.Content.BindingContext is BasePointDetialViewModel);
+			Assert.Equal("查看", OnMain(() => ((BasePointDetialViewModel)detail.Content.BindingContext).ButtonName));
 		}
 
 		[Fact]
