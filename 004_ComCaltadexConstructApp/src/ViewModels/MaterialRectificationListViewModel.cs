@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Collections.ObjectModel;
 using System.Linq;
 using Com.Caltadex.App.CommonUtils;
 using Com.Caltadex.App.Models;
@@ -20,7 +19,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
     /// the device the first time; once rectified there (整改中) it is submitted (SUBMIT_RECTIFICATION_DETAILS)
     /// with its notes, rectified values and record, and is rectified to the end (整改完毕).
     /// </summary>
-    public class MaterialRectificationListViewModel : BaseProjectViewModel
+    public class MaterialRectificationListViewModel : PagedListViewModel<MaterialRectificationProjectEx>
     {
         private readonly IMaterialRectificationProjectBLL materialRectificationBLL = MaterialRectificationProjectBLL.GetInstance();
         private readonly IRectificationCardInfoBLL rectificationCardInfoBLL = RectificationCardInfoBLL.GetInstance();
@@ -29,24 +28,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
         private readonly IRectificationNoteInfoBLL rectificationNoteInfoBLL = RectificationNoteInfoBLL.GetInstance();
         private readonly IRectificationRecordInfoBLL rectificationRecordInfoBLL = RectificationRecordInfoBLL.GetInstance();
 
-        private int pageIndex = 1;
-        private bool hasMore;
-
-        public ObservableCollection<MaterialRectificationProjectEx> Details { get; } = new ObservableCollection<MaterialRectificationProjectEx>();
-
-        public bool HasMore
-        {
-            get { return hasMore; }
-            set { hasMore = value; OnPropertyChanged("HasMore"); }
-        }
-
-        public SafeCommand FinishCommand => new SafeCommand(FinishHandle, true);
-
-        public SafeCommand SearchCommand => new SafeCommand(para => { pageIndex = 1; RequestData(); });
-
-        public SafeCommand MoreCommand => new SafeCommand(para => { pageIndex++; RequestData(); }, true);
-
-        public void RequestData()
+        protected override void Ask(Action<JObject, Exception> reply)
         {
             var request = new GetMaterialRectificationInfoRequest
             {
@@ -55,29 +37,12 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                 PageIndex = pageIndex.ToString(),
                 SearchKey = FilterText
             };
-            int asked = pageIndex;
-            MaterialRectificationHttp.GetInStance().GetMaterialRectificationList(request, (JObject responseData, Exception ex) =>
-            {
-                if (ex != null)
-                {
-                    AlertUtils.DisplayAlert(new DisplayToastOptionModel(GetFriendlyTips(ex), false));
-                    return;
-                }
-                var rows = responseData["data"].ToObject<MaterialRectificationProjectEx[]>();
-                Device.BeginInvokeOnMainThread(() =>
-                {
-                    if (asked == 1)
-                    {
-                        Details.Clear();
-                    }
-                    foreach (var row in rows)
-                    {
-                        row.StateExValue = row.State;
-                        Details.Add(row);
-                    }
-                    HasMore = rows.Length == 10;
-                });
-            });
+            MaterialRectificationHttp.GetInStance().GetMaterialRectificationList(request, reply.Invoke);
+        }
+
+        protected override void Show(MaterialRectificationProjectEx row)
+        {
+            row.StateExValue = row.State;
         }
 
         private MaterialRectificationProjectEx Local(string mainId)

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.ObjectModel;
 using Com.Caltadex.App.CommonUtils;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.Utils;
@@ -8,7 +7,6 @@ using Com.Caltadex.ConstructApp.FormViews;
 using Com.Caltadex.ConstructApp.HttpClients;
 using JaltaTor.Common.Models.RequestModels.SuppliesQuery;
 using Newtonsoft.Json.Linq;
-using Xamarin.Forms;
 
 namespace Com.Caltadex.ConstructApp.ViewModels
 {
@@ -17,25 +15,8 @@ namespace Com.Caltadex.ConstructApp.ViewModels
     /// material opens its acceptance cards (ArrivalAcceptanceQueryPage) or its arrival details
     /// (MaterialArrivalInAcceptedDetailPage).
     /// </summary>
-    public class SuppliesAcceptanceListViewModel : BaseProjectViewModel
+    public class SuppliesAcceptanceListViewModel : PagedListViewModel<MaterialAcceptanceProject>
     {
-        private int pageIndex = 1;
-        private bool hasMore;
-
-        public ObservableCollection<MaterialAcceptanceProject> Details { get; } = new ObservableCollection<MaterialAcceptanceProject>();
-
-        public bool HasMore
-        {
-            get { return hasMore; }
-            set { hasMore = value; OnPropertyChanged("HasMore"); }
-        }
-
-        public SafeCommand FinishCommand => new SafeCommand(FinishHandle, true);
-
-        public SafeCommand SearchCommand => new SafeCommand(para => { pageIndex = 1; RequestData(); });
-
-        public SafeCommand MoreCommand => new SafeCommand(para => { pageIndex++; RequestData(); }, true);
-
         public SafeCommand CardsCommand => new SafeCommand(para =>
         {
             ArrivalAcceptanceQueryPage view = BeanFactory.Instance().GetBean<ArrivalAcceptanceQueryPage>(typeof(ArrivalAcceptanceQueryPage));
@@ -50,10 +31,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             Push(view);
         }, true);
 
-        /// <summary>
-        /// Asks for the page pageIndex; the first page replaces the list, the others add to it.
-        /// </summary>
-        public void RequestData()
+        protected override void Ask(Action<JObject, Exception> reply)
         {
             var request = new MaterialAcceptedRequest
             {
@@ -62,28 +40,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                 PageIndex = pageIndex.ToString(),
                 SearchKey = FilterText
             };
-            int asked = pageIndex;
-            ArrivalAcceptanceManageHttp.GetInStance().SuppliesAcceptanceRequest(request, (JObject responseData, Exception ex) =>
-            {
-                if (ex != null)
-                {
-                    AlertUtils.DisplayAlert(new DisplayToastOptionModel(GetFriendlyTips(ex), false));
-                    return;
-                }
-                var rows = responseData["data"].ToObject<MaterialAcceptanceProject[]>();
-                Device.BeginInvokeOnMainThread(() =>
-                {
-                    if (asked == 1)
-                    {
-                        Details.Clear();
-                    }
-                    foreach (var row in rows)
-                    {
-                        Details.Add(row);
-                    }
-                    HasMore = rows.Length == 10;
-                });
-            });
+            ArrivalAcceptanceManageHttp.GetInStance().SuppliesAcceptanceRequest(request, reply.Invoke);
         }
     }
 }
