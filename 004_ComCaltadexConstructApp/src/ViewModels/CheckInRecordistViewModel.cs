@@ -1,6 +1,5 @@
 using System;
 using Com.Caltadex.App.CommonUtils;
-using Com.Caltadex.App.CrossModal;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.Utils;
 using Com.Caltadex.App.ViewModels;
@@ -12,54 +11,22 @@ namespace Com.Caltadex.ConstructApp.ViewModels
     /// <summary>
     /// 打卡记录ViewModel: the supervisor's punches, newest first, ten a page.
     /// </summary>
-    public class CheckInRecordistViewModel : BaseViewModels
+    public class CheckInRecordistViewModel : ListPageViewModel<CheckInRecordistDetail>
     {
-        public ListPageModel<CheckInRecordistDetail> pageModel { get; } = new ListPageModel<CheckInRecordistDetail>();
-
-        public int pageIndex { get; set; } = 1;
-
-        public SafeCommand FinishCommand => new SafeCommand(FinishHandle, true);
-
         public CheckInRecordistViewModel()
         {
             GetListData();
         }
 
-        internal void DownRefreshItems()
-        {
-            pageIndex++;
-            GetListData();
-        }
+        public void GetListData() => Load();
 
-        /// <summary>
-        /// Fetches the page that pageIndex names; the first page takes the place of the rows shown.
-        /// </summary>
-        public void GetListData()
+        protected override void Ask(Action<JObject, Exception> reply)
         {
-            CrossModalViewFactory.Current.PushCustomModal("获取中...", 160, 100);
             ListRequestModel request = new ListRequestModel();
             request.Token = SharedPreferencesProxy.GetInstance().GetFunc("Token");
             request.UserDeviceInfo = GetUserDeviceInfo();
             request.PageIndex = pageIndex.ToString();
-            SupervisionWorkHttp.GetInstance().GetPersonPunchList(request, GetListDataBack);
-        }
-
-        private void GetListDataBack(JObject responseData, Exception ex)
-        {
-            CrossModalViewFactory.Current.PopCustomModal();
-            if (ex != null)
-            {
-                AlertUtils.DisplayAlert(new DisplayToastOptionModel(GetFriendlyTips(ex)));
-                return;
-            }
-            if (pageIndex == 1)
-            {
-                pageModel.details.Clear();
-            }
-            foreach (var item in responseData["data"])
-            {
-                pageModel.details.Add(item.ToObject<CheckInRecordistDetail>());
-            }
+            SupervisionWorkHttp.GetInstance().GetPersonPunchList(request, reply.Invoke);
         }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using Com.Caltadex.App.CommonUtils;
-using Com.Caltadex.App.CrossModal;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.Utils;
 using Com.Caltadex.App.ViewModels;
@@ -14,51 +13,20 @@ namespace Com.Caltadex.ConstructApp.ViewModels
     /// 乡村自发施工督察值班ViewModel: the reported violations of rural self-built sites
     /// (NC_FIND_ANTI_VIOLATION_PAGE), ten a page; a violation opens its handling page.
     /// </summary>
-    public class NCSupervisionWorkViewModel : BaseViewModels
+    public class NCSupervisionWorkViewModel : ListPageViewModel<ViolationHandlingDetailsPageModel>
     {
-        public ListPageModel<ViolationHandlingDetailsPageModel> pageModel { get; } = new ListPageModel<ViolationHandlingDetailsPageModel>();
-
-        public int pageIndex { get; set; } = 1;
-
-        public SafeCommand FinishCommand => new SafeCommand(FinishHandle, true);
-
         public NCSupervisionWorkViewModel()
         {
-            GetDatas();
+            Load();
         }
 
-        internal void DownRefreshItems()
+        protected override void Ask(Action<JObject, Exception> reply)
         {
-            pageIndex++;
-            GetDatas();
-        }
-
-        public void GetDatas()
-        {
-            CrossModalViewFactory.Current.PushCustomModal("获取中...", 160, 100);
             ListRequestModel request = new ListRequestModel();
             request.Token = SharedPreferencesProxy.GetInstance().GetFunc("Token");
             request.UserDeviceInfo = GetUserDeviceInfo();
             request.PageIndex = pageIndex.ToString();
-            NCSupervisionWorkHttp.GetInstance().NCFindAntiViolationPage(request, GetDatasBack);
-        }
-
-        private void GetDatasBack(JObject responseData, Exception ex)
-        {
-            CrossModalViewFactory.Current.PopCustomModal();
-            if (ex != null)
-            {
-                AlertUtils.DisplayAlert(new DisplayToastOptionModel(GetFriendlyTips(ex)));
-                return;
-            }
-            if (pageIndex == 1)
-            {
-                pageModel.details.Clear();
-            }
-            foreach (var item in responseData["data"])
-            {
-                pageModel.details.Add(item.ToObject<ViolationHandlingDetailsPageModel>());
-            }
+            NCSupervisionWorkHttp.GetInstance().NCFindAntiViolationPage(request, reply.Invoke);
         }
 
         public void PushDetail(ViolationHandlingDetailsPageModel detail)

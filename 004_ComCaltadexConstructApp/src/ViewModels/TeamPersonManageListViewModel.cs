@@ -14,15 +14,10 @@ namespace Com.Caltadex.ConstructApp.ViewModels
     /// 队长队员管理ViewModel: a team's leader and members, ten a page, searched by the search box;
     /// a member is deleted where the team allows it (ifCanDeleteWorkerE "1"), and 新增 adds one.
     /// </summary>
-    public class TeamPersonManageListViewModel : BaseProjectViewModel
+    public class TeamPersonManageListViewModel : ListPageViewModel<PersonInfoDetail>
     {
-        public ListPageModel<PersonInfoDetail> pageModel { get; } = new ListPageModel<PersonInfoDetail>();
-
         private readonly string teamId;
         private readonly bool canDelete;
-        private int pageIndex = 1;
-
-        public SafeCommand FinishCommand => new SafeCommand(FinishHandle, true);
 
         public SafeCommand AddCommand => new SafeCommand(AddHandle, true);
 
@@ -30,19 +25,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
         {
             this.teamId = teamId;
             canDelete = ifCanDeleteWorkerE == "1";
-            GetDatas();
-        }
-
-        public void OnFilterChanged()
-        {
-            pageIndex = 1;
-            GetDatas();
-        }
-
-        internal void DownRefreshItems()
-        {
-            pageIndex++;
-            GetDatas();
+            Load();
         }
 
         private void AddHandle(object para)
@@ -77,36 +60,20 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             });
         }
 
-        private void GetDatas()
+        protected override void Ask(Action<JObject, Exception> reply)
         {
-            CrossModalViewFactory.Current.PushCustomModal("获取中...", 160, 100);
             TeamPersonManageRequest request = new TeamPersonManageRequest();
             request.Token = SharedPreferencesProxy.GetInstance().GetFunc("Token");
             request.UserDeviceInfo = GetUserDeviceInfo();
             request.TeamId = teamId;
             request.PageIndex = pageIndex.ToString();
             request.PageSearchKey = FilterText;
-            PersonManageHttp.GetInStance().GetTeamPersonList(request, GetDatasBack);
+            PersonManageHttp.GetInStance().GetTeamPersonList(request, reply.Invoke);
         }
 
-        private void GetDatasBack(JObject responseData, Exception ex)
+        protected override void Show(PersonInfoDetail row)
         {
-            CrossModalViewFactory.Current.PopCustomModal();
-            if (ex != null)
-            {
-                AlertUtils.DisplayAlert(new DisplayToastOptionModel(GetFriendlyTips(ex)));
-                return;
-            }
-            if (pageIndex == 1)
-            {
-                pageModel.details.Clear();
-            }
-            foreach (var item in responseData["data"])
-            {
-                PersonInfoDetail person = item.ToObject<PersonInfoDetail>();
-                person.IsShowDeleteImage = canDelete;
-                pageModel.details.Add(person);
-            }
+            row.IsShowDeleteImage = canDelete;
         }
     }
 }
