@@ -368,7 +368,7 @@ namespace Com.Caltadex.App.ViewModels
         /// </summary>
         public void ShowTaskList()
         {
-            List<UserTaskInfo> lstUserTaskInfoData = JsonConvert.DeserializeObject<List<UserTaskInfo>>(SharedPreferencesProxy.GetInstance().GetFunc("TaskInfo"));
+            List<UserTaskInfo> lstUserTaskInfoData = JsonConvert.DeserializeObject<List<UserTaskInfo>>(SharedPreferencesProxy.GetInstance().GetFunc("TaskInfo") ?? "");
 
             var currentUserId = SharedPreferencesProxy.GetInstance().GetFunc("Userid");
 

@@ -70,9 +70,10 @@ namespace Com.Caltadex.ConstructApp.FormViews
                     return;
                 }
                 // The scanner is popped before the staff page is pushed, so Back skips it. The raw
-                // QR text is used as the staff id.
+                // QR text is used as the staff id, on a new staff page, as the scanner may have
+                // been opened from one that is on the stack.
                 await Navigation.PopAsync();
-                var staffInfoPage = BeanFactory.Instance().GetBean<StaffInfoPage>(typeof(StaffInfoPage));
+                var staffInfoPage = new StaffInfoPage();
                 staffInfoPage.staffId = data;
                 Push(staffInfoPage, true);
             });

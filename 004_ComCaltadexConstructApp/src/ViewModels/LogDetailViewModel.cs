@@ -115,14 +115,8 @@ namespace Com.Caltadex.ConstructApp.ViewModels
         /// <param name="param"></param>
         private void SaveHandle(object param)
         {
-            // A true flag makes SaveData close the page after saving. The day values must be set
-            // before Validation, which compares them. LogDate must begin with yyyy-MM-dd, since
-            // its first 10 characters are parsed.
+            // A true flag makes SaveData close the page after saving.
             isSaveHandle = true;
-            currentDateStr = DateTime.Now.ToString("yyyy-MM-dd");
-            saveLogDateStr = detail.LogDate.Substring(0, 10);
-            currentDate = Convert.ToDateTime(currentDateStr).Ticks;
-            saveLogDate = Convert.ToDateTime(saveLogDateStr).Ticks;
             if (Validation())
             {
                 SaveData();
@@ -184,10 +178,6 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                 // A false flag stops SaveData from closing the page, so the upload can continue on
                 // it. The entry is saved locally before it is sent.
                 isSaveHandle = false;
-                currentDateStr = DateTime.Now.ToString("yyyy-MM-dd");
-                saveLogDateStr = detail.LogDate.Substring(0, 10);
-                currentDate = Convert.ToDateTime(currentDateStr).Ticks;
-                saveLogDate = Convert.ToDateTime(saveLogDateStr).Ticks;
                 if (Validation())
                 {
                     SaveData();
@@ -523,7 +513,12 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             }
 
             // Compares day-only ticks, so any time earlier on the same day is allowed and later
-            // dates are refused.
+            // dates are refused. LogDate, not empty here, must begin with yyyy-MM-dd, since its
+            // first 10 characters are parsed.
+            currentDateStr = DateTime.Now.ToString("yyyy-MM-dd");
+            saveLogDateStr = detail.LogDate.Substring(0, 10);
+            currentDate = Convert.ToDateTime(currentDateStr).Ticks;
+            saveLogDate = Convert.ToDateTime(saveLogDateStr).Ticks;
             if (saveLogDate > currentDate)
             {
                 Application.Current.MainPage.DisplayAlert("提示", "日志日期只能选择当天或当天之前的日期", "确定");

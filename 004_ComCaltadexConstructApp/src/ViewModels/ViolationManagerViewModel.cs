@@ -183,10 +183,10 @@ namespace Com.Caltadex.ConstructApp.ViewModels
         //判断下拉选择“是否为典型违章”后加载
         public void ChangeTypicalViolation(string selectedItem)
         {
-            // Switching to "是" clears only the clause, while switching to "否" clears both the
-            // clause and its number, and only when selection was enabled; choosing the same value
-            // twice changes nothing.
-            if (selectedItem.Equals("是"))
+            // Switching to "是" clears only the clause, while switching to "否" (or clearing the
+            // picker, as a new binding context does) clears both the clause and its number, and
+            // only when selection was enabled; choosing the same value twice changes nothing.
+            if (selectedItem == "是")
             {
                 if (!pageModel.ButtonEnable)
                 {

@@ -3,6 +3,8 @@
 // navigation, tabs, detail and modal pages, sends Appearing to the page that comes on the screen
 // and Disappearing to the one that leaves it, and makes the renderer exported for each element
 // of a shown page (nothing is drawn); a shown element is platform-enabled, so its alerts are sent.
+// A page taken off the navigation (popped, removed) has its renderers disposed, so it gets new
+// ones when it is pushed again.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -67,7 +69,11 @@ namespace Xamarin.Forms.Platform.Android
 				Follow(page);
 			}
 			foreach (var gone in shown.Except(chain).Reverse())
+			{
 				gone.SendDisappearing();
+				if (gone.Parent == null)
+					Unrender(gone);
+			}
 			var before = shown;
 			shown = chain;
 			foreach (var page in chain.Except(before))
@@ -97,6 +103,7 @@ namespace Xamarin.Forms.Platform.Android
 				nav.Pushed += (s, e) => Update();
 				nav.Popped += (s, e) => Update();
 				nav.PoppedToRoot += (s, e) => Update();
+				nav.ChildRemoved += (s, e) => { if (!shown.Contains(e.Element)) Unrender((VisualElement)e.Element); };
 			}
 			if (page is MultiPage<Page> multi)
 				multi.CurrentPageChanged += (s, e) => Update();
@@ -112,6 +119,17 @@ namespace Xamarin.Forms.Platform.Android
 				CreateRendererWithContext(element, Context);
 			foreach (var child in ((IElementController)element).LogicalChildren.OfType<VisualElement>().Where(c => !(c is Page)).ToList())
 				Render(child);
+		}
+
+		static void Unrender(VisualElement element)
+		{
+			foreach (var child in ((IElementController)element).LogicalChildren.OfType<VisualElement>().ToList())
+				Unrender(child);
+			if (renderers.TryGetValue(element, out var renderer))
+			{
+				renderers.Remove(element);
+				renderer.Dispose();
+			}
 		}
 	}
 }

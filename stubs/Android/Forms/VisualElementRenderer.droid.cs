@@ -1,6 +1,6 @@
 // Stand-in for Xamarin.Forms' Android platform (stubs/Android, see the README):
 // VisualElementRenderer, which follows its element: SetElement calls OnElementChanged, and each
-// property change of the element calls OnElementPropertyChanged.
+// property change of the element calls OnElementPropertyChanged, until the renderer is disposed.
 using System;
 using System.ComponentModel;
 using Android.Content;
@@ -41,6 +41,13 @@ namespace Xamarin.Forms.Platform.Android
 		protected virtual void OnElementChanged(ElementChangedEventArgs<TElement> e) { }
 
 		protected virtual void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e) { }
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && Element != null)
+				Element.PropertyChanged -= OnElementPropertyChanged;
+			base.Dispose(disposing);
+		}
 
 		public void UpdateLayout() => Layout(Left, Top, Right, Bottom);
 

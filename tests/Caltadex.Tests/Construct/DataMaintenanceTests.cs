@@ -168,7 +168,7 @@ namespace Caltadex.Tests.Construct
 		}
 
 		[Fact]
-		public void TheLogFormRefusesAnEmptyTextNoPhotoALaterDateAndReversedTemperaturesAndTheServerASecondLogOfADay()
+		public void TheLogFormRefusesAnEmptyDateOrTextNoPhotoALaterDateAndReversedTemperaturesAndTheServerASecondLogOfADay()
 		{
 			ProjectInLogBLL.GetInstance().SaveProjectDatas(new List<ProjectListDetail> { new ProjectListDetail { Id = "L1", ProName = "示例10kV配网新建工程", ProYear = "2", ProBatch = "3", ProMunicipalCompany = "U1", JlName = "示例监理公司", GetProTime = "2026-03-01 08:00:00" } });
 			Open("监理日志");
@@ -185,12 +185,14 @@ namespace Caltadex.Tests.Construct
 			projects = WaitForPage<LogProjectListPage>();
 			Run(() => ((ListView)projects.FindByName("dataList")).NotifyRowTapped(0, null));
 			var logs = WaitForPage<LogListPage>();
-			var detail = WriteLog(logs, today, "");
+			var detail = WriteLog(logs, null, "");
 			Action<string> refused = message =>
 			{
 				Run(() => detail.viewModel.SaveCommand.Execute(null));
 				Until(() => Alerted(message));
 			};
+			refused("日志日期不能为空");
+			Run(() => detail.viewModel.detail.LogDate = today);
 			refused("日志正文不能为空");
 			Run(() => detail.viewModel.detail.LogBody = "基础浇筑。");
 			refused("请先添加现场照片");

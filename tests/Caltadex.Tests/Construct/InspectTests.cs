@@ -75,6 +75,8 @@ namespace Caltadex.Tests.Construct
 			return WaitForPage<T>();
 		}
 
+		protected static IEnumerable<Element> All(Element element) => new[] { element }.Concat(element.LogicalChildren.SelectMany(All));
+
 		protected static void TapRow(Page page, int row) => Tap(() => ((ListView)page.FindByName("dataList")).NotifyRowTapped(row, null));
 
 		protected bool Alerted(string message)
@@ -185,6 +187,41 @@ namespace Caltadex.Tests.Construct
 			Assert.Equal((string)Assert.Single(sent["dangerImages"].AsArray())["fileId"], (string)Stored("attaches")[0]["id"]);
 			WaitFor(() => records.viewModel?.pageModel.details.FirstOrDefault()?.State == "已上传");
 			Assert.Equal("1", OnMain(() => records.viewModel.pageModel.details[0].ViolationNum));
+		}
+
+		/// <summary>Taps 添加违章 and fills the page through its controls: not typical, the clause typed, the pickers' choices, a photo taken; then 保存.</summary>
+		static void AddViolation(InspectionManagerPage inspection, string clause, int person)
+		{
+			Tap(() => ((IButtonController)All(inspection).OfType<Button>().Single(b => b.Text == "添加违章")).SendClicked());
+			var violation = WaitForPage<ViolationManagerPage>();
+			var controls = OnMain(() => All(violation).ToList());
+			Tap(() =>
+			{
+				foreach (var (picker, index) in controls.OfType<UserDefinedPicker>().Zip(new[] { 1, 2, 0, 2, person, 3 }))
+					picker.SelectedIndex = index;
+				controls.OfType<Entry>().First().Text = clause;
+				controls.OfType<Editor>().Single().Text = "现场检查发现";
+			});
+			Tap(() => ((IButtonController)controls.OfType<Button>().Single(b => b.Text == "拍照")).SendClicked());
+			WaitFor(() => violation.viewModel.pageModel.PhotoList.Count == 1);
+			Tap(() => ((IButtonController)controls.OfType<Button>().Single(b => b.Text == "保存")).SendClicked());
+			WaitForPage<InspectionManagerPage>();
+		}
+
+		[Fact]
+		public void EachViolationAddedThroughItsPageIsKeptAndUploadedWithItsPhoto()
+		{
+			Enter();
+			var inspection = NewInspection();
+			ChooseOrder(inspection);
+			AddViolation(inspection, "现场材料堆放杂乱", 0);
+			AddViolation(inspection, "未设置安全围栏", 1);
+			Assert.Equal(new[] { "未设置安全围栏", "现场材料堆放杂乱" }, OnMain(() => inspection.viewModel.pageModel.details.Select(v => v.ViolationClause).OrderBy(c => c).ToList()));
+
+			Tap(() => inspection.viewModel.UpdateCommand.Execute(null));
+			WaitFor(() => Stored("attaches").Count == 2);
+			var sent = Assert.Single(Stored("inspections"))["violations"].AsArray();
+			Assert.Equal(new[] { "未设置安全围栏 王二 1", "现场材料堆放杂乱 郑一 1" }, sent.Select(v => $"{(string)v["ViolationClause"]} {(string)v["ViolationStaff"]} {v["dangerImages"].AsArray().Count}").OrderBy(v => v));
 		}
 
 		[Fact]

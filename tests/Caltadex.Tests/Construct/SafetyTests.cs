@@ -170,7 +170,7 @@ namespace Caltadex.Tests.Construct
 		}
 
 		[Fact]
-		public void TheMatchsFaceRowOpensTheLivenessViewWhoseLicenceCheckRefusesAndNoFaceIsKept()
+		public void EachTapOnTheMatchsFacesOpensTheLivenessViewWhoseLicenceCheckRefusesAndNoFaceIsKept()
 		{
 			var list = OpenWorkOrders();
 			var granted = new TaskCompletionSource<bool>();
@@ -187,6 +187,12 @@ namespace Caltadex.Tests.Construct
 			Assert.Same(match, WaitForPage<ConstructorMatchPage>());
 			Assert.Empty(AttachmentInfoForConstructoDao.Instance.GetAttachmentInfoForPointId(new List<string> { "D10" }));
 			Assert.Equal("未匹配", match.viewModel.pageModel.LeaderState);
+
+			// The liveness page, opened again, builds its view again and reaches the same refusal.
+			lock (App.StartTests.Device.Toasts) App.StartTests.Device.Toasts.Clear();
+			TapView(match.FindByName<View>("SafetyOfficerImg"));
+			WaitFor(() => Toasted("引擎激活失败"));
+			Assert.Same(match, WaitForPage<ConstructorMatchPage>());
 		}
 
 		[Fact]

@@ -104,10 +104,27 @@ namespace Caltadex.Tests.Construct
 			WaitForPage<StaffQueryListPage>();
 			Camera("S6");
 			Tap(list, "扫码");
-			WaitForPage<StaffInfoPage>();
+			info = WaitForPage<StaffInfoPage>();
 			WaitFor(() => ((StaffInfoViewModel)info.BindingContext).detail is var scanned && scanned.PersonName == "周海涛" && scanned.SpecialOperationsCert != null);
 			Assert.Equal("S6", info.staffId);
 			Assert.True(((StaffInfoViewModel)info.BindingContext).detail.IsFdBelongUnitShow);
+		}
+
+		[Fact]
+		public void AScanFromAPersonsFileOpensTheScannedPersonsFile()
+		{
+			Module("人员管理");
+			Tap(WaitForPage<StaffManagePage>(), "人员资质查询");
+			var list = WaitForPage<StaffQueryListPage>();
+			OnMain(() => list.FindByName<SearchBar>("searchBar").Text = "王建国");
+			WaitFor(() => list.viewModel.pageModel.staffQueryDetailList.Count == 1);
+			TapRow(list, 0);
+			var info = WaitForPage<StaffInfoPage>();
+			WaitFor(() => (info.BindingContext as StaffInfoViewModel)?.detail.PersonName == "王建国");
+
+			Camera("S6");
+			Tap(info, "扫码");
+			WaitFor(() => ((NavigationPage)Xamarin.Forms.Application.Current.MainPage).CurrentPage is StaffInfoPage scanned && scanned != info && ((StaffInfoViewModel)scanned.BindingContext).detail.PersonName == "周海涛");
 		}
 
 		[Fact]
