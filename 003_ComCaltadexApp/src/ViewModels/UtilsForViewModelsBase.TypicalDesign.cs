@@ -13,7 +13,7 @@ namespace Com.Caltadex.App.ViewModels
             var list = new List<PullDownListEntity>();
             foreach (var height in new[] { "8", "10", "12", "13", "15", "18" })
             {
-                list.Add(new PullDownListEntity { Key = list.Count.ToString(), Value = height });
+                list.Add(new PullDownListEntity { Key = height, Value = height, ApiVersion = "V3" });
             }
             return list;
         }

@@ -32,7 +32,7 @@ namespace Com.Caltadex.ConstructApp.BLL
         /// <summary>
         /// Saves the point with its rows, replaces the segments that end at it by the loops (and
         /// the passage) from its parent, and shows the result on the map: the point's pin takes
-        /// the saved point, and the line from the parent is drawn again.
+        /// the saved point (a new point gets one), and the line from the parent is drawn again.
         /// </summary>
         public void SavePointAndSegment(List<CellModelInfoForPoint> cellModelList, PointInfoForConstruct point, IList<Polyline> polylines, IList<Pin> pins, string zoneName, List<LoopDetailForConstruct> loopDetailList = null, PassageDetailForConstruct passageDetail = null)
         {
@@ -50,6 +50,12 @@ namespace Com.Caltadex.ConstructApp.BLL
             if (pin != null)
             {
                 pin.BindingContext = point;
+            }
+            else
+            {
+                // A point added on the map left its empty pin when its page opened: it gets its pin now.
+                bool switchView = false;
+                pins.Add(MapBLL.GetInstance().InitPin(point, _pointBll.GetRodeAndFetaureTypeValue(point.Id, point.Type, ref switchView)));
             }
 
             var parent = point.IsExistParent ? _pointBll.FindSinglePointInfo(point.Parent) : null;

@@ -206,7 +206,9 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                     {
                         zone.IsChecked = !zone.IsChecked;
                     }
+                    project.IsTriggerIsCheck = false;
                     project.IsCheck = project.All(z => z.IsChecked);
+                    project.IsTriggerIsCheck = true;
                 }
             }
             IsCheckAll = projectInfoList.All(p => p.IsCheck);
@@ -250,19 +252,19 @@ namespace Com.Caltadex.ConstructApp.ViewModels
         }
 
         /// <summary>
-        /// Moves a zone to the other state of this list (construction control lists two).
+        /// Switches a zone's survey between its working state (that of its period: stake hand-over,
+        /// construction or quality inspection) and finished, which the submit list offers.
         /// </summary>
         public void SwitchZoneState(ZoneInfoDetailExtForConstruct zone)
         {
             var survey = SurveyInfoDao.Instance().GetSingleSurveyInfoByZoneId(zone.MainId);
-            var other = projectStates.FirstOrDefault(s => s != survey?.Type.ToString());
-            if (survey == null || projectStates.Count < 2 || other == null)
+            if (survey == null)
             {
                 return;
             }
-            survey.Type = int.Parse(other);
-            SurveyInfoDao.Instance().Update(survey);
-            IsGetSource = true;
+            var working = survey.Type == (int)ConstructPeriodEnum.COMTERSIGN ? SurveyStateEnum.交桩中 : survey.Type == (int)ConstructPeriodEnum.QUALITYINSPECTION ? SurveyStateEnum.验收中 : SurveyStateEnum.施工中;
+            _projectBll.UpdateServeyState(survey.Id, ((int)(zone.SurveyStateEnumValue == SurveyStateEnum.FINISHED ? working : SurveyStateEnum.FINISHED)).ToString());
+            SetPageSource();
         }
 
         /// <summary>

@@ -182,7 +182,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             {
                 // Each loop's voltage key is turned into its display text. A key that is not found
                 // gives null.
-                var voltageTemp = pageModel.LineVoltagePicker.FirstOrDefault(t => t.Key == item.LineVoltage).Value;
+                var voltageTemp = pageModel.LineVoltagePicker.FirstOrDefault(t => t.Key == item.LineVoltage)?.Value;
                 if (!pointInformation.VoltageList.Contains(voltageTemp))
                     pointInformation.VoltageList.Add(voltageTemp);
                 // The highest voltage is compared by number, and the display text is kept. On a
@@ -194,13 +194,13 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                     voltageValue = voltageTemp;
                 }
             }
-            string type = pageModel.TypePicker.FirstOrDefault(t => t.Key == pageModel.Rod.RodType).Value;
-            string material = pageModel.RodMaterialPicker.FirstOrDefault(t => t.Key == pageModel.Rod.RodMaterial).Value;
-            string subsection = pageModel.SegmentModePicker.FirstOrDefault(t => t.Key == pageModel.Rod.SegmentMode).Value;
-            string tip = pageModel.RodTipDiameterPicker.FirstOrDefault(t => t.Key == pageModel.Rod.RodTipDiameter).Value;
-            string height = pageModel.RodHeightPicker.FirstOrDefault(t => t.Key == pageModel.Rod.RodHeight).Value;
-            string loopNum = pageModel.PullLineNumberPicker.FirstOrDefault(t => t.Key == pageModel.Rod.PullLineNumber).Value;
-            string state = pageModel.StatePicker.FirstOrDefault(t => t.Key == pageModel.Rod.RodState).Value;
+            string type = pageModel.TypePicker.FirstOrDefault(t => t.Key == pageModel.Rod.RodType)?.Value;
+            string material = pageModel.RodMaterialPicker.FirstOrDefault(t => t.Key == pageModel.Rod.RodMaterial)?.Value;
+            string subsection = pageModel.SegmentModePicker.FirstOrDefault(t => t.Key == pageModel.Rod.SegmentMode)?.Value;
+            string tip = pageModel.RodTipDiameterPicker.FirstOrDefault(t => t.Key == pageModel.Rod.RodTipDiameter)?.Value;
+            string height = pageModel.RodHeightPicker.FirstOrDefault(t => t.Key == pageModel.Rod.RodHeight)?.Value;
+            string loopNum = pageModel.PullLineNumberPicker.FirstOrDefault(t => t.Key == pageModel.Rod.PullLineNumber)?.Value;
+            string state = pageModel.StatePicker.FirstOrDefault(t => t.Key == pageModel.Rod.RodState)?.Value;
 
 
             pointInformation.PointId = pageModel.currentPoint.Id;

@@ -12,6 +12,7 @@ using Com.Caltadex.App.ViewModels;
 using Com.Caltadex.ConstructApp.BLL;
 using Com.Caltadex.ConstructApp.FormViews;
 using Com.Caltadex.ConstructApp.ViewModels;
+using JaltaTor.Construct.FormViews;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.Extensions.DependencyInjection;
 using Xamarin.Forms;
@@ -21,6 +22,8 @@ using static Caltadex.Tests.App.StartTests;
 using BaiduMapPage = Com.Caltadex.ConstructApp.FormViews.BaiduMapPage;
 using GetProjectListPage = Com.Caltadex.ConstructApp.FormViews.GetProjectListPage;
 using ProjectListViewModel = Com.Caltadex.ConstructApp.ViewModels.ProjectListViewModel;
+using RodDetailPage = Com.Caltadex.ConstructApp.FormViews.RodDetailPage;
+using RodDetailViewModel = Com.Caltadex.ConstructApp.ViewModels.RodDetailViewModel;
 using ZoneDetailsPage = Com.Caltadex.ConstructApp.FormViews.ZoneDetailsPage;
 
 namespace Caltadex.Tests.Construct
@@ -48,11 +51,29 @@ namespace Caltadex.Tests.Construct
 		}
 
 		/// <summary>Takes the sample project's zones off the device with their surveys, points and loops: the device's database lives through the test run.</summary>
-		static void Forget() => SurveyBLL.GetInstance().DeleteZoneInfoAndSurveyInfo(new[] { "CZ1", "CZ2" }.ToDictionary(id => id, id => SurveyInfoDao.Instance().GetSingleSurveyInfoByZoneId(id)?.Id));
+		static void Forget() => SurveyBLL.GetInstance().DeleteZoneInfoAndSurveyInfo(new[] { "CZ1", "CZ2", "CZ1701" }.ToDictionary(id => id, id => SurveyInfoDao.Instance().GetSingleSurveyInfoByZoneId(id)?.Id));
 
 		static IEnumerable<Element> All(Element root) => new[] { root }.Concat(root.LogicalChildren.SelectMany(All));
 
-		static void Tap(Element root, string button) => OnMain(() => { ((IButtonController)All(root).OfType<Button>().First(b => b.Text == button)).SendClicked(); return 0; });
+		/// <summary>Taps the first button of that text (the last: the project menu's 删除, after the delete row's).</summary>
+		static void Tap(Element root, string button, bool last = false) => OnMain(() =>
+		{
+			var buttons = All(root).OfType<Button>().Where(b => b.Text == button);
+			((IButtonController)(last ? buttons.Last() : buttons.First())).SendClicked();
+			return 0;
+		});
+
+		/// <summary>The list's row of the zone, drawn from the list's template (on the main thread).</summary>
+		static View Row(ProjectListConstructPage list, string zone)
+		{
+			var cell = (ViewCell)list.projectListView.ItemTemplate.CreateContent();
+			cell.BindingContext = list.viewModel.projectInfoList.SelectMany(p => p).Single(z => z.MainId == zone);
+			return cell.View;
+		}
+
+		/// <summary>Each row's zone and the state it shows.</summary>
+		static (string, string)[] States(ProjectListConstructPage list) =>
+			OnMain(() => list.viewModel.projectInfoList.SelectMany(p => p).Select(z => (z.MainId, All(Row(list, z.MainId)).OfType<Label>().Last().Text)).ToArray());
 
 		/// <summary>Logs the user in, with none of the sample zones on the device, and taps the home tab's 施工管控.</summary>
 		static void Enter(string user, string password)
@@ -65,23 +86,23 @@ namespace Caltadex.Tests.Construct
 		}
 
 		/// <summary>On the download page that a list's 获取 opened: the 施工获取 tab, the sample project checked, 获取; back on the list when it is stored.</summary>
-		static void Download<T>(Func<ProjectListViewModel> listViewModel) where T : Page
+		static void Download<T>(Func<ProjectListViewModel> listViewModel, string project = "示例10kV配网新建工程") where T : Page
 		{
 			var page = WaitForPage<GetProjectListPage>();
 			var viewModel = OnMain(() => (GetProjectViewModel)page.Content.BindingContext);
 			Tap(page, "施工获取");
-			AccountTests.WaitFor(() => viewModel.projectInfoList.Any(p => p.UpperProjectName == "示例10kV配网新建工程"));
+			AccountTests.WaitFor(() => viewModel.projectInfoList.Any(p => p.UpperProjectName == project));
 			Thread.Sleep(500);
-			OnMain(() => { viewModel.ChildrenHeader_Toggled(viewModel.projectInfoList.Single(p => p.UpperProjectName == "示例10kV配网新建工程").UpperProjectId, "GroupClick"); return 0; });
+			OnMain(() => { viewModel.ChildrenHeader_Toggled(viewModel.projectInfoList.Single(p => p.UpperProjectName == project).UpperProjectId, "GroupClick"); return 0; });
 			Tap(page, "获取");
 			WaitForPage<T>();
 			AccountTests.WaitFor(() => listViewModel().projectInfoList.Count == 1);
 		}
 
 		/// <summary>The builder's editing list (menus 3 and 4 his to edit), its project menu open.</summary>
-		static ProjectListConstructPage OpenEditingList()
+		static ProjectListConstructPage OpenEditingList(string user = "shigong", string password = "Caltadex#2031")
 		{
-			Enter("shigong", "Caltadex#2031");
+			Enter(user, password);
 			var list = WaitForPage<ProjectListConstructPage>();
 			Tap(list, "···");
 			Assert.True(OnMain(() => list.viewModel.IsShowProjMenuView));
@@ -130,7 +151,7 @@ namespace Caltadex.Tests.Construct
 
 			var detail = WaitForPage<ZoneDetailsPage>();
 			var shown = OnMain(() => All(detail).OfType<Label>().Select(l => l.Text).ToList());
-			Assert.Equal(new[] { "示例线路一标段", "所属项目：示例10kV配网新建工程", "批次：第一批", "年份：2026", "电压等级：10kV" }, shown.Where(text => !text.StartsWith("状态")));
+			Assert.Equal(new[] { "示例线路一标段", "所属项目：示例10kV配网新建工程", "批次：第一批", "年份：2026", "电压等级：10kV", "状态：施工中" }, shown.OrderBy(text => text.StartsWith("状态")));
 			Tap(detail, "施工地图");
 
 			var map = WaitForPage<BaiduMapPage>();
@@ -140,12 +161,14 @@ namespace Caltadex.Tests.Construct
 		}
 
 		[Fact]
-		public void TheEditingListsMenuUploadsTheFinishedZonesSurveyAndTheServerKeepsItsPointsAndLoops()
+		public void AZoneSwitchedToFinishedIsUploadedAndTheServerKeepsItsSurveyForAFreshDownload()
 		{
 			var list = OpenEditingList();
 			Tap(list, "获取");
 			Download<ProjectListConstructPage>(() => list.viewModel);
-			ProjectBLL.GetInstance().UpdateServeyState("CS1", ((int)SurveyStateEnum.FINISHED).ToString());
+			Assert.Equal(new[] { ("CZ1", "施工中"), ("CZ2", "施工中") }, States(list));
+			OnMain(() => { ((IButtonController)All(Row(list, "CZ1")).OfType<Button>().Single(b => b.Text == "切换状态")).SendClicked(); return 0; });
+			Assert.Equal(new[] { ("CZ1", "已完成"), ("CZ2", "施工中") }, States(list));
 			Tap(list, "···");
 			Tap(list, "上传");
 
@@ -153,12 +176,57 @@ namespace Caltadex.Tests.Construct
 			Assert.Equal(new[] { "示例线路一标段" }, OnMain(() => ((SubProjectViewModel)submit.Content.BindingContext).ProjectInfoList.SelectMany(p => p).Select(z => z.ProjectName)));
 			Tap(submit, "提交");
 			WaitForPage<ProjectListConstructPage>();
-
+			Assert.Equal(new[] { ("CZ1", "已上报"), ("CZ2", "施工中") }, States(list));
 			var store = server.Services.GetRequiredService<Caltadex.Server.Store>();
 			var survey = store.List("constructProjects").SelectMany(p => p["zones"].AsArray()).Single(z => (string)z["id"] == "CZ1")["survey"];
 			Assert.Equal(("14", "1"), ((string)survey["state"], (string)survey["submitType"]));
+			Assert.Contains(survey["object"].AsArray(), row => (string)row["key"] == "NAME" && (string)row["formValue"] == "示例线路一标段");
 			Assert.Equal(new[] { "CZ1-R1", "CZ1-R2", "CZ1-R3" }, survey["points"].AsArray().Select(p => (string)p["pointid"]).OrderBy(id => id));
 			Assert.Equal(new[] { "CZ1-R2", "CZ1-R3" }, survey["segments"].AsArray().Select(s => (string)s["object"].AsArray().Single(r => (string)r["key"] == "END_ID")["formValue"]).OrderBy(id => id));
+
+			// Off the device (删除 all) and got again: the zone comes back as the server keeps it.
+			Tap(list, "删除", true);
+			Tap(list, "全选");
+			Tap(list, "删除");
+			AccountTests.WaitFor(() => list.viewModel.projectInfoList.Count == 0);
+			Tap(list, "获取");
+			Download<ProjectListConstructPage>(() => list.viewModel);
+			Assert.Equal(new[] { ("CZ1", "已完成"), ("CZ2", "施工中") }, States(list));
+		}
+
+		[Fact]
+		public void AZoneTickedAloneInDeleteModeIsTheOneDeleted()
+		{
+			var list = OpenEditingList();
+			Tap(list, "获取");
+			Download<ProjectListConstructPage>(() => list.viewModel);
+			Tap(list, "删除", true);
+			OnMain(() => { var row = Row(list, "CZ2"); ((TapGestureRecognizer)row.GestureRecognizers.Single()).SendTapped(row); return 0; });
+			Assert.Equal(new[] { false, true }, OnMain(() => list.viewModel.projectInfoList.SelectMany(p => p).Select(z => z.IsChecked).ToArray()));
+			Tap(list, "删除");
+			Assert.Equal(new[] { ("CZ1", "施工中") }, States(list));
+		}
+
+		[Fact]
+		public void ARodOfAZoneUnderConstructionPassesItsViewButtonToItsMaterials()
+		{
+			var list = OpenEditingList();
+			Tap(list, "获取");
+			Download<ProjectListConstructPage>(() => list.viewModel);
+			var project = OnMain(() => list.viewModel.projectInfoList[0]);
+			OnMain(() => { list.DataItemTapped(list.projectListView, new ItemTappedEventArgs(project, project[0], 0)); return 0; });
+			Tap(WaitForPage<ZoneDetailsPage>(), "施工地图");
+			var map = WaitForPage<BaiduMapPage>();
+			AccountTests.WaitFor(() => map.MapView.Pins.Any(p => p.Info?.Id == "CZ1-R2"));
+			OnMain(() => { map.MapView.Pins.Single(p => p.Info?.Id == "CZ1-R2").SendClicked(); return 0; });
+			Tap(map, "查看");
+
+			var rod = WaitForPage<RodDetailPage>();
+			AccountTests.WaitFor(() => rod.Content.BindingContext is RodDetailViewModel);
+			Assert.Equal(("N2", "杆号", "杆塔类型"), OnMain(() => { var form = ((RodDetailViewModel)rod.Content.BindingContext).pageModel.Rod; return (form.RodCode, form.RodCodeLabel, form.RodTypeLabel); }));
+			Thread.Sleep(500);
+			Tap(rod, "查看");
+			WaitForPage<AddMaterialIndex>();
 		}
 	}
 }

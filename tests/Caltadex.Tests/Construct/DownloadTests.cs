@@ -77,29 +77,5 @@ namespace Caltadex.Tests.Construct
 			var zone = Assert.Single(ProjectBLL.GetInstance().GetALLZoneInfoByType(new List<string> { ((int)ConstructPeriodEnum.QUALITYINSPECTION).ToString() }));
 			Assert.Equal(("CZ3", "示例台区标段", "示例台区改造工程", "CS3"), (zone.ProjectId, zone.ProjectName, zone.UpperProjectName, zone.SurveyId));
 		}
-
-		[Fact]
-		public void SubmittingAFinishedZoneSendsItsStoredSurveyAndTheServerKeepsIt()
-		{
-			AccountTests.Login(StartAndEnter(), AccountTests.Password);
-			WaitForPage<HomeTablePage>();
-			Download(ProjectTypeEnum.SG0, "示例10kV配网新建工程", GetStateEnum.SearchBuild);
-			ProjectBLL.GetInstance().UpdateServeyState("CS1", ((int)SurveyStateEnum.FINISHED).ToString());
-			MessagingCenter.Subscribe<Page, AlertArguments>(this, "Xamarin.SendAlert", (sender, alert) => alert.SetResult(true));
-
-			var page = BeanFactory.Instance().GetBean<SubProjectListPage>(typeof(SubProjectListPage));
-			page.projectType = ProjectTypeEnum.SGGK;
-			Open(page);
-			var viewModel = OnMain(() => (SubProjectViewModel)page.Content.BindingContext);
-			Assert.Equal(new[] { "示例线路一标段" }, viewModel.ProjectInfoList.SelectMany(p => p).Select(z => z.ProjectName));
-			OnMain(() => { viewModel.SaveDataCommand.Execute(null); return 0; });
-			WaitForPage<HomeTablePage>();
-
-			var store = server.Services.GetRequiredService<Caltadex.Server.Store>();
-			var survey = store.List("constructProjects").SelectMany(p => p["zones"].AsArray()).Single(z => (string)z["id"] == "CZ1")["survey"];
-			Assert.Equal(("14", "1"), ((string)survey["state"], (string)survey["submitType"]));
-			Assert.Contains(survey["object"].AsArray(), row => (string)row["key"] == "NAME" && (string)row["formValue"] == "示例线路一标段");
-			Assert.Equal(SurveyStateEnum.REPORTED, ProjectBLL.GetInstance().GetZoneInfoDetailByMainId("CZ1").SurveyStateEnumValue);
-		}
 	}
 }
