@@ -16,6 +16,7 @@ using JaltaTor.Construct.FormViews;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.Extensions.DependencyInjection;
 using Xamarin.Forms;
+using Xamarin.Forms.CaltadexMap;
 using Xamarin.Forms.Internals;
 using Xunit;
 using static Caltadex.Tests.App.StartTests;
@@ -100,9 +101,9 @@ namespace Caltadex.Tests.Construct
 		}
 
 		/// <summary>The builder's editing list (menus 3 and 4 his to edit), its project menu open.</summary>
-		static ProjectListConstructPage OpenEditingList(string user = "shigong", string password = "Caltadex#2031")
+		static ProjectListConstructPage OpenEditingList()
 		{
-			Enter(user, password);
+			Enter("shigong", "Caltadex#2031");
 			var list = WaitForPage<ProjectListConstructPage>();
 			Tap(list, "···");
 			Assert.True(OnMain(() => list.viewModel.IsShowProjMenuView));
@@ -227,6 +228,47 @@ namespace Caltadex.Tests.Construct
 			Thread.Sleep(500);
 			Tap(rod, "查看");
 			WaitForPage<AddMaterialIndex>();
+		}
+
+		[Fact]
+		public void AStakeRodAddedOnTheMapWithAPhotoIsSavedShownAsAPinAndOpensAgain()
+		{
+			// A construction team's user, on their zone in stake hand-over (交桩中), standing in it.
+			Enter("zhouqi", "Caltadex#1701");
+			var list = WaitForPage<ProjectListConstructCheckPage>();
+			Tap(list, "获取");
+			Download<ProjectListConstructCheckPage>(() => list.viewModel, "示例二县线路新建工程");
+			var project = OnMain(() => list.viewModel.projectInfoList[0]);
+			OnMain(() => { list.DataItemTapped(list.projectListView, new ItemTappedEventArgs(project, project[0], 0)); return 0; });
+			Tap(WaitForPage<ZoneDetailsPage>(), "施工地图");
+			var map = WaitForPage<BaiduMapPage>();
+			AccountTests.WaitFor(() => map.centerPin != null && map.MapView.Pins.Contains(map.centerPin));
+			OnMain(() => { ((LocationService)map.MapView.LocationService).SendLocationUpdated(new LocationUpdatedEventArgs { Coordinate = new Coordinate(30.5, 114.3), Accuracy = 5, Type = LocationMode.BaiduMode }); return 0; });
+			AccountTests.WaitFor(() => map.centerPin.Coordinate.Latitude == 30.5);
+
+			OnMain(() => { map.MapView.SendLongClicked(new Coordinate(30.5005, 114.3)); map.FindByName<UserDefinedPicker>("zwPinker_addPin").SelectedItem = "rod"; return 0; });
+			Tap(map, "勘察");
+			var rod = WaitForPage<RodDetailPage>();
+			AccountTests.WaitFor(() => rod.Content.BindingContext is RodDetailViewModel);
+			var form = OnMain(() => ((RodDetailViewModel)rod.Content.BindingContext).pageModel);
+			Assert.Equal(6, OnMain(() => All(rod).OfType<UserDefinedPicker>().Single(p => p.Title == "杆塔高度").Items.Count));
+			Thread.Sleep(500);
+			Tap(rod, "拍照");
+			var code = form.Rod.RodCode;
+			Tap(rod, "确定");
+			WaitForPage<AddMaterialIndex>();
+			OnMain(() => ((NavigationPage)Xamarin.Forms.Application.Current.MainPage).SendBackButtonPressed());
+			Tap(WaitForPage<RodDetailPage>(), "返回");
+
+			Assert.Same(map, WaitForPage<BaiduMapPage>());
+			var pin = OnMain(() => map.MapView.Pins.Single(p => p.Info?.Type == "rod"));
+			Assert.Equal((form.currentPoint.Id, 30.5005, 114.3), (pin.Info.Id, pin.Coordinate.Latitude, pin.Coordinate.Longitude));
+			OnMain(() => { pin.SendClicked(); return 0; });
+			Tap(map, "查看");
+			rod = WaitForPage<RodDetailPage>();
+			AccountTests.WaitFor(() => rod.Content.BindingContext is RodDetailViewModel);
+			form = OnMain(() => ((RodDetailViewModel)rod.Content.BindingContext).pageModel);
+			Assert.Equal((code, 1), (form.Rod.RodCode, form.Rod.Attachments["其他图片"].Count(photo => photo.EndsWith(".jpg"))));
 		}
 	}
 }
