@@ -100,14 +100,24 @@ namespace Caltadex.Tests.Construct
 			AccountTests.WaitFor(() => listViewModel().projectInfoList.Count == 1);
 		}
 
-		/// <summary>The builder's editing list (menus 3 and 4 his to edit), its project menu open.</summary>
+		/// <summary>The builder's editing list (menus 3 and 4 his to edit), with the sample project got through its project menu's 获取.</summary>
 		static ProjectListConstructPage OpenEditingList()
 		{
 			Enter("shigong", "Caltadex#2031");
 			var list = WaitForPage<ProjectListConstructPage>();
 			Tap(list, "···");
 			Assert.True(OnMain(() => list.viewModel.IsShowProjMenuView));
+			Tap(list, "获取");
+			Download<ProjectListConstructPage>(() => list.viewModel);
 			return list;
+		}
+
+		/// <summary>Taps the list's first zone: its details.</summary>
+		static ZoneDetailsPage OpenFirstZone(ProjectListConstructPage list)
+		{
+			var project = OnMain(() => list.viewModel.projectInfoList[0]);
+			OnMain(() => { list.DataItemTapped(list.projectListView, new ItemTappedEventArgs(project, project[0], 0)); return 0; });
+			return WaitForPage<ZoneDetailsPage>();
 		}
 
 		static int Loops(BaiduMapPage map) => map.MapView.Polylines.Count(l => l.BindingContext is LoopDetailForConstruct);
@@ -145,12 +155,7 @@ namespace Caltadex.Tests.Construct
 		public void TheEditingListsMenuDownloadsAZoneWhoseDetailsOpenItsConstructionMap()
 		{
 			var list = OpenEditingList();
-			Tap(list, "获取");
-			Download<ProjectListConstructPage>(() => list.viewModel);
-			var project = OnMain(() => list.viewModel.projectInfoList[0]);
-			OnMain(() => { list.DataItemTapped(list.projectListView, new ItemTappedEventArgs(project, project[0], 0)); return 0; });
-
-			var detail = WaitForPage<ZoneDetailsPage>();
+			var detail = OpenFirstZone(list);
 			var shown = OnMain(() => All(detail).OfType<Label>().Select(l => l.Text).ToList());
 			Assert.Equal(new[] { "示例线路一标段", "所属项目：示例10kV配网新建工程", "批次：第一批", "年份：2026", "电压等级：10kV", "状态：施工中" }, shown.OrderBy(text => text.StartsWith("状态")));
 			Tap(detail, "施工地图");
@@ -165,8 +170,6 @@ namespace Caltadex.Tests.Construct
 		public void AZoneSwitchedToFinishedIsUploadedAndTheServerKeepsItsSurveyForAFreshDownload()
 		{
 			var list = OpenEditingList();
-			Tap(list, "获取");
-			Download<ProjectListConstructPage>(() => list.viewModel);
 			Assert.Equal(new[] { ("CZ1", "施工中"), ("CZ2", "施工中") }, States(list));
 			OnMain(() => { ((IButtonController)All(Row(list, "CZ1")).OfType<Button>().Single(b => b.Text == "切换状态")).SendClicked(); return 0; });
 			Assert.Equal(new[] { ("CZ1", "已完成"), ("CZ2", "施工中") }, States(list));
@@ -199,8 +202,6 @@ namespace Caltadex.Tests.Construct
 		public void AZoneTickedAloneInDeleteModeIsTheOneDeleted()
 		{
 			var list = OpenEditingList();
-			Tap(list, "获取");
-			Download<ProjectListConstructPage>(() => list.viewModel);
 			Tap(list, "删除", true);
 			OnMain(() => { var row = Row(list, "CZ2"); ((TapGestureRecognizer)row.GestureRecognizers.Single()).SendTapped(row); return 0; });
 			Assert.Equal(new[] { false, true }, OnMain(() => list.viewModel.projectInfoList.SelectMany(p => p).Select(z => z.IsChecked).ToArray()));
@@ -212,11 +213,7 @@ namespace Caltadex.Tests.Construct
 		public void ARodOfAZoneUnderConstructionPassesItsViewButtonToItsMaterials()
 		{
 			var list = OpenEditingList();
-			Tap(list, "获取");
-			Download<ProjectListConstructPage>(() => list.viewModel);
-			var project = OnMain(() => list.viewModel.projectInfoList[0]);
-			OnMain(() => { list.DataItemTapped(list.projectListView, new ItemTappedEventArgs(project, project[0], 0)); return 0; });
-			Tap(WaitForPage<ZoneDetailsPage>(), "施工地图");
+			Tap(OpenFirstZone(list), "施工地图");
 			var map = WaitForPage<BaiduMapPage>();
 			AccountTests.WaitFor(() => map.MapView.Pins.Any(p => p.Info?.Id == "CZ1-R2"));
 			OnMain(() => { map.MapView.Pins.Single(p => p.Info?.Id == "CZ1-R2").SendClicked(); return 0; });

@@ -10,7 +10,6 @@ using Com.Caltadex.ConstructApp.BLL;
 using Com.Caltadex.ConstructApp.FormViews;
 using Com.Caltadex.ConstructApp.ViewModels;
 using Microsoft.AspNetCore.Builder;
-using Microsoft.Extensions.DependencyInjection;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Xunit;
@@ -19,7 +18,7 @@ using GetProjectListPage = Com.Caltadex.ConstructApp.FormViews.GetProjectListPag
 
 namespace Caltadex.Tests.Construct
 {
-	/// <summary>The construction download and submit after login, against the backend stand-in on a free loopback port.</summary>
+	/// <summary>The construction download after login, against the backend stand-in on a free loopback port.</summary>
 	[Collection("App start")]
 	public class DownloadTests : IDisposable
 	{
@@ -33,11 +32,7 @@ namespace Caltadex.Tests.Construct
 			device.preferences.SetFunc(port.ToString(), "HostPort");
 		}
 
-		public void Dispose()
-		{
-			MessagingCenter.Unsubscribe<Page, AlertArguments>(this, "Xamarin.SendAlert");
-			server.StopAsync().Wait();
-		}
+		public void Dispose() => server.StopAsync().Wait();
 
 		static T Open<T>(T page) where T : Page
 		{
@@ -45,17 +40,13 @@ namespace Caltadex.Tests.Construct
 			return WaitForPage<T>();
 		}
 
-		/// <summary>Opens the download page for the project type (and tab), checks the named project and gets it; the page closes when it is stored.</summary>
-		static void Download(ProjectTypeEnum type, string projectName, GetStateEnum? tab = null)
+		/// <summary>Opens the download page for the project type, checks the named project and gets it; the page closes when it is stored.</summary>
+		static void Download(ProjectTypeEnum type, string projectName)
 		{
 			var page = BeanFactory.Instance().GetBean<GetProjectListPage>(typeof(GetProjectListPage));
 			page.projectType = type;
 			Open(page);
 			var viewModel = OnMain(() => (GetProjectViewModel)page.Content.BindingContext);
-			if (tab != null)
-			{
-				OnMain(() => { viewModel.TabClickCommand.Execute(tab.Value); return 0; });
-			}
 			AccountTests.WaitFor(() => viewModel.projectInfoList.Any(p => p.UpperProjectName == projectName));
 			Thread.Sleep(500);
 			OnMain(() =>
