@@ -1,4 +1,4 @@
-// Stand-in for the app's backend (stubs/Server, see the README): the management board, the material statistics and the fire hidden-danger statistics, counted from boards.json's seed.
+// Stand-in for the app's backend (stubs/Server, see the README): the management board and the material statistics, counted from boards.json's seed, and the fire hidden-danger statistics, counted from the lines' hidden dangers.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -84,21 +84,23 @@ namespace Caltadex.Server
             });
         }
 
-        /// <summary>The fire hidden dangers per subunit of UnitId (or of the user's unit): all, governed and not.</summary>
+        /// <summary>The fire hidden dangers of the lines (HiddenDangerApi's, which a submit changes) per subunit of UnitId (or of the user's unit): all, governed and not.</summary>
         private static JsonObject FireproofStatis(Call call)
         {
             string root = call.Field("UnitId") ?? (string)call.User["unitId"];
             var data = new JsonArray();
             foreach (string unit in Children(call.Store, root))
             {
-                var mine = Records(call.Store, "hiddenDangers").Where(h => Under(call.Store, (string)h["unitId"], unit)).ToList();
+                var lines = Records(call.Store, "fireRoutes").Where(r => Under(call.Store, (string)r["unitId"], unit)).Select(r => (string)r["id"]).ToList();
+                var mine = Records(call.Store, "routeDangers").Where(d => lines.Contains((string)d["RouteId"])).ToList();
+                int governed = mine.Count(d => (string)d["Status"] == "已治理");
                 data.Add(new JsonObject
                 {
                     ["id"] = unit,
                     ["unitName"] = Name(call.Store, unit),
                     ["hiddenDangerNum"] = mine.Count.ToString(),
-                    ["governmentNum"] = Count(mine, "isGovernment").ToString(),
-                    ["notGovernmentNum"] = (mine.Count - Count(mine, "isGovernment")).ToString(),
+                    ["governmentNum"] = governed.ToString(),
+                    ["notGovernmentNum"] = (mine.Count - governed).ToString(),
                 });
             }
             return ServerApp.Ok(data);

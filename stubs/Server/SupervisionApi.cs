@@ -138,7 +138,7 @@ namespace Caltadex.Server
             return ServerApp.Ok(null);
         }
 
-        /// <summary>The rural self-built sites' violations of the user's unit and the units under it, newest first, a page of them; those to rectify may be handled.</summary>
+        /// <summary>The rural self-built sites' violations of the user's unit and the units under it, newest first, a page of them, with the ids of their rectification's photos; those to rectify may be handled.</summary>
         private static JsonObject NcViolations(Call call)
         {
             var found = call.Store.List("ncViolations").Where(v => StaffApi.OfUsersUnit(call, v)).OrderByDescending(v => (string)v["violationTime"])
@@ -146,6 +146,7 @@ namespace Caltadex.Server
                 {
                     ["id"] = (string)v["id"], ["name"] = (string)v["name"], ["workOrderNo"] = (string)v["workOrderNo"], ["violationTime"] = (string)v["violationTime"],
                     ["violation"] = (string)v["violation"], ["status"] = (string)v["status"], ["treatment"] = (string)v["treatment"], ["handleFlag"] = (string)v["status"] == "待整改",
+                    ["photoList"] = new JsonArray(((string)v["treatmentPictureImgId"] ?? "").Split(',', StringSplitOptions.RemoveEmptyEntries).Select(id => (JsonNode)id).ToArray()),
                 });
             return ServerApp.Ok(StaffApi.Page(call, found));
         }

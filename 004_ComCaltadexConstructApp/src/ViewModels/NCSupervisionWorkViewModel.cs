@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Linq;
 using Com.Caltadex.App.CommonUtils;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.Utils;
@@ -27,6 +29,14 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             request.UserDeviceInfo = GetUserDeviceInfo();
             request.PageIndex = pageIndex.ToString();
             NCSupervisionWorkHttp.GetInstance().NCFindAntiViolationPage(request, reply.Invoke);
+        }
+
+        /// <summary>
+        /// The rectification's photos come as their attachment ids; each is the photo file of that name in the photo attachment folder.
+        /// </summary>
+        protected override void Show(ViolationHandlingDetailsPageModel row)
+        {
+            row.PhotoList = row.PhotoList.Select(id => Path.Combine(DeviceEnvironmentProxy.GetInstance().GetAttachmentPath("0"), id + ".jpg")).ToList();
         }
 
         public void PushDetail(ViolationHandlingDetailsPageModel detail)

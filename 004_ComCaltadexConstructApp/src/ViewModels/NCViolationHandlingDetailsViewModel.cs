@@ -5,10 +5,12 @@ using System.Linq;
 using Com.Caltadex.App.CommonUtils;
 using Com.Caltadex.App.CrossModal;
 using Com.Caltadex.App.Models;
+using Com.Caltadex.App.UIControlViews;
 using Com.Caltadex.App.Utils;
 using Com.Caltadex.App.ViewModels;
 using Com.Caltadex.ConstructApp.HttpClients;
 using Newtonsoft.Json.Linq;
+using Xamarin.Forms;
 
 namespace Com.Caltadex.ConstructApp.ViewModels
 {
@@ -33,6 +35,29 @@ namespace Com.Caltadex.ConstructApp.ViewModels
         {
             photoUtils = new PhotoUtils(pageModel.Id, new List<string>(pageModel.PhotoList), pageModel.HandleFlag);
             photoUtils.DisplayPhotoByDynamic();
+            DownloadPhotos(0);
+        }
+
+        /// <summary>
+        /// Downloads the first photo from index on that is not on the device, and the next once it came (the
+        /// downloads share one client); the row shows each as it comes.
+        /// </summary>
+        private void DownloadPhotos(int index)
+        {
+            string path = photoUtils.Photos.Skip(index).FirstOrDefault(p => !File.Exists(p));
+            if (path == null)
+            {
+                return;
+            }
+            GetPicFromNetworkCommand.Execute(new GetPicFromNetworkPara
+            {
+                FilePath = path,
+                DelegateCallBackFromNetwork = (file, ok) => Device.BeginInvokeOnMainThread(() =>
+                {
+                    photoUtils.DisplayPhotoByDynamic();
+                    DownloadPhotos(photoUtils.Photos.IndexOf(file) + 1);
+                })
+            });
         }
 
         private new void SaveHandle(object param)

@@ -233,21 +233,20 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             // for any other type.
             GetPicFromNetworkPara getPicFromNewworkPara = (GetPicFromNetworkPara)para;
             string imagefilePath = getPicFromNewworkPara.FilePath;
-            // The attachment is found by the local file name without extension plus the violation
-            // id, the same pair SubmitAttachs uploaded with.
-            var request = new AttachRequstModelForConstruct()
+            // The attachment is found by the local file name without extension, the id SubmitAttachs
+            // uploaded it with (UPLOAD_ATTACH), and kept under that file name.
+            var request = new DownloadAttachRequst()
             {
                 Token = SharedPreferencesProxy.GetInstance().GetFunc("Token"),
-                AttachId = Path.GetFileNameWithoutExtension(imagefilePath),
-                PointId = this.pageModel.Id,
-                AttachType = "0"
+                UserDeviceInfo = UtilsForViewModelsBase.GetUserDeviceInfo(),
+                Id = Path.GetFileNameWithoutExtension(imagefilePath)
             };
-            AttachmentHttp.GetInStance().DownloadAttachment(request, (ex) =>
+            AttachmentHttp.GetInStance().DownloadAttachInLocal(request, (responseData, ex) =>
             {
                 // Only success or failure reaches the caller; the exception itself is not passed
                 // on.
                 getPicFromNewworkPara.DelegateCallBackFromNetwork(imagefilePath, ex == null);
-            });
+            }, Path.GetFileName(imagefilePath));
         }
         #endregion
     }

@@ -85,15 +85,15 @@ namespace Caltadex.Tests.Construct
 		{
 			var page = BeanFactory.Instance().GetBean<HiddenDangerStatisticsPage>(typeof(HiddenDangerStatisticsPage));
 			OnMain(() => NavigationUtils.Push(page));
-			Func<string> rows = () => OnMain(() => string.Join(", ", ((HiddenDangerStatisticsViewModel)page.BindingContext).pageModel.details.Select(d => $"{d.UnitName} {d.HiddenDangerNum} {d.GovernmentNum} {d.NotGovernmentNum}")));
+			Func<string> rows = () => OnMain(() => HiddenDangerTests.Statistics(page));
 			WaitFor(() => page.BindingContext != null);
 			var viewModel = (HiddenDangerStatisticsViewModel)page.BindingContext;
 			WaitFor(() => viewModel.pageModel.details.Count == 2);
-			Assert.Equal("国网示例县供电公司 3 1 2, 国网示例二县供电公司 1 1 0", rows());
+			Assert.Equal("国网示例县供电公司 1 0 1, 国网示例二县供电公司 3 1 2", rows());
 
 			OnMain(() => { ((ListView)page.FindByName("dataList")).NotifyRowTapped(0, null); return 0; });
 			WaitFor(() => viewModel.pageModel.details.FirstOrDefault()?.Id == "T1");
-			Assert.Equal("示例县施工一班 2 1 1, 示例县施工二班 1 0 1", rows());
+			Assert.Equal("示例县施工一班 1 0 1, 示例县施工二班 0 0 0", rows());
 
 			OnMain(() => { viewModel.BackCommand.Execute(null); return 0; });
 			WaitFor(() => viewModel.pageModel.details.FirstOrDefault()?.Id == "U2");

@@ -69,6 +69,9 @@ namespace Caltadex.Tests.Construct
 
 		JsonArray Kept(string list) => server.Services.GetRequiredService<Store>().List(list);
 
+		/// <summary>The files uploaded (the store also holds the pictures it is seeded with, which no user uploaded).</summary>
+		List<JsonNode> Uploads() => Kept("attaches").Where(a => a["userId"] != null).ToList();
+
 		static bool Toasted(string text)
 		{
 			lock (App.StartTests.Device.Toasts) return App.StartTests.Device.Toasts.Contains(text);
@@ -150,20 +153,20 @@ namespace Caltadex.Tests.Construct
 			Run(() => detail.viewModel.UploadCommand.Execute(null));
 
 			// The log is kept with its photo's id, then the photo's file under that id.
-			Until(() => Kept("attaches").Count == 1);
+			Until(() => Uploads().Count == 1);
 			JsonNode kept = Kept("supervisorLogs").Single(l => (string)l["logDate"] == today);
 			Assert.Equal(("L1", "立杆3基，拉线安装完成。", "赵六"), ((string)kept["proId"], (string)kept["logBody"], (string)kept["created"]));
-			Assert.Equal((string)kept["imgIds"][0], (string)Kept("attaches")[0]["id"]);
-			Assert.Equal((string)kept["id"], (string)Kept("attaches")[0]["pointId"]);
+			Assert.Equal((string)kept["imgIds"][0], (string)Uploads()[0]["id"]);
+			Assert.Equal((string)kept["id"], (string)Uploads()[0]["pointId"]);
 
 			// The list uploads the checked logs, and then their photos.
 			logs = WaitForPage<LogListPage>();
 			Until(() => logs.viewModel.logDetailList.Count == 2);
 			Thread.Sleep(500);
 			Run(() => { logs.BatchUploadClicked(null, EventArgs.Empty); logs.viewModel.InitCheckedDatas(logs.viewModel.logDetailList.Single(l => l.LogDate == yesterday).Id, false); logs.viewModel.UploadCommand.Execute(null); });
-			Until(() => Kept("attaches").Count == 2);
+			Until(() => Uploads().Count == 2);
 			kept = Kept("supervisorLogs").Single(l => (string)l["logDate"] == yesterday);
-			Assert.Equal(((string)kept["imgIds"][0], (string)kept["id"]), ((string)Kept("attaches")[1]["id"], (string)Kept("attaches")[1]["pointId"]));
+			Assert.Equal(((string)kept["imgIds"][0], (string)kept["id"]), ((string)Uploads()[1]["id"], (string)Uploads()[1]["pointId"]));
 			Until(() => logs.viewModel.logDetailList.Count == 2 && logs.viewModel.logDetailList.All(l => l.UploadState == "已上传"));
 		}
 

@@ -60,6 +60,9 @@ namespace Caltadex.Tests.Construct
 
 		protected JsonArray Stored(string list) => server.Services.GetRequiredService<Caltadex.Server.Store>().List(list);
 
+		/// <summary>The files uploaded (the store also holds the pictures it is seeded with, which no user uploaded).</summary>
+		protected List<JsonNode> Uploads() => Stored("attaches").Where(a => a["userId"] != null).ToList();
+
 		/// <summary>A tap on the screen (a tap within 500 ms of the last is taken for a double tap).</summary>
 		protected static void Tap(Action tap)
 		{
@@ -177,12 +180,12 @@ namespace Caltadex.Tests.Construct
 			// The upload: the inspection with its violation, then the violation's photo; the record is then 已上传.
 			Tap(() => inspection.viewModel.UpdateCommand.Execute(null));
 			var records = WaitForPage<InspectionRecordListPage>();
-			WaitFor(() => Stored("attaches").Count == 1);
+			WaitFor(() => Uploads().Count == 1);
 			var uploaded = Assert.Single(Stored("inspections"));
 			Assert.Equal(("GD20260305001", "现场巡查", "钱巡", "2026-03-05"), ((string)uploaded["DayCode"], (string)uploaded["InspectionMode"], (string)uploaded["Inspectors"], (string)uploaded["InspectionDate"]));
 			var sent = Assert.Single(uploaded["violations"].AsArray());
 			Assert.Equal(("3:高处作业未正确使用安全带", "王二"), ((string)sent["ViolationClause"], (string)sent["ViolationStaff"]));
-			Assert.Equal((string)Assert.Single(sent["dangerImages"].AsArray())["fileId"], (string)Stored("attaches")[0]["id"]);
+			Assert.Equal((string)Assert.Single(sent["dangerImages"].AsArray())["fileId"], (string)Uploads()[0]["id"]);
 			WaitFor(() => records.viewModel?.pageModel.details.FirstOrDefault()?.State == "已上传");
 			Assert.Equal("1", OnMain(() => records.viewModel.pageModel.details[0].ViolationNum));
 		}
@@ -214,7 +217,7 @@ namespace Caltadex.Tests.Construct
 			Tap(() => inspection.viewModel.UpdateCommand.Execute(null));
 			WaitFor(() => Toasted("工单不存在"));
 			Assert.Empty(Stored("inspections"));
-			Assert.Empty(Stored("attaches"));
+			Assert.Empty(Uploads());
 			Assert.Equal("巡查中", InspectionBLL.GetInstance().GetInspectionDataById(inspection.viewModel.detail.Id).State);
 		}
 
@@ -268,6 +271,9 @@ namespace Caltadex.Tests.Construct
 			WaitFor(() => ((DeviceInfoListViewModel)lines.Content.BindingContext).pageModel.details.Count == 2);
 			return lines;
 		}
+
+		/// <summary>The statistics' rows: unit, hidden dangers, governed and not (on the main thread).</summary>
+		internal static string Statistics(HiddenDangerStatisticsPage page) => string.Join(", ", ((HiddenDangerStatisticsViewModel)page.BindingContext).pageModel.details.Select(d => $"{d.UnitName} {d.HiddenDangerNum} {d.GovernmentNum} {d.NotGovernmentNum}"));
 
 		/// <summary>The line's counts of hidden dangers as its row shows them (on the main thread).</summary>
 		static string Counts(DeviceInfoListPage lines, string id)
@@ -329,16 +335,18 @@ namespace Caltadex.Tests.Construct
 			WaitForPage<HiddenDangerListPage>();
 			var sent = (JsonObject)Stored("routeDangers").Single(d => (string)d["Id"] == id);
 			Assert.Equal(("R1", "其他隐患", "#6-#7杆", "2026-03-07", "30.61", "待治理"), ((string)sent["RouteId"], (string)sent["Type"], (string)sent["Ranger"], (string)sent["FindTime"], (string)sent["Lat"], (string)sent["Status"]));
-			WaitFor(() => Stored("attaches").Count == 1);
-			Assert.Equal((id, "隐患录入"), ((string)Stored("attaches")[0]["pointId"], (string)Stored("attaches")[0]["imageType"]));
+			WaitFor(() => Uploads().Count == 1);
+			Assert.Equal((id, "隐患录入"), ((string)Uploads()[0]["pointId"], (string)Uploads()[0]["imageType"]));
 			Assert.NotNull(HiddenDangerRecordBLL.GetInstance().GetDatasByIds(new List<string> { id })[0].UpdatedTime);
 		}
 
 		[Fact]
-		public void ADownloadedHiddenDangerOpensThePageOfItsKindWhoseGovernanceIsStoredAndCounted()
+		public void ADownloadedHiddenDangerOpensThePageOfItsKindWhoseGovernanceIsStoredCountedAndSubmittedToTheStatistics()
 		{
 			Enter();
 			var lines = DownloadLines();
+			var statistics = BeanFactory.Instance().GetBean<HiddenDangerStatisticsPage>(typeof(HiddenDangerStatisticsPage));
+			WaitFor(() => Statistics(statistics) == "示例二县施工一班 3 1 2");
 			var line = OpenLine(lines, 0);
 			TapRow(line, 1);
 			var devicePage = WaitForPage<DeviceDangerPage>();
@@ -364,6 +372,19 @@ namespace Caltadex.Tests.Construct
 			Tap(() => Dangers(line).FinishCommand.Execute(null));
 			WaitForPage<DeviceInfoListPage>();
 			WaitFor(() => Counts(lines, "R1") == "2 2 0");
+
+			// Submitted, the governance counts in the statistics of the line's team.
+			line = OpenLine(lines, 0);
+			Tap(() => Dangers(line).SubmitCommand.Execute(null));
+			var submit = WaitForPage<SubmitHiddenDangerListPage>();
+			var toSubmit = OnMain(() => (SubmitHiddenDangerListViewModel)submit.Content.BindingContext);
+			Tap(() => { toSubmit.InitCheckedDatas("D1"); toSubmit.SubmitCommand.Execute(null); });
+			WaitForPage<HiddenDangerListPage>();
+			Tap(() => Dangers(line).FinishCommand.Execute(null));
+			WaitForPage<DeviceInfoListPage>();
+			Tap(() => ((DeviceInfoListViewModel)lines.Content.BindingContext).FinishCommand.Execute(null));
+			WaitForPage<HiddenDangerStatisticsPage>();
+			WaitFor(() => Statistics(statistics) == "示例二县施工一班 3 2 1");
 		}
 
 		[Fact]

@@ -365,7 +365,7 @@ namespace Caltadex.Tests.Construct
 				Tap(step, "提交");
 				WaitFor(() => { lock (alerts) return alerts.Contains("请添加图片"); });
 				Assert.Equal("未完成", (string)Step("D2", 1)["result"]);
-				Assert.Empty(store.List("attaches"));
+				Assert.DoesNotContain(store.List("attaches"), a => a["userId"] != null);
 			}
 			finally
 			{

@@ -110,6 +110,30 @@ namespace Caltadex.Tests.Construct
 			Assert.True(((StaffInfoViewModel)info.BindingContext).detail.IsFdBelongUnitShow);
 		}
 
+		/// <summary>The picture of a person's certificate row (电工证, 登高证, 特种作业证).</summary>
+		static Image Certificate(Page info, int row) => All(All(info).OfType<PhotoListView>().ElementAt(row)).OfType<Image>().Single();
+
+		[Fact]
+		public void ATappedCertificateIsDownloadedAndShown()
+		{
+			Module("人员管理");
+			Tap(WaitForPage<StaffManagePage>(), "人员资质查询");
+			var list = WaitForPage<StaffQueryListPage>();
+			OnMain(() => list.FindByName<SearchBar>("searchBar").Text = "王建国");
+			WaitFor(() => list.viewModel.pageModel.staffQueryDetailList.Count == 1);
+			TapRow(list, 0);
+			var info = WaitForPage<StaffInfoPage>();
+			WaitFor(() => (info.BindingContext as StaffInfoViewModel)?.detail.ClimbingCert?.Count == 1 && All(info).OfType<Image>().Count() == 2);
+			string path = ((StaffInfoViewModel)info.BindingContext).detail.ClimbingCert[0];
+			Assert.False(File.Exists(path));
+
+			var tapped = OnMain(() => Certificate(info, 1));
+			OnMain(() => { ((TapGestureRecognizer)tapped.GestureRecognizers.Single()).SendTapped(tapped); return 0; });
+			WaitFor(() => Certificate(info, 1) != tapped);
+			Assert.Equal(Convert.FromBase64String((string)Kept("attaches", "SF2")["source"]), File.ReadAllBytes(path));
+			Assert.Equal(path, OnMain(() => ((FileImageSource)Certificate(info, 1).Source).File));
+		}
+
 		[Fact]
 		public void TheStaffListPagesOnAndAnUnknownCodeFindsNoFile()
 		{
@@ -307,7 +331,7 @@ namespace Caltadex.Tests.Construct
 		}
 
 		[Fact]
-		public void ARuralViolationIsRectifiedWithAPhotoAndThenShowsAsHandled()
+		public void ARuralViolationIsRectifiedWithAPhotoAndThenShowsAsHandledWithItsPhoto()
 		{
 			Module("班组维护");
 			var page = WaitForPage<NCSupervisionWorkPage>();
@@ -327,9 +351,28 @@ namespace Caltadex.Tests.Construct
 
 			var kept = Kept("ncViolations", "NV1");
 			Assert.Equal("已拆除脚手架并移出保护区", (string)kept["treatment"]);
-			string photo = Path.GetFileNameWithoutExtension(details.viewModel.photoUtils.Photos[0]);
+			string taken = details.viewModel.photoUtils.Photos[0], photo = Path.GetFileNameWithoutExtension(taken);
 			Assert.Equal(photo, (string)kept["treatmentPictureImgId"]);
 			lock (store.Gate) Assert.Contains(store.List("attaches"), a => (string)a["attachId"] == photo && (string)a["pointId"] == "NV1");
+
+			TapRow(page, 0);
+			WaitForPage<NCViolationHandlingDetailsPage>();
+			WaitFor(() => details.viewModel.pageModel.HandleFlag == false);
+			Assert.Equal(new[] { taken }, OnMain(() => details.viewModel.photoUtils.Photos.ToList()));
+		}
+
+		[Fact]
+		public void AHandledViolationsRectificationPhotosAreDownloadedAndShown()
+		{
+			Module("班组维护");
+			var page = WaitForPage<NCSupervisionWorkPage>();
+			WaitFor(() => page.viewModel.pageModel.details.Count == 2);
+			TapRow(page, 1);
+			var details = WaitForPage<NCViolationHandlingDetailsPage>();
+			Func<List<string>> shown = () => All(details).OfType<Image>().Select(i => ((FileImageSource)i.Source).File).ToList();
+			var second = Convert.FromBase64String((string)Kept("attaches", "NF2")["source"]);
+			WaitFor(() => shown() is var files && files.Count == 2 && files.All(File.Exists) && File.ReadAllBytes(files[1]).SequenceEqual(second));
+			Assert.Equal(new[] { "NV2-photo1.jpg", "NV2-photo2.jpg" }, OnMain(shown).Select(Path.GetFileName));
 		}
 	}
 }
