@@ -110,16 +110,23 @@ namespace Caltadex.Tests.Construct
 			Assert.True(((StaffInfoViewModel)info.BindingContext).detail.IsFdBelongUnitShow);
 		}
 
+		/// <summary>人员管理 > 人员资质查询, searching for the text.</summary>
+		static StaffQueryListPage StaffQuery(string search)
+		{
+			Module("人员管理");
+			Tap(WaitForPage<StaffManagePage>(), "人员资质查询");
+			var list = WaitForPage<StaffQueryListPage>();
+			OnMain(() => list.FindByName<SearchBar>("searchBar").Text = search);
+			return list;
+		}
+
 		/// <summary>The picture of a person's certificate row (电工证, 登高证, 特种作业证).</summary>
 		static Image Certificate(Page info, int row) => All(All(info).OfType<PhotoListView>().ElementAt(row)).OfType<Image>().Single();
 
 		[Fact]
 		public void ATappedCertificateIsDownloadedAndShown()
 		{
-			Module("人员管理");
-			Tap(WaitForPage<StaffManagePage>(), "人员资质查询");
-			var list = WaitForPage<StaffQueryListPage>();
-			OnMain(() => list.FindByName<SearchBar>("searchBar").Text = "王建国");
+			var list = StaffQuery("王建国");
 			WaitFor(() => list.viewModel.pageModel.staffQueryDetailList.Count == 1);
 			TapRow(list, 0);
 			var info = WaitForPage<StaffInfoPage>();
@@ -137,10 +144,7 @@ namespace Caltadex.Tests.Construct
 		[Fact]
 		public void TheStaffListPagesOnAndAnUnknownCodeFindsNoFile()
 		{
-			Module("人员管理");
-			Tap(WaitForPage<StaffManagePage>(), "人员资质查询");
-			var list = WaitForPage<StaffQueryListPage>();
-			OnMain(() => list.FindByName<SearchBar>("searchBar").Text = "示例");
+			var list = StaffQuery("示例");
 			var rows = list.viewModel.pageModel.staffQueryDetailList;
 			WaitFor(() => rows.Count == 10);
 			OnMain(() => { list.FindByName<ListView>("dataList").SendCellAppearing(new TextCell { BindingContext = rows[9] }); return 0; });
