@@ -120,16 +120,22 @@ namespace Caltadex.Tests.Construct
 			return list;
 		}
 
+		/// <summary>The file of the one person that 人员资质查询 finds by the name.</summary>
+		static StaffInfoPage PersonsFile(string name)
+		{
+			var list = StaffQuery(name);
+			WaitFor(() => list.viewModel.pageModel.staffQueryDetailList.Count == 1);
+			TapRow(list, 0);
+			return WaitForPage<StaffInfoPage>();
+		}
+
 		/// <summary>The picture of a person's certificate row (电工证, 登高证, 特种作业证).</summary>
 		static Image Certificate(Page info, int row) => All(All(info).OfType<PhotoListView>().ElementAt(row)).OfType<Image>().Single();
 
 		[Fact]
 		public void ATappedCertificateIsDownloadedAndShown()
 		{
-			var list = StaffQuery("王建国");
-			WaitFor(() => list.viewModel.pageModel.staffQueryDetailList.Count == 1);
-			TapRow(list, 0);
-			var info = WaitForPage<StaffInfoPage>();
+			var info = PersonsFile("王建国");
 			WaitFor(() => (info.BindingContext as StaffInfoViewModel)?.detail.ClimbingCert?.Count == 1 && All(info).OfType<Image>().Count() == 2);
 			string path = ((StaffInfoViewModel)info.BindingContext).detail.ClimbingCert[0];
 			Assert.False(File.Exists(path));
@@ -144,10 +150,7 @@ namespace Caltadex.Tests.Construct
 		[Fact]
 		public void AScanFromAPersonsFileOpensTheScannedPersonsFile()
 		{
-			var list = StaffQuery("王建国");
-			WaitFor(() => list.viewModel.pageModel.staffQueryDetailList.Count == 1);
-			TapRow(list, 0);
-			var info = WaitForPage<StaffInfoPage>();
+			var info = PersonsFile("王建国");
 			WaitFor(() => (info.BindingContext as StaffInfoViewModel)?.detail.PersonName == "王建国");
 
 			Camera("S6");
