@@ -104,7 +104,7 @@ namespace Caltadex.Tests.Construct
 			WaitForPage<StaffQueryListPage>();
 			Camera("S6");
 			Tap(list, "扫码");
-			WaitForPage<StaffInfoPage>();
+			info = WaitForPage<StaffInfoPage>();
 			WaitFor(() => ((StaffInfoViewModel)info.BindingContext).detail is var scanned && scanned.PersonName == "周海涛" && scanned.SpecialOperationsCert != null);
 			Assert.Equal("S6", info.staffId);
 			Assert.True(((StaffInfoViewModel)info.BindingContext).detail.IsFdBelongUnitShow);
@@ -120,16 +120,22 @@ namespace Caltadex.Tests.Construct
 			return list;
 		}
 
+		/// <summary>The file of the one person that 人员资质查询 finds by the name.</summary>
+		static StaffInfoPage PersonsFile(string name)
+		{
+			var list = StaffQuery(name);
+			WaitFor(() => list.viewModel.pageModel.staffQueryDetailList.Count == 1);
+			TapRow(list, 0);
+			return WaitForPage<StaffInfoPage>();
+		}
+
 		/// <summary>The picture of a person's certificate row (电工证, 登高证, 特种作业证).</summary>
 		static Image Certificate(Page info, int row) => All(All(info).OfType<PhotoListView>().ElementAt(row)).OfType<Image>().Single();
 
 		[Fact]
 		public void ATappedCertificateIsDownloadedAndShown()
 		{
-			var list = StaffQuery("王建国");
-			WaitFor(() => list.viewModel.pageModel.staffQueryDetailList.Count == 1);
-			TapRow(list, 0);
-			var info = WaitForPage<StaffInfoPage>();
+			var info = PersonsFile("王建国");
 			WaitFor(() => (info.BindingContext as StaffInfoViewModel)?.detail.ClimbingCert?.Count == 1 && All(info).OfType<Image>().Count() == 2);
 			string path = ((StaffInfoViewModel)info.BindingContext).detail.ClimbingCert[0];
 			Assert.False(File.Exists(path));
@@ -139,6 +145,17 @@ namespace Caltadex.Tests.Construct
 			WaitFor(() => Certificate(info, 1) != tapped);
 			Assert.Equal(Convert.FromBase64String((string)Kept("attaches", "SF2")["source"]), File.ReadAllBytes(path));
 			Assert.Equal(path, OnMain(() => ((FileImageSource)Certificate(info, 1).Source).File));
+		}
+
+		[Fact]
+		public void AScanFromAPersonsFileOpensTheScannedPersonsFile()
+		{
+			var info = PersonsFile("王建国");
+			WaitFor(() => (info.BindingContext as StaffInfoViewModel)?.detail.PersonName == "王建国");
+
+			Camera("S6");
+			Tap(info, "扫码");
+			WaitFor(() => ((NavigationPage)Xamarin.Forms.Application.Current.MainPage).CurrentPage is StaffInfoPage scanned && scanned != info && ((StaffInfoViewModel)scanned.BindingContext).detail.PersonName == "周海涛");
 		}
 
 		[Fact]
