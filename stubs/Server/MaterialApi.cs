@@ -1,6 +1,6 @@
 // Stand-in for the app's backend (stubs/Server, see the README): material management (物资管理), seeded from material.json:
 // the material projects and their arrivals' checks, the delivered materials awaiting acceptance with their locks, refusals
-// and acceptance cards, and the sampling library of quality sampling.
+// and acceptance cards, the acceptance submitted (kept among the accepted materials of 验收查询), and the sampling library of quality sampling.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -27,6 +27,7 @@ namespace Caltadex.Server
             ServerApp.Post(app, "GET_MATERIA_LIST", true, AcceptanceList);
             ServerApp.Post(app, "GET_MATERIA_DETAIL", true, AcceptanceDetail);
             ServerApp.Post(app, "REFUSE_REASON", true, Refuse);
+            ServerApp.Post(app, "ADD_MATERI_TABLE", true, SubmitAcceptance);
             ServerApp.Post(app, "ACCEPPT_CHECK_LIBRARY", true, Libraries);
             ServerApp.Post(app, "LIBRARY_DATA_APPLY", true, Apply);
         }
@@ -94,7 +95,7 @@ namespace Caltadex.Server
         }
 
         /// <summary>
-        /// The delivered materials of the user's units (or of the units deptLevel), searched by project or material (searchKey),
+        /// The delivered materials awaiting acceptance of the user's units (or of the units deptLevel), searched by project or material (searchKey),
         /// of the years, batches, project and material types asked, arrived between startTime and endTime, one page by pageIndex;
         /// each with its state, why it was refused, and who holds it.
         /// </summary>
@@ -103,6 +104,7 @@ namespace Caltadex.Server
             string key = call.Field("searchKey") ?? "", start = call.Field("startTime") ?? "", end = call.Field("endTime") ?? "";
             var units = Ids(call.Node("deptLevel"));
             var materials = Own(call, "acceptanceMaterials")
+                .Where(m => (string)m["arrivalState"] != "验收完毕")
                 .Where(m => ((string)m["itemName"]).Contains(key) || ((string)m["materialDescription"]).Contains(key))
                 .Where(m => units.Count == 0 || units.Any(u => BoardsApi.Under(call.Store, (string)m["unitId"], u)))
                 .Where(m => Asked(call, "year", m) && Asked(call, "batch", m) && Asked(call, "itemType", m) && Asked(call, "materialType", m))
@@ -168,6 +170,74 @@ namespace Caltadex.Server
             return ServerApp.Ok((string)material["id"]);
         }
 
+        /// <summary>
+        /// Accepts the delivered material MaterialId that no other user holds: its Cards with the check items of their Standards
+        /// (AcceptanceMainId is the card's Id), each item with its result. The material is then accepted (验收完毕) and leaves the
+        /// materials awaiting acceptance, and it is kept with its arrival form and cards (of AcceptType) among the accepted materials (验收查询).
+        /// </summary>
+        private static JsonObject SubmitAcceptance(Call call)
+        {
+            var material = Own(call, "acceptanceMaterials").FirstOrDefault(m => (string)m["id"] == call.Field("MaterialId") && (string)m["arrivalState"] != "验收完毕");
+            if (material == null)
+            {
+                return ServerApp.Refuse("物资不存在");
+            }
+            if (HeldByOther(call, material))
+            {
+                return ServerApp.Refuse("该物资已被其他人员获取锁定");
+            }
+            var cards = (call.Node("Cards") as JsonArray ?? new JsonArray()).Select(n => n.AsObject()).ToList();
+            var standards = (call.Node("Standards") as JsonArray ?? new JsonArray()).Select(n => n.AsObject()).ToList();
+            if (cards.Count == 0)
+            {
+                return ServerApp.Refuse("请添加验收标准卡");
+            }
+            if (standards.SelectMany(s => Items(s, "InspectionStandardExs")).Any(i => string.IsNullOrWhiteSpace((string)i["InspectionResults"])))
+            {
+                return ServerApp.Refuse("请填写检验结果");
+            }
+            var accepted = Copy(material, "materialId:id", "unitId", "projectName:itemName", "projectCode:itemCode", "materialDescribe:materialDescription", "materialCode", "materialType",
+                "unit:measurementUnit", "supplier:supplyName", "supplierContacts:supplyOr", "supplierContactsTel:supplyPhone", "supplyPlanCode", "purchaseOrder:purchaseCode", "contractCode",
+                "contractNumber:contractCount", "shipmentNumber:shipmentCount", "arrivalAcceptanceCode:arrivalCode", "arrivalTime:actualReciveCountStr", "city:fdMunicipalCompanyId", "county:fdCountyCompanyId");
+            accepted["state"] = "验收完毕";
+            accepted["arrivalForm"] = Copy(material, "materialDescribe:materialDescription", "unit:measurementUnit", "contractNumber:contractCount", "shipmentNumber:shipmentCount",
+                "actualArrivalNumber:actualArrivalCount", "actualArrivalTime:actualReciveCountStr", "exchangeNumber:changeCount", "consignee", "consigneeTel:consigneePhone",
+                "deliveryPlace:consigneePlace", "packagesNumber:packagesNum", "specifications:specs", "remarks");
+            var acceptedCards = new JsonArray();
+            foreach (var card in cards.OrderBy(c => (int)c["Sort"]))
+            {
+                var acceptedCard = Copy(card, "id:Id", "code:Code", "number:Number", "materialType:MaterialType", "manufacturer:Manufacturer", "deviceModel:Model", "deviceCode:Number",
+                    "reciveCount:ReciveCount", "sampleCount:SampleCount", "testCount:TestCount", "unqualifCount:UnqualifCount");
+                acceptedCard["acceptType"] = call.Field("AcceptType");
+                var checks = new JsonArray();
+                foreach (var standard in standards.Where(s => (string)s["AcceptanceMainId"] == (string)card["Id"]).OrderBy(s => (int)s["AcceptanceSort"]))
+                {
+                    foreach (var item in Items(standard, "InspectionStandardExs").OrderBy(i => (int)i["InspectionSort"]))
+                    {
+                        var check = Copy(item, "standard:InspectionLabel", "result:InspectionResults", "existingProblems:InspectionProblems");
+                        check["checkName"] = (string)standard["AcceptanceSubject"];
+                        check["content"] = (string)standard["AcceptanceContent"];
+                        check["ysPictureList"] = new JsonArray();
+                        check["ysMeasuredValueList"] = new JsonArray(Items(item, "MeasuredStandardExs").Select(m => (JsonNode)Copy(m, "measuredId:MeasuredId", "measuredMainId:MeasuredMainId",
+                            "measuredIndex:MeasuredIndex", "measuredSort:MeasuredSort", "measuredRows:MeasuredRows", "measuredUnit:MeasuredUnit", "measuredContent:MeasuredLabel", "measuredValue:MeasuredValue")).ToArray());
+                        checks.Add(check);
+                    }
+                }
+                acceptedCard["checkProjectList"] = checks;
+                acceptedCards.Add(acceptedCard);
+            }
+            accepted["cards"] = acceptedCards;
+            call.Store.List("acceptedMaterials").Add(accepted);
+            material["arrivalState"] = "验收完毕";
+            material["lock"] = null;
+            return ServerApp.Ok((string)material["id"]);
+        }
+
+        private static IEnumerable<JsonObject> Items(JsonObject parent, string list)
+        {
+            return (parent[list] as JsonArray ?? new JsonArray()).Select(n => n.AsObject());
+        }
+
         /// <summary>The sampling library of the user's units whose material or supplier holds searchKey.</summary>
         private static JsonObject Libraries(Call call)
         {
@@ -226,12 +296,14 @@ namespace Caltadex.Server
             return (node as JsonArray)?.Select(n => (string)n).ToList() ?? new List<string>();
         }
 
+        /// <summary>A copy of the fields of from; a field "to:name" is copied from name under the name to.</summary>
         private static JsonObject Copy(JsonObject from, params string[] fields)
         {
             var copy = new JsonObject();
             foreach (string field in fields)
             {
-                copy[field] = from[field]?.DeepClone();
+                string[] names = field.Split(':');
+                copy[names[0]] = from[names[names.Length - 1]]?.DeepClone();
             }
             return copy;
         }

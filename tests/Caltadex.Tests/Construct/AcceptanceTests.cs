@@ -64,7 +64,7 @@ namespace Caltadex.Tests.Construct
 		{
 			var list = Enter<SuppliesAcceptanceListPage>("suppliesAcceptanceButton").viewModel;
 			WaitFor(() => list.Details.Count == 2);
-			Assert.Equal(new[] { "AM1", "AM2" }, OnMain(() => list.Details.Select(d => d.MaterialId).ToList()));
+			Assert.Equal(new[] { "QM1", "QM2" }, OnMain(() => list.Details.Select(d => d.MaterialId).ToList()));
 
 			Run(list.CardsCommand, list.Details[0]);
 			var cards = WaitForPage<ArrivalAcceptanceQueryPage>();

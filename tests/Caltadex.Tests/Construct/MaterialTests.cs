@@ -217,13 +217,7 @@ namespace Caltadex.Tests.Construct
 			WaitForPage<ArrivalAcceptanceListPage>();
 			Tap(() => Xamarin.Forms.Application.Current.MainPage.Navigation.PopAsync());
 			WaitForPage<MaterialAcceptanceProjectListPage>();
-			Tap(() =>
-			{
-				var list = local.FindByName<ListView>("dataList");
-				var row = (ViewCell)list.ItemTemplate.CreateContent();
-				row.BindingContext = ((IEnumerable<MaterialAcceptanceProjectEx>)list.ItemsSource).Single(m => m.MaterialId == "AM1");
-				((IButtonController)All(row.View).OfType<Button>().Single(b => b.Text == "拒签")).SendClicked();
-			});
+			TapRowButton(local, "AM1", "拒签");
 			var refuse = WaitForPage<RefuseReasonPage>();
 
 			Tap(() => refuse.viewModel.SubmitRefuseCommand.Execute(null));
@@ -232,6 +226,103 @@ namespace Caltadex.Tests.Construct
 			WaitForPage<MaterialAcceptanceProjectListPage>();
 			var material = Stored("acceptanceMaterials", "AM1");
 			Assert.Equal(("已拒签", "套管破裂"), ((string)material["arrivalState"], (string)material["reason"]));
+		}
+
+		/// <summary>Taps the row's button of the downloaded material on the local acceptance list.</summary>
+		static void TapRowButton(MaterialAcceptanceProjectListPage local, string materialId, string text)
+		{
+			Tap(() =>
+			{
+				var list = local.FindByName<ListView>("dataList");
+				var row = (ViewCell)list.ItemTemplate.CreateContent();
+				row.BindingContext = ((IEnumerable<MaterialAcceptanceProjectEx>)list.ItemsSource).Single(m => m.MaterialId == materialId);
+				((IButtonController)All(row.View).OfType<Button>().Single(b => b.Text == text)).SendClicked();
+			});
+		}
+
+		static SampleLibraryListPage OpenCard(StackLayout cards, int row)
+		{
+			var button = OnMain(() => ((RelativeLayout)cards.Children[row]).Children.OfType<MR.Gestures.Button>().Single());
+			Tap(() => button.Command.Execute(button.CommandParameter));
+			return WaitForPage<SampleLibraryListPage>();
+		}
+
+		static List<Entry> Entries(Page page) => All(page).OfType<Entry>().ToList();
+
+		/// <summary>Types the card's device number, its inspection results (but the last, if so asked) and its measured values, and saves it.</summary>
+		static void FillCard(SampleLibraryListPage card, string number, bool leaveLastResult = false)
+		{
+			var entries = OnMain(() => Entries(card));
+			var results = entries.Where(e => e.Placeholder == "检验结果").ToList();
+			Tap(() =>
+			{
+				entries.Single(e => e.Placeholder == "设备编号").Text = number;
+				results.Take(results.Count - (leaveLastResult ? 1 : 0)).ForEach(e => e.Text = "合格");
+				entries.Where(e => e.Placeholder.Contains("高压")).ForEach(e => e.Text = number == "T2026001" ? "2500" : "1800");
+				((IButtonController)All(card).OfType<Button>().Single(b => b.Text == "保存")).SendClicked();
+			});
+			WaitForPage<ArrivalAcceptanceListPage>();
+		}
+
+		[Fact]
+		public void ADownloadedMaterialsCardsAreFilledInStoredAddedToAndSubmittedAndTheAcceptanceQueryShowsThem()
+		{
+			var local = Enter<MaterialAcceptanceProjectListPage>("acceptanceProjectEntry");
+			Tap(() => ((IButtonController)local.FindByName<Button>("getButton")).SendClicked());
+			var get = WaitForPage<GetMaterialAcceptanceProjectListPage>();
+			AccountTests.WaitFor(() => get.viewModel.pageModel.materialAcceptanceList.Count == 3);
+			Tap(() => { get.viewModel.pageModel.materialAcceptanceList.Single(m => m.MaterialId == "AM1").IsChecked = true; get.viewModel.GetDataListCommand.Execute(null); });
+			WaitForPage<MaterialAcceptanceProjectListPage>();
+			Tap(() => local.FindByName<ListView>("dataList").NotifyRowTapped(0, null));
+			var list = WaitForPage<ArrivalAcceptanceListPage>();
+			var cards = list.FindByName<StackLayout>("ArrivalAcceptanceStack");
+			AccountTests.WaitFor(() => cards.Children.Count == 1);
+			var card = OpenCard(cards, 0);
+			Assert.Equal(new[] { "合格", null, null, null, null }, OnMain(() => Entries(card).Where(e => e.Placeholder == "检验结果").Select(e => e.Text).ToList()));
+			FillCard(card, "T2026001", true);
+			Tap(() => ((IButtonController)All(list).OfType<Button>().Single(b => b.Text == "添加")).SendClicked());
+			AccountTests.WaitFor(() => cards.Children.Count == 2);
+			FillCard(OpenCard(cards, 1), "T2026002");
+			Tap(() => ((IButtonController)All(list).OfType<Button>().Single(b => b.Text == "返回")).SendClicked());
+			WaitForPage<MaterialAcceptanceProjectListPage>();
+
+			// The server refuses an acceptance with a result left empty; the card shows what was stored, and its result is typed in.
+			TapRowButton(local, "AM1", "提交");
+			AccountTests.WaitFor(() => Toasted("请填写检验结果"));
+			Assert.Equal("待验收", (string)Stored("acceptanceMaterials", "AM1")["arrivalState"]);
+			Tap(() => local.FindByName<ListView>("dataList").NotifyRowTapped(0, null));
+			WaitForPage<ArrivalAcceptanceListPage>();
+			AccountTests.WaitFor(() => cards.Children.Count == 2);
+			card = OpenCard(cards, 0);
+			Assert.Equal(new[] { "T2026001", "2500" }, OnMain(() => Entries(card).Where(e => e.Placeholder == "设备编号" || e.Placeholder.Contains("高压")).Select(e => e.Text).Take(2).ToList()));
+			FillCard(card, "T2026001");
+			Tap(() => ((IButtonController)All(list).OfType<Button>().Single(b => b.Text == "返回")).SendClicked());
+			WaitForPage<MaterialAcceptanceProjectListPage>();
+			TapRowButton(local, "AM1", "提交");
+			AccountTests.WaitFor(() => Toasted("提交成功") && ((IEnumerable<MaterialAcceptanceProjectEx>)local.FindByName<ListView>("dataList").ItemsSource).Single(m => m.MaterialId == "AM1").State == "已提交");
+			Assert.Equal(("验收完毕", null), ((string)Stored("acceptanceMaterials", "AM1")["arrivalState"], Stored("acceptanceMaterials", "AM1")["lock"]));
+
+			// It is no longer on offer; the acceptance query shows it with both cards and their values.
+			Tap(() => ((IButtonController)local.FindByName<Button>("getButton")).SendClicked());
+			AccountTests.WaitFor(() => get.viewModel.pageModel.materialAcceptanceList.Count == 2);
+			Assert.DoesNotContain(get.viewModel.pageModel.materialAcceptanceList, m => m.MaterialId == "AM1");
+			Tap(() => Xamarin.Forms.Application.Current.MainPage.Navigation.PopAsync());
+			WaitForPage<MaterialAcceptanceProjectListPage>();
+			Tap(() => ((IButtonController)All(local).OfType<Button>().Single(b => b.Text == "返回")).SendClicked());
+			var hub = WaitForPage<MaterialAcceptancePage>();
+			Tap(() => ((IButtonController)hub.FindByName<Button>("suppliesAcceptanceButton")).SendClicked());
+			var query = WaitForPage<SuppliesAcceptanceListPage>().viewModel;
+			AccountTests.WaitFor(() => query.Details.Any(d => d.MaterialId == "AM1"));
+			Tap(() => query.CardsCommand.Execute(query.Details.Single(d => d.MaterialId == "AM1")));
+			var accepted = WaitForPage<ArrivalAcceptanceQueryPage>().FindByName<StackLayout>("AcceptanceStandardCardStack");
+			AccountTests.WaitFor(() => accepted.Children.Count == 2);
+			Assert.Equal(new[] { "验收标准卡0001(T2026001)", "验收标准卡0002(T2026002)" }, OnMain(() => accepted.Children.Select(c => ((RelativeLayout)c).Children.OfType<Label>().Single().Text).ToList()));
+			var open = OnMain(() => ((RelativeLayout)accepted.Children[1]).Children.OfType<Button>().Single());
+			Tap(() => open.Command.Execute(open.CommandParameter));
+			var read = WaitForPage<AcceptancedCardPage>();
+			AccountTests.WaitFor(() => read.viewModel?.Title == "基本信息1/3");
+			Tap(() => { read.viewModel.LowerCommand.Execute(null); read.viewModel.LowerCommand.Execute(null); });
+			Assert.Equal(new[] { "1800", "1800", "1800" }, OnMain(() => read.GetList().SelectMany(s => s.InspectionStandardExs).SelectMany(i => i.MeasuredStandardExs).Select(m => m.MeasuredValue).ToList()));
 		}
 
 		[Fact]
