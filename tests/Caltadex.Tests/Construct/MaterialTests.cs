@@ -228,16 +228,18 @@ namespace Caltadex.Tests.Construct
 			Assert.Equal(("已拒签", "套管破裂"), ((string)material["arrivalState"], (string)material["reason"]));
 		}
 
+		/// <summary>The row of the list's material, as its template shows it.</summary>
+		static View Row(ListView list, string materialId)
+		{
+			var row = (ViewCell)list.ItemTemplate.CreateContent();
+			row.BindingContext = ((IEnumerable<MaterialAcceptanceProjectEx>)list.ItemsSource).Single(m => m.MaterialId == materialId);
+			return row.View;
+		}
+
 		/// <summary>Taps the row's button of the downloaded material on the local acceptance list.</summary>
 		static void TapRowButton(MaterialAcceptanceProjectListPage local, string materialId, string text)
 		{
-			Tap(() =>
-			{
-				var list = local.FindByName<ListView>("dataList");
-				var row = (ViewCell)list.ItemTemplate.CreateContent();
-				row.BindingContext = ((IEnumerable<MaterialAcceptanceProjectEx>)list.ItemsSource).Single(m => m.MaterialId == materialId);
-				((IButtonController)All(row.View).OfType<Button>().Single(b => b.Text == text)).SendClicked();
-			});
+			Tap(() => ((IButtonController)All(Row(local.FindByName<ListView>("dataList"), materialId)).OfType<Button>().Single(b => b.Text == text)).SendClicked());
 		}
 
 		static SampleLibraryListPage OpenCard(StackLayout cards, int row)
@@ -271,7 +273,11 @@ namespace Caltadex.Tests.Construct
 			Tap(() => ((IButtonController)local.FindByName<Button>("getButton")).SendClicked());
 			var get = WaitForPage<GetMaterialAcceptanceProjectListPage>();
 			AccountTests.WaitFor(() => get.viewModel.pageModel.materialAcceptanceList.Count == 3);
-			Tap(() => { get.viewModel.pageModel.materialAcceptanceList.Single(m => m.MaterialId == "AM1").IsChecked = true; get.viewModel.GetDataListCommand.Execute(null); });
+			Tap(() =>
+			{
+				All(Row(get.FindByName<ListView>("dataList"), "AM1")).OfType<CheckBox>().Single().IsChecked = true;
+				((IButtonController)All(get).OfType<Button>().Single(b => b.Text == "获取")).SendClicked();
+			});
 			WaitForPage<MaterialAcceptanceProjectListPage>();
 			Tap(() => local.FindByName<ListView>("dataList").NotifyRowTapped(0, null));
 			var list = WaitForPage<ArrivalAcceptanceListPage>();
