@@ -82,7 +82,7 @@ namespace Caltadex.Server
                         Cell("PROJECT_ID", "台区ID", (string)zone["id"]), Cell("COORD_TYPE", "坐标系", null), Cell("REFORM_FLAG", "改造标识", null));
                     zones.Add(new JsonObject
                     {
-                        ["form"] = new JsonArray(Cell("ID", "台区ID", (string)zone["id"]), Cell("NAME", "台区名称", (string)zone["name"]), Cell("VOLTAGE", "电压等级", (string)zone["voltage"])),
+                        ["form"] = new JsonArray(Cell("ID", "台区ID", (string)zone["id"]), Cell("NAME", "台区名称", (string)zone["name"]), Cell("VOLTAGE", "电压等级", (string)zone["voltage"]), Cell("MOVING_RANGE", "勘察范围", (string)zone["movingRange"])),
                         ["survey"] = new JsonObject { ["object"] = rows },
                         ["markerInfos"] = new JsonArray()
                     });

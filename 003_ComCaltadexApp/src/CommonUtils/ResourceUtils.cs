@@ -47,11 +47,12 @@ namespace Com.Caltadex.App.CommonUtils
             return GetXImageFromResource(GetShippedName(PointTypeConsts.GetPointImageName(pointType, typeValue, isMultiple, true), pointType, "_selected"));
         }
 
-        /// <summary>The image of the point's kind when it is shipped, else the image of its type.</summary>
+        /// <summary>The image of the point's kind when it is shipped, else the image of its type (a point not yet given
+        /// a type, as a long press puts it on the map, is a "pin").</summary>
         private static string GetShippedName(string name, string pointType, string suffix)
         {
             var assembly = typeof(ResourceUtils).GetTypeInfo().Assembly;
-            return assembly.GetManifestResourceInfo(ImagePrefix + name + suffix + ".png") != null ? name + suffix : pointType + suffix;
+            return assembly.GetManifestResourceInfo(ImagePrefix + name + suffix + ".png") != null ? name + suffix : (pointType ?? StringConsts.POINT_TYPE_PIN) + suffix;
         }
     }
 }

@@ -44,7 +44,10 @@ namespace Com.Caltadex.App.Models
         /// </summary>
         public string MovingRange { get; set; }
 
-        public bool SurveyEnable { get; set; }
+        /// <summary>
+        /// A zone in survey (勘察中, state "6", as the map sets it when it opens) may be surveyed.
+        /// </summary>
+        public bool SurveyEnable => SurveyStateValue == "6";
 
         public int IsSurveySubmited { get; set; }
 

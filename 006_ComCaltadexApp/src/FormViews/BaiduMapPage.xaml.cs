@@ -792,14 +792,15 @@ namespace Com.Caltadex.App.FormViews
 
         private void UpdateServeyState(ZoneInfoDetail currentZoneInfoDetail)
         {
-            // Survey states "2", "5" and "6" are all stored as "6" when the map opens. Any other
-            // state is left as it is.
+            // Survey states "2", "5" and "6" are all stored as "6" when the map opens, which opens
+            // the zone for surveying. Any other state is left as it is.
             if (currentZoneInfoDetail.SurveyStateValue == "5" ||
                 currentZoneInfoDetail.SurveyStateValue == "6" ||
                 currentZoneInfoDetail.SurveyStateValue == "2"
                 )
             {
                 ProjectBLL.GetInstance().UpdateServeyState(currentZoneInfoDetail.SurveyId, "6");
+                currentZoneInfoDetail.SurveyStateValue = "6";
             }
         }
 

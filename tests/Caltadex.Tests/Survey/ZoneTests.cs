@@ -8,8 +8,10 @@ using Com.Caltadex.App.ContentViews;
 using Com.Caltadex.App.DAL;
 using Com.Caltadex.App.FormViews;
 using Com.Caltadex.App.Models;
+using Com.Caltadex.App.UIControlViews;
 using Com.Caltadex.App.ViewModels;
 using Xamarin.Forms;
+using Xamarin.Forms.CaltadexMap;
 using Xamarin.Forms.Internals;
 using Xunit;
 using static Caltadex.Tests.Account.AccountTests;
@@ -50,7 +52,57 @@ namespace Caltadex.Tests.Survey
 
 		static bool Left<T>() => !(((NavigationPage)Xamarin.Forms.Application.Current.MainPage).CurrentPage is T);
 
-		static void Tap(Page page, string text) => OnMain(() => { ((IButtonController)All(page).OfType<Button>().Single(b => b.Text == text)).SendClicked(); return 0; });
+		static void Tap(Element page, string text) => OnMain(() => { ((IButtonController)All(page).OfType<Button>().Single(b => b.Text == text && b.IsVisible)).SendClicked(); return 0; });
+
+		/// <summary>Taps the zone's row on the 项目勘测 list, which opens its map; gives the map a GPS fix at the zone.</summary>
+		static BaiduMapPage OpenMap(string zoneId)
+		{
+			var list = Open(BeanFactory.Instance().GetBean<ProjectListPage>(typeof(ProjectListPage)));
+			var row = OnMain(() => list.viewModel.ProjectInfoList.SelectMany(p => p).Single(z => z.MainId == zoneId));
+			OnMain(() => { list.DataItemTapped(list.projectListView, new ItemTappedEventArgs(null, row, 0)); return 0; });
+			var map = WaitForPage<BaiduMapPage>();
+			WaitFor(() => map.IsFinishedLoadData);
+			OnMain(() => { ((LocationService)map.MapView.LocationService).SendLocationUpdated(new LocationUpdatedEventArgs { Coordinate = new Coordinate(30.5, 114.3), Accuracy = 5, Type = LocationMode.Gps }); return 0; });
+			WaitFor(() => map.centerPin.Coordinate.Latitude == 30.5);
+			return map;
+		}
+
+		/// <summary>Long-presses the map there, picks the point type on the add panel and taps 勘察; gives the detail page it opens.</summary>
+		static T AddPoint<T>(BaiduMapPage map, double latitude, string type) where T : Page
+		{
+			OnMain(() => { map.MapView.SendLongClicked(new Coordinate(latitude, 114.3)); return 0; });
+			var panel = map.lazyAddPinView.Value;
+			OnMain(() => All(panel).OfType<UserDefinedPicker>().First().SelectedItem = type);
+			Tap(panel, "勘察");
+			return WaitForPage<T>();
+		}
+
+		/// <summary>Types the text into the page's entry with that placeholder.</summary>
+		static void Type(Page page, string placeholder, string text) => OnMain(() => All(page).OfType<Entry>().Single(e => e.Placeholder == placeholder).Text = text);
+
+		[Fact]
+		public void ARodAndAFeatureAddedByLongPressesAreSavedWithTheirPhotoAndShownOnTheMapAndInThePointList()
+		{
+			var map = OpenMap("Z3");
+			var rod = AddPoint<RodDetailPage>(map, 30.5005, "rod");
+			Type(rod, "杆号", "N1");
+			Tap(rod, "拍照");
+			WaitFor(() => rod.viewModel.pageModel.Rod.PhotoList.Count == 1);
+			Tap(rod, "保存");
+			WaitFor(() => Left<RodDetailPage>());
+			var feature = AddPoint<FeatureDetailPage>(map, 30.501, "feature");
+			Type(feature, "地物名", "河流");
+			Tap(feature, "保存");
+			WaitFor(() => Left<FeatureDetailPage>());
+
+			var pins = OnMain(() => map.MapView.Pins.Where(p => p.Info?.Type == "rod" || p.Info?.Type == "feature").Select(p => (p.Info.Type, p.Coordinate.Latitude)).ToList());
+			Assert.Equal(new[] { ("rod", 30.5005), ("feature", 30.501) }, pins);
+			var points = PointBLL.GetInstance().GetPointInfoByReformFlag(source, 0);
+			Assert.Single(AttachmentInfoDao.Instance.GetByColumnValue("PointId", points.Single(p => p.Type == "rod").Id));
+			Tap(map, "点位");
+			var list = WaitForPage<PointListPage>();
+			Assert.Equal(new[] { "N1", "河流" }, OnMain(() => list.viewModel.PageModel.PointListEntity.Select(p => p.PointCode).OrderBy(c => c).ToList()));
+		}
 
 		[Fact]
 		public void ChoosingAnEmptyZoneCopiesTheSurveyPointsAndSegmentsIntoIt()
