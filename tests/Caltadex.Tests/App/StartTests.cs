@@ -68,6 +68,7 @@ namespace Caltadex.Tests.App
 					case "GetPathFromInput": return Directory.CreateDirectory(Path.Combine((string)args[0], (string)args[1])).FullName;
 					case "GetAppConfigPath": return Path.Combine(Directory.CreateDirectory(Path.Combine(Root, "serialize")).FullName, (string)args[0]);
 					case "GetAppUserDetailsPath": return Path.Combine(Directory.CreateDirectory(Path.Combine(Root, "serialize", (string)args[0])).FullName, "UserDetails");
+					case "GetBackupFileList": return new List<string>();
 					case "GetAppUserRightsPath": return Path.Combine(Directory.CreateDirectory(Path.Combine(Root, "serialize", (string)args[0])).FullName, "UserRights");
 					case "GetAttachmentDataSource": return File.ReadAllBytes((string)args[0]);
 					case "GetAttachmentPath": return Directory.CreateDirectory(Path.Combine(Root, "attach", (string)args[0])).FullName;

@@ -25,7 +25,7 @@ namespace Caltadex.Tests.Survey
 	public class ProjectTests : IDisposable
 	{
 		readonly StartTests device = new StartTests();
-		readonly WebApplication server;
+		internal readonly WebApplication server;
 
 		public ProjectTests()
 		{

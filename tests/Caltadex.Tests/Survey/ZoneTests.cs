@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Caltadex.Tests.App;
+using Caltadex.Server;
 using Com.Caltadex.App.BLL;
 using Com.Caltadex.App.CommonUtils;
 using Com.Caltadex.App.ContentViews;
@@ -10,6 +11,7 @@ using Com.Caltadex.App.FormViews;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.UIControlViews;
 using Com.Caltadex.App.ViewModels;
+using Microsoft.Extensions.DependencyInjection;
 using Xamarin.Forms;
 using Xamarin.Forms.CaltadexMap;
 using Xamarin.Forms.Internals;
@@ -102,6 +104,101 @@ namespace Caltadex.Tests.Survey
 			Tap(map, "点位");
 			var list = WaitForPage<PointListPage>();
 			Assert.Equal(new[] { "N1", "河流" }, OnMain(() => list.viewModel.PageModel.PointListEntity.Select(p => p.PointCode).OrderBy(c => c).ToList()));
+		}
+
+		/// <summary>Adds a rod with that code on the zone's map (open), and saves it.</summary>
+		static void AddRod(BaiduMapPage map, double latitude, string code)
+		{
+			var rod = AddPoint<RodDetailPage>(map, latitude, "rod");
+			Type(rod, "杆号", code);
+			Tap(rod, "保存");
+			WaitFor(Left<RodDetailPage>);
+		}
+
+		/// <summary>Taps the row's element (made from the list's template) that the pick finds.</summary>
+		static void TapInRow<T>(ListView list, object row, Func<T, bool> pick) where T : View => OnMain(() =>
+		{
+			var view = ((ViewCell)list.ItemTemplate.CreateContent()).View;
+			view.BindingContext = row;
+			var target = All(view).OfType<T>().First(pick);
+			if (target is Button button)
+				((IButtonController)button).SendClicked();
+			else
+				((TapGestureRecognizer)target.GestureRecognizers[0]).SendTapped(target);
+			return 0;
+		});
+
+		[Fact]
+		public void ARodSavedWithoutItsCodeGetsTheFormsMessageAndStaysOpen()
+		{
+			var rod = AddPoint<RodDetailPage>(OpenMap("Z3"), 30.5005, "rod");
+			Type(rod, "杆号", "");
+			lock (StartTests.Device.Toasts) StartTests.Device.Toasts.Clear();
+			Tap(rod, "保存");
+
+			WaitFor(() => { lock (StartTests.Device.Toasts) return StartTests.Device.Toasts.Any(t => t.EndsWith("不能为空")); });
+			Assert.IsType<RodDetailPage>(CurrentPage());
+		}
+
+		[Fact]
+		public void APointTickedAndDeletedOnThePointListLeavesTheListAndTheMap()
+		{
+			var map = OpenMap("Z3");
+			AddRod(map, 30.5005, "N1");
+			AddRod(map, 30.501, "N2");
+			Tap(map, "点位");
+			var page = WaitForPage<PointListPage>();
+			var list = page.FindByName<ListView>("pointList");
+			WaitFor(() => page.viewModel.PageModel.PointListEntity.Count == 2);
+			var n2 = OnMain(() => page.viewModel.PageModel.PointListEntity.Single(p => p.PointCode == "N2"));
+
+			Tap(page, "删除");
+			TapInRow<Image>(list, n2, i => i.IsVisible);
+			MessagingCenter.Subscribe<Page, AlertArguments>(this, "Xamarin.SendAlert", (p, alert) => alert.SetResult(true));
+			try
+			{
+				Tap(page, "删除所选");
+				WaitFor(() => page.viewModel.PageModel.PointListEntity.Count == 1);
+			}
+			finally
+			{
+				MessagingCenter.Unsubscribe<Page, AlertArguments>(this, "Xamarin.SendAlert");
+			}
+
+			Assert.Equal("N1", OnMain(() => page.viewModel.PageModel.PointListEntity.Single().PointCode));
+			Assert.DoesNotContain(OnMain(() => map.MapView.Pins.ToList()), p => p.Info?.Id == n2.PointId);
+			Assert.Single(PointBLL.GetInstance().GetPointInfoByReformFlag(source, 0));
+		}
+
+		[Fact]
+		public void AZoneMarkedSurveyedOnItsStateButtonIsSubmittedWithItsPointsAndDownloadedAgainWithThem()
+		{
+			var map = OpenMap("Z3");
+			AddRod(map, 30.5005, "N1");
+			OnMain(() => { map.Pop(); return 0; });
+			var list = WaitForPage<ProjectListPage>();
+			var row = OnMain(() => list.viewModel.ProjectInfoList.SelectMany(p => p).Single(z => z.MainId == "Z3"));
+			Assert.Equal("勘察中", row.SurveyState);
+
+			TapInRow<Button>(list.projectListView, row, b => b.Text == "勘察中");
+			Assert.Equal(("7", "勘察完成"), (row.SurveyStateValue, row.SurveyState));
+			Tap(list, "菜单");
+			Tap(list, "提交");
+			var submitPage = WaitForPage<GetProjectListPage>();
+			var submit = OnMain(() => (GetProjectListViewModel)submitPage.Content.BindingContext);
+			WaitFor(() => submit.projectInfoList.Any());
+			ProjectTests.CheckAndSend(submit, "Z3");
+			var zone = project.server.Services.GetRequiredService<Store>().List("zones").Single(z => (string)z["id"] == "Z3");
+			Assert.Equal("7", (string)zone["state"]);
+			Assert.Equal("N1", (string)zone["survey"]["points"].AsArray().Single()["object"].AsArray().Single(c => (string)c["Key"] == "ROD_CODE")["FormValue"]);
+
+			// A fresh device: no zone, survey or point is kept.
+			var zones = ZoneInfoDao.Instance().GetAll().ToDictionary(z => z.Id, z => SurveyInfoDao.Instance().GetByColumnValue("ZoneId", z.Id).Single().Id);
+			ProjectBLL.GetInstance().DeleteZoneInfoAndSurveyInfo(zones);
+			PointInfoDao.Instance().DeleteByIds(PointInfoDao.Instance().GetAll().Select(p => p.Id).ToList());
+			ProjectTests.CheckAndSend(ProjectTests.Open("getProjectPage"), "Z3");
+			var point = Assert.Single(PointBLL.GetInstance().GetPointInfoByReformFlag(SurveyInfoDao.Instance().GetByColumnValue("ZoneId", "Z3").Single().Id, 0));
+			Assert.Contains(CellModelInfoForPointDao.Instance().GetByColumnValue("MainId", point.Id), c => c.Key == "ROD_CODE" && c.FormValue == "N1");
 		}
 
 		[Fact]
