@@ -54,7 +54,9 @@ namespace Caltadex.Tests.Survey
 
 		static bool Left<T>() => !(((NavigationPage)Xamarin.Forms.Application.Current.MainPage).CurrentPage is T);
 
-		static void Tap(Element page, string text) => OnMain(() => { ((IButtonController)All(page).OfType<Button>().Single(b => b.Text == text && b.IsVisible)).SendClicked(); return 0; });
+		static bool Shown(Element element) => !(element is VisualElement view) || view.IsVisible && Shown(view.Parent);
+
+		static void Tap(Element page, string text) => OnMain(() => { ((IButtonController)All(page).OfType<Button>().Single(b => b.Text == text && Shown(b))).SendClicked(); return 0; });
 
 		/// <summary>Taps the zone's row on the 项目勘测 list, which opens its map; gives the map a GPS fix at the zone.</summary>
 		static BaiduMapPage OpenMap(string zoneId)
@@ -70,9 +72,9 @@ namespace Caltadex.Tests.Survey
 		}
 
 		/// <summary>Long-presses the map there, picks the point type on the add panel and taps 勘察; gives the detail page it opens.</summary>
-		static T AddPoint<T>(BaiduMapPage map, double latitude, string type) where T : Page
+		static T AddPoint<T>(BaiduMapPage map, double latitude, string type, double longitude = 114.3) where T : Page
 		{
-			OnMain(() => { map.MapView.SendLongClicked(new Coordinate(latitude, 114.3)); return 0; });
+			OnMain(() => { map.MapView.SendLongClicked(new Coordinate(latitude, longitude)); return 0; });
 			var panel = map.lazyAddPinView.Value;
 			OnMain(() => All(panel).OfType<UserDefinedPicker>().First().SelectedItem = type);
 			Tap(panel, "勘察");
@@ -107,9 +109,9 @@ namespace Caltadex.Tests.Survey
 		}
 
 		/// <summary>Adds a rod with that code on the zone's map (open), and saves it.</summary>
-		static void AddRod(BaiduMapPage map, double latitude, string code)
+		static void AddRod(BaiduMapPage map, double latitude, string code, double longitude = 114.3)
 		{
-			var rod = AddPoint<RodDetailPage>(map, latitude, "rod");
+			var rod = AddPoint<RodDetailPage>(map, latitude, "rod", longitude);
 			Type(rod, "杆号", code);
 			Tap(rod, "保存");
 			WaitFor(Left<RodDetailPage>);
@@ -199,6 +201,56 @@ namespace Caltadex.Tests.Survey
 			ProjectTests.CheckAndSend(ProjectTests.Open("getProjectPage"), "Z3");
 			var point = Assert.Single(PointBLL.GetInstance().GetPointInfoByReformFlag(SurveyInfoDao.Instance().GetByColumnValue("ZoneId", "Z3").Single().Id, 0));
 			Assert.Contains(CellModelInfoForPointDao.Instance().GetByColumnValue("MainId", point.Id), c => c.Key == "ROD_CODE" && c.FormValue == "N1");
+		}
+
+		/// <summary>Opens the map's 菜单 and taps the panel's item with that name, then the first and last rod (south to north).</summary>
+		static void RunOnRods(BaiduMapPage map, string item)
+		{
+			Tap(map, "菜单");
+			OnMain(() =>
+			{
+				var image = All(map.parentView.RightPanel).OfType<RelativeLayout>().Single(r => r.Children.OfType<Label>().Any(l => l.Text == item)).Children.OfType<Image>().Single();
+				((TapGestureRecognizer)image.GestureRecognizers[0]).SendTapped(image);
+				var rods = map.MapView.Pins.Where(p => p.Info?.Type == "rod").OrderBy(p => p.Coordinate.Latitude).ToList();
+				rods.First().SendClicked();
+				rods.Last().SendClicked();
+				return 0;
+			});
+		}
+
+		[Fact]
+		public void LinearCorrectionPutsTheRodsOnOneLineAndRenumberingGivesThemNewCodes()
+		{
+			var map = OpenMap("Z3");
+			AddRod(map, 30.5005, "N1");
+			AddRod(map, 30.501, "N2", 114.3005);
+			AddRod(map, 30.5015, "N3");
+
+			RunOnRods(map, "线性矫正");
+			// The fit's error is large for three rods: carry on, then close and keep the result.
+			MessagingCenter.Subscribe<Page, AlertArguments>(this, "Xamarin.SendAlert", (p, alert) => alert.SetResult(true));
+			MessagingCenter.Subscribe<Page, ActionSheetArguments>(this, "Xamarin.ShowActionSheet", (p, sheet) => sheet.SetResult("保存"));
+			try
+			{
+				Tap(map, "确定");
+				Tap(map, "关闭");
+				WaitFor(() => !map.baiduMapViewModel.mapPageModel.IsCorrectedModel);
+			}
+			finally
+			{
+				MessagingCenter.Unsubscribe<Page, AlertArguments>(this, "Xamarin.SendAlert");
+				MessagingCenter.Unsubscribe<Page, ActionSheetArguments>(this, "Xamarin.ShowActionSheet");
+			}
+			var points = PointBLL.GetInstance().GetPointInfoByReformFlag(source, 0).OrderBy(p => p.Latitude).ToList();
+			Assert.NotEqual(114.3005, points[1].Longitude);
+			double cross = (points[1].Longitude - points[0].Longitude) * (points[2].Latitude - points[0].Latitude) - (points[1].Latitude - points[0].Latitude) * (points[2].Longitude - points[0].Longitude);
+			Assert.True(Math.Abs(cross) < 1e-12);
+
+			RunOnRods(map, "编号设置");
+			var codes = map.lazySetCodesRiseView.Value;
+			OnMain(() => { All(codes).OfType<Entry>().Single(e => e.Placeholder == "前缀").Text = "G"; All(codes).OfType<Entry>().Single(e => e.Placeholder == "起始编号").Text = "1"; return 0; });
+			Tap(codes, "确定");
+			Assert.Equal(new[] { "G1", "G2", "G3" }, points.Select(p => CellModelInfoForPointDao.Instance().GetByColumnValue("MainId", p.Id).Single(c => c.Key == "ROD_CODE").FormValue));
 		}
 
 		[Fact]
