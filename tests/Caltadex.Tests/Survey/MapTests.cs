@@ -111,6 +111,7 @@ namespace Caltadex.Tests.Survey
 			var pin = Assert.Single(page.MapView.Pins, p => p.Info?.Id == "p1");
 			Assert.Equal((39.9, 116.3), (pin.Coordinate.Latitude, pin.Coordinate.Longitude));
 			Assert.Equal(page, map.bMapPage);
+			App.StartTests.OnMain(() => { map.UnbindingMapEvent(); page.baiduMapViewModel?.UnbindingMapEvent(); return 0; });
 		}
 	}
 }

@@ -35,7 +35,19 @@ namespace Caltadex.Tests.Survey
 			target = SurveyInfoDao.Instance().GetByColumnValue("ZoneId", "Z2").Single().Id;
 		}
 
-		public void Dispose() => project.Dispose();
+		public void Dispose()
+		{
+			// A map left open is left as the user leaves it (going back unbinds its map events).
+			var map = OnMain(() => Xamarin.Forms.Application.Current.MainPage.Navigation.NavigationStack.OfType<BaiduMapPage>().FirstOrDefault());
+			if (map != null)
+			{
+				OnMain(() => { NavigationUtils.PopToPage(map); return 0; });
+				WaitFor(() => !Left<BaiduMapPage>());
+				OnMain(() => NavigationUtils.Pop(false));
+				WaitFor(Left<BaiduMapPage>);
+			}
+			project.Dispose();
+		}
 
 		static void SaveRod(string surveyId, string id, string parent, string segmentId = null)
 		{
@@ -337,6 +349,7 @@ namespace Caltadex.Tests.Survey
 			Assert.Equal(("塔二", "30°31′0″/114°19′0″"), (pin.Info.Name, pin.Info.Memo));
 			// A tapped navigation pin becomes the map's current point (NavigationPointClicked).
 			Assert.IsAssignableFrom<PointInfo>(pin.Info);
+			OnMain(() => { map.baiduMapViewModel.UnbindingMapEvent(); return 0; });
 		}
 	}
 }
