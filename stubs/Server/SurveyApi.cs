@@ -78,11 +78,11 @@ namespace Caltadex.Server
                 {
                     JsonObject survey = zone["survey"] as JsonObject;
                     JsonArray rows = survey != null ? survey["object"].DeepClone().AsArray() : new JsonArray(
-                        Cell("STATE", "勘察状态", (string)zone["state"], "KCZT"), Cell("NAME", "台区名称", (string)zone["name"]),
+                        Cell("ID", "勘察ID", null), Cell("STATE", "勘察状态", (string)zone["state"], "KCZT"), Cell("NAME", "台区名称", (string)zone["name"]),
                         Cell("PROJECT_ID", "台区ID", (string)zone["id"]), Cell("COORD_TYPE", "坐标系", null), Cell("REFORM_FLAG", "改造标识", null));
                     zones.Add(new JsonObject
                     {
-                        ["form"] = new JsonArray(Cell("ID", "台区ID", (string)zone["id"]), Cell("NAME", "台区名称", (string)zone["name"]), Cell("VOLTAGE", "电压等级", (string)zone["voltage"])),
+                        ["form"] = new JsonArray(Cell("ID", "台区ID", (string)zone["id"]), Cell("NAME", "台区名称", (string)zone["name"]), Cell("VOLTAGE", "电压等级", (string)zone["voltage"]), Cell("MOVING_RANGE", "勘察范围", (string)zone["movingRange"])),
                         ["survey"] = new JsonObject { ["object"] = rows },
                         ["markerInfos"] = new JsonArray()
                     });

@@ -2,14 +2,18 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Caltadex.Tests.App;
+using Caltadex.Server;
 using Com.Caltadex.App.BLL;
 using Com.Caltadex.App.CommonUtils;
 using Com.Caltadex.App.ContentViews;
 using Com.Caltadex.App.DAL;
 using Com.Caltadex.App.FormViews;
 using Com.Caltadex.App.Models;
+using Com.Caltadex.App.UIControlViews;
 using Com.Caltadex.App.ViewModels;
+using Microsoft.Extensions.DependencyInjection;
 using Xamarin.Forms;
+using Xamarin.Forms.CaltadexMap;
 using Xamarin.Forms.Internals;
 using Xunit;
 using static Caltadex.Tests.Account.AccountTests;
@@ -31,7 +35,19 @@ namespace Caltadex.Tests.Survey
 			target = SurveyInfoDao.Instance().GetByColumnValue("ZoneId", "Z2").Single().Id;
 		}
 
-		public void Dispose() => project.Dispose();
+		public void Dispose()
+		{
+			// A map left open is left as the user leaves it (going back unbinds its map events).
+			var map = OnMain(() => Xamarin.Forms.Application.Current.MainPage.Navigation.NavigationStack.OfType<BaiduMapPage>().FirstOrDefault());
+			if (map != null)
+			{
+				OnMain(() => { NavigationUtils.PopToPage(map); return 0; });
+				WaitFor(() => !Left<BaiduMapPage>());
+				OnMain(() => NavigationUtils.Pop(false));
+				WaitFor(Left<BaiduMapPage>);
+			}
+			project.Dispose();
+		}
 
 		static void SaveRod(string surveyId, string id, string parent, string segmentId = null)
 		{
@@ -50,7 +66,204 @@ namespace Caltadex.Tests.Survey
 
 		static bool Left<T>() => !(((NavigationPage)Xamarin.Forms.Application.Current.MainPage).CurrentPage is T);
 
-		static void Tap(Page page, string text) => OnMain(() => { ((IButtonController)All(page).OfType<Button>().Single(b => b.Text == text)).SendClicked(); return 0; });
+		static bool Shown(Element element) => !(element is VisualElement view) || view.IsVisible && Shown(view.Parent);
+
+		static void Tap(Element page, string text) => OnMain(() => { ((IButtonController)All(page).OfType<Button>().Single(b => b.Text == text && Shown(b))).SendClicked(); return 0; });
+
+		/// <summary>Taps the zone's row on the 项目勘测 list, which opens its map; gives the map a GPS fix at the zone.</summary>
+		static BaiduMapPage OpenMap(string zoneId)
+		{
+			var list = Open(BeanFactory.Instance().GetBean<ProjectListPage>(typeof(ProjectListPage)));
+			var row = OnMain(() => list.viewModel.ProjectInfoList.SelectMany(p => p).Single(z => z.MainId == zoneId));
+			OnMain(() => { list.DataItemTapped(list.projectListView, new ItemTappedEventArgs(null, row, 0)); return 0; });
+			var map = WaitForPage<BaiduMapPage>();
+			WaitFor(() => map.IsFinishedLoadData);
+			OnMain(() => { ((LocationService)map.MapView.LocationService).SendLocationUpdated(new LocationUpdatedEventArgs { Coordinate = new Coordinate(30.5, 114.3), Accuracy = 5, Type = LocationMode.Gps }); return 0; });
+			WaitFor(() => map.centerPin.Coordinate.Latitude == 30.5);
+			return map;
+		}
+
+		/// <summary>Long-presses the map there, picks the point type on the add panel and taps 勘察; gives the detail page it opens.</summary>
+		static T AddPoint<T>(BaiduMapPage map, double latitude, string type, double longitude = 114.3) where T : Page
+		{
+			OnMain(() => { map.MapView.SendLongClicked(new Coordinate(latitude, longitude)); return 0; });
+			var panel = map.lazyAddPinView.Value;
+			OnMain(() => All(panel).OfType<UserDefinedPicker>().First().SelectedItem = type);
+			Tap(panel, "勘察");
+			return WaitForPage<T>();
+		}
+
+		/// <summary>Types the text into the page's entry with that placeholder.</summary>
+		static void Type(Page page, string placeholder, string text) => OnMain(() => All(page).OfType<Entry>().Single(e => e.Placeholder == placeholder).Text = text);
+
+		[Fact]
+		public void ARodAndAFeatureAddedByLongPressesAreSavedWithTheirPhotoAndShownOnTheMapAndInThePointList()
+		{
+			var map = OpenMap("Z3");
+			var rod = AddPoint<RodDetailPage>(map, 30.5005, "rod");
+			Type(rod, "杆号", "N1");
+			Tap(rod, "拍照");
+			WaitFor(() => rod.viewModel.pageModel.Rod.PhotoList.Count == 1);
+			Tap(rod, "保存");
+			WaitFor(() => Left<RodDetailPage>());
+			var feature = AddPoint<FeatureDetailPage>(map, 30.501, "feature");
+			Type(feature, "地物名", "河流");
+			Tap(feature, "保存");
+			WaitFor(() => Left<FeatureDetailPage>());
+
+			var pins = OnMain(() => map.MapView.Pins.Where(p => p.Info?.Type == "rod" || p.Info?.Type == "feature").Select(p => (p.Info.Type, p.Coordinate.Latitude)).ToList());
+			Assert.Equal(new[] { ("rod", 30.5005), ("feature", 30.501) }, pins);
+			var points = PointBLL.GetInstance().GetPointInfoByReformFlag(source, 0);
+			Assert.Single(AttachmentInfoDao.Instance.GetByColumnValue("PointId", points.Single(p => p.Type == "rod").Id));
+			Tap(map, "点位");
+			var list = WaitForPage<PointListPage>();
+			Assert.Equal(new[] { "N1", "河流" }, OnMain(() => list.viewModel.PageModel.PointListEntity.Select(p => p.PointCode).OrderBy(c => c).ToList()));
+		}
+
+		/// <summary>Adds a rod with that code on the zone's map (open), and saves it.</summary>
+		static void AddRod(BaiduMapPage map, double latitude, string code, double longitude = 114.3)
+		{
+			var rod = AddPoint<RodDetailPage>(map, latitude, "rod", longitude);
+			Type(rod, "杆号", code);
+			Tap(rod, "保存");
+			WaitFor(Left<RodDetailPage>);
+		}
+
+		/// <summary>Taps the row's element (made from the list's template) that the pick finds.</summary>
+		static void TapInRow<T>(ListView list, object row, Func<T, bool> pick) where T : View => OnMain(() =>
+		{
+			var view = ((ViewCell)list.ItemTemplate.CreateContent()).View;
+			view.BindingContext = row;
+			var target = All(view).OfType<T>().First(pick);
+			if (target is Button button)
+				((IButtonController)button).SendClicked();
+			else
+				((TapGestureRecognizer)target.GestureRecognizers[0]).SendTapped(target);
+			return 0;
+		});
+
+		[Fact]
+		public void ARodSavedWithoutItsCodeGetsTheFormsMessageAndStaysOpen()
+		{
+			var rod = AddPoint<RodDetailPage>(OpenMap("Z3"), 30.5005, "rod");
+			Type(rod, "杆号", "");
+			lock (StartTests.Device.Toasts) StartTests.Device.Toasts.Clear();
+			Tap(rod, "保存");
+
+			WaitFor(() => { lock (StartTests.Device.Toasts) return StartTests.Device.Toasts.Any(t => t.EndsWith("不能为空")); });
+			Assert.IsType<RodDetailPage>(CurrentPage());
+		}
+
+		[Fact]
+		public void APointTickedAndDeletedOnThePointListLeavesTheListAndTheMap()
+		{
+			var map = OpenMap("Z3");
+			AddRod(map, 30.5005, "N1");
+			AddRod(map, 30.501, "N2");
+			Tap(map, "点位");
+			var page = WaitForPage<PointListPage>();
+			var list = page.FindByName<ListView>("pointList");
+			WaitFor(() => page.viewModel.PageModel.PointListEntity.Count == 2);
+			var n2 = OnMain(() => page.viewModel.PageModel.PointListEntity.Single(p => p.PointCode == "N2"));
+
+			Tap(page, "删除");
+			TapInRow<Image>(list, n2, i => i.IsVisible);
+			MessagingCenter.Subscribe<Page, AlertArguments>(this, "Xamarin.SendAlert", (p, alert) => alert.SetResult(true));
+			try
+			{
+				Tap(page, "删除所选");
+				WaitFor(() => page.viewModel.PageModel.PointListEntity.Count == 1);
+			}
+			finally
+			{
+				MessagingCenter.Unsubscribe<Page, AlertArguments>(this, "Xamarin.SendAlert");
+			}
+
+			Assert.Equal("N1", OnMain(() => page.viewModel.PageModel.PointListEntity.Single().PointCode));
+			Assert.DoesNotContain(OnMain(() => map.MapView.Pins.ToList()), p => p.Info?.Id == n2.PointId);
+			Assert.Single(PointBLL.GetInstance().GetPointInfoByReformFlag(source, 0));
+		}
+
+		[Fact]
+		public void AZoneMarkedSurveyedOnItsStateButtonIsSubmittedWithItsPointsAndDownloadedAgainWithThem()
+		{
+			var map = OpenMap("Z3");
+			AddRod(map, 30.5005, "N1");
+			OnMain(() => { map.Pop(); return 0; });
+			var list = WaitForPage<ProjectListPage>();
+			var row = OnMain(() => list.viewModel.ProjectInfoList.SelectMany(p => p).Single(z => z.MainId == "Z3"));
+			Assert.Equal("勘察中", row.SurveyState);
+
+			TapInRow<Button>(list.projectListView, row, b => b.Text == "勘察中");
+			Assert.Equal(("7", "勘察完成"), (row.SurveyStateValue, row.SurveyState));
+			Tap(list, "菜单");
+			Tap(list, "提交");
+			var submitPage = WaitForPage<GetProjectListPage>();
+			var submit = OnMain(() => (GetProjectListViewModel)submitPage.Content.BindingContext);
+			WaitFor(() => submit.projectInfoList.Any());
+			ProjectTests.CheckAndSend(submit, "Z3");
+			var zone = project.server.Services.GetRequiredService<Store>().List("zones").Single(z => (string)z["id"] == "Z3");
+			Assert.Equal("7", (string)zone["state"]);
+			Assert.Equal("N1", (string)zone["survey"]["points"].AsArray().Single()["object"].AsArray().Single(c => (string)c["Key"] == "ROD_CODE")["FormValue"]);
+
+			// A fresh device: no zone, survey or point is kept.
+			var zones = ZoneInfoDao.Instance().GetAll().ToDictionary(z => z.Id, z => SurveyInfoDao.Instance().GetByColumnValue("ZoneId", z.Id).Single().Id);
+			ProjectBLL.GetInstance().DeleteZoneInfoAndSurveyInfo(zones);
+			PointInfoDao.Instance().DeleteByIds(PointInfoDao.Instance().GetAll().Select(p => p.Id).ToList());
+			ProjectTests.CheckAndSend(ProjectTests.Open("getProjectPage"), "Z3");
+			var point = Assert.Single(PointBLL.GetInstance().GetPointInfoByReformFlag(SurveyInfoDao.Instance().GetByColumnValue("ZoneId", "Z3").Single().Id, 0));
+			Assert.Contains(CellModelInfoForPointDao.Instance().GetByColumnValue("MainId", point.Id), c => c.Key == "ROD_CODE" && c.FormValue == "N1");
+		}
+
+		/// <summary>Opens the map's 菜单 and taps the panel's item with that name, then the first and last rod (south to north).</summary>
+		static void RunOnRods(BaiduMapPage map, string item)
+		{
+			Tap(map, "菜单");
+			OnMain(() =>
+			{
+				var image = All(map.parentView.RightPanel).OfType<RelativeLayout>().Single(r => r.Children.OfType<Label>().Any(l => l.Text == item)).Children.OfType<Image>().Single();
+				((TapGestureRecognizer)image.GestureRecognizers[0]).SendTapped(image);
+				var rods = map.MapView.Pins.Where(p => p.Info?.Type == "rod").OrderBy(p => p.Coordinate.Latitude).ToList();
+				rods.First().SendClicked();
+				rods.Last().SendClicked();
+				return 0;
+			});
+		}
+
+		[Fact]
+		public void LinearCorrectionPutsTheRodsOnOneLineAndRenumberingGivesThemNewCodes()
+		{
+			var map = OpenMap("Z3");
+			AddRod(map, 30.5005, "N1");
+			AddRod(map, 30.501, "N2", 114.3005);
+			AddRod(map, 30.5015, "N3");
+
+			RunOnRods(map, "线性矫正");
+			// The fit's error is large for three rods: carry on, then close and keep the result.
+			MessagingCenter.Subscribe<Page, AlertArguments>(this, "Xamarin.SendAlert", (p, alert) => alert.SetResult(true));
+			MessagingCenter.Subscribe<Page, ActionSheetArguments>(this, "Xamarin.ShowActionSheet", (p, sheet) => sheet.SetResult("保存"));
+			try
+			{
+				Tap(map, "确定");
+				Tap(map, "关闭");
+				WaitFor(() => !map.baiduMapViewModel.mapPageModel.IsCorrectedModel);
+			}
+			finally
+			{
+				MessagingCenter.Unsubscribe<Page, AlertArguments>(this, "Xamarin.SendAlert");
+				MessagingCenter.Unsubscribe<Page, ActionSheetArguments>(this, "Xamarin.ShowActionSheet");
+			}
+			var points = PointBLL.GetInstance().GetPointInfoByReformFlag(source, 0).OrderBy(p => p.Latitude).ToList();
+			Assert.NotEqual(114.3005, points[1].Longitude);
+			double cross = (points[1].Longitude - points[0].Longitude) * (points[2].Latitude - points[0].Latitude) - (points[1].Latitude - points[0].Latitude) * (points[2].Longitude - points[0].Longitude);
+			Assert.True(Math.Abs(cross) < 1e-12);
+
+			RunOnRods(map, "编号设置");
+			var codes = map.lazySetCodesRiseView.Value;
+			OnMain(() => { All(codes).OfType<Entry>().Single(e => e.Placeholder == "前缀").Text = "G"; All(codes).OfType<Entry>().Single(e => e.Placeholder == "起始编号").Text = "1"; return 0; });
+			Tap(codes, "确定");
+			Assert.Equal(new[] { "G1", "G2", "G3" }, points.Select(p => CellModelInfoForPointDao.Instance().GetByColumnValue("MainId", p.Id).Single(c => c.Key == "ROD_CODE").FormValue));
+		}
 
 		[Fact]
 		public void ChoosingAnEmptyZoneCopiesTheSurveyPointsAndSegmentsIntoIt()
@@ -136,6 +349,7 @@ namespace Caltadex.Tests.Survey
 			Assert.Equal(("塔二", "30°31′0″/114°19′0″"), (pin.Info.Name, pin.Info.Memo));
 			// A tapped navigation pin becomes the map's current point (NavigationPointClicked).
 			Assert.IsAssignableFrom<PointInfo>(pin.Info);
+			OnMain(() => { map.baiduMapViewModel.UnbindingMapEvent(); return 0; });
 		}
 	}
 }
