@@ -35,7 +35,7 @@ namespace Com.Caltadex.App.Models
         public List<string> PhotoList { get; set; } = new List<string>();
 
         /// <summary>
-        /// Whether the point stands already (an existing pole, ...) rather than being planned.
+        /// Whether the point's rows are stored already (an existing point, opened again) rather than being added.
         /// </summary>
         public bool isExistence { get; set; }
 
@@ -79,6 +79,7 @@ namespace Com.Caltadex.App.Models
         {
             var detail = CellModelInfo.ToDetail<TDetail>(rows, Names);
             detail.PointInfoId = rows?.FirstOrDefault()?.MainId;
+            detail.isExistence = rows?.Count > 0;
             return detail;
         }
     }

@@ -27,12 +27,14 @@ namespace Caltadex.Tests.Survey
 		readonly StartTests device = new StartTests();
 		internal readonly WebApplication server;
 
-		public ProjectTests()
+		public ProjectTests() : this(User, "Caltadex#2025") { }
+
+		internal ProjectTests(string user, string password)
 		{
 			int port = FreePort();
 			server = ServerApp.Start("http://127.0.0.1:" + port);
 			device.preferences.SetFunc(port.ToString(), "HostPort");
-			Login(StartAndEnter(), "Caltadex#2025");
+			Login(StartAndEnter(), password, user);
 			WaitForPage<HomeTablePage>();
 			var stored = ZoneInfoDao.Instance().GetAll().ToDictionary(z => z.Id, z => SurveyInfoDao.Instance().GetByColumnValue("ZoneId", z.Id).FirstOrDefault()?.Id ?? "");
 			if (stored.Any())

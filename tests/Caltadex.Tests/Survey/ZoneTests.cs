@@ -37,7 +37,13 @@ namespace Caltadex.Tests.Survey
 
 		public void Dispose()
 		{
-			// A map left open is left as the user leaves it (going back unbinds its map events).
+			CloseMap();
+			project.Dispose();
+		}
+
+		/// <summary>A map left open is left as the user leaves it (going back unbinds its map events).</summary>
+		internal static void CloseMap()
+		{
 			var map = OnMain(() => Xamarin.Forms.Application.Current.MainPage.Navigation.NavigationStack.OfType<BaiduMapPage>().FirstOrDefault());
 			if (map != null)
 			{
@@ -46,7 +52,6 @@ namespace Caltadex.Tests.Survey
 				OnMain(() => NavigationUtils.Pop(false));
 				WaitFor(Left<BaiduMapPage>);
 			}
-			project.Dispose();
 		}
 
 		static void SaveRod(string surveyId, string id, string parent, string segmentId = null)
@@ -64,14 +69,14 @@ namespace Caltadex.Tests.Survey
 
 		static IEnumerable<Element> All(Element element) => new[] { element }.Concat(element.LogicalChildren.SelectMany(All));
 
-		static bool Left<T>() => !(((NavigationPage)Xamarin.Forms.Application.Current.MainPage).CurrentPage is T);
+		internal static bool Left<T>() => !(((NavigationPage)Xamarin.Forms.Application.Current.MainPage).CurrentPage is T);
 
 		static bool Shown(Element element) => !(element is VisualElement view) || view.IsVisible && Shown(view.Parent);
 
-		static void Tap(Element page, string text) => OnMain(() => { ((IButtonController)All(page).OfType<Button>().Single(b => b.Text == text && Shown(b))).SendClicked(); return 0; });
+		internal static void Tap(Element page, string text) => OnMain(() => { ((IButtonController)All(page).OfType<Button>().Single(b => b.Text == text && Shown(b))).SendClicked(); return 0; });
 
 		/// <summary>Taps the zone's row on the 项目勘测 list, which opens its map; gives the map a GPS fix at the zone.</summary>
-		static BaiduMapPage OpenMap(string zoneId)
+		internal static BaiduMapPage OpenMap(string zoneId)
 		{
 			var list = Open(BeanFactory.Instance().GetBean<ProjectListPage>(typeof(ProjectListPage)));
 			var row = OnMain(() => list.viewModel.ProjectInfoList.SelectMany(p => p).Single(z => z.MainId == zoneId));
@@ -94,7 +99,7 @@ namespace Caltadex.Tests.Survey
 		}
 
 		/// <summary>Types the text into the page's entry with that placeholder.</summary>
-		static void Type(Page page, string placeholder, string text) => OnMain(() => All(page).OfType<Entry>().Single(e => e.Placeholder == placeholder).Text = text);
+		internal static void Type(Page page, string placeholder, string text) => OnMain(() => All(page).OfType<Entry>().Single(e => e.Placeholder == placeholder).Text = text);
 
 		[Fact]
 		public void ARodAndAFeatureAddedByLongPressesAreSavedWithTheirPhotoAndShownOnTheMapAndInThePointList()
@@ -121,7 +126,7 @@ namespace Caltadex.Tests.Survey
 		}
 
 		/// <summary>Adds a rod with that code on the zone's map (open), and saves it.</summary>
-		static void AddRod(BaiduMapPage map, double latitude, string code, double longitude = 114.3)
+		internal static void AddRod(BaiduMapPage map, double latitude, string code, double longitude = 114.3)
 		{
 			var rod = AddPoint<RodDetailPage>(map, latitude, "rod", longitude);
 			Type(rod, "杆号", code);
@@ -350,6 +355,38 @@ namespace Caltadex.Tests.Survey
 			// A tapped navigation pin becomes the map's current point (NavigationPointClicked).
 			Assert.IsAssignableFrom<PointInfo>(pin.Info);
 			OnMain(() => { map.baiduMapViewModel.UnbindingMapEvent(); return 0; });
+		}
+	}
+
+	/// <summary>A saved point opened again: zhangsan may only view it (no 摄录 edit right), the surveyor kancha may edit it.</summary>
+	[Collection("App start")]
+	public class SurveyorTests : IDisposable
+	{
+		readonly ProjectTests project = new ProjectTests("kancha", "Caltadex#2029");
+
+		public void Dispose()
+		{
+			ZoneTests.CloseMap();
+			project.Dispose();
+		}
+
+		[Fact]
+		public void ASurveyorOpensASavedRodAgainFromItsPinChangesItAndSavesIt()
+		{
+			ProjectTests.CheckAndSend(ProjectTests.Open("getProjectPage"), "Z3");
+			var map = ZoneTests.OpenMap("Z3");
+			ZoneTests.AddRod(map, 30.5005, "N1");
+
+			OnMain(() => { map.MapView.Pins.Single(p => p.Info?.Type == "rod").SendClicked(); return 0; });
+			ZoneTests.Tap(map.lazyEditPinRiseView.Value, "编辑");
+			var rod = WaitForPage<RodDetailPage>();
+			Assert.Equal("N1", OnMain(() => rod.viewModel.pageModel.Rod.RodCode));
+			ZoneTests.Type(rod, "杆号", "N1-改");
+			ZoneTests.Tap(rod, "保存");
+			WaitFor(ZoneTests.Left<RodDetailPage>);
+
+			var point = PointBLL.GetInstance().GetPointInfoByReformFlag(SurveyInfoDao.Instance().GetByColumnValue("ZoneId", "Z3").Single().Id, 0).Single();
+			Assert.Contains(CellModelInfoForPointDao.Instance().GetByColumnValue("MainId", point.Id), c => c.Key == "ROD_CODE" && c.FormValue == "N1-改");
 		}
 	}
 }
