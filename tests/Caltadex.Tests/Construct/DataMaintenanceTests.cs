@@ -86,6 +86,7 @@ namespace Caltadex.Tests.Construct
 		static void Open(string entry)
 		{
 			var home = BeanFactory.Instance().GetBean<HomePage>(typeof(HomePage));
+			WaitFor(() => ((GridLayout)home.FindByName("gridLayout")).ItemsSource?.Any(m => m.Name == "资料维护") == true);
 			OnMain(() => { ((GridLayout)home.FindByName("gridLayout")).ItemsSource.Single(m => m.Name == "资料维护").BtnCommand.Execute(null); return 0; });
 			var hub = WaitForPage<ProjectStatisticsPage>();
 			OnMain(() => { ((IButtonController)((StackLayout)hub.Content).Children.OfType<Button>().Single(b => b.Text == entry)).SendClicked(); return 0; });
