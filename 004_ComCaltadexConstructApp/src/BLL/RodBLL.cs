@@ -68,7 +68,8 @@ namespace Com.Caltadex.ConstructApp.BLL
                 rod.parentType = parentPointInfo.Type;
                 rod.Distance = UtilsForBll.GetDistanceForPoint(new Coordinate(addPoint.Latitude, addPoint.Longitude), new Coordinate(parentPointInfo.Latitude, parentPointInfo.Longitude)).ToString();
                 basePileCode = GetBasePileCode(parentPointInfo, addPoint.SurveyId);
-                rod.LoopNumber = "1";
+                // One line follows the parent: the rod page lays out LoopNumber + 1 loops.
+                rod.LoopNumber = "0";
                 rod.RodHeight = "10";
                 if (IsSamePointType(addPoint.Type, parentPointInfo.Type))
                 {

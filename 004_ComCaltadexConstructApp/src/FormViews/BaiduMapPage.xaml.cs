@@ -602,7 +602,7 @@ namespace Com.Caltadex.ConstructApp.FormViews
             {
                 if (picker.SelectedItem != "feature")
                 {
-                    ckdPicker.ItemsSource = baiduMapViewModel.UpdateLPAndYDParentSource();
+                    baiduMapViewModel.mapPageModel.LongClickParentSource = baiduMapViewModel.UpdateLPAndYDParentSource();
                 }
 
                 // For long-press additions the layout changes only on the first entry into the map

@@ -25,6 +25,7 @@ using GetProjectListPage = Com.Caltadex.ConstructApp.FormViews.GetProjectListPag
 using ProjectListViewModel = Com.Caltadex.ConstructApp.ViewModels.ProjectListViewModel;
 using RodDetailPage = Com.Caltadex.ConstructApp.FormViews.RodDetailPage;
 using RodDetailViewModel = Com.Caltadex.ConstructApp.ViewModels.RodDetailViewModel;
+using RodDetailPageModel = Com.Caltadex.ConstructApp.ViewModels.RodDetailPageModel;
 using ZoneDetailsPage = Com.Caltadex.ConstructApp.FormViews.ZoneDetailsPage;
 
 namespace Caltadex.Tests.Construct
@@ -227,10 +228,9 @@ namespace Caltadex.Tests.Construct
 			WaitForPage<AddMaterialIndex>();
 		}
 
-		[Fact]
-		public void AStakeRodAddedOnTheMapWithAPhotoIsSavedShownAsAPinAndOpensAgain()
+		/// <summary>A construction team's user, on their zone in stake hand-over (交桩中): its construction map, the user standing in it.</summary>
+		static BaiduMapPage OpenStakeMap()
 		{
-			// A construction team's user, on their zone in stake hand-over (交桩中), standing in it.
 			Enter("zhouqi", "Caltadex#1701");
 			var list = WaitForPage<ProjectListConstructCheckPage>();
 			Tap(list, "获取");
@@ -242,30 +242,113 @@ namespace Caltadex.Tests.Construct
 			AccountTests.WaitFor(() => map.centerPin != null && map.MapView.Pins.Contains(map.centerPin));
 			OnMain(() => { ((LocationService)map.MapView.LocationService).SendLocationUpdated(new LocationUpdatedEventArgs { Coordinate = new Coordinate(30.5, 114.3), Accuracy = 5, Type = LocationMode.BaiduMode }); return 0; });
 			AccountTests.WaitFor(() => map.centerPin.Coordinate.Latitude == 30.5);
+			return map;
+		}
 
-			OnMain(() => { map.MapView.SendLongClicked(new Coordinate(30.5005, 114.3)); map.FindByName<UserDefinedPicker>("zwPinker_addPin").SelectedItem = "rod"; return 0; });
-			Tap(map, "勘察");
-			var rod = WaitForPage<RodDetailPage>();
+		static UserDefinedPicker Picker(Element page, string title) => All(page).OfType<UserDefinedPicker>().Single(p => p.Title == title && p.IsVisible);
+
+		/// <summary>Chooses the picker's item of that text, as a tap on it does (the platform's picker sets the index).</summary>
+		static void Pick(Element page, string picker, string text) => OnMain(() => { var control = Picker(page, picker); return control.SelectedIndex = control.Items.IndexOf(text); });
+
+		/// <summary>The text the picker shows (none while nothing is chosen).</summary>
+		static string Shown(Element page, string picker) => OnMain(() => { var control = Picker(page, picker); return control.SelectedIndex < 0 ? null : control.Items[control.SelectedIndex]; });
+
+		/// <summary>The form the rod page shows, once it is built.</summary>
+		static RodDetailPageModel Form(RodDetailPage rod)
+		{
 			AccountTests.WaitFor(() => rod.Content.BindingContext is RodDetailViewModel);
-			var form = OnMain(() => ((RodDetailViewModel)rod.Content.BindingContext).pageModel);
-			Assert.Equal(6, OnMain(() => All(rod).OfType<UserDefinedPicker>().Single(p => p.Title == "杆塔高度").Items.Count));
+			return OnMain(() => ((RodDetailViewModel)rod.Content.BindingContext).pageModel);
+		}
+
+		/// <summary>A long press on the map there, and 杆塔 chosen in the add panel.</summary>
+		static void LongPressRod(BaiduMapPage map, double latitude)
+		{
+			OnMain(() => { map.MapView.SendLongClicked(new Coordinate(latitude, 114.3)); return 0; });
+			Pick(map.FindByName<StackLayout>("addPinLayout"), "点位类型", "杆塔");
+		}
+
+		/// <summary>勘察 in the add panel: the new rod's page.</summary>
+		static RodDetailPage Survey(BaiduMapPage map)
+		{
+			Tap(map, "勘察");
+			return WaitForPage<RodDetailPage>();
+		}
+
+		/// <summary>确定 on the rod page (it goes on to the rod's materials), back, and 返回 to the map.</summary>
+		static void Save(BaiduMapPage map, RodDetailPage rod)
+		{
 			Thread.Sleep(500);
-			Tap(rod, "拍照");
-			var code = form.Rod.RodCode;
 			Tap(rod, "确定");
 			WaitForPage<AddMaterialIndex>();
 			OnMain(() => ((NavigationPage)Xamarin.Forms.Application.Current.MainPage).SendBackButtonPressed());
 			Tap(WaitForPage<RodDetailPage>(), "返回");
-
 			Assert.Same(map, WaitForPage<BaiduMapPage>());
+		}
+
+		/// <summary>Taps the rod's pin and 查看: its page and form.</summary>
+		static (RodDetailPage, RodDetailPageModel) Reopen(BaiduMapPage map, string id)
+		{
+			OnMain(() => { map.MapView.Pins.Single(p => p.Info?.Id == id).SendClicked(); return 0; });
+			Tap(map, "查看");
+			var rod = WaitForPage<RodDetailPage>();
+			return (rod, Form(rod));
+		}
+
+		[Fact]
+		public void AStakeRodAddedOnTheMapWithAPhotoIsSavedShownAsAPinAndOpensAgain()
+		{
+			var map = OpenStakeMap();
+			LongPressRod(map, 30.5005);
+			var rod = Survey(map);
+			var form = Form(rod);
+			Assert.Equal(6, OnMain(() => Picker(rod, "杆塔高度").Items.Count));
+			Thread.Sleep(500);
+			Tap(rod, "拍照");
+			var code = form.Rod.RodCode;
+			Save(map, rod);
+
 			var pin = OnMain(() => map.MapView.Pins.Single(p => p.Info?.Type == "rod"));
 			Assert.Equal((form.currentPoint.Id, 30.5005, 114.3), (pin.Info.Id, pin.Coordinate.Latitude, pin.Coordinate.Longitude));
-			OnMain(() => { pin.SendClicked(); return 0; });
-			Tap(map, "查看");
-			rod = WaitForPage<RodDetailPage>();
-			AccountTests.WaitFor(() => rod.Content.BindingContext is RodDetailViewModel);
-			form = OnMain(() => ((RodDetailViewModel)rod.Content.BindingContext).pageModel);
+			form = Reopen(map, pin.Info.Id).Item2;
 			Assert.Equal((code, 1), (form.Rod.RodCode, form.Rod.Attachments["其他图片"].Count(photo => photo.EndsWith(".jpg"))));
+		}
+
+		[Fact]
+		public void AStakeRodHungOnAnotherRodIsSavedAsItselfAndBothReopenWithTheirOwnValues()
+		{
+			var map = OpenStakeMap();
+			LongPressRod(map, 30.5005);
+			var rod = Survey(map);
+			var first = Form(rod).currentPoint.Id;
+			OnMain(() => All(rod).OfType<Entry>().First().Text = "ZQ-01");
+			Pick(rod, "杆塔高度", "12");
+			Save(map, rod);
+
+			// The add panel's 连接点 offers the points this long press prepared, and shows the one chosen.
+			LongPressRod(map, 30.5008);
+			var panel = map.FindByName<StackLayout>("addPinLayout");
+			Assert.Contains("ZQ-01", OnMain(() => Picker(panel, "连接点").Items.ToList()));
+			Pick(panel, "连接点", "ZQ-01");
+			Assert.Equal("ZQ-01", Shown(panel, "连接点"));
+			rod = Survey(map);
+			var second = Form(rod);
+			// One line follows its parent; two loops (回路数 2, both 10kV) offer the double-loop arrangements.
+			Assert.Equal((first, "1", "水平排列"), (second.Rod.Parent, Shown(rod, "回路数"), Shown(rod, "排列方式")));
+			Pick(rod, "回路数", "2");
+			Assert.Equal(new[] { "双回垂直排列", "双回三角排列" }, OnMain(() => Picker(rod, "排列方式").Items.ToList()));
+			OnMain(() => { All(rod).OfType<Entry>().First().Text = "ZQ-02"; All(rod).OfType<Editor>().Single().Text = "跨路"; return 0; });
+			Thread.Sleep(500);
+			Tap(rod, "拍照");
+			Save(map, rod);
+
+			// Each rod from its pin: its own values, its height (the child's taken over from its parent) shown.
+			foreach (var (id, code, parent, remarks, photos) in new[] { (first, "ZQ-01", "无", (string)null, 0), (second.currentPoint.Id, "ZQ-02", "ZQ-01", "跨路", 1) })
+			{
+				var (page, form) = Reopen(map, id);
+				Assert.Equal((code, parent, "12", remarks, photos), (form.Rod.RodCode, Shown(page, "父节点"), Shown(page, "杆塔高度"), form.Rod.Remarks, form.Rod.Attachments["其他图片"].Count(photo => photo.EndsWith(".jpg"))));
+				Tap(page, "返回");
+				Assert.Same(map, WaitForPage<BaiduMapPage>());
+			}
 		}
 	}
 }
