@@ -1,5 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
+using System.Collections.Specialized;
 using System.Linq;
 using Com.Caltadex.App.Models;
 using Xamarin.Forms;
@@ -27,21 +28,21 @@ namespace Com.Caltadex.App.UIControlViews
                     SelectedKey = SelectedItem;
                 }
             };
+            // A new ItemsSource resets the items, which clears the selection: once all the new
+            // items are in, the key held is chosen again (an unchanged SelectedKey sets nothing).
+            ((INotifyCollectionChanged)Items).CollectionChanged += (sender, e) =>
+            {
+                if (SelectedIndex < 0 && Items.Count == (base.ItemsSource?.Count ?? 0))
+                {
+                    SelectedItem = SelectedKey;
+                }
+            };
         }
 
         public string SelectedKey
         {
             get { return (string)GetValue(SelectedKeyProperty); }
             set { SetValue(SelectedKeyProperty, value); }
-        }
-
-        protected override void OnPropertyChanged(string propertyName = null)
-        {
-            base.OnPropertyChanged(propertyName);
-            if (propertyName == Picker.ItemsSourceProperty.PropertyName)
-            {
-                SelectedItem = SelectedKey;
-            }
         }
 
         public float TextSize { get; set; } = 14;
