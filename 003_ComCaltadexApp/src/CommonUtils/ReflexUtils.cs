@@ -37,7 +37,7 @@ namespace Com.Caltadex.App.CommonUtils
         /// <summary>
         /// Sets the property that the meta enum member names (RodMetaEnum.RodType: RodType) to the
         /// Key of the first choice of its metadata type (the member's Description), when it is
-        /// empty or isForcedInitial. A property the
+        /// empty or, isForcedInitial, none of its choices. A property the
         /// model lacks, or a type without choices, is left alone.
         /// </summary>
         public static void UpdateMemberValue(object model, Enum metaKey, IEnumerable<PropertyInfo> properties, Dictionary<string, List<PullDownListEntity>> metaData, bool isForcedInitial = false)
@@ -49,7 +49,8 @@ namespace Com.Caltadex.App.CommonUtils
             {
                 return;
             }
-            if (isForcedInitial || string.IsNullOrEmpty(property.GetValue(model) as string))
+            var value = property.GetValue(model) as string;
+            if (string.IsNullOrEmpty(value) || isForcedInitial && !choices.Exists(c => c.Key == value))
             {
                 property.SetValue(model, choices[0].Key);
             }

@@ -7,27 +7,38 @@ namespace Com.Caltadex.App.Models
     /// </summary>
     public class RodDetail : PointDetail
     {
+        /// <summary>
+        /// A new rod's form has its fields' labels (a stored rod's rows bring theirs).
+        /// </summary>
+        public RodDetail()
+        {
+            ParentLabel = "父节点";
+            AltitudeLabel = "海拔";
+            RemarksLabel = "备注";
+        }
+
         public string RodCode { get; set; }
-        public string RodCodeLabel { get; set; }
+        public string RodCodeLabel { get; set; } = "杆号";
         public string RodHeight { get; set; }
-        public string RodHeightLabel { get; set; }
+        public string RodHeightLabel { get; set; } = "杆塔高度";
         public string RodMaterial { get; set; }
-        public string RodMaterialLabel { get; set; }
+        public string RodMaterialLabel { get; set; } = "杆塔材质";
         public string RodState { get; set; }
-        public string RodStateLabel { get; set; }
+        public string RodStateLabel { get; set; } = "杆塔状态";
         public string RodTipDiameter { get; set; }
-        public string RodTipDiameterLabel { get; set; }
+        public string RodTipDiameterLabel { get; set; } = "梢径";
         public string RodType { get; set; }
-        public string RodTypeLabel { get; set; }
+        public string RodTypeLabel { get; set; } = "杆塔类型";
         public string SortMode { get; set; }
-        public string SortModeLabel { get; set; }
+        public string SortModeLabel { get; set; } = "排列方式";
         public string SwitchModel { get; set; }
-        public string SwitchModelLabel { get; set; }
+        public string SwitchModelLabel { get; set; } = "柱上开关设备型号";
         public string SwitchState { get; set; }
-        public string SwitchStateLabel { get; set; }
+        public string SwitchStateLabel { get; set; } = "柱上开关设备状态";
         public string Switchgear { get; set; }
-        public string SwitchgearLabel { get; set; }
+        public string SwitchgearLabel { get; set; } = "柱上开关设备类型";
         public string SegmentMode { get; set; }
+        public string PullLineNumber { get; set; }
         public string BrokenFlag { get; set; }
 
         public static explicit operator RodDetail(List<CellModelInfoForPoint> rows)

@@ -21,6 +21,8 @@ namespace Com.Caltadex.App.ViewModels
         /// </summary>
         public FeatureDetail Feature { set; get; }
 
+        public List<PullDownListEntity> FeatureTypePicker { set; get; }
+
         public string NameHolderContent
         {
             set

@@ -146,6 +146,7 @@ namespace Com.Caltadex.App.ViewModels
             // this class. The object returned here has to support both casts.
             pageModel.Feature = _featureBll.GetFeatureDetailByMainId(CurrentPoint);
             pageModel.pointDetailTypeEnum = pointDetailTypeEnum;
+            pageModel.FeatureTypePicker = MetaDataUtils.GetSurveyMetaDataByType("featureMeta", "DW");
             ((PointDetail)pageModel.Feature).MainId = CurrentPoint.Id;
             ((PointDetail)pageModel.Feature).PointInfoId = CurrentPoint.Id;
             // Defaults are filled in only when editing. In view mode the loaded values are shown

@@ -115,6 +115,8 @@ namespace Com.Caltadex.App.ViewModels
         
         //杆塔描述
         public List<PullDownListEntity> TypePicker { set; get; }
+        public List<PullDownListEntity> RodMaterialPicker { set; get; }
+        public List<PullDownListEntity> PullLineNumberPicker { set; get; }
 
         List<LinkageModel> _linkageModels { set; get; }
         public List<LinkageModel> LinkageModels

@@ -465,6 +465,8 @@ namespace Com.Caltadex.App.ViewModels
             #region 杆塔类型源
             // The pole type with key "4" is never offered.
             pageModel.TypePicker = MetaDataUtils.GetSurveyMetaDataByType("rodMeta", "GTLX").FindAll(x => x.Key!= "4");
+            pageModel.RodMaterialPicker = MetaDataUtils.GetSurveyMetaDataByType("rodMeta", "GTCZ");
+            pageModel.PullLineNumberPicker = MetaDataUtils.GetSurveyMetaDataByType("rodMeta", "LXSL");
             #endregion
 
             #region 杆塔高度源
