@@ -33,7 +33,7 @@ namespace Com.Caltadex.App.ContentViews
             if (picker.SelectedItem != "feature")
             {
                 IsConnectPoint = false;
-                ckdPicker.ItemsSource = baiduMapViewModel.UpdateParentSource(2);
+                baiduMapViewModel.mapPageModel.LongClickParentSource = baiduMapViewModel.UpdateParentSource(2);
             }
 
             // 写到 baiduMapViewModel 里
