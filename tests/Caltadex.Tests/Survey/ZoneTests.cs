@@ -67,7 +67,15 @@ namespace Caltadex.Tests.Survey
 			return WaitForPage<T>();
 		}
 
-		static IEnumerable<Element> All(Element element) => new[] { element }.Concat(element.LogicalChildren.SelectMany(All));
+		internal static IEnumerable<Element> All(Element element) => new[] { element }.Concat(element.LogicalChildren.SelectMany(All));
+
+		internal static UserDefinedPicker Picker(Element page, string title) => All(page).OfType<UserDefinedPicker>().Single(p => p.Title == title);
+
+		/// <summary>Picks the choice shown as that text in the picker with that title, as a tap on it does.</summary>
+		internal static void Pick(Element page, string title, string text) => OnMain(() => Picker(page, title).SelectedIndex = Picker(page, title).Items.IndexOf(text));
+
+		/// <summary>The text the picker with that title shows (null: none).</summary>
+		internal static string Showing(Element page, string title) => OnMain(() => Picker(page, title) is var picker && picker.SelectedIndex >= 0 ? picker.Items[picker.SelectedIndex] : null);
 
 		internal static bool Left<T>() => !(((NavigationPage)Xamarin.Forms.Application.Current.MainPage).CurrentPage is T);
 
@@ -89,7 +97,7 @@ namespace Caltadex.Tests.Survey
 		}
 
 		/// <summary>Long-presses the map there, picks the point type on the add panel and taps 勘察; gives the detail page it opens.</summary>
-		static T AddPoint<T>(BaiduMapPage map, double latitude, string type, double longitude = 114.3) where T : Page
+		internal static T AddPoint<T>(BaiduMapPage map, double latitude, string type, double longitude = 114.3) where T : Page
 		{
 			OnMain(() => { map.MapView.SendLongClicked(new Coordinate(latitude, longitude)); return 0; });
 			var panel = map.lazyAddPinView.Value;
@@ -155,7 +163,7 @@ namespace Caltadex.Tests.Survey
 			lock (StartTests.Device.Toasts) StartTests.Device.Toasts.Clear();
 			Tap(rod, "保存");
 
-			WaitFor(() => { lock (StartTests.Device.Toasts) return StartTests.Device.Toasts.Any(t => t.EndsWith("不能为空")); });
+			WaitFor(() => { lock (StartTests.Device.Toasts) return StartTests.Device.Toasts.Contains("杆号不能为空"); });
 			Assert.IsType<RodDetailPage>(CurrentPage());
 		}
 
@@ -387,6 +395,68 @@ namespace Caltadex.Tests.Survey
 
 			var point = PointBLL.GetInstance().GetPointInfoByReformFlag(SurveyInfoDao.Instance().GetByColumnValue("ZoneId", "Z3").Single().Id, 0).Single();
 			Assert.Contains(CellModelInfoForPointDao.Instance().GetByColumnValue("MainId", point.Id), c => c.Key == "ROD_CODE" && c.FormValue == "N1-改");
+		}
+
+		[Fact]
+		public void ASurveyorsChoicesOnARodAndAFeatureAreShownWhenTheyAreOpenedAgainAndDoneLeavesTheMapShowing()
+		{
+			ProjectTests.CheckAndSend(ProjectTests.Open("getProjectPage"), "Z3");
+			var map = ZoneTests.OpenMap("Z3");
+			ZoneTests.AddRod(map, 30.5005, "N1");
+			ZoneTests.AddRod(map, 30.501, "N2");
+			var rod = ZoneTests.AddPoint<RodDetailPage>(map, 30.5015, "rod");
+			ZoneTests.Type(rod, "杆号", "N3");
+			var choices = new[] { ("父节点", "N1"), ("杆塔类型", "转角杆"), ("杆塔材质", "钢管杆"), ("杆塔高度", "15m") };
+			foreach (var (title, text) in choices)
+				ZoneTests.Pick(rod, title, text);
+			ZoneTests.Tap(rod, "保存");
+			WaitFor(ZoneTests.Left<RodDetailPage>);
+			var feature = ZoneTests.AddPoint<FeatureDetailPage>(map, 30.502, "feature");
+			Assert.Equal("道路", ZoneTests.Showing(feature, "地物类型"));
+			ZoneTests.Pick(feature, "地物类型", "河流");
+			ZoneTests.Tap(feature, "保存");
+			WaitFor(ZoneTests.Left<FeatureDetailPage>);
+
+			rod = Reopen<RodDetailPage>(map, 30.5015);
+			Assert.Equal(choices, choices.Select(c => (c.Item1, ZoneTests.Showing(rod, c.Item1))));
+			ZoneTests.Tap(rod, "返回");
+			WaitFor(ZoneTests.Left<RodDetailPage>);
+			// A feature's pin shows its type on the panel (which offers no form).
+			Click(map, 30.502);
+			Assert.Contains(OnMain(() => ZoneTests.All(map.lazyEditPinRiseView.Value).OfType<Label>().Select(l => l.Text).ToList()), t => t == "河流");
+
+			Click(map, 30.5005);
+			WaitFor(() => map.lazyEditPinRiseView.Value.TranslationY != 0);
+			ZoneTests.Tap(map.lazyEditPinRiseView.Value, "完成");
+			WaitFor(() => map.lazyEditPinRiseView.Value.TranslationY == 0);
+			Assert.Same(map, CurrentPage());
+		}
+
+		static void Click(BaiduMapPage map, double latitude) => OnMain(() => { map.MapView.Pins.Single(p => p.Info?.Type != null && p.Coordinate.Latitude == latitude).SendClicked(); return 0; });
+
+		/// <summary>Taps the pin there and 编辑 on its panel; gives the point's page.</summary>
+		static T Reopen<T>(BaiduMapPage map, double latitude) where T : Page
+		{
+			Click(map, latitude);
+			ZoneTests.Tap(map.lazyEditPinRiseView.Value, "编辑");
+			return WaitForPage<T>();
+		}
+
+		[Fact]
+		public void TheFifthRodsConnectionPointOffersTheFourthRodAndShowsTheOneChosen()
+		{
+			ProjectTests.CheckAndSend(ProjectTests.Open("getProjectPage"), "Z3");
+			var map = ZoneTests.OpenMap("Z3");
+			foreach (var i in Enumerable.Range(1, 4))
+				ZoneTests.AddRod(map, 30.5 + i * 0.0005, "N" + i);
+
+			OnMain(() => { map.MapView.SendLongClicked(new Coordinate(30.5025, 114.3)); return 0; });
+			var panel = map.lazyAddPinView.Value;
+			Assert.Contains("N4", OnMain(() => ZoneTests.Picker(panel, "连接点").Items.ToList()));
+			Assert.Equal("N4", ZoneTests.Showing(panel, "连接点"));
+			ZoneTests.Pick(panel, "连接点", "N2");
+			ZoneTests.Tap(panel, "勘察");
+			Assert.Equal("N2", ZoneTests.Showing(WaitForPage<RodDetailPage>(), "父节点"));
 		}
 	}
 }
