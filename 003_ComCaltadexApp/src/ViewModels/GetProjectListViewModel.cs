@@ -473,7 +473,7 @@ namespace Com.Caltadex.App.ViewModels
         }
 
         /// <summary>
-        /// Sends each zone's survey rows, points and segments; once stored, the surveys count as submitted (1).
+        /// Sends each zone's survey rows, live points and segments (those deleted here are left out); once stored, the surveys count as submitted (1).
         /// </summary>
         private void SendSurveys()
         {
@@ -486,9 +486,9 @@ namespace Com.Caltadex.App.ViewModels
             };
             foreach (var zone in submitZones)
             {
-                var points = PointInfoDao.Instance().GetByColumnValue("SurveyId", zone.SurveyId);
+                var points = PointInfoDao.Instance().GetEntityBySurveyId(zone.SurveyId);
                 var pointRows = CellModelInfoForPointDao.Instance().GetByColumnValue("MainId", points.Select(p => p.Id).ToList());
-                var segments = SegmentDao.Instance().GetByColumnValue("SurveyId", zone.SurveyId);
+                var segments = SegmentDao.Instance().GetByColumnValue("SurveyId", zone.SurveyId).Where(s => s.RecordState != (int)RecordStateEnum.Delete).ToList();
                 var segmentRows = CellModelForSegmentDao.Instance().GetByColumnValue("MainId", segments.Select(s => s.Id).ToList());
                 request.Data.Add(new SurveyModel
                 {
