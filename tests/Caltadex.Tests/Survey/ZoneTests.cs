@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using Caltadex.Tests.App;
 using Caltadex.Server;
@@ -75,11 +76,14 @@ namespace Caltadex.Tests.Survey
 
 		internal static void Tap(Element page, string text) => OnMain(() => { ((IButtonController)All(page).OfType<Button>().Single(b => b.Text == text && Shown(b))).SendClicked(); return 0; });
 
-		/// <summary>Taps the zone's row on the 项目勘测 list, which opens its map; gives the map a GPS fix at the zone.</summary>
-		internal static BaiduMapPage OpenMap(string zoneId)
+		/// <summary>The zone's row on the 项目勘测 list.</summary>
+		static ZoneInfoDetailExt Row(ProjectListPage list, string zoneId) => OnMain(() => list.viewModel.ProjectInfoList.SelectMany(p => p).Single(z => z.MainId == zoneId));
+
+		/// <summary>Taps the zone's row on the 项目勘测 list (opened unless it is shown), which opens its map; gives the map a GPS fix at the zone.</summary>
+		internal static BaiduMapPage OpenMap(string zoneId, ProjectListPage list = null)
 		{
-			var list = Open(BeanFactory.Instance().GetBean<ProjectListPage>(typeof(ProjectListPage)));
-			var row = OnMain(() => list.viewModel.ProjectInfoList.SelectMany(p => p).Single(z => z.MainId == zoneId));
+			list = list ?? Open(BeanFactory.Instance().GetBean<ProjectListPage>(typeof(ProjectListPage)));
+			var row = Row(list, zoneId);
 			OnMain(() => { list.DataItemTapped(list.projectListView, new ItemTappedEventArgs(null, row, 0)); return 0; });
 			var map = WaitForPage<BaiduMapPage>();
 			WaitFor(() => map.IsFinishedLoadData);
@@ -120,8 +124,7 @@ namespace Caltadex.Tests.Survey
 			Assert.Equal(new[] { ("rod", 30.5005), ("feature", 30.501) }, pins);
 			var points = PointBLL.GetInstance().GetPointInfoByReformFlag(source, 0);
 			Assert.Single(AttachmentInfoDao.Instance.GetByColumnValue("PointId", points.Single(p => p.Type == "rod").Id));
-			Tap(map, "点位");
-			var list = WaitForPage<PointListPage>();
+			var list = PointList(map);
 			Assert.Equal(new[] { "N1", "河流" }, OnMain(() => list.viewModel.PageModel.PointListEntity.Select(p => p.PointCode).OrderBy(c => c).ToList()));
 		}
 
@@ -159,34 +162,80 @@ namespace Caltadex.Tests.Survey
 			Assert.IsType<RodDetailPage>(CurrentPage());
 		}
 
+		/// <summary>Runs the taps with every alert answered yes.</summary>
+		static void Agreeing(Action taps)
+		{
+			var subscriber = new object();
+			MessagingCenter.Subscribe<Page, AlertArguments>(subscriber, "Xamarin.SendAlert", (p, alert) => alert.SetResult(true));
+			try
+			{
+				taps();
+			}
+			finally
+			{
+				MessagingCenter.Unsubscribe<Page, AlertArguments>(subscriber, "Xamarin.SendAlert");
+			}
+		}
+
+		/// <summary>Taps the map's 点位 and waits until it lists the points.</summary>
+		static PointListPage PointList(BaiduMapPage map)
+		{
+			Tap(map, "点位");
+			var page = WaitForPage<PointListPage>();
+			WaitFor(() => page.viewModel.PageModel.PointListEntity.Any());
+			return page;
+		}
+
+		/// <summary>On 点位: 删除, the tick of the point with that code, 删除所选 and 是; gives the point's row.</summary>
+		static PointListEntity DeletePoint(PointListPage page, string code)
+		{
+			var row = OnMain(() => page.viewModel.PageModel.PointListEntity.Single(p => p.PointCode == code));
+			Tap(page, "删除");
+			TapInRow<Image>(page.FindByName<ListView>("pointList"), row, i => i.IsVisible);
+			Agreeing(() =>
+			{
+				Tap(page, "删除所选");
+				WaitFor(() => !page.viewModel.PageModel.PointListEntity.Contains(row));
+			});
+			return row;
+		}
+
 		[Fact]
 		public void APointTickedAndDeletedOnThePointListLeavesTheListAndTheMap()
 		{
 			var map = OpenMap("Z3");
 			AddRod(map, 30.5005, "N1");
 			AddRod(map, 30.501, "N2");
-			Tap(map, "点位");
-			var page = WaitForPage<PointListPage>();
-			var list = page.FindByName<ListView>("pointList");
+			var page = PointList(map);
 			WaitFor(() => page.viewModel.PageModel.PointListEntity.Count == 2);
-			var n2 = OnMain(() => page.viewModel.PageModel.PointListEntity.Single(p => p.PointCode == "N2"));
-
-			Tap(page, "删除");
-			TapInRow<Image>(list, n2, i => i.IsVisible);
-			MessagingCenter.Subscribe<Page, AlertArguments>(this, "Xamarin.SendAlert", (p, alert) => alert.SetResult(true));
-			try
-			{
-				Tap(page, "删除所选");
-				WaitFor(() => page.viewModel.PageModel.PointListEntity.Count == 1);
-			}
-			finally
-			{
-				MessagingCenter.Unsubscribe<Page, AlertArguments>(this, "Xamarin.SendAlert");
-			}
+			var n2 = DeletePoint(page, "N2");
 
 			Assert.Equal("N1", OnMain(() => page.viewModel.PageModel.PointListEntity.Single().PointCode));
 			Assert.DoesNotContain(OnMain(() => map.MapView.Pins.ToList()), p => p.Info?.Id == n2.PointId);
 			Assert.Single(PointBLL.GetInstance().GetPointInfoByReformFlag(source, 0));
+		}
+
+		/// <summary>Taps 菜单 and the item (提交 or 获取) on the 项目勘测 list, then checks the zone on the list it opens and sends it.</summary>
+		static void SendFromMenu(ProjectListPage list, string item, string zoneId)
+		{
+			Tap(list, "菜单");
+			Tap(list, item);
+			var page = WaitForPage<GetProjectListPage>();
+			var viewModel = OnMain(() => (GetProjectListViewModel)page.Content.BindingContext);
+			WaitFor(() => viewModel.projectInfoList.Any());
+			ProjectTests.CheckAndSend(viewModel, zoneId);
+		}
+
+		/// <summary>Goes back from the zone's map to the 项目勘测 list, marks the zone 勘察完成 on its state button and submits it (菜单 > 提交); gives the list.</summary>
+		static ProjectListPage Submit(BaiduMapPage map, string zoneId)
+		{
+			OnMain(() => { map.Pop(); return 0; });
+			var list = WaitForPage<ProjectListPage>();
+			var row = Row(list, zoneId);
+			TapInRow<Button>(list.projectListView, row, b => b.Text == "勘察中");
+			Assert.Equal(("7", "勘察完成"), (row.SurveyStateValue, row.SurveyState));
+			SendFromMenu(list, "提交", zoneId);
+			return list;
 		}
 
 		[Fact]
@@ -194,19 +243,7 @@ namespace Caltadex.Tests.Survey
 		{
 			var map = OpenMap("Z3");
 			AddRod(map, 30.5005, "N1");
-			OnMain(() => { map.Pop(); return 0; });
-			var list = WaitForPage<ProjectListPage>();
-			var row = OnMain(() => list.viewModel.ProjectInfoList.SelectMany(p => p).Single(z => z.MainId == "Z3"));
-			Assert.Equal("勘察中", row.SurveyState);
-
-			TapInRow<Button>(list.projectListView, row, b => b.Text == "勘察中");
-			Assert.Equal(("7", "勘察完成"), (row.SurveyStateValue, row.SurveyState));
-			Tap(list, "菜单");
-			Tap(list, "提交");
-			var submitPage = WaitForPage<GetProjectListPage>();
-			var submit = OnMain(() => (GetProjectListViewModel)submitPage.Content.BindingContext);
-			WaitFor(() => submit.projectInfoList.Any());
-			ProjectTests.CheckAndSend(submit, "Z3");
+			Submit(map, "Z3");
 			var zone = project.server.Services.GetRequiredService<Store>().List("zones").Single(z => (string)z["id"] == "Z3");
 			Assert.Equal("7", (string)zone["state"]);
 			Assert.Equal("N1", (string)zone["survey"]["points"].AsArray().Single()["object"].AsArray().Single(c => (string)c["Key"] == "ROD_CODE")["FormValue"]);
@@ -218,6 +255,49 @@ namespace Caltadex.Tests.Survey
 			ProjectTests.CheckAndSend(ProjectTests.Open("getProjectPage"), "Z3");
 			var point = Assert.Single(PointBLL.GetInstance().GetPointInfoByReformFlag(SurveyInfoDao.Instance().GetByColumnValue("ZoneId", "Z3").Single().Id, 0));
 			Assert.Contains(CellModelInfoForPointDao.Instance().GetByColumnValue("MainId", point.Id), c => c.Key == "ROD_CODE" && c.FormValue == "N1");
+		}
+
+		/// <summary>From 点位 (返回) and the map, submits the zone Z3; deletes it on the list (菜单 > 删除, its tick, 删除, 确定, 取消), gets it again (菜单 > 获取), puts it back to 勘察中 and opens its map.</summary>
+		static BaiduMapPage SubmitDeleteAndGetAgain(PointListPage points, BaiduMapPage map)
+		{
+			Tap(points, "返回");
+			WaitForPage<BaiduMapPage>();
+			var list = Submit(map, "Z3");
+			Tap(list, "菜单");
+			Tap(list, "删除");
+			TapInRow<Grid>(list.projectListView, Row(list, "Z3"), g => g.GestureRecognizers.Any());
+			Agreeing(() =>
+			{
+				Tap(list, "删除");
+				WaitFor(() => !list.viewModel.ProjectInfoList.SelectMany(p => p).Any(z => z.MainId == "Z3"));
+			});
+			Tap(list, "取消");
+			SendFromMenu(list, "获取", "Z3");
+			TapInRow<Button>(list.projectListView, Row(list, "Z3"), b => b.Text == "勘察完成");
+			return OpenMap("Z3", list);
+		}
+
+		/// <summary>The codes that 点位 lists and the latitudes of the map's rods.</summary>
+		static (string, string) Rods(PointListPage points, BaiduMapPage map) => OnMain(() => (
+			string.Join(" ", points.viewModel.PageModel.PointListEntity.Select(p => p.PointCode).OrderBy(c => c)),
+			string.Join(" ", map.MapView.Pins.Where(p => p.Info?.Type == "rod").Select(p => p.Coordinate.Latitude).OrderBy(l => l).Select(l => l.ToString(CultureInfo.InvariantCulture)))));
+
+		[Fact]
+		public void ARodDeletedOnThePointListIsLeftOutOfTheSubmitSoTheNextDownloadHasNotIt()
+		{
+			var map = OpenMap("Z3");
+			AddRod(map, 30.5005, "N1");
+			AddRod(map, 30.501, "N2");
+			AddRod(map, 30.5015, "N3");
+			var points = PointList(map);
+			DeletePoint(points, "N3");
+			map = SubmitDeleteAndGetAgain(points, map);
+			points = PointList(map);
+			Assert.Equal(("N1 N2", "30.5005 30.501"), Rods(points, map));
+
+			DeletePoint(points, "N2");
+			map = SubmitDeleteAndGetAgain(points, map);
+			Assert.Equal(("N1", "30.5005"), Rods(PointList(map), map));
 		}
 
 		/// <summary>Opens the map's 菜单 and taps the panel's item with that name, then the first and last rod (south to north).</summary>
