@@ -58,10 +58,11 @@ namespace Caltadex.Server
             return app;
         }
 
-        /// <summary>Builds and starts the app on the given URL (e.g. http://127.0.0.1:5123); used by the tests.</summary>
+        /// <summary>Builds and starts the app on the given URL (e.g. http://127.0.0.1:5123); used by the tests.
+        /// It watches no settings file (each watcher holds one of the user's inotify instances until the process ends).</summary>
         public static WebApplication Start(string url, params string[] args)
         {
-            var app = Build(args.Concat(new[] { "--urls", url }).ToArray());
+            var app = Build(args.Concat(new[] { "--urls", url, "--hostBuilder:reloadConfigOnChange=false" }).ToArray());
             app.StartAsync().GetAwaiter().GetResult();
             return app;
         }
