@@ -29,6 +29,7 @@ namespace Com.Caltadex.ConstructApp.FormViews
         public void LoadData(object sender, EventArgs e)
         {
             viewModel = new ChoiceViolationListViewModel();
+            violationTypePicker.SelectedIndex = violationNaturePicker.SelectedIndex = -1;
             this.Content.BindingContext = viewModel;
             this.dataList.ItemsSource = viewModel.pageModel.details;
             // Detach before attach keeps a single tap handler across repeated appearances.

@@ -82,6 +82,16 @@ namespace Caltadex.Tests.Construct
 
 		protected static void TapRow(Page page, int row) => Tap(() => ((ListView)page.FindByName("dataList")).NotifyRowTapped(row, null));
 
+		/// <summary>Whether a tap reaches the element: on the device a disabled layout takes the touches of all within it.</summary>
+		protected static bool Reached(Element element) => element == null || (!(element is VisualElement view) || view.IsEnabled) && Reached(element.Parent);
+
+		/// <summary>Taps the button of that text, if the tap reaches it.</summary>
+		protected static void TapButton(Element root, string text) => Tap(() =>
+		{
+			var button = All(root).OfType<Button>().Single(b => b.Text == text);
+			if (Reached(button)) ((IButtonController)button).SendClicked();
+		});
+
 		protected bool Alerted(string message)
 		{
 			lock (alerts) return alerts.Contains(message);
@@ -195,7 +205,7 @@ namespace Caltadex.Tests.Construct
 		/// <summary>Taps 添加违章 and fills the page through its controls: not typical, the clause typed, the pickers' choices, a photo taken; then 保存.</summary>
 		static void AddViolation(InspectionManagerPage inspection, string clause, int person)
 		{
-			Tap(() => ((IButtonController)All(inspection).OfType<Button>().Single(b => b.Text == "添加违章")).SendClicked());
+			TapButton(inspection, "添加违章");
 			var violation = WaitForPage<ViolationManagerPage>();
 			var controls = OnMain(() => All(violation).ToList());
 			Tap(() =>
@@ -225,6 +235,29 @@ namespace Caltadex.Tests.Construct
 			WaitFor(() => Uploads().Count == 2);
 			var sent = Assert.Single(Stored("inspections"))["violations"].AsArray();
 			Assert.Equal(new[] { "未设置安全围栏 王二 1", "现场材料堆放杂乱 郑一 1" }, sent.Select(v => $"{(string)v["ViolationClause"]} {(string)v["ViolationStaff"]} {v["dangerImages"].AsArray().Count}").OrderBy(v => v));
+		}
+
+		[Fact]
+		public void EachVisitOfTheClauseListShowsNoFilterAndAllClausesAndAChosenTypeFiltersThem()
+		{
+			Enter();
+			var inspection = NewInspection();
+			ChooseOrder(inspection);
+			TapButton(inspection, "添加违章");
+			var violation = WaitForPage<ViolationManagerPage>();
+			Tap(() => All(violation).OfType<UserDefinedPicker>().First().SelectedIndex = 0);
+			for (int visit = 0; visit < 3; visit++)
+			{
+				TapButton(violation, "选择条款");
+				var clauses = WaitForPage<ChoiceViolationListPage>();
+				var type = OnMain(() => All(clauses).OfType<UserDefinedPicker>().First());
+				WaitFor(() => clauses.viewModel?.pageModel.details.Count == 8);
+				Assert.Equal(-1, OnMain(() => type.SelectedIndex));
+				Tap(() => type.SelectedIndex = 1);
+				Assert.Equal(new[] { "3", "4", "5" }, OnMain(() => clauses.viewModel.pageModel.details.Select(c => c.Id).ToList()));
+				TapButton(clauses, "返回");
+				WaitForPage<ViolationManagerPage>();
+			}
 		}
 
 		[Fact]
@@ -490,7 +523,8 @@ namespace Caltadex.Tests.Construct
 
 			TapRow(line, 0);
 			WaitForPage<CombustiblesDangerPage>();
-			Tap(() => ((CombustiblesDangerViewModel)page.BindingContext).PositionCommand.Execute(null));
+			Assert.False(OnMain(() => Reached(All(page).OfType<Entry>().First())));
+			TapButton(page, "查看位置");
 			var map = WaitForPage<BaiduMapAuxiliaryPage>();
 			Assert.False(map.isEdit);
 			WaitFor(() => map.viewModel != null && map.SurveyMapView.Pins.Count == 1);
