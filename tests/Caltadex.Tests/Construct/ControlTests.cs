@@ -27,6 +27,7 @@ using RodDetailPage = Com.Caltadex.ConstructApp.FormViews.RodDetailPage;
 using RodDetailViewModel = Com.Caltadex.ConstructApp.ViewModels.RodDetailViewModel;
 using RodDetailPageModel = Com.Caltadex.ConstructApp.ViewModels.RodDetailPageModel;
 using ZoneDetailsPage = Com.Caltadex.ConstructApp.FormViews.ZoneDetailsPage;
+using ZoneTests = Caltadex.Tests.Survey.ZoneTests;
 
 namespace Caltadex.Tests.Construct
 {
@@ -245,14 +246,6 @@ namespace Caltadex.Tests.Construct
 			return map;
 		}
 
-		static UserDefinedPicker Picker(Element page, string title) => All(page).OfType<UserDefinedPicker>().Single(p => p.Title == title && p.IsVisible);
-
-		/// <summary>Chooses the picker's item of that text, as a tap on it does (the platform's picker sets the index).</summary>
-		static void Pick(Element page, string picker, string text) => OnMain(() => { var control = Picker(page, picker); return control.SelectedIndex = control.Items.IndexOf(text); });
-
-		/// <summary>The text the picker shows (none while nothing is chosen).</summary>
-		static string Shown(Element page, string picker) => OnMain(() => { var control = Picker(page, picker); return control.SelectedIndex < 0 ? null : control.Items[control.SelectedIndex]; });
-
 		/// <summary>The form the rod page shows, once it is built.</summary>
 		static RodDetailPageModel Form(RodDetailPage rod)
 		{
@@ -264,7 +257,7 @@ namespace Caltadex.Tests.Construct
 		static void LongPressRod(BaiduMapPage map, double latitude)
 		{
 			OnMain(() => { map.MapView.SendLongClicked(new Coordinate(latitude, 114.3)); return 0; });
-			Pick(map.FindByName<StackLayout>("addPinLayout"), "点位类型", "杆塔");
+			ZoneTests.Pick(map.FindByName<StackLayout>("addPinLayout"), "点位类型", "杆塔");
 		}
 
 		/// <summary>勘察 in the add panel: the new rod's page.</summary>
@@ -301,7 +294,7 @@ namespace Caltadex.Tests.Construct
 			LongPressRod(map, 30.5005);
 			var rod = Survey(map);
 			var form = Form(rod);
-			Assert.Equal(6, OnMain(() => Picker(rod, "杆塔高度").Items.Count));
+			Assert.Equal(6, OnMain(() => ZoneTests.Picker(rod, "杆塔高度").Items.Count));
 			Thread.Sleep(500);
 			Tap(rod, "拍照");
 			var code = form.Rod.RodCode;
@@ -321,21 +314,21 @@ namespace Caltadex.Tests.Construct
 			var rod = Survey(map);
 			var first = Form(rod).currentPoint.Id;
 			OnMain(() => All(rod).OfType<Entry>().First().Text = "ZQ-01");
-			Pick(rod, "杆塔高度", "12");
+			ZoneTests.Pick(rod, "杆塔高度", "12");
 			Save(map, rod);
 
 			// The add panel's 连接点 offers the points this long press prepared, and shows the one chosen.
 			LongPressRod(map, 30.5008);
 			var panel = map.FindByName<StackLayout>("addPinLayout");
-			Assert.Contains("ZQ-01", OnMain(() => Picker(panel, "连接点").Items.ToList()));
-			Pick(panel, "连接点", "ZQ-01");
-			Assert.Equal("ZQ-01", Shown(panel, "连接点"));
+			Assert.Contains("ZQ-01", OnMain(() => ZoneTests.Picker(panel, "连接点").Items.ToList()));
+			ZoneTests.Pick(panel, "连接点", "ZQ-01");
+			Assert.Equal("ZQ-01", ZoneTests.Showing(panel, "连接点"));
 			rod = Survey(map);
 			var second = Form(rod);
 			// One line follows its parent; two loops (回路数 2, both 10kV) offer the double-loop arrangements.
-			Assert.Equal((first, "1", "水平排列"), (second.Rod.Parent, Shown(rod, "回路数"), Shown(rod, "排列方式")));
-			Pick(rod, "回路数", "2");
-			Assert.Equal(new[] { "双回垂直排列", "双回三角排列" }, OnMain(() => Picker(rod, "排列方式").Items.ToList()));
+			Assert.Equal((first, "1", "水平排列"), (second.Rod.Parent, ZoneTests.Showing(rod, "回路数"), ZoneTests.Showing(rod, "排列方式")));
+			ZoneTests.Pick(rod, "回路数", "2");
+			Assert.Equal(new[] { "双回垂直排列", "双回三角排列" }, OnMain(() => ZoneTests.Picker(rod, "排列方式").Items.ToList()));
 			OnMain(() => { All(rod).OfType<Entry>().First().Text = "ZQ-02"; All(rod).OfType<Editor>().Single().Text = "跨路"; return 0; });
 			Thread.Sleep(500);
 			Tap(rod, "拍照");
@@ -345,7 +338,7 @@ namespace Caltadex.Tests.Construct
 			foreach (var (id, code, parent, remarks, photos) in new[] { (first, "ZQ-01", "无", (string)null, 0), (second.currentPoint.Id, "ZQ-02", "ZQ-01", "跨路", 1) })
 			{
 				var (page, form) = Reopen(map, id);
-				Assert.Equal((code, parent, "12", remarks, photos), (form.Rod.RodCode, Shown(page, "父节点"), Shown(page, "杆塔高度"), form.Rod.Remarks, form.Rod.Attachments["其他图片"].Count(photo => photo.EndsWith(".jpg"))));
+				Assert.Equal((code, parent, "12", remarks, photos), (form.Rod.RodCode, ZoneTests.Showing(page, "父节点"), ZoneTests.Showing(page, "杆塔高度"), form.Rod.Remarks, form.Rod.Attachments["其他图片"].Count(photo => photo.EndsWith(".jpg"))));
 				Tap(page, "返回");
 				Assert.Same(map, WaitForPage<BaiduMapPage>());
 			}

@@ -70,7 +70,8 @@ namespace Caltadex.Tests.Survey
 
 		internal static IEnumerable<Element> All(Element element) => new[] { element }.Concat(element.LogicalChildren.SelectMany(All));
 
-		internal static UserDefinedPicker Picker(Element page, string title) => All(page).OfType<UserDefinedPicker>().Single(p => p.Title == title);
+		/// <summary>The shown picker with that title.</summary>
+		internal static UserDefinedPicker Picker(Element page, string title) => All(page).OfType<UserDefinedPicker>().Single(p => p.Title == title && p.IsVisible);
 
 		/// <summary>Picks the choice shown as that text in the picker with that title, as a tap on it does.</summary>
 		internal static void Pick(Element page, string title, string text) => OnMain(() => Picker(page, title).SelectedIndex = Picker(page, title).Items.IndexOf(text));
@@ -465,9 +466,7 @@ namespace Caltadex.Tests.Survey
 			var map = ZoneTests.OpenMap("Z3");
 			ZoneTests.AddRod(map, 30.5005, "N1");
 
-			OnMain(() => { map.MapView.Pins.Single(p => p.Info?.Type == "rod").SendClicked(); return 0; });
-			ZoneTests.Tap(map.lazyEditPinRiseView.Value, "编辑");
-			var rod = WaitForPage<RodDetailPage>();
+			var rod = Reopen<RodDetailPage>(map, 30.5005);
 			Assert.Equal("N1", OnMain(() => rod.viewModel.pageModel.Rod.RodCode));
 			ZoneTests.Type(rod, "杆号", "N1-改");
 			ZoneTests.Tap(rod, "保存");
