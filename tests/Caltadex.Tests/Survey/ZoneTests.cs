@@ -500,7 +500,7 @@ namespace Caltadex.Tests.Survey
 			Assert.Equal(choices, choices.Select(c => (c.Item1, ZoneTests.Showing(rod, c.Item1))));
 			ZoneTests.Tap(rod, "返回");
 			WaitFor(ZoneTests.Left<RodDetailPage>);
-			// A feature's pin shows its type on the panel (which offers no form).
+			// A feature's pin shows its type on the panel.
 			Click(map, 30.502);
 			Assert.Contains(OnMain(() => ZoneTests.All(map.lazyEditPinRiseView.Value).OfType<Label>().Select(l => l.Text).ToList()), t => t == "河流");
 
@@ -524,10 +524,7 @@ namespace Caltadex.Tests.Survey
 		[Fact]
 		public void TheFifthRodsConnectionPointOffersTheFourthRodAndShowsTheOneChosen()
 		{
-			ProjectTests.CheckAndSend(ProjectTests.Open("getProjectPage"), "Z3");
-			var map = ZoneTests.OpenMap("Z3");
-			foreach (var i in Enumerable.Range(1, 4))
-				ZoneTests.AddRod(map, 30.5 + i * 0.0005, "N" + i);
+			var map = MapWithRods(4);
 
 			OnMain(() => { map.MapView.SendLongClicked(new Coordinate(30.5025, 114.3)); return 0; });
 			var panel = map.lazyAddPinView.Value;
@@ -536,6 +533,38 @@ namespace Caltadex.Tests.Survey
 			ZoneTests.Pick(panel, "连接点", "N2");
 			ZoneTests.Tap(panel, "勘察");
 			Assert.Equal("N2", ZoneTests.Showing(WaitForPage<RodDetailPage>(), "父节点"));
+		}
+
+		[Fact]
+		public void ATransformerAddedFromTheMapsAddMenuBetweenTwoRodsIsSavedAndShowsItsRodsWhenOpenedAgain()
+		{
+			var map = MapWithRods(3);
+			ZoneTests.Tap(map, "添加");
+			ZoneTests.Tap(map, "添加变压器");
+			var panel = map.lazyAddTransView.Value;
+			lock (StartTests.Device.Toasts) StartTests.Device.Toasts.Clear();
+			ZoneTests.Tap(panel, "确定");
+			WaitFor(() => { lock (StartTests.Device.Toasts) return StartTests.Device.Toasts.Contains("主杆编号不能为空"); });
+			ZoneTests.Pick(panel, "主杆", "N1");
+			ZoneTests.Pick(panel, "副杆", "N2");
+			Assert.Matches(@"^档距 [1-9][0-9.]*m$", OnMain(() => ZoneTests.All(panel).OfType<Label>().Single().Text));
+			ZoneTests.Tap(panel, "确定");
+			ZoneTests.Tap(WaitForPage<TransformerDetailPage>(), "保存");
+			WaitFor(ZoneTests.Left<TransformerDetailPage>);
+
+			var latitude = OnMain(() => map.MapView.Pins.Single(p => p.Info?.Type == "transformer").Coordinate.Latitude);
+			var transformer = Reopen<TransformerDetailPage>(map, latitude);
+			Assert.Equal(("N1", "N2"), (ZoneTests.Showing(transformer, "主杆编号"), ZoneTests.Showing(transformer, "副杆编号")));
+		}
+
+		/// <summary>Gets Z3, opens its map and adds that many rods N1, N2, ... from south to north.</summary>
+		static BaiduMapPage MapWithRods(int count)
+		{
+			ProjectTests.CheckAndSend(ProjectTests.Open("getProjectPage"), "Z3");
+			var map = ZoneTests.OpenMap("Z3");
+			foreach (var i in Enumerable.Range(1, count))
+				ZoneTests.AddRod(map, 30.5 + i * 0.0005, "N" + i);
+			return map;
 		}
 	}
 }
