@@ -1,12 +1,17 @@
 using System.Collections.Generic;
+using System.ComponentModel;
 
 namespace Com.Caltadex.App.Models
 {
     /// <summary>
-    /// The typed form of the pole or tower.
+    /// The typed form of the pole or tower. The height and tip diameter that the linkage rules set
+    /// are shown by their pickers (they raise their change).
     /// </summary>
-    public class RodDetail : PointDetail
+    public class RodDetail : PointDetail, INotifyPropertyChanged
     {
+        public event PropertyChangedEventHandler PropertyChanged;
+        string rodHeight, rodTipDiameter;
+
         /// <summary>
         /// A new rod's form has its fields' labels (a stored rod's rows bring theirs).
         /// </summary>
@@ -19,13 +24,13 @@ namespace Com.Caltadex.App.Models
 
         public string RodCode { get; set; }
         public string RodCodeLabel { get; set; } = "杆号";
-        public string RodHeight { get; set; }
+        public string RodHeight { get { return rodHeight; } set { rodHeight = value; PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(RodHeight))); } }
         public string RodHeightLabel { get; set; } = "杆塔高度";
         public string RodMaterial { get; set; }
         public string RodMaterialLabel { get; set; } = "杆塔材质";
         public string RodState { get; set; }
         public string RodStateLabel { get; set; } = "杆塔状态";
-        public string RodTipDiameter { get; set; }
+        public string RodTipDiameter { get { return rodTipDiameter; } set { rodTipDiameter = value; PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(RodTipDiameter))); } }
         public string RodTipDiameterLabel { get; set; } = "梢径";
         public string RodType { get; set; }
         public string RodTypeLabel { get; set; } = "杆塔类型";

@@ -64,6 +64,9 @@ namespace Com.Caltadex.App.FormViews
 		    // Runs on every load, so the disappear path must unhook these handlers first or they
 		    // would be added twice.
 		    viewModel.InitEditPageMode = true;
+			// A reused page's 杆塔材质 picker that holds the rod's material already raises no change,
+			// so the rule runs here too.
+			viewModel.InitRuleSource();
 			//绑定联动切换相关事件
 			linkageLayout.SelectChangedEventHandler += viewModel.LinkagePickerChanged;
 			//绑定回路数的联动事件

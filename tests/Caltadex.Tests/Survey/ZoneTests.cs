@@ -537,5 +537,46 @@ namespace Caltadex.Tests.Survey
 			ZoneTests.Tap(panel, "勘察");
 			Assert.Equal("N2", ZoneTests.Showing(WaitForPage<RodDetailPage>(), "父节点"));
 		}
+
+		/// <summary>Opens Z3's map, adds the rod N1, and opens a new rod N2 hung on it.</summary>
+		static (BaiduMapPage, RodDetailPage) OpenSecondRod()
+		{
+			ProjectTests.CheckAndSend(ProjectTests.Open("getProjectPage"), "Z3");
+			var map = ZoneTests.OpenMap("Z3");
+			ZoneTests.AddRod(map, 30.5005, "N1");
+			var rod = ZoneTests.AddPoint<RodDetailPage>(map, 30.501, "rod");
+			ZoneTests.Type(rod, "杆号", "N2");
+			ZoneTests.Pick(rod, "父节点", "N1");
+			return (map, rod);
+		}
+
+		[Fact]
+		public void ARodsHeightAndTipNarrowedBySteelTubeShowTheRulesValuesWhichAreStored()
+		{
+			var (map, rod) = OpenSecondRod();
+			ZoneTests.Pick(rod, "杆塔高度", "10m");
+			ZoneTests.Pick(rod, "杆塔材质", "钢管杆");
+			Assert.Equal(("12m", "190mm"), (ZoneTests.Showing(rod, "杆塔高度"), ZoneTests.Showing(rod, "梢径")));
+			ZoneTests.Tap(rod, "保存");
+			WaitFor(ZoneTests.Left<RodDetailPage>);
+			var cells = CellModelInfoForPointDao.Instance().GetByColumnValue("MainId", PointBLL.GetInstance().GetPointInfoByReformFlag(SurveyInfoDao.Instance().GetByColumnValue("ZoneId", "Z3").Single().Id, 0).Single(p => p.Latitude == 30.501).Id);
+			Assert.Equal(new[] { "2", "2" }, new[] { "ROD_HEIGHT", "ROD_TIP_DIAMETER" }.Select(k => cells.Single(c => c.Key == k).FormValue));
+
+			rod = Reopen<RodDetailPage>(map, 30.501);
+			Assert.Equal(("12m", "190mm"), (ZoneTests.Showing(rod, "杆塔高度"), ZoneTests.Showing(rod, "梢径")));
+		}
+
+		[Fact]
+		public void ARodFormOpeningOnSteelTubeOffersOnlyItsHeights()
+		{
+			var (map, rod) = OpenSecondRod();
+			ZoneTests.Pick(rod, "杆塔材质", "钢管杆");
+			ZoneTests.Tap(rod, "保存");
+			WaitFor(ZoneTests.Left<RodDetailPage>);
+
+			rod = ZoneTests.AddPoint<RodDetailPage>(map, 30.5015, "rod");
+			Assert.Equal("钢管杆", ZoneTests.Showing(rod, "杆塔材质"));
+			Assert.Equal(new[] { "12m", "15m" }, OnMain(() => ZoneTests.Picker(rod, "杆塔高度").Items.ToList()));
+		}
 	}
 }
