@@ -13,7 +13,8 @@ namespace Com.Caltadex.ConstructApp.BLL
         {
             var rows = CellModelInfoForPointDao.Instance().GetByColumnValue("MainId", mainId);
             var detail = GetInfoFormPo(rows);
-            detail.MainId = mainId;
+            // A point with no rows yet (a new one) is the point its rows will belong to: its ID row.
+            detail.MainId = detail.PointInfoId = mainId;
             detail.isExistence = rows.Count > 0;
             return detail;
         }

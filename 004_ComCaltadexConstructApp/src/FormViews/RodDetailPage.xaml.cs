@@ -14,6 +14,7 @@ namespace Com.Caltadex.ConstructApp.FormViews
         public Com.Caltadex.App.Models.PointInfoForConstruct curPoint { get; set; }
         public string ParentId { get; set; }
         public string CityGroupId { get; set; }
+        private bool binding;
 
         /// <summary>
         /// Code-behind for the pole survey form; same lazy view model lifecycle as the house page,
@@ -49,7 +50,9 @@ namespace Com.Caltadex.ConstructApp.FormViews
             if (viewModel == null)
             {
                 viewModel = new RodDetailViewModel(curPoint, linkageLayout, this.ParentId, CityGroupId);
+                binding = true;
                 this.Content.BindingContext = this.viewModel;
+                binding = false;
                 // A new point not picked from the map starts with pole type "1" and pull-line
                 // count "0"; these defaults are set only when the view model is first built.
                 if (this.viewModel != null && viewModel.pageModel.NotClickPoint)
@@ -81,15 +84,17 @@ namespace Com.Caltadex.ConstructApp.FormViews
         }
 
         /// <summary>
-        /// Only the circuit-count picker rebuilds the circuit views and arrangement choices; other
-        /// senders are ignored.
+        /// Only the circuit-count picker rebuilds the circuit views and arrangement choices (the
+        /// count's first taken); other senders are ignored, and so is a reopened rod's stored count
+        /// set by the binding as its form opens: it keeps its stored arrangement.
         /// </summary>
         private void LoopNumberChanged(object sender, EventArgs e)
         {
-            if (sender.Equals(this.loopNumberPicker))
+            if (sender.Equals(this.loopNumberPicker) && !(binding && viewModel.pageModel.Rod.isExistence))
             {
                 viewModel.InitLoopView();
                 viewModel.UpateSortModePickSource(false);
+                this.sortModePicker.SelectedKey = viewModel.pageModel.Rod.SortMode;
             }
         }
 

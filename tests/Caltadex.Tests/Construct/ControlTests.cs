@@ -278,11 +278,11 @@ namespace Caltadex.Tests.Construct
 			Assert.Same(map, WaitForPage<BaiduMapPage>());
 		}
 
-		/// <summary>Taps the rod's pin and 查看: its page and form.</summary>
-		static (RodDetailPage, RodDetailPageModel) Reopen(BaiduMapPage map, string id)
+		/// <summary>Taps the rod's pin and 查看 (or 编辑): its page and form.</summary>
+		static (RodDetailPage, RodDetailPageModel) Reopen(BaiduMapPage map, string id, string button = "查看")
 		{
 			OnMain(() => { map.MapView.Pins.Single(p => p.Info?.Id == id).SendClicked(); return 0; });
-			Tap(map, "查看");
+			Tap(map, button);
 			var rod = WaitForPage<RodDetailPage>();
 			return (rod, Form(rod));
 		}
@@ -342,6 +342,57 @@ namespace Caltadex.Tests.Construct
 				Tap(page, "返回");
 				Assert.Same(map, WaitForPage<BaiduMapPage>());
 			}
+		}
+
+		/// <summary>A long press there, 连接点 the rod of that code, 勘察, the code typed, 确定: the new rod's form.</summary>
+		static RodDetailPageModel AddRod(BaiduMapPage map, double latitude, string code, string parent, Action<RodDetailPage> choose = null)
+		{
+			LongPressRod(map, latitude);
+			if (parent != null)
+				ZoneTests.Pick(map.FindByName<StackLayout>("addPinLayout"), "连接点", parent);
+			var rod = Survey(map);
+			var form = Form(rod);
+			choose?.Invoke(rod);
+			ZoneTests.Type(rod, "杆号", code);
+			Save(map, rod);
+			return form;
+		}
+
+		[Fact]
+		public void TheZonesFirstRodKeepsItsIdSoEveryLineIsDrawnWhenTheMapOpensAgain()
+		{
+			var map = OpenStakeMap();
+			AddRod(map, 30.5005, "ZQ-01", null);
+			AddRod(map, 30.5008, "ZQ-02", "ZQ-01");
+			AddRod(map, 30.5011, "ZQ-03", "ZQ-01");
+			AddRod(map, 30.5014, "ZQ-04", "ZQ-03");
+
+			Tap(map, "完成");
+			Tap(WaitForPage<ZoneDetailsPage>(), "施工地图");
+			Assert.Same(map, WaitForPage<BaiduMapPage>());
+			AccountTests.WaitFor(() => Loops(map) == 3);
+		}
+
+		[Fact]
+		public void AReopenedRodShowsItsArrangementAndKeepsItWhileAChangedLoopCountOffersItsOwn()
+		{
+			var map = OpenStakeMap();
+			AddRod(map, 30.5005, "ZQ-01", null);
+			var twoLoops = AddRod(map, 30.5008, "ZQ-02", "ZQ-01", rod => { ZoneTests.Pick(rod, "回路数", "2"); ZoneTests.Pick(rod, "排列方式", "双回三角排列"); }).currentPoint.Id;
+			var oneLoop = AddRod(map, 30.5011, "ZQ-03", "ZQ-01", rod => ZoneTests.Pick(rod, "排列方式", "三角排列")).currentPoint.Id;
+
+			// 编辑 on each pin's panel (the form last showed the other count), 确定 with nothing changed: its own arrangement, kept.
+			foreach (var (id, loops, arrangement) in new[] { (twoLoops, "2", "双回三角排列"), (oneLoop, "1", "三角排列"), (twoLoops, "2", "双回三角排列") })
+			{
+				var rod = Reopen(map, id, "编辑").Item1;
+				Assert.Equal((loops, arrangement), (ZoneTests.Showing(rod, "回路数"), ZoneTests.Showing(rod, "排列方式")));
+				Save(map, rod);
+			}
+			// 回路数 changed by the user: that count's arrangements, the first taken.
+			var page = Reopen(map, twoLoops, "编辑").Item1;
+			ZoneTests.Pick(page, "回路数", "1");
+			Assert.Equal(new[] { "水平排列", "三角排列" }, OnMain(() => ZoneTests.Picker(page, "排列方式").Items.ToList()));
+			Assert.Equal("水平排列", ZoneTests.Showing(page, "排列方式"));
 		}
 	}
 }
