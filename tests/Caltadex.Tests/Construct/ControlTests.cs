@@ -343,5 +343,29 @@ namespace Caltadex.Tests.Construct
 				Assert.Same(map, WaitForPage<BaiduMapPage>());
 			}
 		}
+
+		/// <summary>The map's panels on the screen: those whose top, moved by their TranslationY, stands above their parent's bottom edge, once their slides have ended.</summary>
+		static string[] Shown(BaiduMapPage map)
+		{
+			var panels = new[] { "locationLayout", "addPinLayout", "editPinLayout", "addTransLayout" };
+			AccountTests.WaitFor(() => panels.All(name => !map.FindByName<View>(name).AnimationIsRunning("TranslateTo")));
+			return OnMain(() => panels.Where(name => { var panel = map.FindByName<View>(name); return panel.Bounds.Y + panel.TranslationY < ((View)panel.Parent).Height; }).ToArray());
+		}
+
+		[Fact]
+		public void TheMapsPanelsRestBelowItsBottomEdgeAndTheAddPanelRisesOnALongPress()
+		{
+			var map = OpenStakeMap();
+			// The platform's part: the page laid out at the screen's size (the stand-in lays out no page).
+			OnMain(() => { map.Layout(new Rectangle(Point.Zero, Xamarin.Forms.Device.Info.ScaledScreenSize)); return 0; });
+			OnMain(() => { map.MapView.SendBlankClicked(new Coordinate(30.5, 114.3)); return 0; });
+			Assert.Empty(Shown(map));
+			LongPressRod(map, 30.5005);
+			Assert.Equal(new[] { "addPinLayout" }, Shown(map));
+			Save(map, Survey(map));
+			// In a zone in stake hand-over a rod's pin raises no panel (Point_Clicked raises one only for a StreetLight or Overhead project).
+			OnMain(() => { map.MapView.Pins.Single(p => p.Info?.Type == "rod").SendClicked(); return 0; });
+			Assert.Empty(Shown(map));
+		}
 	}
 }
