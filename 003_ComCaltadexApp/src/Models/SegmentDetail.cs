@@ -22,11 +22,12 @@ namespace Com.Caltadex.App.Models
         public string RemarksLabel { get; set; }
 
         /// <summary>
-        /// Row keys whose property is not named after them (the rows spell survey "SUREY").
+        /// Row keys whose property is not named after them (the rows spell survey "SUREY"; a
+        /// passage's arrangement SortMode is its row "CABLE_SORT_MODE", the key its forms read).
         /// </summary>
         private static Dictionary<string, string> Names(string idProperty)
         {
-            return new Dictionary<string, string> { { "ID", idProperty }, { "SUREY_ID", nameof(SurveyId) }, { "SUREY_TIME", nameof(SurveyTime) } };
+            return new Dictionary<string, string> { { "ID", idProperty }, { "SUREY_ID", nameof(SurveyId) }, { "SUREY_TIME", nameof(SurveyTime) }, { "CABLE_SORT_MODE", "SortMode" } };
         }
 
         protected static TDetail FromRows<TDetail>(IEnumerable<CellModelInfoForSegment> rows, string idProperty) where TDetail : SegmentDetail, new()

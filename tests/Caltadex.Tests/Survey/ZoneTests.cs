@@ -187,7 +187,7 @@ namespace Caltadex.Tests.Survey
 		}
 
 		/// <summary>Taps the map's 点位 and waits until it lists the points.</summary>
-		static PointListPage PointList(BaiduMapPage map)
+		internal static PointListPage PointList(BaiduMapPage map)
 		{
 			Tap(map, "点位");
 			var page = WaitForPage<PointListPage>();
@@ -267,7 +267,7 @@ namespace Caltadex.Tests.Survey
 		}
 
 		/// <summary>From 点位 (返回) and the map, submits the zone Z3; deletes it on the list (菜单 > 删除, its tick, 删除, 确定, 取消), gets it again (菜单 > 获取), puts it back to 勘察中 and opens its map.</summary>
-		static BaiduMapPage SubmitDeleteAndGetAgain(PointListPage points, BaiduMapPage map)
+		internal static BaiduMapPage SubmitDeleteAndGetAgain(PointListPage points, BaiduMapPage map)
 		{
 			Tap(points, "返回");
 			WaitForPage<BaiduMapPage>();
@@ -514,7 +514,7 @@ namespace Caltadex.Tests.Survey
 		static void Click(BaiduMapPage map, double latitude) => OnMain(() => { map.MapView.Pins.Single(p => p.Info?.Type != null && p.Coordinate.Latitude == latitude).SendClicked(); return 0; });
 
 		/// <summary>Taps the pin there and 编辑 on its panel; gives the point's page.</summary>
-		static T Reopen<T>(BaiduMapPage map, double latitude) where T : Page
+		internal static T Reopen<T>(BaiduMapPage map, double latitude) where T : Page
 		{
 			Click(map, latitude);
 			ZoneTests.Tap(map.lazyEditPinRiseView.Value, "编辑");

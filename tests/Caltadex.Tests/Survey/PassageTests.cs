@@ -1,0 +1,97 @@
+using System;
+using System.Linq;
+using Caltadex.Tests.App;
+using Com.Caltadex.App.FormViews;
+using Xamarin.Forms;
+using Xunit;
+using static Caltadex.Tests.Account.AccountTests;
+using static Caltadex.Tests.App.StartTests;
+
+namespace Caltadex.Tests.Survey
+{
+	/// <summary>The passage fields of the cable, corner, electric and substation forms, on kancha's zone Z3 with the rod N1.</summary>
+	[Collection("App start")]
+	public class PassageTests : IDisposable
+	{
+		readonly ProjectTests project = new ProjectTests("kancha", "Caltadex#2029");
+		BaiduMapPage map;
+
+		public PassageTests()
+		{
+			ProjectTests.CheckAndSend(ProjectTests.Open("getProjectPage"), "Z3");
+			map = ZoneTests.OpenMap("Z3");
+			ZoneTests.AddRod(map, 30.5005, "N1");
+		}
+
+		public void Dispose()
+		{
+			ZoneTests.CloseMap();
+			project.Dispose();
+		}
+
+		/// <summary>The passage's picker with that title (a column of the form's linked pickers).</summary>
+		static Picker Field(Page page, string title) => ZoneTests.All(page).OfType<Picker>().Single(p => p.Title == title);
+
+		static readonly (string, string)[] Passage = { ("通道状态", "原有"), ("敷设方式", "排管"), ("排列方式", "双层"), ("保护方式", "不穿管") };
+
+		/// <summary>Adds the point on the map with its code and 父节点 N1, picks the passage's choices (as taps do) and gives the form.</summary>
+		T Add<T>(double latitude, string type, string codeField, int choices) where T : Page
+		{
+			var page = ZoneTests.AddPoint<T>(map, latitude, type);
+			ZoneTests.Type(page, codeField, type);
+			ZoneTests.Pick(page, "父节点", "N1");
+			foreach (var (title, text) in Passage.Take(choices))
+				OnMain(() => Field(page, title).SelectedIndex = Field(page, title).Items.IndexOf(text));
+			return page;
+		}
+
+		/// <summary>父节点 and the passage's choices that the point's form, opened again from its pin, shows.</summary>
+		string[] Reopened<T>(double latitude) where T : Page
+		{
+			var page = SurveyorTests.Reopen<T>(map, latitude);
+			var shown = OnMain(() => Passage.Select(c => Field(page, c.Item1)).Select(p => p.SelectedIndex < 0 ? null : p.Items[p.SelectedIndex]).ToArray()).Prepend(ZoneTests.Showing(page, "父节点")).ToArray();
+			ZoneTests.Tap(page, "返回");
+			WaitFor(ZoneTests.Left<T>);
+			return shown;
+		}
+
+		[Fact]
+		public void CableCornerElectricAndSubstationAreSavedWithTheirPassageAndShowItWhenOpenedAgainAlsoAfterSubmitAndDownload()
+		{
+			void Save<T>(double latitude, string type, string codeField) where T : Page
+			{
+				ZoneTests.Tap(Add<T>(latitude, type, codeField, 4), "保存");
+				WaitFor(ZoneTests.Left<T>);
+			}
+			Save<CableDetailPage>(30.501, "cable", "电缆井编号");
+			Save<CornerDetailPage>(30.5015, "corner", "拐点名");
+			Save<ElectricDetailPage>(30.502, "electric", "设备编号");
+			Save<SubstationDetailPage>(30.5025, "substation", "站房名");
+			var expected = Passage.Select(c => c.Item2).Prepend("N1").ToArray();
+			void Check()
+			{
+				Assert.Equal(expected, Reopened<CableDetailPage>(30.501));
+				Assert.Equal(expected, Reopened<CornerDetailPage>(30.5015));
+				Assert.Equal(expected, Reopened<ElectricDetailPage>(30.502));
+				Assert.Equal(expected, Reopened<SubstationDetailPage>(30.5025));
+			}
+			Check();
+
+			map = ZoneTests.SubmitDeleteAndGetAgain(ZoneTests.PointList(map), map);
+			Check();
+		}
+
+		[Fact]
+		public void ACornerWhoseLayingModeLeavesNoArrangementAnswersThatTheArrangementMayNotBeEmpty()
+		{
+			// 排管 offers only 双层 on a corner, so the 单层 it started with is gone.
+			var corner = Add<CornerDetailPage>(30.501, "corner", "拐点名", 2);
+			Assert.Null(OnMain(() => Field(corner, "排列方式").SelectedItem));
+			lock (StartTests.Device.Toasts) StartTests.Device.Toasts.Clear();
+			ZoneTests.Tap(corner, "保存");
+
+			WaitFor(() => { lock (StartTests.Device.Toasts) return StartTests.Device.Toasts.Contains("排列方式不能为空"); });
+			Assert.IsType<CornerDetailPage>(CurrentPage());
+		}
+	}
+}
