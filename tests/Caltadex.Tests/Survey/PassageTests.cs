@@ -1,11 +1,9 @@
 using System;
 using System.Linq;
-using Caltadex.Tests.App;
 using Com.Caltadex.App.FormViews;
 using Xamarin.Forms;
 using Xunit;
 using static Caltadex.Tests.Account.AccountTests;
-using static Caltadex.Tests.App.StartTests;
 
 namespace Caltadex.Tests.Survey
 {
@@ -29,9 +27,6 @@ namespace Caltadex.Tests.Survey
 			project.Dispose();
 		}
 
-		/// <summary>The passage's picker with that title (a column of the form's linked pickers).</summary>
-		static Picker Field(Page page, string title) => ZoneTests.All(page).OfType<Picker>().Single(p => p.Title == title);
-
 		static readonly (string, string)[] Passage = { ("通道状态", "原有"), ("敷设方式", "排管"), ("排列方式", "双层"), ("保护方式", "不穿管") };
 
 		/// <summary>Adds the point on the map with its code and 父节点 N1, picks the passage's choices (as taps do) and gives the form.</summary>
@@ -41,7 +36,7 @@ namespace Caltadex.Tests.Survey
 			ZoneTests.Type(page, codeField, type);
 			ZoneTests.Pick(page, "父节点", "N1");
 			foreach (var (title, text) in Passage.Take(choices))
-				OnMain(() => Field(page, title).SelectedIndex = Field(page, title).Items.IndexOf(text));
+				ZoneTests.Pick(page, title, text);
 			return page;
 		}
 
@@ -49,7 +44,7 @@ namespace Caltadex.Tests.Survey
 		string[] Reopened<T>(double latitude) where T : Page
 		{
 			var page = SurveyorTests.Reopen<T>(map, latitude);
-			var shown = OnMain(() => Passage.Select(c => Field(page, c.Item1)).Select(p => p.SelectedIndex < 0 ? null : p.Items[p.SelectedIndex]).ToArray()).Prepend(ZoneTests.Showing(page, "父节点")).ToArray();
+			var shown = Passage.Select(c => ZoneTests.Showing(page, c.Item1)).Prepend(ZoneTests.Showing(page, "父节点")).ToArray();
 			ZoneTests.Tap(page, "返回");
 			WaitFor(ZoneTests.Left<T>);
 			return shown;
@@ -86,11 +81,8 @@ namespace Caltadex.Tests.Survey
 		{
 			// 排管 offers only 双层 on a corner, so the 单层 it started with is gone.
 			var corner = Add<CornerDetailPage>(30.501, "corner", "拐点名", 2);
-			Assert.Null(OnMain(() => Field(corner, "排列方式").SelectedItem));
-			lock (StartTests.Device.Toasts) StartTests.Device.Toasts.Clear();
-			ZoneTests.Tap(corner, "保存");
-
-			WaitFor(() => { lock (StartTests.Device.Toasts) return StartTests.Device.Toasts.Contains("排列方式不能为空"); });
+			Assert.Null(ZoneTests.Showing(corner, "排列方式"));
+			ZoneTests.Answers(corner, "保存", "排列方式不能为空");
 			Assert.IsType<CornerDetailPage>(CurrentPage());
 		}
 	}

@@ -70,8 +70,8 @@ namespace Caltadex.Tests.Survey
 
 		internal static IEnumerable<Element> All(Element element) => new[] { element }.Concat(element.LogicalChildren.SelectMany(All));
 
-		/// <summary>The shown picker with that title.</summary>
-		internal static UserDefinedPicker Picker(Element page, string title) => All(page).OfType<UserDefinedPicker>().Single(p => p.Title == title && p.IsVisible);
+		/// <summary>The shown picker with that title (a form's own or a column of its linked pickers).</summary>
+		internal static Picker Picker(Element page, string title) => All(page).OfType<Picker>().Single(p => p.Title == title && p.IsVisible);
 
 		/// <summary>Picks the choice shown as that text in the picker with that title, as a tap on it does.</summary>
 		internal static void Pick(Element page, string title, string text) => OnMain(() => Picker(page, title).SelectedIndex = Picker(page, title).Items.IndexOf(text));
@@ -84,6 +84,14 @@ namespace Caltadex.Tests.Survey
 		static bool Shown(Element element) => !(element is VisualElement view) || view.IsVisible && Shown(view.Parent);
 
 		internal static void Tap(Element page, string text) => OnMain(() => { ((IButtonController)All(page).OfType<Button>().Single(b => b.Text == text && Shown(b))).SendClicked(); return 0; });
+
+		/// <summary>Taps the button and waits for the program's message.</summary>
+		internal static void Answers(Element page, string button, string message)
+		{
+			lock (StartTests.Device.Toasts) StartTests.Device.Toasts.Clear();
+			Tap(page, button);
+			WaitFor(() => { lock (StartTests.Device.Toasts) return StartTests.Device.Toasts.Contains(message); });
+		}
 
 		/// <summary>The zone's row on the 项目勘测 list.</summary>
 		static ZoneInfoDetailExt Row(ProjectListPage list, string zoneId) => OnMain(() => list.viewModel.ProjectInfoList.SelectMany(p => p).Single(z => z.MainId == zoneId));
@@ -164,10 +172,7 @@ namespace Caltadex.Tests.Survey
 		{
 			var rod = AddPoint<RodDetailPage>(OpenMap("Z3"), 30.5005, "rod");
 			Type(rod, "杆号", "");
-			lock (StartTests.Device.Toasts) StartTests.Device.Toasts.Clear();
-			Tap(rod, "保存");
-
-			WaitFor(() => { lock (StartTests.Device.Toasts) return StartTests.Device.Toasts.Contains("杆号不能为空"); });
+			Answers(rod, "保存", "杆号不能为空");
 			Assert.IsType<RodDetailPage>(CurrentPage());
 		}
 
@@ -542,9 +547,7 @@ namespace Caltadex.Tests.Survey
 			ZoneTests.Tap(map, "添加");
 			ZoneTests.Tap(map, "添加变压器");
 			var panel = map.lazyAddTransView.Value;
-			lock (StartTests.Device.Toasts) StartTests.Device.Toasts.Clear();
-			ZoneTests.Tap(panel, "确定");
-			WaitFor(() => { lock (StartTests.Device.Toasts) return StartTests.Device.Toasts.Contains("主杆编号不能为空"); });
+			ZoneTests.Answers(panel, "确定", "主杆编号不能为空");
 			ZoneTests.Pick(panel, "主杆", "N1");
 			ZoneTests.Pick(panel, "副杆", "N2");
 			Assert.Matches(@"^档距 [1-9][0-9.]*m$", OnMain(() => ZoneTests.All(panel).OfType<Label>().Single().Text));
