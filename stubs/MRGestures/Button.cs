@@ -1,13 +1,25 @@
 // Stand-in for MR.Gestures (stubs/MRGestures, see the README): a Forms button that reports long
-// presses; the platform's renderer calls OnLongPressing.
+// presses (LongPressing while held, LongPressed when released) and taps; the platform's renderer
+// calls OnLongPressing, OnLongPressed and OnTapped.
 using System;
 using System.Windows.Input;
+using Xamarin.Forms;
 
 namespace MR.Gestures
 {
     public class Button : Xamarin.Forms.Button, IGestureAwareControl
     {
-        public ICommand LongPressingCommand { get; set; }
+        public static readonly BindableProperty LongPressingCommandProperty = BindableProperty.Create(nameof(LongPressingCommand), typeof(ICommand), typeof(Button));
+
+        public static readonly BindableProperty LongPressedCommandProperty = BindableProperty.Create(nameof(LongPressedCommand), typeof(ICommand), typeof(Button));
+
+        public static readonly BindableProperty TappedCommandProperty = BindableProperty.Create(nameof(TappedCommand), typeof(ICommand), typeof(Button));
+
+        public ICommand LongPressingCommand { get => (ICommand)GetValue(LongPressingCommandProperty); set => SetValue(LongPressingCommandProperty, value); }
+
+        public ICommand LongPressedCommand { get => (ICommand)GetValue(LongPressedCommandProperty); set => SetValue(LongPressedCommandProperty, value); }
+
+        public ICommand TappedCommand { get => (ICommand)GetValue(TappedCommandProperty); set => SetValue(TappedCommandProperty, value); }
 
         public object LongPressingCommandParameter { get; set; }
 
@@ -19,5 +31,9 @@ namespace MR.Gestures
             LongPressing?.Invoke(this, args);
             LongPressingCommand?.Execute(args);
         }
+
+        public void OnLongPressed() => LongPressedCommand?.Execute(new LongPressEventArgs(this));
+
+        public void OnTapped() => TappedCommand?.Execute(new TapEventArgs(this));
     }
 }

@@ -17,7 +17,7 @@ namespace Caltadex.Server
         /// Stores each survey of Data on its zone (Projectid), which must be one of the user's
         /// construction zones: its rows, points and segments in the shape SURVEY_DATA hands back,
         /// its points' materials, and how it came (SubmitType "0" report, "1" submit); the survey
-        /// takes its STATE row.
+        /// takes the state 已上报.
         /// </summary>
         private static JsonObject BatchUpdate(Call call)
         {
@@ -48,11 +48,8 @@ namespace Caltadex.Server
                     ["segmentid"] = Text(s, "Segmentid"), ["type"] = Text(s, "Type"), ["object"] = Cells(Field(s, "Object") ?? Field(s, "CellModelInfoForSegments"))
                 }).ToArray());
                 survey["materialDetails"] = Field(item, "MaterialDetailModels")?.DeepClone() ?? new JsonArray();
-                string state = rows.Where(r => (string)r["key"] == "STATE").Select(r => (string)r["formValue"]).FirstOrDefault();
-                if (state != null)
-                {
-                    survey["state"] = state;
-                }
+                // The upload reports the zone: it takes 已上报 (16, REPORTED), as the app marks it after the upload (ZoneDictionary).
+                survey["state"] = "16";
             }
             return ServerApp.Ok(null);
         }

@@ -51,7 +51,7 @@ namespace Com.Caltadex.ConstructApp.BLL
         }
 
         /// <summary>
-        /// Notes the recordings (attachSourceList) of the point under their attachment ids; returns the notes.
+        /// Notes the recordings (attachSourceList) of the point under their attachment ids and makes them its recordings; returns the notes.
         /// </summary>
         public Dictionary<string, string> SetAttachmentInfo(List<string> attachSourceList, string attachType, Dictionary<string, string> attachNotes, Dictionary<string, string> notes, PointDetailForConstruct point)
         {
@@ -67,6 +67,11 @@ namespace Com.Caltadex.ConstructApp.BLL
             if (point != null && attachType == "1")
             {
                 point.RecorderFilePath = attachSourceList?.FirstOrDefault();
+                // The recorded files (none once deleted) are the point's recordings, saved with its photos.
+                if (attachSourceList != null)
+                {
+                    point.Attachments[attachType] = attachSourceList;
+                }
             }
             return notes;
         }

@@ -19,6 +19,8 @@ namespace Com.Caltadex.ConstructApp.FormViews
     {
         public string ProjectId;
         public string TitleName;
+        /// <summary>The module whose list opened the map, handed on to a zone's construction map.</summary>
+        public ProjectTypeEnum ProjectType;
         public BaiduMapSurveyViewModel viewModel;
         public Map SurveyMapView;
         public string surveyCoordType;

@@ -22,7 +22,7 @@ namespace Com.Caltadex.ConstructApp.FormViews
             base.OnAppearing();
             Com.Caltadex.App.Utils.SharedPreferencesProxy.GetInstance().SetFunc("true", "RememberSearch");
             // Rebuilt on every appearance, so zone data reloads whenever the page shows.
-            ZoneDetailsViewModel viewModel = new ZoneDetailsViewModel(ZoneId);
+            ZoneDetailsViewModel viewModel = new ZoneDetailsViewModel(ZoneId, ProjectType);
             BindingContext = viewModel;
             // A missing zone detail yields null here, which falls back to WGS84.
             InitialMapCoordType(viewModel?.zoneInfoDetail?.SurveyCoordType);

@@ -427,6 +427,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                 bMapPage.IsFinishedLoadData = false;
                 bMapPage.isSurveyMapEntry = true;
                 bMapPage.CityGroupId = zoneInfoDetail.CityId;
+                bMapPage.projectType = SurveyMapPage.ProjectType;
                 // The top of the navigation stack is captured before the push and passed as the
                 // page being left.
                 Page uppage = Xamarin.Forms.Application.Current.MainPage.Navigation.NavigationStack[Xamarin.Forms.Application.Current.MainPage.Navigation.NavigationStack.Count - 1];

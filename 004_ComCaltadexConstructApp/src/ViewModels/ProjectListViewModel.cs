@@ -122,6 +122,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             var page = BeanFactory.Instance().GetBean<BaiduMapSurveyPage>(typeof(BaiduMapSurveyPage));
             page.ProjectId = projectId;
             page.TitleName = projectName;
+            page.ProjectType = projectType;
             Push(page);
         }
 

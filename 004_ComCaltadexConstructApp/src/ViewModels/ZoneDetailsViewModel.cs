@@ -1,3 +1,4 @@
+using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.ViewModels;
 using Com.Caltadex.ConstructApp.BLL;
@@ -12,8 +13,12 @@ namespace Com.Caltadex.ConstructApp.ViewModels
     {
         public ZoneInfoDetailForConstruct zoneInfoDetail { get; set; }
 
-        public ZoneDetailsViewModel(string zoneId)
+        /// <summary>The module whose list opened the zone (施工管控 or 竣工验收), handed on to its map.</summary>
+        private readonly ProjectTypeEnum projectType;
+
+        public ZoneDetailsViewModel(string zoneId, ProjectTypeEnum projectType)
         {
+            this.projectType = projectType;
             zoneInfoDetail = ProjectBLL.GetInstance().GetALLZoneInfo().Find(z => z.MainId == zoneId);
         }
 
@@ -36,6 +41,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             bMapPage.isFirstEntryMapView = false;
             bMapPage.IsFinishedLoadData = false;
             bMapPage.CityGroupId = zoneInfoDetail.CityId;
+            bMapPage.projectType = projectType;
             Push(bMapPage);
         }
     }

@@ -185,7 +185,7 @@ namespace Caltadex.Tests.Construct
 			Assert.Equal(new[] { ("CZ1", "已上报"), ("CZ2", "施工中") }, States(list));
 			var store = server.Services.GetRequiredService<Caltadex.Server.Store>();
 			var survey = store.List("constructProjects").SelectMany(p => p["zones"].AsArray()).Single(z => (string)z["id"] == "CZ1")["survey"];
-			Assert.Equal(("14", "1"), ((string)survey["state"], (string)survey["submitType"]));
+			Assert.Equal(("16", "1"), ((string)survey["state"], (string)survey["submitType"]));
 			Assert.Contains(survey["object"].AsArray(), row => (string)row["key"] == "NAME" && (string)row["formValue"] == "示例线路一标段");
 			Assert.Equal(new[] { "CZ1-R1", "CZ1-R2", "CZ1-R3" }, survey["points"].AsArray().Select(p => (string)p["pointid"]).OrderBy(id => id));
 			Assert.Equal(new[] { "CZ1-R2", "CZ1-R3" }, survey["segments"].AsArray().Select(s => (string)s["object"].AsArray().Single(r => (string)r["key"] == "END_ID")["formValue"]).OrderBy(id => id));
@@ -197,7 +197,7 @@ namespace Caltadex.Tests.Construct
 			AccountTests.WaitFor(() => list.viewModel.projectInfoList.Count == 0);
 			Tap(list, "获取");
 			Download<ProjectListConstructPage>(() => list.viewModel);
-			Assert.Equal(new[] { ("CZ1", "已完成"), ("CZ2", "施工中") }, States(list));
+			Assert.Equal(new[] { ("CZ1", "已上报"), ("CZ2", "施工中") }, States(list));
 		}
 
 		[Fact]
