@@ -54,7 +54,7 @@ namespace Caltadex.Tests.Construct
 		}
 
 		/// <summary>Takes the sample project's zones off the device with their surveys, points and loops: the device's database lives through the test run.</summary>
-		static void Forget() => SurveyBLL.GetInstance().DeleteZoneInfoAndSurveyInfo(new[] { "CZ1", "CZ2", "CZ1701" }.ToDictionary(id => id, id => SurveyInfoDao.Instance().GetSingleSurveyInfoByZoneId(id)?.Id));
+		internal static void Forget() => SurveyBLL.GetInstance().DeleteZoneInfoAndSurveyInfo(new[] { "CZ1", "CZ2", "CZ1701", "CZ1702" }.ToDictionary(id => id, id => SurveyInfoDao.Instance().GetSingleSurveyInfoByZoneId(id)?.Id));
 
 		static IEnumerable<Element> All(Element root) => new[] { root }.Concat(root.LogicalChildren.SelectMany(All));
 
@@ -78,22 +78,23 @@ namespace Caltadex.Tests.Construct
 		static (string, string)[] States(ProjectListConstructPage list) =>
 			OnMain(() => list.viewModel.projectInfoList.SelectMany(p => p).Select(z => (z.MainId, All(Row(list, z.MainId)).OfType<Label>().Last().Text)).ToArray());
 
-		/// <summary>Logs the user in, with none of the sample zones on the device, and taps the home tab's 施工管控.</summary>
-		static void Enter(string user, string password)
+		/// <summary>Logs the user in, with none of the sample zones on the device, and taps the home tab's 施工管控 (or that module).</summary>
+		static void Enter(string user, string password, string module = "施工管控")
 		{
 			AccountTests.Login(StartAndEnter(), password, user);
 			WaitForPage<HomeTablePage>();
 			Forget();
 			var home = BeanFactory.Instance().GetBean<HomePage>(typeof(HomePage));
-			OnMain(() => { ((GridLayout)home.FindByName("gridLayout")).ItemsSource.Single(m => m.Name == "施工管控").BtnCommand.Execute(null); return 0; });
+			OnMain(() => { ((GridLayout)home.FindByName("gridLayout")).ItemsSource.Single(m => m.Name == module).BtnCommand.Execute(null); return 0; });
 		}
 
-		/// <summary>On the download page that a list's 获取 opened: the 施工获取 tab, the sample project checked, 获取; back on the list when it is stored.</summary>
-		static void Download<T>(Func<ProjectListViewModel> listViewModel, string project = "示例10kV配网新建工程") where T : Page
+		/// <summary>On the download page that a list's 获取 opened: the 施工获取 tab (or none: the page's own), the sample project checked, 获取; back on the list when it is stored.</summary>
+		static void Download<T>(Func<ProjectListViewModel> listViewModel, string project = "示例10kV配网新建工程", string tab = "施工获取") where T : Page
 		{
 			var page = WaitForPage<GetProjectListPage>();
 			var viewModel = OnMain(() => (GetProjectViewModel)page.Content.BindingContext);
-			Tap(page, "施工获取");
+			if (tab != null)
+				Tap(page, tab);
 			AccountTests.WaitFor(() => viewModel.projectInfoList.Any(p => p.UpperProjectName == project));
 			Thread.Sleep(500);
 			OnMain(() => { viewModel.ChildrenHeader_Toggled(viewModel.projectInfoList.Single(p => p.UpperProjectName == project).UpperProjectId, "GroupClick"); return 0; });
@@ -229,13 +230,13 @@ namespace Caltadex.Tests.Construct
 			WaitForPage<AddMaterialIndex>();
 		}
 
-		/// <summary>A construction team's user, on their zone in stake hand-over (交桩中): its construction map, the user standing in it.</summary>
-		static BaiduMapPage OpenStakeMap()
+		/// <summary>A construction team's user, on their zone in stake hand-over (交桩中) of 施工管控 (or of 竣工验收, got on its download page's own tab): its construction map, the user standing in it.</summary>
+		internal static BaiduMapPage OpenStakeMap(string module = "施工管控")
 		{
-			Enter("zhouqi", "Caltadex#1701");
+			Enter("zhouqi", "Caltadex#1701", module);
 			var list = WaitForPage<ProjectListConstructCheckPage>();
 			Tap(list, "获取");
-			Download<ProjectListConstructCheckPage>(() => list.viewModel, "示例二县线路新建工程");
+			Download<ProjectListConstructCheckPage>(() => list.viewModel, "示例二县线路新建工程", module == "施工管控" ? "施工获取" : null);
 			var project = OnMain(() => list.viewModel.projectInfoList[0]);
 			OnMain(() => { list.DataItemTapped(list.projectListView, new ItemTappedEventArgs(project, project[0], 0)); return 0; });
 			Tap(WaitForPage<ZoneDetailsPage>(), "施工地图");
@@ -268,7 +269,7 @@ namespace Caltadex.Tests.Construct
 		}
 
 		/// <summary>确定 on the rod page (it goes on to the rod's materials), back, and 返回 to the map.</summary>
-		static void Save(BaiduMapPage map, RodDetailPage rod)
+		internal static void Save(BaiduMapPage map, RodDetailPage rod)
 		{
 			Thread.Sleep(500);
 			Tap(rod, "确定");
@@ -278,11 +279,13 @@ namespace Caltadex.Tests.Construct
 			Assert.Same(map, WaitForPage<BaiduMapPage>());
 		}
 
-		/// <summary>Taps the rod's pin and 查看 (or 编辑): its page and form.</summary>
-		static (RodDetailPage, RodDetailPageModel) Reopen(BaiduMapPage map, string id, string button = "查看")
+		/// <summary>Taps the rod's pin and, on the panel it raises, 编辑 (or 查看): its page and form.</summary>
+		internal static (RodDetailPage, RodDetailPageModel) Reopen(BaiduMapPage map, string id, string button = "编辑")
 		{
 			OnMain(() => { map.MapView.Pins.Single(p => p.Info?.Id == id).SendClicked(); return 0; });
-			Tap(map, button);
+			var panel = map.FindByName<View>("editPinLayout");
+			AccountTests.WaitFor(() => !panel.AnimationIsRunning("TranslateTo") && panel.TranslationY < 0);
+			ZoneTests.Tap(panel, button);
 			var rod = WaitForPage<RodDetailPage>();
 			return (rod, Form(rod));
 		}
@@ -345,7 +348,7 @@ namespace Caltadex.Tests.Construct
 		}
 
 		/// <summary>A long press there, 连接点 the rod of that code, 勘察, the code typed, 确定: the new rod's form.</summary>
-		static RodDetailPageModel AddRod(BaiduMapPage map, double latitude, string code, string parent, Action<RodDetailPage> choose = null)
+		internal static RodDetailPageModel AddRod(BaiduMapPage map, double latitude, string code, string parent, Action<RodDetailPage> choose = null)
 		{
 			LongPressRod(map, latitude);
 			if (parent != null)
@@ -396,7 +399,7 @@ namespace Caltadex.Tests.Construct
 		}
 
 		/// <summary>The map's panels on the screen: those whose top, moved by their TranslationY, stands above their parent's bottom edge, once their slides have ended.</summary>
-		static string[] Shown(BaiduMapPage map)
+		internal static string[] Shown(BaiduMapPage map)
 		{
 			var panels = new[] { "locationLayout", "addPinLayout", "editPinLayout", "addTransLayout" };
 			AccountTests.WaitFor(() => panels.All(name => !map.FindByName<View>(name).AnimationIsRunning("TranslateTo")));
@@ -414,9 +417,9 @@ namespace Caltadex.Tests.Construct
 			LongPressRod(map, 30.5005);
 			Assert.Equal(new[] { "addPinLayout" }, Shown(map));
 			Save(map, Survey(map));
-			// In a zone in stake hand-over a rod's pin raises no panel (Point_Clicked raises one only for a StreetLight or Overhead project).
+			// In a zone in stake hand-over a rod's pin raises its panel.
 			OnMain(() => { map.MapView.Pins.Single(p => p.Info?.Type == "rod").SendClicked(); return 0; });
-			Assert.Empty(Shown(map));
+			Assert.Equal(new[] { "editPinLayout" }, Shown(map));
 		}
 	}
 }

@@ -81,7 +81,7 @@ namespace Caltadex.Tests.Survey
 
 		internal static bool Left<T>() => !(((NavigationPage)Xamarin.Forms.Application.Current.MainPage).CurrentPage is T);
 
-		static bool Shown(Element element) => !(element is VisualElement view) || view.IsVisible && Shown(view.Parent);
+		internal static bool Shown(Element element) => !(element is VisualElement view) || view.IsVisible && Shown(view.Parent);
 
 		internal static void Tap(Element page, string text) => OnMain(() => { ((IButtonController)All(page).OfType<Button>().Single(b => b.Text == text && Shown(b))).SendClicked(); return 0; });
 
