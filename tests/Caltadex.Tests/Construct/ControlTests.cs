@@ -33,7 +33,7 @@ namespace Caltadex.Tests.Construct
 {
 	/// <summary>施工管控 from the program's start: the lists' download, the zones' maps and details and the upload, against the backend stand-in on a free loopback port.</summary>
 	[Collection("App start")]
-	public class ControlTests : IDisposable
+	public partial class ControlTests : IDisposable
 	{
 		readonly App.StartTests device = new App.StartTests();
 		readonly WebApplication server;
@@ -54,7 +54,7 @@ namespace Caltadex.Tests.Construct
 		}
 
 		/// <summary>Takes the sample project's zones off the device with their surveys, points and loops: the device's database lives through the test run.</summary>
-		internal static void Forget() => SurveyBLL.GetInstance().DeleteZoneInfoAndSurveyInfo(new[] { "CZ1", "CZ2", "CZ1701", "CZ1702" }.ToDictionary(id => id, id => SurveyInfoDao.Instance().GetSingleSurveyInfoByZoneId(id)?.Id));
+		static void Forget() => SurveyBLL.GetInstance().DeleteZoneInfoAndSurveyInfo(new[] { "CZ1", "CZ2", "CZ1701", "CZ1702" }.ToDictionary(id => id, id => SurveyInfoDao.Instance().GetSingleSurveyInfoByZoneId(id)?.Id));
 
 		static IEnumerable<Element> All(Element root) => new[] { root }.Concat(root.LogicalChildren.SelectMany(All));
 
@@ -231,7 +231,7 @@ namespace Caltadex.Tests.Construct
 		}
 
 		/// <summary>A construction team's user, on their zone in stake hand-over (交桩中) of 施工管控 (or of 竣工验收, got on its download page's own tab): its construction map, the user standing in it.</summary>
-		internal static BaiduMapPage OpenStakeMap(string module = "施工管控")
+		static BaiduMapPage OpenStakeMap(string module = "施工管控")
 		{
 			Enter("zhouqi", "Caltadex#1701", module);
 			var list = WaitForPage<ProjectListConstructCheckPage>();
@@ -269,7 +269,7 @@ namespace Caltadex.Tests.Construct
 		}
 
 		/// <summary>确定 on the rod page (it goes on to the rod's materials), back, and 返回 to the map.</summary>
-		internal static void Save(BaiduMapPage map, RodDetailPage rod)
+		static void Save(BaiduMapPage map, RodDetailPage rod)
 		{
 			Thread.Sleep(500);
 			Tap(rod, "确定");
@@ -280,7 +280,7 @@ namespace Caltadex.Tests.Construct
 		}
 
 		/// <summary>Taps the rod's pin and, on the panel it raises, 编辑 (or 查看): its page and form.</summary>
-		internal static (RodDetailPage, RodDetailPageModel) Reopen(BaiduMapPage map, string id, string button = "编辑")
+		static (RodDetailPage, RodDetailPageModel) Reopen(BaiduMapPage map, string id, string button = "编辑")
 		{
 			OnMain(() => { map.MapView.Pins.Single(p => p.Info?.Id == id).SendClicked(); return 0; });
 			var panel = map.FindByName<View>("editPinLayout");
@@ -348,7 +348,7 @@ namespace Caltadex.Tests.Construct
 		}
 
 		/// <summary>A long press there, 连接点 the rod of that code, 勘察, the code typed, 确定: the new rod's form.</summary>
-		internal static RodDetailPageModel AddRod(BaiduMapPage map, double latitude, string code, string parent, Action<RodDetailPage> choose = null)
+		static RodDetailPageModel AddRod(BaiduMapPage map, double latitude, string code, string parent, Action<RodDetailPage> choose = null)
 		{
 			LongPressRod(map, latitude);
 			if (parent != null)
@@ -399,7 +399,7 @@ namespace Caltadex.Tests.Construct
 		}
 
 		/// <summary>The map's panels on the screen: those whose top, moved by their TranslationY, stands above their parent's bottom edge, once their slides have ended.</summary>
-		internal static string[] Shown(BaiduMapPage map)
+		static string[] Shown(BaiduMapPage map)
 		{
 			var panels = new[] { "locationLayout", "addPinLayout", "editPinLayout", "addTransLayout" };
 			AccountTests.WaitFor(() => panels.All(name => !map.FindByName<View>(name).AnimationIsRunning("TranslateTo")));

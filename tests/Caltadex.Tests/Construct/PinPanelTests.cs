@@ -5,40 +5,16 @@ using System.Threading;
 using Caltadex.Tests.Account;
 using Com.Caltadex.App.Utils;
 using Com.Caltadex.App.Utils.Droid;
-using Microsoft.AspNetCore.Builder;
 using Xamarin.Forms;
-using Xamarin.Forms.Internals;
 using Xunit;
 using static Caltadex.Tests.App.StartTests;
-using static Caltadex.Tests.Construct.ControlTests;
 using ZoneTests = Caltadex.Tests.Survey.ZoneTests;
 
 namespace Caltadex.Tests.Construct
 {
-	/// <summary>zhouqi's zones in stake hand-over: a pin's panel by his right in the module that opened the zone, and a rod's voice note, against the backend stand-in on a free loopback port.</summary>
-	[Collection("App start")]
-	public class PinPanelTests : IDisposable
+	/// <summary>zhouqi's zones in stake hand-over: a pin's panel by his right in the module that opened the zone, and a rod's voice note.</summary>
+	public partial class ControlTests
 	{
-		readonly App.StartTests device = new App.StartTests();
-		readonly WebApplication server;
-
-		public PinPanelTests()
-		{
-			int port = FreePort();
-			server = Caltadex.Server.ServerApp.Start("http://127.0.0.1:" + port);
-			device.preferences.SetFunc(port.ToString(), "HostPort");
-			// The Android head's recorder and player (its assembly registers them).
-			DependencyService.Register<IMediaHandleProxy, MediaHandleForAndroid>();
-			MessagingCenter.Subscribe<Page, AlertArguments>(this, "Xamarin.SendAlert", (sender, alert) => alert.SetResult(true));
-		}
-
-		public void Dispose()
-		{
-			Forget();
-			MessagingCenter.Unsubscribe<Page, AlertArguments>(this, "Xamarin.SendAlert");
-			server.StopAsync().Wait();
-		}
-
 		[Fact]
 		public void InAZoneOfHisViewOnlyModuleARodsPinOffersOnlyItsView()
 		{
@@ -55,6 +31,8 @@ namespace Caltadex.Tests.Construct
 		[Fact]
 		public void ARodsVoiceNoteIsRecordedPlayedSavedOpenedAgainAndDeleted()
 		{
+			// The Android head's recorder and player (its assembly registers them).
+			DependencyService.Register<IMediaHandleProxy, MediaHandleForAndroid>();
 			var map = OpenStakeMap();
 			var id = AddRod(map, 30.5005, "ZQ-04", null).currentPoint.Id;
 			var (rod, form) = Reopen(map, id);
