@@ -4,13 +4,14 @@ using System.ComponentModel;
 namespace Com.Caltadex.App.Models
 {
     /// <summary>
-    /// The typed form of the pole or tower. The height and tip diameter that the linkage rules set
-    /// are shown by their pickers (they raise their change).
+    /// The typed form of the pole or tower. The height and tip diameter that the linkage rules set,
+    /// and the sort mode and switch model and state that the loops and the switchgear set, are
+    /// shown by their pickers (they raise their change).
     /// </summary>
     public class RodDetail : PointDetail, INotifyPropertyChanged
     {
         public event PropertyChangedEventHandler PropertyChanged;
-        string rodHeight, rodTipDiameter;
+        string rodHeight, rodTipDiameter, sortMode, switchModel, switchState;
 
         /// <summary>
         /// A new rod's form has its fields' labels (a stored rod's rows bring theirs).
@@ -34,11 +35,11 @@ namespace Com.Caltadex.App.Models
         public string RodTipDiameterLabel { get; set; } = "梢径";
         public string RodType { get; set; }
         public string RodTypeLabel { get; set; } = "杆塔类型";
-        public string SortMode { get; set; }
+        public string SortMode { get { return sortMode; } set { sortMode = value; PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(SortMode))); } }
         public string SortModeLabel { get; set; } = "排列方式";
-        public string SwitchModel { get; set; }
+        public string SwitchModel { get { return switchModel; } set { switchModel = value; PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(SwitchModel))); } }
         public string SwitchModelLabel { get; set; } = "柱上开关设备型号";
-        public string SwitchState { get; set; }
+        public string SwitchState { get { return switchState; } set { switchState = value; PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(SwitchState))); } }
         public string SwitchStateLabel { get; set; } = "柱上开关设备状态";
         public string Switchgear { get; set; }
         public string SwitchgearLabel { get; set; } = "柱上开关设备类型";

@@ -14,7 +14,9 @@ namespace Com.Caltadex.App.UIControlViews
     /// (LinkageModels). A choice is written into the row's LinkDictionary; a linked column offers
     /// only the choices whose ParentValue is the choice of the column before it. A change of a
     /// choice raises SelectChangedEventHandler; rows added or taken away (the loop number)
-    /// raise LoopNumberChangedEventHandler.
+    /// raise LoopNumberChangedEventHandler. With IsLoopNumberEditable the rows end with 添加回路 (a
+    /// new loop of each column's first choice) and 删除回路 (the last loop; one loop stays), shown
+    /// while it is enabled.
     /// </summary>
     public class LinkageLayout : StackLayout
     {
@@ -36,6 +38,8 @@ namespace Com.Caltadex.App.UIControlViews
             get => (List<LinkageModel>)GetValue(LinkageModelsProperty);
             set => SetValue(LinkageModelsProperty, value);
         }
+
+        public bool IsLoopNumberEditable { get; set; }
 
         private void Bind(ObservableCollection<LinkDetailModel> oldItems, ObservableCollection<LinkDetailModel> newItems)
         {
@@ -76,18 +80,46 @@ namespace Com.Caltadex.App.UIControlViews
                 }
                 Children.Add(line);
             }
+            if (IsLoopNumberEditable)
+            {
+                var add = new Button { Text = "添加回路" };
+                add.Clicked += (sender, e) => ItemSource.Add(NewRow());
+                var remove = new Button { Text = "删除回路", IsVisible = ItemSource.Count > 1 };
+                remove.Clicked += (sender, e) => ItemSource.RemoveAt(ItemSource.Count - 1);
+                var buttons = new StackLayout { Orientation = StackOrientation.Horizontal, Children = { add, remove } };
+                buttons.SetBinding(IsVisibleProperty, new Binding(nameof(IsEnabled), source: this));
+                Children.Add(buttons);
+            }
+        }
+
+        private LinkDetailModel NewRow()
+        {
+            var row = new LinkDetailModel();
+            for (int i = 0; i < LinkageModels.Count; i++)
+            {
+                row.LinkDictionary[LinkageModels[i].pickerKey.formValue] = Choices(row, i).FirstOrDefault()?.Key;
+            }
+            return row;
         }
 
         /// <summary>
-        /// The column's choices (after the choice of the column before, when linked) and the row's choice.
+        /// The column's choices, after the choice of the column before when linked.
         /// </summary>
-        private void Fill(LinkDetailModel row, List<Picker> pickers, int index)
+        private List<PullDownListEntity> Choices(LinkDetailModel row, int index)
         {
             var column = LinkageModels[index];
             string parent = index > 0 ? Value(row, LinkageModels[index - 1]) : null;
-            var choices = column.isLinked && index > 0 && column.pickerScoure.Any(c => c.ParentValue != null) ? column.pickerScoure.FindAll(c => c.ParentValue == parent) : column.pickerScoure;
+            return column.isLinked && index > 0 && column.pickerScoure.Any(c => c.ParentValue != null) ? column.pickerScoure.FindAll(c => c.ParentValue == parent) : column.pickerScoure;
+        }
+
+        /// <summary>
+        /// The column's choices and the row's choice.
+        /// </summary>
+        private void Fill(LinkDetailModel row, List<Picker> pickers, int index)
+        {
+            var choices = Choices(row, index);
             pickers[index].ItemsSource = choices;
-            pickers[index].SelectedItem = choices.FirstOrDefault(c => c.Key == Value(row, column));
+            pickers[index].SelectedItem = choices.FirstOrDefault(c => c.Key == Value(row, LinkageModels[index]));
         }
 
         private void Chosen(LinkDetailModel row, List<Picker> pickers, int index)

@@ -77,6 +77,7 @@ namespace Com.Caltadex.App.FormViews
 		{
 			// A loop-number change rebuilds the sort-mode picker source before the rule values
 			// that depend on it.
+			viewModel.pageModel.Rod.LoopNumber = viewModel.pageModel.LinkageItemsList.Count.ToString();
 			viewModel.UpateSortModePickSource();
 			viewModel.InitRuleSource();
 		}

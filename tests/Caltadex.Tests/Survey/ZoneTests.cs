@@ -271,8 +271,8 @@ namespace Caltadex.Tests.Survey
 			Assert.Contains(CellModelInfoForPointDao.Instance().GetByColumnValue("MainId", point.Id), c => c.Key == "ROD_CODE" && c.FormValue == "N1");
 		}
 
-		/// <summary>From 点位 (返回) and the map, submits the zone Z3; deletes it on the list (菜单 > 删除, its tick, 删除, 确定, 取消), gets it again (菜单 > 获取), puts it back to 勘察中 and opens its map.</summary>
-		internal static BaiduMapPage SubmitDeleteAndGetAgain(PointListPage points, BaiduMapPage map)
+		/// <summary>From 点位 (返回) and the map, submits the zone Z3; deletes it on the list (菜单 > 删除, its tick, 删除, 确定, 取消), gets it again (菜单 > 获取), puts it back to 勘察中 (unless not surveying: its points then open view-only) and opens its map.</summary>
+		internal static BaiduMapPage SubmitDeleteAndGetAgain(PointListPage points, BaiduMapPage map, bool surveying = true)
 		{
 			Tap(points, "返回");
 			WaitForPage<BaiduMapPage>();
@@ -287,7 +287,8 @@ namespace Caltadex.Tests.Survey
 			});
 			Tap(list, "取消");
 			SendFromMenu(list, "获取", "Z3");
-			TapInRow<Button>(list.projectListView, Row(list, "Z3"), b => b.Text == "勘察完成");
+			if (surveying)
+				TapInRow<Button>(list.projectListView, Row(list, "Z3"), b => b.Text == "勘察完成");
 			return OpenMap("Z3", list);
 		}
 
@@ -518,11 +519,11 @@ namespace Caltadex.Tests.Survey
 
 		static void Click(BaiduMapPage map, double latitude) => OnMain(() => { map.MapView.Pins.Single(p => p.Info?.Type != null && p.Coordinate.Latitude == latitude).SendClicked(); return 0; });
 
-		/// <summary>Taps the pin there and 编辑 on its panel; gives the point's page.</summary>
-		internal static T Reopen<T>(BaiduMapPage map, double latitude) where T : Page
+		/// <summary>Taps the pin there and 编辑 (or the button named) on its panel; gives the point's page.</summary>
+		internal static T Reopen<T>(BaiduMapPage map, double latitude, string button = "编辑") where T : Page
 		{
 			Click(map, latitude);
-			ZoneTests.Tap(map.lazyEditPinRiseView.Value, "编辑");
+			ZoneTests.Tap(map.lazyEditPinRiseView.Value, button);
 			return WaitForPage<T>();
 		}
 
@@ -561,7 +562,7 @@ namespace Caltadex.Tests.Survey
 		}
 
 		/// <summary>Gets Z3, opens its map and adds that many rods N1, N2, ... from south to north.</summary>
-		static BaiduMapPage MapWithRods(int count)
+		internal static BaiduMapPage MapWithRods(int count)
 		{
 			ProjectTests.CheckAndSend(ProjectTests.Open("getProjectPage"), "Z3");
 			var map = ZoneTests.OpenMap("Z3");
@@ -571,7 +572,7 @@ namespace Caltadex.Tests.Survey
 		}
 
 		/// <summary>Opens Z3's map, adds the rod N1, and opens a new rod N2 hung on it.</summary>
-		static (BaiduMapPage, RodDetailPage) OpenSecondRod()
+		internal static (BaiduMapPage, RodDetailPage) OpenSecondRod()
 		{
 			var map = MapWithRods(1);
 			var rod = ZoneTests.AddPoint<RodDetailPage>(map, 30.501, "rod");
