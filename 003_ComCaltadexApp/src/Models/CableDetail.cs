@@ -10,7 +10,7 @@ namespace Com.Caltadex.App.Models
         public string CableCode { get; set; }
         public string CableCodeLabel { get; set; }
         public string CableState { get; set; }
-        public string CableStateLabel { get; set; }
+        public string CableStateLabel { get; set; } = "电缆井状态";
         public string CableType { get; set; }
         public string CableTypeLabel { get; set; }
 

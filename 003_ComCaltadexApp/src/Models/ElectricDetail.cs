@@ -12,7 +12,7 @@ namespace Com.Caltadex.App.Models
         public string ElectricModel { get; set; }
         public string ElectricModelLabel { get; set; }
         public string ElectricState { get; set; }
-        public string ElectricStateLabel { get; set; }
+        public string ElectricStateLabel { get; set; } = "电气设备状态";
         public string ElectricType { get; set; }
         public string ElectricTypeLabel { get; set; }
 

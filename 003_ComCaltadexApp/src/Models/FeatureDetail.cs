@@ -14,11 +14,11 @@ namespace Com.Caltadex.App.Models
         public string FeatureVoltage { get; set; }
         public string FeatureVoltageLabel { get; set; }
         public string Height { get; set; }
-        public string HeightLabel { get; set; }
+        public string HeightLabel { get; set; } = "高度";
         public string LiveCross { get; set; }
         public string LiveCrossLabel { get; set; }
         public string RiverWidth { get; set; }
-        public string RiverWidthLabel { get; set; }
+        public string RiverWidthLabel { get; set; } = "河宽";
 
         public static explicit operator FeatureDetail(List<CellModelInfoForPoint> rows)
         {

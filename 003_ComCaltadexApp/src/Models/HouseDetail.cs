@@ -10,8 +10,8 @@ namespace Com.Caltadex.App.Models
         public string HouseName { get; set; }
         public string HouseNameLabel { get; set; }
         public string HouseState { get; set; }
-        public string HouseStateLabel { get; set; }
-        public string DistanceLabel { get; set; }
+        public string HouseStateLabel { get; set; } = "用户状态";
+        public string DistanceLabel { get; set; } = "下户线长";
 
         /// <summary>
         /// The building's household table (same rows).

@@ -6,10 +6,10 @@ namespace Com.Caltadex.App.Models
     public class HouseTableDetail
     {
         public string HouseholdNumbers { get; set; }
-        public string HouseholdNumbersLabel { get; set; }
+        public string HouseholdNumbersLabel { get; set; } = "户数";
         public string Epitopes { get; set; }
-        public string EpitopesLabel { get; set; }
+        public string EpitopesLabel { get; set; } = "表位数";
         public string MeterboxLength { get; set; }
-        public string MeterboxLengthLabel { get; set; }
+        public string MeterboxLengthLabel { get; set; } = "表箱长度";
     }
 }

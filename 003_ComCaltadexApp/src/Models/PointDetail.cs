@@ -21,7 +21,7 @@ namespace Com.Caltadex.App.Models
         public string FilePath { get; set; }
         public string LoopNumber { get; set; }
         public string Altitude { get; set; }
-        public string AltitudeLabel { get; set; }
+        public string AltitudeLabel { get; set; } = "海拔";
         public string Remarks { get; set; }
         public string RemarksLabel { get; set; }
         public string RecorderFilePath { get; set; }

@@ -13,5 +13,7 @@ namespace Com.Caltadex.App.ViewModels
         public List<PullDownListEntity> MainTowerIdPicker { set; get; }
         public List<PullDownListEntity> SideTowerIdPicker { set; get; }
         public List<PullDownListEntity> SideTowerSource { set; get; }
+        //安装方式
+        public List<PullDownListEntity> InstallTypePicker { set; get; }
     }
 }

@@ -104,6 +104,7 @@ namespace Com.Caltadex.App.ViewModels
             // rod. The side picker drops the current main rod so one pole cannot fill both roles.
             pageModel.MainTowerIdPicker = pageModel.SideTowerSource.FindAll(x => x.Key != "0");
             pageModel.SideTowerIdPicker = pageModel.SideTowerSource.FindAll(x => x.Key != mainTowerId);
+            pageModel.InstallTypePicker = MetaDataUtils.GetSurveyMetaDataByType("transformerMeta", "AZXS");
             // In reform survey mode the state meaning newly built is left out, since such a survey
             // records existing equipment.
             if (bMapPage.baiduMapViewModel.mapPageModel.IsReformSurveyMode)

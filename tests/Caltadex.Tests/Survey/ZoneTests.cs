@@ -561,7 +561,7 @@ namespace Caltadex.Tests.Survey
 		}
 
 		/// <summary>Gets Z3, opens its map and adds that many rods N1, N2, ... from south to north.</summary>
-		static BaiduMapPage MapWithRods(int count)
+		internal static BaiduMapPage MapWithRods(int count)
 		{
 			ProjectTests.CheckAndSend(ProjectTests.Open("getProjectPage"), "Z3");
 			var map = ZoneTests.OpenMap("Z3");
