@@ -31,7 +31,7 @@ namespace Caltadex.Server
             ServerApp.Post(app, "RELEASE", true, Release);
             ServerApp.Post(app, "UN_PUBLISH", true, Unpublish);
             ServerApp.Post(app, "MATERIA_RECTIFICATION", true, call => Page(call, "materialRectifications", "materialDescribe", "projectName"));
-            ServerApp.Post(app, "MATERIA_RECTIFICATION_CHECK", true, call => Answer(Find(call, "materialRectifications", "mainId"), r => r.DeepClone(), "整改单不存在"));
+            ServerApp.Post(app, "MATERIA_RECTIFICATION_CHECK", true, call => Answer(Find(call, "materialRectifications", "mainId"), r => WithFiles(call, r), "整改单不存在"));
             ServerApp.Post(app, "SUBMIT_RECTIFICATION_DETAILS", true, SubmitRectification);
         }
 
@@ -50,6 +50,17 @@ namespace Caltadex.Server
         private static JsonObject Answer(JsonObject record, System.Func<JsonObject, JsonNode> data, string missing)
         {
             return record == null ? ServerApp.Refuse(missing) : ServerApp.Ok(data(record));
+        }
+
+        /// <summary>A rectification with, on each check item, the photos uploaded for it (files).</summary>
+        private static JsonNode WithFiles(Call call, JsonObject rectification)
+        {
+            var copy = rectification.DeepClone();
+            foreach (var detail in copy["cards"].AsArray().SelectMany(c => c["details"].AsArray()))
+            {
+                detail["files"] = AttachApi.Files(call.Store, (string)detail["id"]);
+            }
+            return copy;
         }
 
         private static JsonObject Without(JsonObject record, params string[] keys)

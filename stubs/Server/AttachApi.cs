@@ -42,6 +42,13 @@ namespace Caltadex.Server
             return ServerApp.Ok(id);
         }
 
+        /// <summary>The files uploaded for a record (pointId): their ids, attachment ids (fileName) and kinds (imageType).</summary>
+        public static JsonArray Files(Store store, string pointId)
+        {
+            return new JsonArray(store.List("attaches").Where(a => (string)a["pointId"] == pointId)
+                .Select(a => (JsonNode)new JsonObject { ["fileId"] = (string)a["id"], ["fileName"] = (string)a["attachId"], ["imageType"] = (string)a["imageType"] }).ToArray());
+        }
+
         /// <summary>The file kept under the asked id (record or attachment id), as attachSource (base64), with its kind.</summary>
         private static JsonObject Download(Call call)
         {

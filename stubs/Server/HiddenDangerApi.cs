@@ -50,7 +50,7 @@ namespace Caltadex.Server
             return ServerApp.Ok(data);
         }
 
-        /// <summary>The hidden dangers of the user's lines named in RouteIds.</summary>
+        /// <summary>The hidden dangers of the user's lines named in RouteIds, each with the photos uploaded for it (files).</summary>
         private static JsonObject QueryDanger(Call call)
         {
             var ids = (call.Node("RouteIds") as JsonArray)?.Select(i => (string)i).ToList() ?? new List<string>();
@@ -62,7 +62,12 @@ namespace Caltadex.Server
             {
                 return ServerApp.Refuse("线路不存在");
             }
-            return ServerApp.Ok(new JsonArray(ids.SelectMany(id => Dangers(call, id)).Select(d => d.DeepClone()).ToArray()));
+            return ServerApp.Ok(new JsonArray(ids.SelectMany(id => Dangers(call, id)).Select(d =>
+            {
+                var copy = d.DeepClone().AsObject();
+                copy["files"] = AttachApi.Files(call.Store, (string)d["Id"]);
+                return (JsonNode)copy;
+            }).ToArray()));
         }
 
         /// <summary>Keeps the hidden dangers sent (HiddenDangers), each on one of the user's lines, replacing those of the same Id; none is kept when one is refused.</summary>

@@ -6,6 +6,7 @@ using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.DAL;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.Utils;
+using Newtonsoft.Json.Linq;
 
 namespace Com.Caltadex.ConstructApp.BLL
 {
@@ -336,6 +337,24 @@ namespace Com.Caltadex.ConstructApp.BLL
         public void InsertAttachments(List<AttachmentInfoForConstruct> attachments)
         {
             Dao.InsertOrReplace(attachments);
+        }
+
+        /// <summary>
+        /// Records the files that the server keeps for a record (fileId, fileName, imageType), to be fetched when they are shown.
+        /// </summary>
+        public void InsertDownloaded(JToken files, string pointId, string pointType)
+        {
+            InsertAttachments((files ?? new JArray()).Select(f => new AttachmentInfoForConstruct
+            {
+                Id = (string)f["fileId"],
+                AttachId = (string)f["fileName"],
+                ImageType = (string)f["imageType"],
+                AttachType = "0",
+                PointId = pointId,
+                MainId = pointId,
+                PointType = pointType,
+                Status = AttachmentStateEnum.DOWNLOAD
+            }).ToList());
         }
 
         /// <summary>

@@ -120,6 +120,10 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                 }).ToList());
                 HiddenDangerRecordBLL.GetInstance().DelectDatasByRouteIds(request.RouteIds);
                 HiddenDangerRecordBLL.GetInstance().SaveHiddenDangerList(responseData["data"].ToObject<List<HiddenDangerRecordInfo>>());
+                foreach (var danger in responseData["data"])
+                {
+                    AttachmentBLL.GetInstance().InsertDownloaded(danger["files"], (string)danger["Id"], "防患管理");
+                }
                 AlertUtils.DisplayAlert(new DisplayToastOptionModel("获取成功", false));
                 Pop();
             }));

@@ -294,17 +294,13 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             String imagefilePath = getPicFromNewworkPara.FilePath;
 
 
-            AttachRequstModelForConstruct attachRequstModelForConstruct = new AttachRequstModelForConstruct();
-            attachRequstModelForConstruct.Token = SharedPreferencesProxy.GetInstance().GetFunc("Token");
-            // The attach id is the file name without its extension, so "/a/b/abc.jpg" gives "abc".
-            attachRequstModelForConstruct.AttachId = System.IO.Path.GetFileNameWithoutExtension(imagefilePath);
-            attachRequstModelForConstruct.PointId = getPicFromNewworkPara.MainId;
-            attachRequstModelForConstruct.AttachType = "0";
-
-            AttachmentHttp.GetInStance()
-#pragma warning disable CS0618 // '“DownloadDelegate”已过时:“replace with method that accept MyGenericClass<T><AttachDownloadResult>”'
-                .DownloadAttachment(attachRequstModelForConstruct, delegate (System.Exception ex)
-#pragma warning restore CS0618 // '“DownloadDelegate”已过时:“replace with method that accept MyGenericClass<T><AttachDownloadResult>”'
+            // The photo is asked for by its attachment id, the file name without its extension ("/a/b/abc.jpg" gives
+            // "abc"), as InitDatas asks for the photos it lacks, and kept where the row shows it.
+            DownloadAttachRequst downloadAttachRequst = new DownloadAttachRequst();
+            downloadAttachRequst.UserDeviceInfo = GetUserDeviceInfo();
+            downloadAttachRequst.Id = System.IO.Path.GetFileNameWithoutExtension(imagefilePath);
+            downloadAttachRequst.Token = SharedPreferencesProxy.GetInstance().GetFunc("Token");
+            AttachmentHttp.GetInStance().DownloadAttachFromAttId(downloadAttachRequst, delegate (JObject responseData, System.Exception ex)
                 {
                     // The callback reports success only when no exception came back.
                     getPicFromNewworkPara.DelegateCallBackFromNetwork(imagefilePath, null == ex);

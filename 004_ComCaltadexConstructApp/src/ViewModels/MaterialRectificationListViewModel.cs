@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Com.Caltadex.App.CommonUtils;
+using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.Utils;
 using Com.Caltadex.App.ViewModels;
@@ -17,7 +18,8 @@ namespace Com.Caltadex.ConstructApp.ViewModels
     /// 物资整改: the materials to rectify (MATERIA_RECTIFICATION), ten a page, searched by FilterText. A material
     /// opens its standard cards (RectificationStandardCardPage), its details (MATERIA_RECTIFICATION_CHECK) kept on
     /// the device the first time; once rectified there (整改中) it is submitted (SUBMIT_RECTIFICATION_DETAILS)
-    /// with its notes, rectified values and record, and is rectified to the end (整改完毕).
+    /// with its notes, rectified values and record, then its 整改 photos, and is rectified to the end (整改完毕). The
+    /// photos kept on the server are recorded with the details, to be fetched when shown.
     /// </summary>
     public class MaterialRectificationListViewModel : PagedListViewModel<MaterialRectificationProjectEx>
     {
@@ -106,6 +108,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                     var detailInfo = detail.ToObject<RectificationDetailInfo>();
                     detailInfo.BzkId = cardInfo.Id;
                     details.Add(detailInfo);
+                    AttachmentBLL.GetInstance().InsertDownloaded(detail["files"], detailInfo.Id, null);
                     if (!string.IsNullOrEmpty((string)detail["note"]))
                     {
                         notes.Add(new RectificationNoteInfo { Id = detailInfo.Id, MainId = detailInfo.Id, WzysId = project.MainId, note = (string)detail["note"] });
@@ -160,8 +163,11 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                     return;
                 }
                 materialRectificationBLL.UpdateStateById("整改完毕", local.MainId);
-                AlertUtils.DisplayAlert(new DisplayToastOptionModel("提交成功", false));
-                Device.BeginInvokeOnMainThread(() => SearchCommand.Execute(null));
+                Device.BeginInvokeOnMainThread(() => SubmitHiddenDangerListViewModel.SubmitAttachs(detailIds.SelectMany(AttachmentBLL.GetInstance().GetAttachmentsByPointId).Where(a => a.Status == AttachmentStateEnum.待上传).ToList(), () =>
+                {
+                    AlertUtils.DisplayAlert(new DisplayToastOptionModel("提交成功", false));
+                    SearchCommand.Execute(null);
+                }));
             });
         }, true);
     }

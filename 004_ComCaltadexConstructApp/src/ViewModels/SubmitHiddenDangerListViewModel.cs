@@ -23,7 +23,6 @@ namespace Com.Caltadex.ConstructApp.ViewModels
     {
         private readonly IHiddenDangerRecordBLL hiddenDangerRecordBLL = HiddenDangerRecordBLL.GetInstance();
         private readonly IAttachmentBLL attachmentBLL = AttachmentBLL.GetInstance();
-        private int attachCount, attachUploadError, attachHttpRequestCount;
 
         public HiddenDangerListPageModel pageModel { get; set; }
 
@@ -75,21 +74,27 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                 {
                     detail.SubmitTime = time;
                 }
-                SubmitAttachs(ids.SelectMany(attachmentBLL.GetAttachmentsByPointId).Where(a => a.Status == AttachmentStateEnum.待上传).ToList());
+                SubmitAttachs(ids.SelectMany(attachmentBLL.GetAttachmentsByPointId).Where(a => a.Status == AttachmentStateEnum.待上传).ToList(), () =>
+                {
+                    AlertUtils.DisplayAlert(new DisplayToastOptionModel("提交成功", false));
+                    Pop();
+                });
             }));
         }
 
-        private void SubmitAttachs(List<AttachmentInfoForConstruct> attachments)
+        /// <summary>
+        /// Uploads the attachments one by one (a modal counts them), each marked 上传成功 once the server has it; then
+        /// runs uploaded, unless some failed, which is said.
+        /// </summary>
+        internal static void SubmitAttachs(List<AttachmentInfoForConstruct> attachments, Action uploaded)
         {
-            attachCount = 0;
-            attachUploadError = 0;
-            attachHttpRequestCount = attachments.Count;
-            if (attachHttpRequestCount == 0)
+            int attachCount = 0, attachUploadError = 0;
+            if (attachments.Count == 0)
             {
-                UploadFinished();
+                uploaded();
                 return;
             }
-            CrossModalViewFactory.Current.PushCustomModal("附件上传中：0／" + attachHttpRequestCount, 200, 100);
+            CrossModalViewFactory.Current.PushCustomModal("附件上传中：0／" + attachments.Count, 200, 100);
             foreach (var attachment in attachments)
             {
                 var request = new AttachmentUploadRequest
@@ -112,26 +117,21 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                     }
                     else
                     {
-                        attachmentBLL.UpdateAttachmentState(id, AttachmentStateEnum.上传成功);
+                        AttachmentBLL.GetInstance().UpdateAttachmentState(id, AttachmentStateEnum.上传成功);
                     }
-                    if (attachCount == attachHttpRequestCount)
+                    if (attachCount < attachments.Count)
                     {
-                        CrossModalViewFactory.Current.PopCustomModal();
-                        UploadFinished();
+                        return;
                     }
+                    CrossModalViewFactory.Current.PopCustomModal();
+                    if (attachUploadError > 0)
+                    {
+                        AlertUtils.DisplayAlert(new DisplayToastOptionModel(attachUploadError + "个附件上传失败", false));
+                        return;
+                    }
+                    uploaded();
                 }));
             }
-        }
-
-        private void UploadFinished()
-        {
-            if (attachUploadError > 0)
-            {
-                AlertUtils.DisplayAlert(new DisplayToastOptionModel(attachUploadError + "个附件上传失败", false));
-                return;
-            }
-            AlertUtils.DisplayAlert(new DisplayToastOptionModel("提交成功", false));
-            Pop();
         }
     }
 }

@@ -1,16 +1,12 @@
 using System.Collections.Generic;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.App.ViewModels;
-using Plugin.Media;
-using Plugin.Media.Abstractions;
-using Xamarin.Forms;
 
 namespace Com.Caltadex.ConstructApp.ViewModels
 {
     /// <summary>
     /// Screen state of one violation: the pickers' choices (typical or not, reason, type, nature, level, the
-    /// work order's worker), whether it may be changed and a typical clause chosen, and its photos; a photo
-    /// taken with the camera is kept in the attachment folder.
+    /// work order's worker), whether it may be changed and a typical clause chosen, and its photos.
     /// </summary>
     public class ViolationManagerPageModel : BaseNotifyViewModel
     {
@@ -76,14 +72,5 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             get { return photoList; }
             set { photoList = value; OnPropertyChanged(); }
         }
-
-        public Command TakePhotoCommand => new Command(async () =>
-        {
-            var file = await CrossMedia.Current.TakePhotoAsync(new StoreCameraMediaOptions { DefaultCamera = CameraDevice.Rear });
-            if (file != null)
-            {
-                PhotoList = new List<string>(PhotoList) { UtilsForViewModelsBase.GetAttachFilePath(file.Path, "0") };
-            }
-        });
     }
 }

@@ -54,7 +54,7 @@ namespace Caltadex.Tests.App
 		public class Device : DispatchProxy
 		{
 			public static readonly List<string> Toasts = new List<string>();
-			public static readonly string Root = Path.Combine(Path.GetTempPath(), "caltadex-app-" + Path.GetRandomFileName());
+			public static string Root = Path.Combine(Path.GetTempPath(), "caltadex-app-" + Path.GetRandomFileName());
 
 			protected override object Invoke(MethodInfo method, object[] args)
 			{

@@ -38,7 +38,7 @@ namespace Caltadex.Tests.Construct
 		public void Dispose() => server.StopAsync().Wait();
 
 		/// <summary>Taps 物资管理 on the home tab, then the entry of MaterialAcceptancePage, and waits for the page it opens.</summary>
-		static T Enter<T>(string entry) where T : Page
+		internal static T Enter<T>(string entry) where T : Page
 		{
 			var home = BeanFactory.Instance().GetBean<HomePage>(typeof(HomePage));
 			OnMain(() => { ((GridLayout)home.FindByName("gridLayout")).ItemsSource.Single(m => m.Name == "物资管理").BtnCommand.Execute(null); return 0; });
@@ -163,7 +163,7 @@ namespace Caltadex.Tests.Construct
 		}
 
 		/// <summary>Opens the rectification of the list, then its only card's check items. (The device's data folder is the test run's: each test rectifies its own.)</summary>
-		static MaterialRectificationDetailPage OpenItems(MaterialRectificationListViewModel list, string mainId)
+		internal static MaterialRectificationDetailPage OpenItems(MaterialRectificationListViewModel list, string mainId)
 		{
 			WaitFor(() => list.Details.Any(d => d.MainId == mainId));
 			Run(list.OpenCommand, OnMain(() => list.Details.Single(d => d.MainId == mainId)));
