@@ -58,7 +58,7 @@ namespace Caltadex.Server
             {
                 return ServerApp.Refuse("附件不存在");
             }
-            return ServerApp.Ok(new JsonObject { ["attachSource"] = (string)attach["source"], ["attachType"] = (string)attach["attachType"], ["pointId"] = (string)attach["pointId"] });
+            return ServerApp.Ok(new JsonObject { ["attachSource"] = (string)attach["source"], ["attachType"] = (string)attach["attachType"], ["pointId"] = (string)attach["pointId"], ["attachId"] = (string)attach["attachId"] });
         }
     }
 }

@@ -217,7 +217,7 @@ namespace Caltadex.Server
                         var check = Copy(item, "standard:InspectionLabel", "result:InspectionResults", "existingProblems:InspectionProblems");
                         check["checkName"] = (string)standard["AcceptanceSubject"];
                         check["content"] = (string)standard["AcceptanceContent"];
-                        check["ysPictureList"] = new JsonArray();
+                        check["ysPictureList"] = new JsonArray(Items(item, "Attachments").Select(a => (JsonNode)Copy(a, "fileId:Id", "fileName:AttachId")).ToArray());
                         check["ysMeasuredValueList"] = new JsonArray(Items(item, "MeasuredStandardExs").Select(m => (JsonNode)Copy(m, "measuredId:MeasuredId", "measuredMainId:MeasuredMainId",
                             "measuredIndex:MeasuredIndex", "measuredSort:MeasuredSort", "measuredRows:MeasuredRows", "measuredUnit:MeasuredUnit", "measuredContent:MeasuredLabel", "measuredValue:MeasuredValue")).ToArray());
                         checks.Add(check);

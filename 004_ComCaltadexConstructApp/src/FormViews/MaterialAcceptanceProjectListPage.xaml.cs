@@ -8,6 +8,7 @@ using Com.Caltadex.App.Utils;
 using Com.Caltadex.App.ViewModels;
 using Com.Caltadex.ConstructApp.BLL;
 using Com.Caltadex.ConstructApp.HttpClients;
+using Com.Caltadex.ConstructApp.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -58,7 +59,7 @@ namespace Com.Caltadex.ConstructApp.FormViews
 
         /// <summary>
         /// Submits the material's acceptance (ADD_MATERI_TABLE): its stored cards with their standards; once the server
-        /// keeps it, the material is marked 已提交.
+        /// keeps it, the material is marked 已提交 and the photos of its items are uploaded.
         /// </summary>
         private void SubmitClicked(object sender, EventArgs e)
         {
@@ -81,8 +82,13 @@ namespace Com.Caltadex.ConstructApp.FormViews
                     return;
                 }
                 MaterialAcceptanceProjectBLL.GetInstance().UpdateSubmissionState(new List<MaterialAcceptanceProjectEx>() { detail });
-                AlertUtils.DisplayAlert(new DisplayToastOptionModel("提交成功", false));
-                Device.BeginInvokeOnMainThread(() => LoadData(this, EventArgs.Empty));
+                var photos = request.Standards.SelectMany(s => s.InspectionStandardExs).SelectMany(i => i.Attachments)
+                    .Select(a => new AttachmentInfoForConstruct { Id = a.Id, AttachId = a.AttachId, AttachType = "0", PointId = a.PointId, ImageType = "验收" }).ToList();
+                Device.BeginInvokeOnMainThread(() => SubmitHiddenDangerListViewModel.SubmitAttachs(photos, () =>
+                {
+                    AlertUtils.DisplayAlert(new DisplayToastOptionModel("提交成功", false));
+                    LoadData(this, EventArgs.Empty);
+                }));
             });
         }
     }

@@ -27,7 +27,7 @@ namespace Com.Caltadex.ConstructApp.FormViews
 
         readonly StackLayout detailStack = new StackLayout();
 
-        readonly AcceptanceStandardView acceptanceStandardView = new AcceptanceStandardView();
+        readonly AcceptanceStandardView acceptanceStandardView = new AcceptanceStandardView { IsEditable = true };
 
         public SampleLibraryListPage()
         {

@@ -57,7 +57,7 @@ namespace Caltadex.Tests.Construct
 		}
 
 		/// <summary>Logs in as the user, taps 物资管理 on the home tab, then the module's entry.</summary>
-		static T Enter<T>(string entry, string user = "wuzi", string password = "Caltadex#1301") where T : Page
+		internal static T Enter<T>(string entry, string user = "wuzi", string password = "Caltadex#1301") where T : Page
 		{
 			AccountTests.Login(StartAndEnter(), password, user);
 			WaitForPage<HomeTablePage>();
@@ -229,7 +229,7 @@ namespace Caltadex.Tests.Construct
 		}
 
 		/// <summary>The row of the list's material, as its template shows it.</summary>
-		static View Row(ListView list, string materialId)
+		internal static View Row(ListView list, string materialId)
 		{
 			var row = (ViewCell)list.ItemTemplate.CreateContent();
 			row.BindingContext = ((IEnumerable<MaterialAcceptanceProjectEx>)list.ItemsSource).Single(m => m.MaterialId == materialId);
@@ -237,12 +237,12 @@ namespace Caltadex.Tests.Construct
 		}
 
 		/// <summary>Taps the row's button of the downloaded material on the local acceptance list.</summary>
-		static void TapRowButton(MaterialAcceptanceProjectListPage local, string materialId, string text)
+		internal static void TapRowButton(MaterialAcceptanceProjectListPage local, string materialId, string text)
 		{
 			Tap(() => ((IButtonController)All(Row(local.FindByName<ListView>("dataList"), materialId)).OfType<Button>().Single(b => b.Text == text)).SendClicked());
 		}
 
-		static SampleLibraryListPage OpenCard(StackLayout cards, int row)
+		internal static SampleLibraryListPage OpenCard(StackLayout cards, int row)
 		{
 			var button = OnMain(() => ((RelativeLayout)cards.Children[row]).Children.OfType<MR.Gestures.Button>().Single());
 			Tap(() => button.Command.Execute(button.CommandParameter));
@@ -252,7 +252,7 @@ namespace Caltadex.Tests.Construct
 		static List<Entry> Entries(Page page) => All(page).OfType<Entry>().ToList();
 
 		/// <summary>Types the card's device number, its inspection results (but the last, if so asked) and its measured values, and saves it.</summary>
-		static void FillCard(SampleLibraryListPage card, string number, bool leaveLastResult = false)
+		internal static void FillCard(SampleLibraryListPage card, string number, bool leaveLastResult = false)
 		{
 			var entries = OnMain(() => Entries(card));
 			var results = entries.Where(e => e.Placeholder == "检验结果").ToList();

@@ -36,12 +36,12 @@ namespace Caltadex.Tests.Construct
 		}
 
 		/// <summary>Taps the page's 拍照 that shows (the stand-in camera sees a blank picture).</summary>
-		static void TakePhoto(Page page) => Tap(() => ((IButtonController)All(page).OfType<Button>().Single(b => b.Text == "拍照" && b.IsVisible && Reached(b))).SendClicked());
+		static void TakePhoto(Page page) => Tap(() => ((IButtonController)All(page).OfType<Button>().First(b => b.Text == "拍照" && b.IsVisible && Reached(b))).SendClicked());
 
-		/// <summary>Taps the only photo of the page's photo row (the first row unless another is named) and waits until it is on the device, as uploaded.</summary>
-		void Fetch(Page page, int row = 0)
+		/// <summary>Taps the only photo that the page's photo rows show and waits until it is on the device, as uploaded.</summary>
+		void Fetch(Page page)
 		{
-			var photo = OnMain(() => All(All(page).OfType<PhotoListView>().ElementAt(row)).OfType<Image>().Single());
+			var photo = OnMain(() => All(page).OfType<PhotoListView>().SelectMany(All).OfType<Image>().Single());
 			string path = OnMain(() => ((FileImageSource)photo.Source).File);
 			var uploaded = Convert.FromBase64String((string)Uploads().Single(u => (string)u["attachId"] == Path.GetFileNameWithoutExtension(path))["source"]);
 			Tap(() => ((TapGestureRecognizer)photo.GestureRecognizers.Single()).SendTapped(photo));
@@ -108,7 +108,44 @@ namespace Caltadex.Tests.Construct
 			TapRow(line, Row(line, "D2"));
 			device = WaitForPage<DeviceDangerPage>();
 			Assert.False(File.Exists(OnMain(() => ((DeviceDangerViewModel)device.BindingContext).pageModel.PhotoList.Single())));
-			Fetch(device, 1);
+			Fetch(device);
+		}
+
+		[Fact]
+		public void AnAcceptanceCardsPhotoIsSubmittedAndFetchedOnASecondDevicesAcceptanceQuery()
+		{
+			var local = MaterialTests.Enter<MaterialAcceptanceProjectListPage>("acceptanceProjectEntry");
+			Tap(() => ((IButtonController)local.FindByName<Button>("getButton")).SendClicked());
+			var get = WaitForPage<GetMaterialAcceptanceProjectListPage>();
+			WaitFor(() => get.viewModel.pageModel.materialAcceptanceList.Count == 3);
+			Tap(() => All(MaterialTests.Row(get.FindByName<ListView>("dataList"), "AM1")).OfType<CheckBox>().Single().IsChecked = true);
+			TapButton(get, "获取");
+			WaitForPage<MaterialAcceptanceProjectListPage>();
+			Tap(() => local.FindByName<ListView>("dataList").NotifyRowTapped(0, null));
+			var list = WaitForPage<ArrivalAcceptanceListPage>();
+			var cards = list.FindByName<StackLayout>("ArrivalAcceptanceStack");
+			WaitFor(() => cards.Children.Count == 1);
+			var card = MaterialTests.OpenCard(cards, 0);
+			TakePhoto(card);
+			MaterialTests.FillCard(card, "T2026001");
+			TapButton(list, "返回");
+			WaitForPage<MaterialAcceptanceProjectListPage>();
+			MaterialTests.TapRowButton(local, "AM1", "提交");
+			WaitFor(() => Toasted("提交成功"));
+			Assert.Equal("验收", (string)Assert.Single(Uploads())["imageType"]);
+
+			SecondDevice();
+			var query = MaterialTests.Enter<SuppliesAcceptanceListPage>("suppliesAcceptanceButton").viewModel;
+			WaitFor(() => query.Details.Any(d => d.MaterialId == "AM1"));
+			Tap(() => query.CardsCommand.Execute(query.Details.Single(d => d.MaterialId == "AM1")));
+			var accepted = WaitForPage<ArrivalAcceptanceQueryPage>().FindByName<StackLayout>("AcceptanceStandardCardStack");
+			WaitFor(() => accepted.Children.Count == 1);
+			var open = OnMain(() => ((RelativeLayout)accepted.Children[0]).Children.OfType<Button>().Single());
+			Tap(() => open.Command.Execute(open.CommandParameter));
+			var read = WaitForPage<AcceptancedCardPage>();
+			WaitFor(() => read.viewModel?.Title == "基本信息1/3");
+			TapButton(read, "下一页");
+			Fetch(read);
 		}
 
 		[Fact]
