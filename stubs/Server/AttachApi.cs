@@ -49,7 +49,7 @@ namespace Caltadex.Server
                 .Select(a => (JsonNode)new JsonObject { ["fileId"] = (string)a["id"], ["fileName"] = (string)a["attachId"], ["imageType"] = (string)a["imageType"] }).ToArray());
         }
 
-        /// <summary>The file kept under the asked id (record or attachment id), as attachSource (base64), with its kind.</summary>
+        /// <summary>The file kept under the asked id (record or attachment id), as attachSource (base64), with its kind and attachment id.</summary>
         private static JsonObject Download(Call call)
         {
             string id = call.Field("Id");

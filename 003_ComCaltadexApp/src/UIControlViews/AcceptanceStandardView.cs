@@ -59,6 +59,7 @@ namespace Com.Caltadex.App.UIControlViews
         {
             Children.Clear();
             photos.Clear();
+            string folder = DeviceEnvironmentProxy.GetInstance().GetAttachmentPath("0");
             foreach (var standard in standardCardSource)
             {
                 Children.Add(new Label { Text = standard.AcceptanceSubject, FontSize = 15, TextColor = Color.Black });
@@ -69,7 +70,6 @@ namespace Com.Caltadex.App.UIControlViews
                     Children.Add(new Label { Text = inspection.InspectionLabel, FontSize = 14 });
                     Children.Add(BoundEntry(inspection, "InspectionResults", "检验结果"));
                     Children.Add(BoundEntry(inspection, "InspectionProblems", "存在问题"));
-                    string folder = DeviceEnvironmentProxy.GetInstance().GetAttachmentPath("0");
                     var row = new PhotoListView { IsEditable = IsEditable, PictureSource = photos[inspection] = (inspection.Attachments ?? new List<AttachmentInfo>()).Select(a => Path.Combine(folder, a.AttachId + ".jpg")).ToList() };
                     row.SetBinding(PhotoListView.GetPicCommandProperty, new Binding(nameof(GetPicCommand), source: this));
                     Children.Add(row);
