@@ -29,6 +29,7 @@ namespace Caltadex.Tests.Construct
 			Dispose();
 		}
 
+		/// <summary>Another device on the same server, from its start: its own settings and a fresh data folder (the first comes back after the test).</summary>
 		void SecondDevice()
 		{
 			Android.App.Application.DataFolder = App.StartTests.Device.Root = Path.Combine(Path.GetTempPath(), "caltadex-second-" + Path.GetRandomFileName());
