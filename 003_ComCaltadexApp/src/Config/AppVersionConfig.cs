@@ -48,6 +48,17 @@ namespace Com.Caltadex.App.Config
             PointTypeConsts.Rod, PointTypeConsts.Cable, PointTypeConsts.Corner);
         public static readonly List<PullDownListEntity> POINTTYPE_LOCATION_LP = PointTypeList(PointTypeConsts.Feature);
 
+        /// <summary>
+        /// The ways of placing a point that the location panel offers (定位方式).
+        /// </summary>
+        public static readonly List<PullDownListEntity> LOCATION_STYLES = new List<PullDownListEntity>
+        {
+            new PullDownListEntity { Key = "ydLocation", Value = "依点" },
+            new PullDownListEntity { Key = "fdLocation", Value = "分导线点" },
+            new PullDownListEntity { Key = "sxLocation", Value = "闭合导线" },
+            new PullDownListEntity { Key = "lpLocation", Value = "立碑" },
+        };
+
         private static List<PullDownListEntity> PointTypeList(params string[] types)
         {
             return types.Select(t => new PullDownListEntity { Key = t, Value = PointTypeConsts.PointTypeDics[t] }).ToList();

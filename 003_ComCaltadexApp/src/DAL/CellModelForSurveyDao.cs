@@ -62,11 +62,14 @@ namespace Com.Caltadex.App.DAL
         }
 
         /// <summary>
-        /// The code rows of the survey's live rods of that reform flag, that a transformer may stand on.
+        /// The code rows of the survey's live rods of that reform flag that no live transformer stands on yet
+        /// (as main or side rod), so a new transformer may.
         /// </summary>
         public List<CellModelInfoForPointExtand> GetTransformPointList(string surveyId, int reformFlag)
         {
-            return Connection.Query<CellModelInfoForPointExtand>(CellModelInfoForPointDao.ExtendSql + " AND c.\"Key\" = 'ROD_CODE' AND p.\"ReformFlag\" = ?", surveyId, reformFlag);
+            return Connection.Query<CellModelInfoForPointExtand>(CellModelInfoForPointDao.ExtendSql + " AND c.\"Key\" = 'ROD_CODE' AND p.\"ReformFlag\" = ?"
+                + " AND p.\"Id\" NOT IN (SELECT t.\"FormValue\" FROM \"CellModelInfoForPoint\" t JOIN \"PointInfo\" tp ON t.\"MainId\" = tp.\"Id\" WHERE t.\"Key\" IN (?, ?) AND t.\"FormValue\" IS NOT NULL AND tp.\"RecordState\" <> 2)",
+                surveyId, reformFlag, "MAIN_ROD_ID", "SUB_ROD_ID");
         }
 
         /// <summary>

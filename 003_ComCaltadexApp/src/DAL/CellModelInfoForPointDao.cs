@@ -138,9 +138,12 @@ namespace Com.Caltadex.App.DAL
             return Query($"SELECT * FROM \"CellModelInfoForPoint\" WHERE \"MainId\" IN (SELECT \"Id\" FROM \"PointInfo\" WHERE \"SurveyId\" IN ({Marks(ids.Length)}) AND \"RecordState\" <> 2)", ids);
         }
 
+        /// <summary>
+        /// The rows of the transformers of the zone's survey (the zone's id).
+        /// </summary>
         public List<CellModelInfoForPoint> GetCellTransformerListByZoneId(string surveyId, RecordStateEnum recordState)
         {
-            return Query("SELECT * FROM \"CellModelInfoForPoint\" WHERE \"MainId\" IN (SELECT \"Id\" FROM \"PointInfo\" WHERE \"SurveyId\" = ? AND \"Type\" = ? AND \"RecordState\" <> 2)", surveyId, PointTypeConsts.Transformer);
+            return Query("SELECT * FROM \"CellModelInfoForPoint\" WHERE \"MainId\" IN (SELECT \"Id\" FROM \"PointInfo\" WHERE \"SurveyId\" IN (SELECT \"Id\" FROM \"SurveyInfo\" WHERE \"ZoneId\" = ?) AND \"Type\" = ? AND \"RecordState\" <> 2)", surveyId, PointTypeConsts.Transformer);
         }
 
         /// <summary>

@@ -1,9 +1,11 @@
 using System.Collections.ObjectModel;
+using System.ComponentModel;
 
 namespace Com.Caltadex.App.Models
 {
     /// <summary>
-    /// A project as a group of the project lists: its zones, and the group header's state.
+    /// A project as a group of the project lists: its zones, and the group header's state (its tick
+    /// shows each change).
     /// </summary>
     public class ProjectInfoDetail : ObservableCollection<ZoneInfoDetailExt>
     {
@@ -13,7 +15,13 @@ namespace Com.Caltadex.App.Models
 
         public string ProjectCreateTime { get; set; }
 
-        public bool IsCheck { get; set; }
+        private bool isCheck;
+
+        public bool IsCheck
+        {
+            get => isCheck;
+            set { isCheck = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(IsCheck))); }
+        }
 
         public bool IsShowCheckBoxProject { get; set; }
 

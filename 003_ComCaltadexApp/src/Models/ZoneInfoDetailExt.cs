@@ -1,10 +1,12 @@
+using System.ComponentModel;
+
 namespace Com.Caltadex.App.Models
 {
     /// <summary>
     /// A zone as a row of the project lists: its details, and the row's state (check box shown
-    /// and ticked, last row of its project).
+    /// and ticked, last row of its project); its tick shows each change.
     /// </summary>
-    public class ZoneInfoDetailExt : ZoneInfoDetail
+    public class ZoneInfoDetailExt : ZoneInfoDetail, INotifyPropertyChanged
     {
         public ZoneInfoDetailExt(ZoneInfoDetail detail)
         {
@@ -17,7 +19,15 @@ namespace Com.Caltadex.App.Models
             }
         }
 
-        public bool IsChecked { get; set; }
+        private bool isChecked;
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        public bool IsChecked
+        {
+            get => isChecked;
+            set { isChecked = value; PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(IsChecked))); }
+        }
 
         public bool IsShowCheckBox { get; set; }
 
