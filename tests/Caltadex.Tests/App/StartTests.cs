@@ -72,6 +72,7 @@ namespace Caltadex.Tests.App
 					case "GetAppUserRightsPath": return Path.Combine(Directory.CreateDirectory(Path.Combine(Root, "serialize", (string)args[0])).FullName, "UserRights");
 					case "GetAttachmentDataSource": return File.ReadAllBytes((string)args[0]);
 					case "GetAttachmentPath": return Directory.CreateDirectory(Path.Combine(Root, "attach", (string)args[0])).FullName;
+					case "IsOpenGPS": return ((Android.Locations.LocationManager)Android.App.Application.Context.GetSystemService(Android.Content.Context.LocationService)).IsProviderEnabled(Android.Locations.LocationManager.GpsProvider);
 					case "SaveAttachment": var saved = Path.Combine(Root, "attach", (string)args[2], (string)args[1]); Directory.CreateDirectory(Path.GetDirectoryName(saved)); File.WriteAllBytes(saved, (byte[])args[0]); return saved;
 					default: return method.ReturnType.IsValueType && method.ReturnType != typeof(void) ? Activator.CreateInstance(method.ReturnType) : null;
 				}
