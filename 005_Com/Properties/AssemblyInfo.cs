@@ -17,6 +17,7 @@ using Xamarin.Forms;
 [assembly: Dependency(typeof(CustomDialog))]
 [assembly: Dependency(typeof(DownLoadManagerForAndroid))]
 [assembly: Dependency(typeof(ActivityUtilForAndroid))]
+[assembly: Dependency(typeof(OrientationSensorForAndroid))]
 
 // The renderers of the app's controls (Label, HtmlLabel and WebViewLabel export theirs in their own files).
 [assembly: ExportRenderer(typeof(CornredView), typeof(CornredViewRenderer))]

@@ -1,3 +1,4 @@
+using System;
 using SQLite;
 using Xamarin.Forms.CaltadexMap;
 
@@ -14,10 +15,11 @@ namespace Com.Caltadex.App.Models
         }
 
         /// <summary>
-        /// A new point of a survey at a place, not saved yet (no Id).
+        /// A new point of a survey at a place, not saved yet, with a new Id (as the map gives each point it puts).
         /// </summary>
         public PointInfo(string surveyId, Coordinate coordinate, string type, int reformFlag)
         {
+            Id = Guid.NewGuid().ToString("N");
             SurveyId = surveyId;
             Latitude = coordinate.Latitude;
             Longitude = coordinate.Longitude;

@@ -1,16 +1,18 @@
 using System;
-using Xamarin.Essentials;
+using Xamarin.Forms;
 
 namespace Com.Caltadex.App.Utils
 {
     /// <summary>
-    /// The device's orientation sensor (Xamarin.Essentials) for the map's compass: a handler turns it
-    /// on and is handed each reading's quaternion (x, y, z, w); null turns it off.
+    /// The device's orientation sensor (the platform's IOrientationSensor) for the map's compass: a
+    /// handler turns it on and is handed each reading's quaternion (x, y, z, w); null turns it off.
     /// </summary>
     public class OrientationSensorUtils
     {
         private static readonly OrientationSensorUtils instance = new OrientationSensorUtils();
         private Action<float, float, float, float> valueChanged;
+
+        private static IOrientationSensor Platform => DependencyService.Get<IOrientationSensor>();
 
         public static OrientationSensorUtils GetInstance()
         {
@@ -21,27 +23,18 @@ namespace Com.Caltadex.App.Utils
         {
             if (valueChanged == null && handler != null)
             {
-                OrientationSensor.ReadingChanged += ReadingChanged;
-                if (!OrientationSensor.IsMonitoring)
-                {
-                    OrientationSensor.Start(SensorSpeed.UI);
-                }
+                Platform.Start(ReadingChanged);
             }
             else if (valueChanged != null && handler == null)
             {
-                OrientationSensor.ReadingChanged -= ReadingChanged;
-                if (OrientationSensor.IsMonitoring)
-                {
-                    OrientationSensor.Stop();
-                }
+                Platform.Stop();
             }
             valueChanged = handler;
         }
 
-        private void ReadingChanged(object sender, OrientationSensorChangedEventArgs e)
+        private void ReadingChanged(float x, float y, float z, float w)
         {
-            var q = e.Reading.Orientation;
-            valueChanged?.Invoke(q.X, q.Y, q.Z, q.W);
+            valueChanged?.Invoke(x, y, z, w);
         }
     }
 }

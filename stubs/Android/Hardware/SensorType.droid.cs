@@ -6,5 +6,6 @@ namespace Android.Hardware
 		All = -1,
 		Accelerometer = 1,
 		MagneticField = 2,
+		RotationVector = 11,
 	}
 }

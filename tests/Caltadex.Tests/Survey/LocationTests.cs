@@ -1,11 +1,16 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using Com.Caltadex.App.BLL;
+using Com.Caltadex.App.CommonUtils;
 using Com.Caltadex.App.DAL;
 using Com.Caltadex.App.FormViews;
 using Com.Caltadex.App.Models;
+using Com.Caltadex.App.Utils;
+using Com.Caltadex.App.Utils.Droid;
 using Xamarin.Forms;
+using Xamarin.Forms.CaltadexMap;
 using Xunit;
 using static Caltadex.Tests.Account.AccountTests;
 using static Caltadex.Tests.App.StartTests;
@@ -95,6 +100,30 @@ namespace Caltadex.Tests.Survey
 
 			Assert.Equal(new[] { 30.5, 30.5005, 30.501, 30.5015 }, Rods().Select(r => r.Item2));
 			Assert.Equal(4, OnMain(() => map.MapView.Pins.Count(p => p.Info?.Type == "rod")));
+		}
+
+		[Fact]
+		public void AFeaturePlacedAsAMonumentStandsTheSpanAwayAlongTheCompassHeading()
+		{
+			// The head's orientation sensor (its [assembly: Dependency]), and the stand-in device turned by 60°.
+			DependencyService.Register<IOrientationSensor, OrientationSensorForAndroid>();
+			Android.App.Application.DataFolder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "caltadex-compass-" + Path.GetRandomFileName())).FullName;
+			File.WriteAllText(Path.Combine(Android.App.Application.DataFolder, "heading"), "60");
+			AddRod(map, 30.5005, "K1");
+			var panel = LocationPanel();
+			Pick(panel, "定位方式", "立碑");
+			Pick(panel, "点位类型", "地物");
+			WaitFor(() => All(panel).OfType<Label>().Any(l => l.Text == "偏转角 90°" && l.IsVisible));
+			OnMain(() => panel.FindByName<Entry>("entryDJ").Text = "50");
+			Tap(panel, "确定");
+			var feature = WaitForPage<FeatureDetailPage>();
+			Type(feature, "地物名", "界碑");
+			Tap(feature, "保存");
+			WaitFor(Left<FeatureDetailPage>);
+
+			var placed = PointBLL.GetInstance().GetPointInfoByReformFlag(SurveyInfoDao.Instance().GetByColumnValue("ZoneId", "Z3").Single().Id, 0).Single(p => p.Type == "feature");
+			var expected = CoordinateUtils.GetDesLatLng(new Coordinate(30.5, 114.3), 90, 50);
+			Assert.Equal((expected.Latitude, expected.Longitude), (placed.Latitude, placed.Longitude));
 		}
 
 		/// <summary>添加 > 添加变压器 on the map, its main and side rod, 确定, and 保存 on the transformer's page.</summary>
