@@ -18,14 +18,13 @@ using static Caltadex.Tests.Survey.ZoneTests;
 
 namespace Caltadex.Tests.Survey
 {
-	/// <summary>The surveyor kancha on Z3's map, with a GPS fix at 30.5, 114.3: points placed through 添加点位's location panel, transformers, 返回, the lists' ticks.</summary>
-	[Collection("App start")]
-	public class LocationTests : IDisposable
+	/// <summary>The surveyor kancha on his zone Z3's map, with a GPS fix at 30.5, 114.3.</summary>
+	public abstract class SurveyorsMap : IDisposable
 	{
 		readonly ProjectTests project = new ProjectTests("kancha", "Caltadex#2029");
-		BaiduMapPage map;
+		protected BaiduMapPage map;
 
-		public LocationTests()
+		protected SurveyorsMap()
 		{
 			ProjectTests.CheckAndSend(ProjectTests.Open("getProjectPage"), "Z3");
 			map = OpenMap("Z3");
@@ -36,6 +35,12 @@ namespace Caltadex.Tests.Survey
 			CloseMap();
 			project.Dispose();
 		}
+	}
+
+	/// <summary>On kancha's map: points placed through 添加点位's location panel, transformers, 返回, the lists' ticks.</summary>
+	[Collection("App start")]
+	public class LocationTests : SurveyorsMap
+	{
 
 		/// <summary>Taps 添加 unless its menu is still open (an item leaves it open), then the item.</summary>
 		void AddMenu(string item)

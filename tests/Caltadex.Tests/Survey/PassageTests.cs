@@ -9,22 +9,11 @@ namespace Caltadex.Tests.Survey
 {
 	/// <summary>The passage fields of the cable, corner, electric and substation forms, on kancha's zone Z3 with the rod N1.</summary>
 	[Collection("App start")]
-	public class PassageTests : IDisposable
+	public class PassageTests : SurveyorsMap
 	{
-		readonly ProjectTests project = new ProjectTests("kancha", "Caltadex#2029");
-		BaiduMapPage map;
-
 		public PassageTests()
 		{
-			ProjectTests.CheckAndSend(ProjectTests.Open("getProjectPage"), "Z3");
-			map = ZoneTests.OpenMap("Z3");
 			ZoneTests.AddRod(map, 30.5005, "N1");
-		}
-
-		public void Dispose()
-		{
-			ZoneTests.CloseMap();
-			project.Dispose();
 		}
 
 		static readonly (string, string)[] Passage = { ("通道状态", "原有"), ("敷设方式", "排管"), ("排列方式", "双层"), ("保护方式", "不穿管") };
