@@ -28,9 +28,19 @@ namespace Com.Caltadex.ConstructApp.ViewModels
 
         public List<string> materialType { get; set; }
 
-        public string StartTime { get; set; } = "请选择";
+        private string startTime = "请选择", endTime = "请选择";
 
-        public string EndTime { get; set; } = "请选择";
+        public string StartTime
+        {
+            get { return startTime; }
+            set { startTime = value; PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(StartTime))); }
+        }
+
+        public string EndTime
+        {
+            get { return endTime; }
+            set { endTime = value; PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(EndTime))); }
+        }
 
         public bool IsShowNullView
         {
