@@ -9,7 +9,13 @@ namespace MR.Gestures
     {
         public ICommand LongPressingCommand { get; set; }
 
-        public object LongPressingCommandParameter { get; set; }
+        public static readonly Xamarin.Forms.BindableProperty LongPressingCommandParameterProperty = Xamarin.Forms.BindableProperty.Create(nameof(LongPressingCommandParameter), typeof(object), typeof(Button));
+
+        public object LongPressingCommandParameter
+        {
+            get { return GetValue(LongPressingCommandParameterProperty); }
+            set { SetValue(LongPressingCommandParameterProperty, value); }
+        }
 
         public event EventHandler<LongPressEventArgs> LongPressing;
 

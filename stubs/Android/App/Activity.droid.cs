@@ -80,7 +80,11 @@ namespace Android.App
 		{
 			var type = intent.ComponentType;
 			if (type == null)
-				throw new ActivityNotFoundException("No activity handles " + intent);
+			{
+				// An intent for another app (the dialer of a tel: address): the stand-in has none, it records the hand-over.
+				JniStandIn.Invoke("android/content/Context", "startActivity(Landroid/content/Intent;)V", IntPtr.Zero, new object[] { intent });
+				return;
+			}
 			var attr = (ActivityAttribute)Attribute.GetCustomAttribute(type, typeof(ActivityAttribute));
 			var existing = stack.LastOrDefault(a => a.GetType() == type);
 			var previous = Top;

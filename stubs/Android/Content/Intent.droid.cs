@@ -16,6 +16,7 @@ namespace Android.Content
 
 		public Intent() { }
 		public Intent(string action) { Action = action; }
+		public Intent(string action, Android.Net.Uri uri) { Action = action; Data = uri; }
 		public Intent(Context packageContext, Type type) { ComponentType = type; }
 
 		public string Action { get; set; }

@@ -62,8 +62,8 @@ namespace Xamarin.Forms.Platform.Android
 
 		public IIsolatedStorageFile GetUserStoreForApplication() => new AndroidStorage();
 
-		/// <summary>No other app is there to open the address: it is written to the console.</summary>
-		public void OpenUriAction(Uri uri) => Console.WriteLine("OpenUri: " + uri);
+		/// <summary>As Forms does: the address is viewed by the app that takes it (tel: the dialer), through the activity that Forms.Init was given.</summary>
+		public void OpenUriAction(Uri uri) => Forms.Context.StartActivity(new global::Android.Content.Intent(global::Android.Content.Intent.ActionView, global::Android.Net.Uri.Parse(uri.ToString())).SetFlags(global::Android.Content.ActivityFlags.NewTask));
 
 		public void StartTimer(TimeSpan interval, Func<bool> callback)
 		{
