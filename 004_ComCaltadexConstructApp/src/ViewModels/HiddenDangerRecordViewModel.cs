@@ -48,9 +48,10 @@ namespace Com.Caltadex.ConstructApp.ViewModels
         /// <param name="selectedItem"></param>
         public void ChangeGovernment(string selectedItem)
         {
-            // Choosing "是" enables the plan date and defaults it to today. Any other choice clears
-            // it, which skips the date-order check.
-            if (selectedItem.Equals("是"))
+            // Choosing "是" enables the plan date and defaults it to today. Any other choice, or
+            // none (the picker cleared as the page is bound to a new danger), clears it, which
+            // skips the date-order check.
+            if (selectedItem == "是")
             {
                 pageModel.IsStarEnable = true;
                 detail.PlanFinishTime = DateTime.Now.ToString("yyyy-MM-dd");

@@ -324,7 +324,7 @@ namespace Caltadex.Tests.Construct
 	public class HiddenDangerTests : InspectionFixture
 	{
 		/// <summary>From the fire hidden-danger home: the lines kept on the device, after downloading R1 and R2.</summary>
-		static DeviceInfoListPage DownloadLines()
+		internal static DeviceInfoListPage DownloadLines()
 		{
 			var statistics = Module<HiddenDangerStatisticsPage>("防患管理");
 			Tap(() => ((HiddenDangerStatisticsViewModel)statistics.BindingContext).DeviceInfoListCommand.Execute(null));
@@ -352,14 +352,14 @@ namespace Caltadex.Tests.Construct
 			return $"{line.TotalNum} {line.GovernmentNum} {line.NoGovernmentNum}";
 		}
 
-		static HiddenDangerListPage OpenLine(DeviceInfoListPage lines, int row)
+		internal static HiddenDangerListPage OpenLine(DeviceInfoListPage lines, int row)
 		{
 			TapRow(lines, row);
 			return WaitForPage<HiddenDangerListPage>();
 		}
 
 		/// <summary>The line's hidden dangers as the page shows them (on the main thread).</summary>
-		static HiddenDangerListViewModel Dangers(HiddenDangerListPage page) => (HiddenDangerListViewModel)page.BindingContext;
+		internal static HiddenDangerListViewModel Dangers(HiddenDangerListPage page) => (HiddenDangerListViewModel)page.BindingContext;
 
 		[Fact]
 		public void ANewHiddenDangerOfADownloadedLineIsPlacedOnTheMapRecordedAndSubmittedWithItsPhoto()

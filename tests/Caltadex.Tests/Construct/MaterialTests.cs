@@ -57,7 +57,7 @@ namespace Caltadex.Tests.Construct
 		}
 
 		/// <summary>Logs in as the user, taps 物资管理 on the home tab, then the module's entry.</summary>
-		static T Enter<T>(string entry, string user = "wuzi", string password = "Caltadex#1301") where T : Page
+		internal static T Enter<T>(string entry, string user = "wuzi", string password = "Caltadex#1301") where T : Page
 		{
 			AccountTests.Login(StartAndEnter(), password, user);
 			WaitForPage<HomeTablePage>();
