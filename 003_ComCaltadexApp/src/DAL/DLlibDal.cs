@@ -24,13 +24,14 @@ namespace Com.Caltadex.App.DAL
         }
 
         /// <summary>
-        /// The designs of that version under the categories whose "敷设方式" property is FSFS.
+        /// The designs of that version under the categories whose "敷设方式" property is that of the
+        /// laying mode FSFS (排管: 排管敷设, as the cable well's materials read it).
         /// </summary>
         public List<DLlib> GetListByFSFS(string FSFS, List<CategoryLib> categoryLibs, string version = null)
         {
             var categoryIds = categoryLibs.Select(c => c.Id).ToList();
             var ids = DLPropertyDal.GetInstance(DbEnum).GetByColumnValue("propertyName", "敷设方式")
-                .Where(p => p.propertyValue == FSFS && p.Version == version).Select(p => p.DlId).ToList();
+                .Where(p => p.propertyValue == FSFS + "敷设" && p.Version == version).Select(p => p.DlId).ToList();
             return GetAllByVersion(version).Where(d => categoryIds.Contains(d.CategoryID) && ids.Contains(d.Id)).ToList();
         }
     }

@@ -12,15 +12,15 @@ namespace Com.Caltadex.App.Models
         public string PassageId { get; set; }
         public string PassageName { get; set; }
         public string LayingMode { get; set; }
-        public string LayingModeLabel { get; set; }
+        public string LayingModeLabel { get; set; } = "敷设方式";
         public string SortMode { get; set; }
-        public string SortModeLabel { get; set; }
+        public string SortModeLabel { get; set; } = "排列方式";
         public string ProtectMode { get; set; }
-        public string ProtectModeLabel { get; set; }
+        public string ProtectModeLabel { get; set; } = "保护方式";
         public string ChannelModel { get; set; }
-        public string ChannelModelLabel { get; set; }
+        public string ChannelModelLabel { get; set; } = "通道型号";
         public string PassageState { get; set; }
-        public string PassageStateLabel { get; set; }
+        public string PassageStateLabel { get; set; } = "通道状态";
 
         /// <summary>
         /// Whether value is one of the picker's choices.

@@ -18,6 +18,8 @@ namespace Com.Caltadex.ConstructApp.FormViews
 
         public string ParentId { get; set; }
 
+        private bool binding;
+
         public CableDetailPage()
         {
             InitializeComponent();
@@ -49,7 +51,9 @@ namespace Com.Caltadex.ConstructApp.FormViews
             if (viewModel == null)
             {
                 viewModel = new CableDetailViewModel(curPoint,linkageLayout, ParentId);
+                binding = true;
                 Content.BindingContext = viewModel;
+                binding = false;
             }
             if (UserRoleUtils.IsManagementBoardRole())
             {
@@ -125,8 +129,9 @@ namespace Com.Caltadex.ConstructApp.FormViews
             // match.
             string selectedKey = selectedIndex==-1?"": picker.ItemsSource[selectedIndex].Key;
             string selectedValue = selectedIndex == -1 ? "" : picker.ItemsSource[selectedIndex].Value;
-            // viewModel is null before the first appearance and after the page is left.
-            if (viewModel!=null && viewModel.pageModel.SortModeDataPicker!=null)
+            // viewModel is null before the first appearance and after the page is left; a reopened
+            // well's stored mode set by the binding as its form opens keeps its stored choices.
+            if (viewModel!=null && viewModel.pageModel.SortModeDataPicker!=null && !(binding && viewModel.pageModel.cableDetail.isExistence))
             {
                 var sortModelLists = viewModel.pageModel.SortModeDataPicker.FindAll(x => x.ParentValue == selectedKey&&x.ApiVersion.ToUpper()=="V3");
                 PLFS.ItemsSource = sortModelLists;
@@ -149,6 +154,9 @@ namespace Com.Caltadex.ConstructApp.FormViews
                     firstItem = channelModelList != null ? channelModelList.FirstOrDefault() : null;
                     viewModel.pageModel.passageDetail.ChannelModel = firstItem?.Key;
                 }
+                PLFS.SelectedKey = viewModel.pageModel.passageDetail.SortMode;
+                BHFS.SelectedKey = viewModel.pageModel.passageDetail.ProtectMode;
+                TDXH.SelectedKey = viewModel.pageModel.passageDetail.ChannelModel;
             }
         }
     }

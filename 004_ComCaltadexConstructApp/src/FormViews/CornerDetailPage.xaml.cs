@@ -18,6 +18,8 @@ namespace Com.Caltadex.ConstructApp.FormViews
 
         public string ParentId { get; set; }
 
+        private bool binding;
+
         public CornerDetailPage()
         {
             InitializeComponent();
@@ -49,7 +51,9 @@ namespace Com.Caltadex.ConstructApp.FormViews
             if (viewModel == null)
             {
                 viewModel = new CornerDetailViewModel(curPoint,linkageLayout,ParentId);
+                binding = true;
                 Content.BindingContext = viewModel;
+                binding = false;
             }
             if (UserRoleUtils.IsManagementBoardRole())
             {
@@ -109,7 +113,8 @@ namespace Com.Caltadex.ConstructApp.FormViews
             // match.
             string selectedKey = selectedIndex==-1?"": picker.ItemsSource[selectedIndex].Key;
             string selectedValue = selectedIndex == -1 ? "" : picker.ItemsSource[selectedIndex].Value;
-            if (viewModel!=null && viewModel.pageModel.SortModeDataPicker!=null)
+            // A reopened corner's stored mode set by the binding as its form opens keeps its stored choices.
+            if (viewModel!=null && viewModel.pageModel.SortModeDataPicker!=null && !(binding && viewModel.pageModel.Corner.isExistence))
             {
                 var sortModelLists = viewModel.pageModel.SortModeDataPicker.FindAll(x => x.ParentValue == selectedKey&&x.ApiVersion.ToUpper()=="V3");
                 PLFS.ItemsSource = sortModelLists;
@@ -132,6 +137,9 @@ namespace Com.Caltadex.ConstructApp.FormViews
                     firstItem = channelModelList != null ? channelModelList.FirstOrDefault() : null;
                     viewModel.pageModel.passageDetail.ChannelModel = firstItem?.Key;
                 }
+                PLFS.SelectedKey = viewModel.pageModel.passageDetail.SortMode;
+                BHFS.SelectedKey = viewModel.pageModel.passageDetail.ProtectMode;
+                TDXH.SelectedKey = viewModel.pageModel.passageDetail.ChannelModel;
             }
         }
     }

@@ -13,6 +13,7 @@ namespace Com.Caltadex.ConstructApp.FormViews
 		ElectricDetailViewModel viewModel =null;
 		public PointInfoForConstruct curPoint { get; set; }
 		public string ParentId { get; set; }
+        private bool binding;
         public ElectricDetailPage()
 		{
 			InitializeComponent();
@@ -41,7 +42,9 @@ namespace Com.Caltadex.ConstructApp.FormViews
 			if (viewModel == null)
 			{
                 viewModel = new ElectricDetailViewModel(this.curPoint, linkageLayout, this.ParentId);
+                binding = true;
                 this.Content.BindingContext = viewModel;
+                binding = false;
             }
             if (UserRoleUtils.IsManagementBoardRole())
             {
@@ -154,8 +157,9 @@ namespace Com.Caltadex.ConstructApp.FormViews
             var selectedKey = selectedIndex == -1 ? "" : picker.ItemsSource[selectedIndex].Key;
             var selectedValue = selectedIndex == -1 ? "" : picker.ItemsSource[selectedIndex].Value;
             // Changing the laying mode refills the sort, protect and channel pickers from lists
-            // filtered by the mode key and "V3".
-            if (viewModel?.pageModel.SortModeDataPicker != null)
+            // filtered by the mode key and "V3"; a reopened device's stored mode set by the binding
+            // as its form opens keeps its stored choices.
+            if (viewModel?.pageModel.SortModeDataPicker != null && !(binding && viewModel.pageModel.ElectricDetailEntity.isExistence))
             {
                 var SortList = viewModel.pageModel.SortModeDataPicker.FindAll(x => x.ParentValue == selectedKey && x.ApiVersion.ToUpper()=="V3");
                 PLFS.ItemsSource = SortList;
@@ -176,6 +180,9 @@ namespace Com.Caltadex.ConstructApp.FormViews
                 {
                     viewModel.pageModel.passageDetail.ChannelModel = channelFirst?.Key;
                 }
+                PLFS.SelectedKey = viewModel.pageModel.passageDetail.SortMode;
+                BHFS.SelectedKey = viewModel.pageModel.passageDetail.ProtectMode;
+                TDXH.SelectedKey = viewModel.pageModel.passageDetail.ChannelModel;
             }
         }
 

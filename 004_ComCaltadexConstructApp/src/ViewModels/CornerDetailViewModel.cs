@@ -16,7 +16,7 @@ using System.Text.RegularExpressions;
 
 namespace Com.Caltadex.ConstructApp.ViewModels
 {
-    public partial class CornerDetailViewModel : BaseViewModels
+    public partial class CornerDetailViewModel : BasePointDetialViewModel
     {
         #region 属性
         private BaiduMapPage bMapPage = BeanFactory.Instance().GetBean<BaiduMapPage>(typeof(BaiduMapPage));

@@ -56,10 +56,10 @@ namespace Caltadex.Tests.Construct
 		/// <summary>Takes the sample project's zones off the device with their surveys, points and loops: the device's database lives through the test run.</summary>
 		static void Forget() => SurveyBLL.GetInstance().DeleteZoneInfoAndSurveyInfo(new[] { "CZ1", "CZ2", "CZ1701" }.ToDictionary(id => id, id => SurveyInfoDao.Instance().GetSingleSurveyInfoByZoneId(id)?.Id));
 
-		static IEnumerable<Element> All(Element root) => new[] { root }.Concat(root.LogicalChildren.SelectMany(All));
+		internal static IEnumerable<Element> All(Element root) => new[] { root }.Concat(root.LogicalChildren.SelectMany(All));
 
 		/// <summary>Taps the first button of that text (the last: the project menu's 删除, after the delete row's).</summary>
-		static void Tap(Element root, string button, bool last = false) => OnMain(() =>
+		internal static void Tap(Element root, string button, bool last = false) => OnMain(() =>
 		{
 			var buttons = All(root).OfType<Button>().Where(b => b.Text == button);
 			((IButtonController)(last ? buttons.Last() : buttons.First())).SendClicked();
@@ -230,7 +230,7 @@ namespace Caltadex.Tests.Construct
 		}
 
 		/// <summary>A construction team's user, on their zone in stake hand-over (交桩中): its construction map, the user standing in it.</summary>
-		static BaiduMapPage OpenStakeMap()
+		internal static BaiduMapPage OpenStakeMap()
 		{
 			Enter("zhouqi", "Caltadex#1701");
 			var list = WaitForPage<ProjectListConstructCheckPage>();
@@ -345,7 +345,7 @@ namespace Caltadex.Tests.Construct
 		}
 
 		/// <summary>A long press there, 连接点 the rod of that code, 勘察, the code typed, 确定: the new rod's form.</summary>
-		static RodDetailPageModel AddRod(BaiduMapPage map, double latitude, string code, string parent, Action<RodDetailPage> choose = null)
+		internal static RodDetailPageModel AddRod(BaiduMapPage map, double latitude, string code, string parent, Action<RodDetailPage> choose = null)
 		{
 			LongPressRod(map, latitude);
 			if (parent != null)
