@@ -42,7 +42,14 @@ namespace Caltadex.Server
             return ServerApp.Ok(id);
         }
 
-        /// <summary>The file kept under the asked id (record or attachment id), as attachSource (base64), with its kind.</summary>
+        /// <summary>The files uploaded for a record (pointId): their ids, attachment ids (fileName) and kinds (imageType).</summary>
+        public static JsonArray Files(Store store, string pointId)
+        {
+            return new JsonArray(store.List("attaches").Where(a => (string)a["pointId"] == pointId)
+                .Select(a => (JsonNode)new JsonObject { ["fileId"] = (string)a["id"], ["fileName"] = (string)a["attachId"], ["imageType"] = (string)a["imageType"] }).ToArray());
+        }
+
+        /// <summary>The file kept under the asked id (record or attachment id), as attachSource (base64), with its kind and attachment id.</summary>
         private static JsonObject Download(Call call)
         {
             string id = call.Field("Id");
@@ -51,7 +58,7 @@ namespace Caltadex.Server
             {
                 return ServerApp.Refuse("附件不存在");
             }
-            return ServerApp.Ok(new JsonObject { ["attachSource"] = (string)attach["source"], ["attachType"] = (string)attach["attachType"], ["pointId"] = (string)attach["pointId"] });
+            return ServerApp.Ok(new JsonObject { ["attachSource"] = (string)attach["source"], ["attachType"] = (string)attach["attachType"], ["pointId"] = (string)attach["pointId"], ["attachId"] = (string)attach["attachId"] });
         }
     }
 }

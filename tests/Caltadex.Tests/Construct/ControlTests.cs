@@ -56,10 +56,10 @@ namespace Caltadex.Tests.Construct
 		/// <summary>Takes the sample project's zones off the device with their surveys, points and loops: the device's database lives through the test run.</summary>
 		static void Forget() => SurveyBLL.GetInstance().DeleteZoneInfoAndSurveyInfo(new[] { "CZ1", "CZ2", "CZ1701", "CZ1702" }.ToDictionary(id => id, id => SurveyInfoDao.Instance().GetSingleSurveyInfoByZoneId(id)?.Id));
 
-		static IEnumerable<Element> All(Element root) => new[] { root }.Concat(root.LogicalChildren.SelectMany(All));
+		internal static IEnumerable<Element> All(Element root) => new[] { root }.Concat(root.LogicalChildren.SelectMany(All));
 
 		/// <summary>Taps the first button of that text (the last: the project menu's 删除, after the delete row's).</summary>
-		static void Tap(Element root, string button, bool last = false) => OnMain(() =>
+		internal static void Tap(Element root, string button, bool last = false) => OnMain(() =>
 		{
 			var buttons = All(root).OfType<Button>().Where(b => b.Text == button);
 			((IButtonController)(last ? buttons.Last() : buttons.First())).SendClicked();
@@ -231,7 +231,7 @@ namespace Caltadex.Tests.Construct
 		}
 
 		/// <summary>A construction team's user, on their zone in stake hand-over (交桩中) of 施工管控 (or of 竣工验收, got on its download page's own tab): its construction map, the user standing in it.</summary>
-		static BaiduMapPage OpenStakeMap(string module = "施工管控")
+		internal static BaiduMapPage OpenStakeMap(string module = "施工管控")
 		{
 			Enter("zhouqi", "Caltadex#1701", module);
 			var list = WaitForPage<ProjectListConstructCheckPage>();
@@ -279,13 +279,19 @@ namespace Caltadex.Tests.Construct
 			Assert.Same(map, WaitForPage<BaiduMapPage>());
 		}
 
-		/// <summary>Taps the rod's pin and, on the panel it raises, 编辑 (or 查看): its page and form.</summary>
-		static (RodDetailPage, RodDetailPageModel) Reopen(BaiduMapPage map, string id, string button = "编辑")
+		/// <summary>Taps the pin and, on the panel it raises, that button.</summary>
+		internal static void TapPin(BaiduMapPage map, Func<Pin, bool> pin, string button)
 		{
-			OnMain(() => { map.MapView.Pins.Single(p => p.Info?.Id == id).SendClicked(); return 0; });
+			OnMain(() => { map.MapView.Pins.Single(pin).SendClicked(); return 0; });
 			var panel = map.FindByName<View>("editPinLayout");
 			AccountTests.WaitFor(() => !panel.AnimationIsRunning("TranslateTo") && panel.TranslationY < 0);
 			ZoneTests.Tap(panel, button);
+		}
+
+		/// <summary>Taps the rod's pin and, on the panel it raises, 编辑 (or 查看): its page and form.</summary>
+		static (RodDetailPage, RodDetailPageModel) Reopen(BaiduMapPage map, string id, string button = "编辑")
+		{
+			TapPin(map, p => p.Info?.Id == id, button);
 			var rod = WaitForPage<RodDetailPage>();
 			return (rod, Form(rod));
 		}
@@ -348,7 +354,7 @@ namespace Caltadex.Tests.Construct
 		}
 
 		/// <summary>A long press there, 连接点 the rod of that code, 勘察, the code typed, 确定: the new rod's form.</summary>
-		static RodDetailPageModel AddRod(BaiduMapPage map, double latitude, string code, string parent, Action<RodDetailPage> choose = null)
+		internal static RodDetailPageModel AddRod(BaiduMapPage map, double latitude, string code, string parent, Action<RodDetailPage> choose = null)
 		{
 			LongPressRod(map, latitude);
 			if (parent != null)
