@@ -68,7 +68,7 @@ namespace Caltadex.Tests.Construct
 			Assert.Equal(new[] { "CS1" }, ids);
 			var store = server.Services.GetRequiredService<Caltadex.Server.Store>();
 			var survey = store.List("constructProjects").SelectMany(p => p["zones"].AsArray()).Single(z => (string)z["id"] == "CZ1")["survey"];
-			Assert.Equal(("BUILD_END", "1"), ((string)survey["state"], (string)survey["submitType"]));
+			Assert.Equal(("16", "1"), ((string)survey["state"], (string)survey["submitType"]));
 			var stored = survey["points"].AsArray().Single();
 			Assert.Equal(("P1", "rod", "1", "N1"), ((string)stored["pointid"], (string)stored["type"], (string)stored["code"], (string)stored["object"][0]["formValue"]));
 			Assert.Equal("一标段-N1", (string)survey["segments"][0]["object"][0]["formValue"]);
