@@ -40,13 +40,13 @@ namespace Com.Caltadex.App.Models
         }
 
         /// <summary>
-        /// One of a chosen material.
+        /// One of a chosen material, in the quantity typed for it.
         /// </summary>
         public MaterialDetailModel(MaterialModel material) : this()
         {
             Id = Guid.NewGuid().ToString("N");
             MaterialId = material.Id;
-            Quantity = 1;
+            Quantity = decimal.TryParse(material.Quantity, out var quantity) ? quantity : 1;
         }
 
         /// <summary>

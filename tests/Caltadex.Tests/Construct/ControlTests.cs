@@ -54,7 +54,7 @@ namespace Caltadex.Tests.Construct
 		}
 
 		/// <summary>Takes the sample project's zones off the device with their surveys, points and loops: the device's database lives through the test run.</summary>
-		static void Forget() => SurveyBLL.GetInstance().DeleteZoneInfoAndSurveyInfo(new[] { "CZ1", "CZ2", "CZ1701" }.ToDictionary(id => id, id => SurveyInfoDao.Instance().GetSingleSurveyInfoByZoneId(id)?.Id));
+		internal static void Forget() => SurveyBLL.GetInstance().DeleteZoneInfoAndSurveyInfo(new[] { "CZ1", "CZ2", "CZ1701" }.ToDictionary(id => id, id => SurveyInfoDao.Instance().GetSingleSurveyInfoByZoneId(id)?.Id));
 
 		static IEnumerable<Element> All(Element root) => new[] { root }.Concat(root.LogicalChildren.SelectMany(All));
 
@@ -103,7 +103,7 @@ namespace Caltadex.Tests.Construct
 		}
 
 		/// <summary>The builder's editing list (menus 3 and 4 his to edit), with the sample project got through its project menu's 获取.</summary>
-		static ProjectListConstructPage OpenEditingList()
+		internal static ProjectListConstructPage OpenEditingList()
 		{
 			Enter("shigong", "Caltadex#2031");
 			var list = WaitForPage<ProjectListConstructPage>();
@@ -115,7 +115,7 @@ namespace Caltadex.Tests.Construct
 		}
 
 		/// <summary>Taps the list's first zone: its details.</summary>
-		static ZoneDetailsPage OpenFirstZone(ProjectListConstructPage list)
+		internal static ZoneDetailsPage OpenFirstZone(ProjectListConstructPage list)
 		{
 			var project = OnMain(() => list.viewModel.projectInfoList[0]);
 			OnMain(() => { list.DataItemTapped(list.projectListView, new ItemTappedEventArgs(project, project[0], 0)); return 0; });
@@ -279,7 +279,7 @@ namespace Caltadex.Tests.Construct
 		}
 
 		/// <summary>Taps the rod's pin and 查看 (or 编辑): its page and form.</summary>
-		static (RodDetailPage, RodDetailPageModel) Reopen(BaiduMapPage map, string id, string button = "查看")
+		internal static (RodDetailPage, RodDetailPageModel) Reopen(BaiduMapPage map, string id, string button = "查看")
 		{
 			OnMain(() => { map.MapView.Pins.Single(p => p.Info?.Id == id).SendClicked(); return 0; });
 			Tap(map, button);

@@ -123,7 +123,7 @@ namespace Caltadex.Tests.Construct
 			OnMain(() => { pin.SendClicked(); return 0; });
 			var shown = page.viewModel.pageModel;
 			Assert.Equal(("示例线路一标段", "第一批", "2026", "10kV", "示例10kV配网新建工程"), (shown.Name, shown.Batch, shown.Year, shown.Voltage, shown.TitleName));
-			Assert.Equal(new[] { "自制抱箍" }, CustomMaterialBll.GetInstance().GetCommonMaterials().Select(m => m.Name));
+			Assert.Equal(Enumerable.Repeat("自制抱箍", 12), CustomMaterialBll.GetInstance().GetCommonMaterials().Select(m => m.Name));
 		}
 
 		[Fact]

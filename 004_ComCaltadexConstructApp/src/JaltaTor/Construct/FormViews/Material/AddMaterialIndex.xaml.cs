@@ -65,8 +65,8 @@ namespace JaltaTor.Construct.FormViews
         private void AddShowSheet_OnClicked(object sender, EventArgs e)
         {
             var item = (sender as Button).BindingContext as MaterialItemModel;//获取材料对象
-            // Passing Material tells the sheet this is a material row, not a TakeAdvanced row.
-            this._viewModel?.ShowSheetMethod(item, MaterialType.Material);
+            // Passing Accessories tells the sheet this is a part, whose materials and modules it adds.
+            this._viewModel?.ShowSheetMethod(item, MaterialType.Accessories);
         }
 
 

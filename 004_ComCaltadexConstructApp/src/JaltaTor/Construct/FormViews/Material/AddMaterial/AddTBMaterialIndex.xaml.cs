@@ -120,7 +120,7 @@ namespace JaltaTor.Construct.FormViews.Material.AddMaterial
         private void AddShowSheet_OnClicked(object sender, EventArgs e)
         {
             var item = (sender as Button).BindingContext as MaterialItemModel;
-            _viewModel?.ShowSheetMethod(item, MaterialType.NotExistsTBName);
+            _viewModel?.ShowSheetMethod(item, MaterialType.Other);
         }
         private void TapGestureRecognizer_OnTapped(object sender, EventArgs e)
         {
