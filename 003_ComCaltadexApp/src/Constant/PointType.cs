@@ -1,8 +1,7 @@
 namespace Com.Caltadex.App.Constant
 {
     /// <summary>
-    /// The kind of a surveyed point, as the component lookup takes it; the material pages name the
-    /// libraries' kinds by their points: a rod's overhead designs, a transformer's distribution designs, a cable well's cable designs.
+    /// The kind of a surveyed point, as the component lookup takes it.
     /// </summary>
     public enum PointType
     {
@@ -11,14 +10,14 @@ namespace Com.Caltadex.App.Constant
         DYQ,
         housing,
         下户处 = housing,
+        Design,
+        CBtype,
         DQSB,
+        电缆井,
         crossarm,
         PSMETER,
         ELEMENTBOX,
         POWERLINE,
-        Design = PSMETER,
-        CBtype = ELEMENTBOX,
-        电缆井 = POWERLINE,
         GASMETER,
         JZLINK,
         GASBACKUPSTATION

@@ -50,24 +50,23 @@ namespace Caltadex.Tests.Construct
 			return map;
 		}
 
-		/// <summary>The rod's page from its pin, and its 查看 (its submit while the zone is under construction): its materials, to edit.</summary>
-		static AddMaterialIndex OpenRod(BaiduMapPage map, string id = "CZ1-R2")
+		/// <summary>The point's page from its pin, and its 查看 (its submit while the zone is under construction): its materials, to edit.</summary>
+		static AddMaterialIndex OpenRod(BaiduMapPage map)
 		{
-			var rod = ControlTests.Reopen(map, id).Item1;
-			Thread.Sleep(600);
-			ZoneTests.Tap(rod, "查看");
+			Tap(ControlTests.Reopen(map, "CZ1-R2").Item1, "查看");
 			return WaitForPage<AddMaterialIndex>();
 		}
 
-		static AddMaterialIndexViewModel Model(AddMaterialIndex page)
+		static AddIndexBaseViewModel Model(ContentPage page)
 		{
-			AccountTests.WaitFor(() => page.Content.BindingContext is AddMaterialIndexViewModel);
-			return OnMain(() => (AddMaterialIndexViewModel)page.Content.BindingContext);
+			AccountTests.WaitFor(() => page.Content.BindingContext is AddIndexBaseViewModel);
+			return OnMain(() => (AddIndexBaseViewModel)page.Content.BindingContext);
 		}
 
 		/// <summary>Taps the shown button of that text (a tap within 500 ms of the last is taken for a double tap).</summary>
 		static void Tap(Element root, string text)
 		{
+			System.IO.File.AppendAllText("/tmp/i44.progress", "tap " + text + "\n");
 			Thread.Sleep(600);
 			ZoneTests.Tap(root, text);
 		}
@@ -80,9 +79,11 @@ namespace Caltadex.Tests.Construct
 		});
 
 		/// <summary>The part's header (its pickers and "+") and the row's cell, drawn from the list's templates.</summary>
-		static View Header(AddMaterialIndex page, MaterialItemModel part) => OnMain(() =>
+		static ListView Parts(Page page) => ZoneTests.All(page).OfType<ListView>().Single(l => l.IsGroupingEnabled);
+
+		static View Header(Page page, MaterialItemModel part) => OnMain(() =>
 		{
-			var cell = (ViewCell)page.FindByName<ListView>("Root").GroupHeaderTemplate.CreateContent();
+			var cell = (ViewCell)Parts(page).GroupHeaderTemplate.CreateContent();
 			cell.BindingContext = part;
 			return cell.View;
 		});
@@ -95,7 +96,7 @@ namespace Caltadex.Tests.Construct
 		});
 
 		/// <summary>The page's rows, once its view model is built (on the main thread).</summary>
-		static RecordModel[] Rows(AddMaterialIndex page) => ((page.Content.BindingContext as AddMaterialIndexViewModel)?.G_Model.List.SelectMany(p => p) ?? new RecordModel[0]).ToArray();
+		static RecordModel[] Rows(ContentPage page) => ((page.Content.BindingContext as AddIndexBaseViewModel)?.G_Model.List.SelectMany(p => p) ?? new RecordModel[0]).ToArray();
 
 		/// <summary>On the material search: the custom store (自定义材料库) chosen and the text searched.</summary>
 		static AddMaterialViewModel Search(ContentPage page, string text)
@@ -115,7 +116,7 @@ namespace Caltadex.Tests.Construct
 		}
 
 		/// <summary>"+" on the rod page's first part (杆塔), 添加物料, the custom materials of that text searched, the first ones ticked with a quantity, 确定: back on the rod page.</summary>
-		static AddMaterialIndexViewModel AddMaterials(AddMaterialIndex page, string text, int count)
+		static AddIndexBaseViewModel AddMaterials(ContentPage page, string text, int count)
 		{
 			Tap(Header(page, Model(page).G_Model.List[0]), "+");
 			Tap(page, "添加物料");
@@ -129,9 +130,20 @@ namespace Caltadex.Tests.Construct
 				OnMain(() => ZoneTests.All(row).OfType<Entry>().Single().Text = "2");
 			}
 			Tap(search, "确定");
-			Assert.Same(page, WaitForPage<AddMaterialIndex>());
+			AccountTests.WaitFor(() => Xamarin.Forms.Application.Current.MainPage.Navigation.NavigationStack.Last() == page);
 			AccountTests.WaitFor(() => Rows(page).Length >= count);
 			return Model(page);
+		}
+
+		[Fact]
+		public void TheRodsTemplateButtonOpensTheTemplateChooserAndNotTheAddMenu()
+		{
+			var page = OpenRod(OpenMap());
+			var model = Model(page);
+			Tap(page, "请选择");
+			Assert.True(model.G_DialogModal && model.G_IsDesignModal);
+			var chooser = page.FindByName<RelativeLayout>("OperationView");
+			Assert.Equal((true, false), OnMain(() => (chooser.Children.OfType<ListView>().Single().IsVisible, chooser.Children.OfType<StackLayout>().Single().IsVisible)));
 		}
 
 		[Fact]
@@ -166,7 +178,7 @@ namespace Caltadex.Tests.Construct
 			return page;
 		}
 
-		static (string, string, string)[] Shown(AddMaterialIndex page) => OnMain(() => Rows(page).Select(r => (r.Specification, r.Supplier, r.StateValue)).ToArray());
+		static (string, string, string)[] Shown(ContentPage page) => OnMain(() => Rows(page).Select(r => (r.Specification, r.Supplier, r.StateValue)).ToArray());
 
 		[Fact]
 		public void APartsAndARowsSupplierAndStateChosenAreSavedAndShownWhenTheRodOpensAgain()
@@ -177,7 +189,7 @@ namespace Caltadex.Tests.Construct
 			var header = Header(page, OnMain(() => model.G_Model.List[0]));
 			ZoneTests.Pick(header, "供应商", "乙供");
 			ZoneTests.Pick(header, "状态", "原有");
-			var row = Row(page.FindByName<ListView>("Root"), OnMain(() => Rows(page)[1]));
+			var row = Row(Parts(page), OnMain(() => Rows(page)[1]));
 			ZoneTests.Pick(row, "供应商", "甲供");
 			ZoneTests.Pick(row, "状态", "拆除");
 			Assert.Equal(new[] { ("Φ190", "乙供", "原有"), ("Φ150", "甲供", "拆除") }, Shown(page));
@@ -185,27 +197,38 @@ namespace Caltadex.Tests.Construct
 			Assert.Equal(new[] { ("Φ190", "乙供", "原有"), ("Φ150", "甲供", "拆除") }, Shown(SaveAndReopen(page, map)));
 		}
 
+		/// <summary>删除, 全选 (all ticked), the third row unticked, 确认删除 (its question answered): the third row left.</summary>
+		static void DeleteTheFirstTwo(ContentPage page)
+		{
+			Tap(page, "删除");
+			OnMain(() => { var all = ZoneTests.All(page).OfType<Label>().Single(l => l.Text == "全选"); ((TapGestureRecognizer)all.GestureRecognizers.Single()).SendTapped(all); return 0; });
+			Assert.All(OnMain(() => Rows(page)), r => Assert.True(r.IsSelected));
+			TapImage(Row(Parts(page), OnMain(() => Rows(page)[2])));
+			Assert.Equal(new[] { true, true, false }, OnMain(() => Rows(page).Select(r => r.IsSelected).ToArray()));
+			Tap(page, "确认删除");
+			AccountTests.WaitFor(() => Rows(page).Length == 1);
+		}
+
 		[Fact]
 		public void TwoRowsTickedAfterSelectAllAreDeletedOnlyAfterTheConfirmingDelete()
 		{
 			var map = OpenMap();
 			var page = OpenRod(map);
-			var model = AddMaterials(page, "抱箍", 3);
+			AddMaterials(page, "抱箍", 3);
+			DeleteTheFirstTwo(page);
+			Assert.Equal(new[] { ("Φ170", "甲供", "新建") }, Shown(SaveAndReopen(page, map)));
+		}
+
+		[Fact]
+		public void TheConfirmingDeleteWithNothingTickedAsksForARow()
+		{
+			var page = OpenRod(OpenMap());
+			AddMaterials(page, "抱箍", 1);
 			Tap(page, "删除");
 			lock (alerts) alerts.Clear();
 			Tap(page, "确认删除");
 			AccountTests.WaitFor(() => { lock (alerts) return alerts.Contains("请选择至少一条数据！"); });
-
-			OnMain(() => { var all = ZoneTests.All(page).OfType<Label>().Single(l => l.Text == "全选"); ((TapGestureRecognizer)all.GestureRecognizers.Single()).SendTapped(all); return 0; });
-			Assert.All(OnMain(() => Rows(page)), r => Assert.True(r.IsSelected));
-			var list = page.FindByName<ListView>("Root");
-			TapImage(Row(list, OnMain(() => Rows(page)[2])));
-			Assert.Equal(new[] { true, true, false }, OnMain(() => Rows(page).Select(r => r.IsSelected).ToArray()));
-			Assert.Equal(3, OnMain(() => Rows(page).Length));
-			Tap(page, "确认删除");
-			AccountTests.WaitFor(() => Rows(page).Length == 1);
-
-			Assert.Equal(new[] { ("Φ170", "甲供", "新建") }, Shown(SaveAndReopen(page, map)));
+			Assert.Single(OnMain(() => Rows(page)));
 		}
 
 		[Fact]

@@ -207,6 +207,12 @@ namespace JaltaTor.Construct.ViewModels.Material.AddMaterial
                     return b;
                 });
 
+            // The materials added to the transformer itself ("+", 添加物料) come first.
+            foreach (var recordModel in lstRecordModels.Where(t => t.Type == MaterialType.Detail && string.IsNullOrEmpty(t.ParentId)))
+            {
+                transformerModel.Add(recordModel);
+            }
+
             // This builds a tree two levels deep: top-level modules, their parts, their
             // sub-modules, and the sub-modules' parts. A record whose parent chain is deeper, or
             // whose parent is missing, is not added to the list.
