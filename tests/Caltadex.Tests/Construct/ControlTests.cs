@@ -59,7 +59,7 @@ namespace Caltadex.Tests.Construct
 		static IEnumerable<Element> All(Element root) => new[] { root }.Concat(root.LogicalChildren.SelectMany(All));
 
 		/// <summary>Taps the first button of that text (the last: the project menu's 删除, after the delete row's).</summary>
-		static void Tap(Element root, string button, bool last = false) => OnMain(() =>
+		internal static void Tap(Element root, string button, bool last = false) => OnMain(() =>
 		{
 			var buttons = All(root).OfType<Button>().Where(b => b.Text == button);
 			((IButtonController)(last ? buttons.Last() : buttons.First())).SendClicked();

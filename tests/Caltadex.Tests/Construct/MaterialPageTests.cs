@@ -7,6 +7,8 @@ using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.ConstructApp.ViewModels;
 using JaltaTor.Construct.FormViews;
+using AddTBMaterialIndex = JaltaTor.Construct.FormViews.Material.AddMaterial.AddTBMaterialIndex;
+using TransformerDetailPage = Com.Caltadex.ConstructApp.FormViews.TransformerDetailPage;
 using Microsoft.AspNetCore.Builder;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
@@ -57,6 +59,32 @@ namespace Caltadex.Tests.Construct
 			return WaitForPage<AddMaterialIndex>();
 		}
 
+		/// <summary>The transformer's materials: the map's 变压器, the first 主杆, 确定, the new transformer's state and capacity; or its pin and 查看; then its page's 查看.</summary>
+		static AddTBMaterialIndex OpenTransformer(BaiduMapPage map)
+		{
+			var pin = OnMain(() => map.MapView.Pins.SingleOrDefault(p => p.Info?.Type == "transformer"));
+			if (pin == null)
+			{
+				Tap(map, "变压器");
+				var panel = map.FindByName<RelativeLayout>("addTransLayout");
+				OnMain(() => ZoneTests.Picker(panel, "主杆").SelectedIndex = 0);
+				Tap(panel, "确定");
+			}
+			else
+			{
+				OnMain(() => { pin.SendClicked(); return 0; });
+				ControlTests.Tap(map, "查看");
+			}
+			var detail = WaitForPage<TransformerDetailPage>();
+			if (pin == null)
+			{
+				ZoneTests.Pick(detail, "台变状态", "新建");
+				ZoneTests.Type(detail, "容量(kVA)", "400");
+			}
+			Tap(detail, "查看");
+			return WaitForPage<AddTBMaterialIndex>();
+		}
+
 		static AddIndexBaseViewModel Model(ContentPage page)
 		{
 			AccountTests.WaitFor(() => page.Content.BindingContext is AddIndexBaseViewModel);
@@ -66,7 +94,6 @@ namespace Caltadex.Tests.Construct
 		/// <summary>Taps the shown button of that text (a tap within 500 ms of the last is taken for a double tap).</summary>
 		static void Tap(Element root, string text)
 		{
-			System.IO.File.AppendAllText("/tmp/i44.progress", "tap " + text + "\n");
 			Thread.Sleep(600);
 			ZoneTests.Tap(root, text);
 		}
@@ -229,6 +256,21 @@ namespace Caltadex.Tests.Construct
 			Tap(page, "确认删除");
 			AccountTests.WaitFor(() => { lock (alerts) return alerts.Contains("请选择至少一条数据！"); });
 			Assert.Single(OnMain(() => Rows(page)));
+		}
+
+		[Fact]
+		public void ATransformersMaterialsAreAddedGivenTheirSupplierAndDeletedAndShownWhenItOpensAgain()
+		{
+			var map = OpenMap();
+			var page = OpenTransformer(map);
+			var model = AddMaterials(page, "抱箍", 3);
+			ZoneTests.Pick(Header(page, OnMain(() => model.G_Model.List[0])), "供应商", "乙供");
+			DeleteTheFirstTwo(page);
+			Tap(page, "保存");
+			Assert.Same(map, WaitForPage<BaiduMapPage>());
+			page = OpenTransformer(map);
+			Model(page);
+			Assert.Equal(new[] { ("Φ170", "乙供") }, Shown(page).Select(r => (r.Item1, r.Item2)));
 		}
 
 		[Fact]
