@@ -27,7 +27,7 @@ namespace Caltadex.Tests.Construct
 		public void Dispose() => control.Dispose();
 
 		/// <summary>The stake zone's map with the rod ZQ-01 on it.</summary>
-		static BaiduMapPage Map()
+		internal static BaiduMapPage Map()
 		{
 			var map = ControlTests.OpenStakeMap();
 			ControlTests.AddRod(map, 30.5005, "ZQ-01", null);
@@ -42,7 +42,7 @@ namespace Caltadex.Tests.Construct
 		}
 
 		/// <summary>A long press there, 点位类型 and 连接点 chosen in the add panel, 勘察: the new point's form.</summary>
-		static T Add<T>(BaiduMapPage map, double latitude, string type, string parent) where T : Page
+		internal static T Add<T>(BaiduMapPage map, double latitude, string type, string parent) where T : Page
 		{
 			OnMain(() => { map.MapView.SendLongClicked(new Coordinate(latitude, 114.3)); return 0; });
 			var panel = map.FindByName<StackLayout>("addPinLayout");
@@ -53,7 +53,7 @@ namespace Caltadex.Tests.Construct
 		}
 
 		/// <summary>Picks each choice in turn, as taps do, and types the altitude.</summary>
-		static void Choose(Page page, (string, string)[] choices, string altitude = "35.5")
+		internal static void Choose(Page page, (string, string)[] choices, string altitude = "35.5")
 		{
 			foreach (var (title, text) in choices)
 				ZoneTests.Pick(page, title, text);
@@ -61,7 +61,7 @@ namespace Caltadex.Tests.Construct
 		}
 
 		/// <summary>确定 (past the double-tap guard).</summary>
-		static void Confirm(Page page)
+		internal static void Confirm(Page page)
 		{
 			Thread.Sleep(500);
 			ControlTests.Tap(page, "确定");
@@ -87,7 +87,7 @@ namespace Caltadex.Tests.Construct
 			return OnMain(() => (page, shown, ControlTests.All(page).OfType<Entry>().Single(e => e.Placeholder == "海拔").Text, page.FindByName<LinkageLayoutForConstruct>("linkageLayout").Children.Count));
 		}
 
-		static readonly (string, string)[] Passage = { ("回路数", "2"), ("敷设方式", "排管"), ("排列方式", "双层"), ("保护方式", "穿管"), ("通道型号", "排管敷设直通井"), ("通道状态", "原有") };
+		internal static readonly (string, string)[] Passage = { ("回路数", "2"), ("敷设方式", "排管"), ("排列方式", "双层"), ("保护方式", "穿管"), ("通道型号", "排管敷设直通井"), ("通道状态", "原有") };
 
 		[Fact]
 		public void ACableWellIsSavedWithItsChoicesAndShowsThemWhenOpenedAgain()

@@ -7,6 +7,7 @@ using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.Models;
 using Com.Caltadex.ConstructApp.ViewModels;
 using JaltaTor.Construct.FormViews;
+using CableDetailPage = Com.Caltadex.ConstructApp.FormViews.CableDetailPage;
 using AddTBMaterialIndex = JaltaTor.Construct.FormViews.Material.AddMaterial.AddTBMaterialIndex;
 using TransformerDetailPage = Com.Caltadex.ConstructApp.FormViews.TransformerDetailPage;
 using Microsoft.AspNetCore.Builder;
@@ -106,7 +107,7 @@ namespace Caltadex.Tests.Construct
 		});
 
 		/// <summary>The part's header (its pickers and "+") and the row's cell, drawn from the list's templates.</summary>
-		static ListView Parts(Page page) => ZoneTests.All(page).OfType<ListView>().Single(l => l.IsGroupingEnabled);
+		static ListView Parts(Page page) => page.FindByName<ListView>("Root") ?? ZoneTests.All(page).OfType<ListView>().Single(l => l.IsGroupingEnabled);
 
 		static View Header(Page page, MaterialItemModel part) => OnMain(() =>
 		{
@@ -123,7 +124,7 @@ namespace Caltadex.Tests.Construct
 		});
 
 		/// <summary>The page's rows, once its view model is built (on the main thread).</summary>
-		static RecordModel[] Rows(ContentPage page) => ((page.Content.BindingContext as AddIndexBaseViewModel)?.G_Model.List.SelectMany(p => p) ?? new RecordModel[0]).ToArray();
+		static RecordModel[] Rows(ContentPage page) => (page.Content.BindingContext is AddIndexBaseViewModel model ? model.G_Model.List?.SelectMany(p => p) ?? model.G_Model.SimpleList : new RecordModel[0]).ToArray();
 
 		/// <summary>On the material search: the custom store (自定义材料库) chosen and the text searched.</summary>
 		static AddMaterialViewModel Search(ContentPage page, string text)
@@ -147,6 +148,12 @@ namespace Caltadex.Tests.Construct
 		{
 			Tap(Header(page, Model(page).G_Model.List[0]), "+");
 			Tap(page, "添加物料");
+			return Add(page, text, count);
+		}
+
+		/// <summary>On the search that the page opened: the custom materials of that text searched, the first ones ticked with a quantity, 确定: back on the page.</summary>
+		static AddIndexBaseViewModel Add(ContentPage page, string text, int count)
+		{
 			var search = WaitForPage<AddMaterial>();
 			var found = Search(search, text);
 			var list = OnMain(() => ZoneTests.All(search).OfType<ListView>().Single());
@@ -224,16 +231,18 @@ namespace Caltadex.Tests.Construct
 			Assert.Equal(new[] { ("Φ190", "乙供", "原有"), ("Φ150", "甲供", "拆除") }, Shown(SaveAndReopen(page, map)));
 		}
 
-		/// <summary>删除, 全选 (all ticked), the third row unticked, 确认删除 (its question answered): the third row left.</summary>
+		/// <summary>删除, 全选 (all ticked), the rows after the second unticked, 确认删除 (its question answered): those rows left.</summary>
 		static void DeleteTheFirstTwo(ContentPage page)
 		{
+			var count = OnMain(() => Rows(page).Length);
 			Tap(page, "删除");
 			OnMain(() => { var all = ZoneTests.All(page).OfType<Label>().Single(l => l.Text == "全选"); ((TapGestureRecognizer)all.GestureRecognizers.Single()).SendTapped(all); return 0; });
 			Assert.All(OnMain(() => Rows(page)), r => Assert.True(r.IsSelected));
-			TapImage(Row(Parts(page), OnMain(() => Rows(page)[2])));
-			Assert.Equal(new[] { true, true, false }, OnMain(() => Rows(page).Select(r => r.IsSelected).ToArray()));
+			foreach (var row in OnMain(() => Rows(page).Skip(2).ToList()))
+				TapImage(Row(Parts(page), row));
+			Assert.Equal(new[] { true, true }.Concat(Enumerable.Repeat(false, count - 2)), OnMain(() => Rows(page).Select(r => r.IsSelected).ToArray()));
 			Tap(page, "确认删除");
-			AccountTests.WaitFor(() => Rows(page).Length == 1);
+			AccountTests.WaitFor(() => Rows(page).Length == count - 2);
 		}
 
 		[Fact]
@@ -271,6 +280,32 @@ namespace Caltadex.Tests.Construct
 			page = OpenTransformer(map);
 			Model(page);
 			Assert.Equal(new[] { ("Φ170", "乙供") }, Shown(page).Select(r => (r.Item1, r.Item2)));
+		}
+
+		[Fact]
+		public void ACableWellsMaterialsAreAddedGivenTheirStateDeletedAndOneReplacedFromTheSearchsSecondPage()
+		{
+			var map = FormChoiceTests.Map();
+			var cable = FormChoiceTests.Add<CableDetailPage>(map, 30.5008, "电缆井", "ZQ-01");
+			FormChoiceTests.Choose(cable, new[] { ("父节点", "ZQ-01"), ("电缆井类型", "转角井"), ("电缆井状态", "原有"), ("是否分支", "是") }.Concat(FormChoiceTests.Passage).ToArray());
+			FormChoiceTests.Confirm(cable);
+			var page = WaitForPage<AddMaterialSimpleIndex>();
+			Tap(page, "添加材料");
+			Add(page, "抱箍", 4);
+			ZoneTests.Pick(Row(Parts(page), OnMain(() => Rows(page)[3])), "状态", "拆除");
+			DeleteTheFirstTwo(page);
+			Assert.Equal(new[] { ("Φ170", "甲供", "原有"), ("Φ210", "甲供", "拆除") }, Shown(page));
+
+			var first = (MR.Gestures.StackLayout)Row(Parts(page), OnMain(() => Rows(page)[0]));
+			OnMain(() => { first.OnLongPressed(); return 0; });
+			var replace = WaitForPage<ReplaceMaterial>();
+			var found = Search(replace, "抱箍");
+			Tap(replace, "加载更多");
+			AccountTests.WaitFor(() => found.G_Model.MaterialList.Count == 12);
+			TapImage(Row(ZoneTests.All(replace).OfType<ListView>().Single(), OnMain(() => found.G_Model.MaterialList[11])));
+			Tap(replace, "确定");
+			AccountTests.WaitFor(() => Xamarin.Forms.Application.Current.MainPage.Navigation.NavigationStack.Last() == page && Rows(page).Any(r => r.Specification == "Φ370"));
+			Assert.Equal(new[] { ("Φ210", "甲供", "拆除"), ("Φ370", "甲供", "原有") }, Shown(page).OrderBy(r => r.Item1));
 		}
 
 		[Fact]
