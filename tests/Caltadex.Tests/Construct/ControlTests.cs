@@ -54,7 +54,7 @@ namespace Caltadex.Tests.Construct
 		}
 
 		/// <summary>Takes the sample project's zones off the device with their surveys, points and loops: the device's database lives through the test run.</summary>
-		static void Forget() => SurveyBLL.GetInstance().DeleteZoneInfoAndSurveyInfo(new[] { "CZ1", "CZ2", "CZ1701", "CZ1702" }.ToDictionary(id => id, id => SurveyInfoDao.Instance().GetSingleSurveyInfoByZoneId(id)?.Id));
+		internal static void Forget() => SurveyBLL.GetInstance().DeleteZoneInfoAndSurveyInfo(new[] { "CZ1", "CZ2", "CZ1701", "CZ1702" }.ToDictionary(id => id, id => SurveyInfoDao.Instance().GetSingleSurveyInfoByZoneId(id)?.Id));
 
 		internal static IEnumerable<Element> All(Element root) => new[] { root }.Concat(root.LogicalChildren.SelectMany(All));
 
@@ -104,7 +104,7 @@ namespace Caltadex.Tests.Construct
 		}
 
 		/// <summary>The builder's editing list (menus 3 and 4 his to edit), with the sample project got through its project menu's 获取.</summary>
-		static ProjectListConstructPage OpenEditingList()
+		internal static ProjectListConstructPage OpenEditingList()
 		{
 			Enter("shigong", "Caltadex#2031");
 			var list = WaitForPage<ProjectListConstructPage>();
@@ -116,7 +116,7 @@ namespace Caltadex.Tests.Construct
 		}
 
 		/// <summary>Taps the list's first zone: its details.</summary>
-		static ZoneDetailsPage OpenFirstZone(ProjectListConstructPage list)
+		internal static ZoneDetailsPage OpenFirstZone(ProjectListConstructPage list)
 		{
 			var project = OnMain(() => list.viewModel.projectInfoList[0]);
 			OnMain(() => { list.DataItemTapped(list.projectListView, new ItemTappedEventArgs(project, project[0], 0)); return 0; });
@@ -289,7 +289,7 @@ namespace Caltadex.Tests.Construct
 		}
 
 		/// <summary>Taps the rod's pin and, on the panel it raises, 编辑 (or 查看): its page and form.</summary>
-		static (RodDetailPage, RodDetailPageModel) Reopen(BaiduMapPage map, string id, string button = "编辑")
+		internal static (RodDetailPage, RodDetailPageModel) Reopen(BaiduMapPage map, string id, string button = "编辑")
 		{
 			TapPin(map, p => p.Info?.Id == id, button);
 			var rod = WaitForPage<RodDetailPage>();
