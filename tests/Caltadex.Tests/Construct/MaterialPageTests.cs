@@ -56,7 +56,7 @@ namespace Caltadex.Tests.Construct
 		/// <summary>The point's page from its pin, and its 查看 (its submit while the zone is under construction): its materials, to edit.</summary>
 		static AddMaterialIndex OpenRod(BaiduMapPage map)
 		{
-			Tap(ControlTests.Reopen(map, "CZ1-R2").Item1, "查看");
+			Tap(ControlTests.Reopen(map, "CZ1-R2", "查看").Item1, "查看");
 			return WaitForPage<AddMaterialIndex>();
 		}
 
