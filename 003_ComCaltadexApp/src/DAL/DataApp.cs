@@ -27,6 +27,11 @@ namespace Com.Caltadex.App.DAL
 
         public static void InitLoginUser(string userId)
         {
+            // Login keeps the config database open; another user's is his own, under his folder.
+            if (DataApp.userId != userId)
+            {
+                CloseConnection(true);
+            }
             DataApp.userId = userId;
         }
 
