@@ -32,6 +32,8 @@ namespace Com.Caltadex.App.DAL
             public List<PDlib> PDlib { get; set; }
             public List<pdProperty> pdProperty { get; set; }
             public List<PDMaterialDetail> PDMaterialDetail { get; set; }
+            public List<ZJlib> ZJlib { get; set; }
+            public List<ZJMaterialDetail> ZJMaterialDetail { get; set; }
         }
 
         /// <summary>
@@ -39,8 +41,14 @@ namespace Com.Caltadex.App.DAL
         /// </summary>
         public static void LoadIfEmpty()
         {
-            if (JKlibDal.GetInstance().GetAll().Count > 0)
+            var stored = JKlibDal.GetInstance().GetAll();
+            if (stored.Count > 0)
             {
+                // The version is kept in the user's survey database, which may be new beside a loaded library.
+                if (DataBaseConfigInfoDal.GetInstance(DbEnum.OU).GetBaseConfigInfo("MaterialVersion").Count == 0)
+                {
+                    DataBaseConfigInfoDal.GetInstance(DbEnum.OU).InsertOrReplace(new DataBaseConfigInfo { ConfigKey = "MaterialVersion", ConfigValue = stored[0].Version, UpdateTime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") });
+                }
                 return;
             }
             Library library;
@@ -55,6 +63,7 @@ namespace Com.Caltadex.App.DAL
             JKlibDal.GetInstance().BatchInsertInfo(library.JKlib, library.JKlibUseCondition, library.JKMaterialDetail, library.JkProperty, version);
             DLlibDal.GetInstance().BatchInsertInfo(library.DLlib, library.DLMaterialDetail, library.DlProperty, version);
             PDlibDal.GetInstance().BatchInsertInfo(library.PDlib, library.PDMaterialDetail, library.pdProperty, version);
+            ZJlibDal.GetInstance().BatchInsertInfo(library.ZJlib, library.ZJMaterialDetail, null, version);
             DataBaseConfigInfoDal.GetInstance(DbEnum.OU).InsertOrReplace(new DataBaseConfigInfo { ConfigKey = "MaterialVersion", ConfigValue = version, UpdateTime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") });
         }
     }

@@ -231,6 +231,29 @@ namespace Caltadex.Tests.Construct
 			Assert.Equal(new[] { ("Φ190", "乙供", "原有"), ("Φ150", "甲供", "拆除") }, Shown(SaveAndReopen(page, map)));
 		}
 
+		[Fact]
+		public void AModuleChosenThroughThePartsAddModuleIsAddedAndShownWhenTheRodOpensAgain()
+		{
+			var map = OpenMap();
+			var page = OpenRod(map);
+			Tap(Header(page, Model(page).G_Model.List[0]), "+");
+			Tap(page.FindByName<RelativeLayout>("OperationView"), "添加模块");
+			var module = WaitForPage<AddModule>();
+			AccountTests.WaitFor(() => module.Content.BindingContext is AddModuleViewModel);
+			var found = OnMain(() => (AddModuleViewModel)module.Content.BindingContext);
+			OnMain(() => { var type = ZoneTests.All(module).OfType<Label>().Single(l => l.Text == "杆头组件"); ((TapGestureRecognizer)type.GestureRecognizers.Single()).SendTapped(type); return 0; });
+			AccountTests.WaitFor(() => found.G_Model.ModuleList?.Count == 2);
+			var row = Row(module.FindByName<ListView>("moduleListView"), OnMain(() => found.G_Model.ModuleList.Single(m => m.Name == "10kV耐张杆头组件")));
+			TapImage(row);
+			OnMain(() => ZoneTests.All(row).OfType<Entry>().Single().Text = "1");
+			Tap(module, "确定");
+			AccountTests.WaitFor(() => Xamarin.Forms.Application.Current.MainPage.Navigation.NavigationStack.Last() == page && Rows(page).Length > 0);
+			Assert.Equal(("10kV耐张杆头组件", Part.Tower, MaterialType.Module), OnMain(() => Rows(page).Select(r => (r.Name, r.Part, r.Type)).Single()));
+
+			page = SaveAndReopen(page, map);
+			Assert.Equal(("10kV耐张杆头组件", "1"), OnMain(() => Rows(page).Select(r => (r.Name, r.Quantity)).Single()));
+		}
+
 		/// <summary>删除, 全选 (all ticked), the rows after the second unticked, 确认删除 (its question answered): those rows left.</summary>
 		static void DeleteTheFirstTwo(ContentPage page)
 		{

@@ -223,6 +223,7 @@ namespace JaltaTor.Construct.FormViews
         }
         void SearchList_OnTapped(object sender, EventArgs args)
         {
+            _viewModel.G_Model.ModuleType_Selected = ((Com.Caltadex.App.Models.PullDownListEntity)((BindableObject)sender).BindingContext).Key;
             _viewModel?.SearchList();
         }
         /// <summary>
@@ -230,11 +231,13 @@ namespace JaltaTor.Construct.FormViews
         /// </summary>
         private void SearchList_OnVoltageTapped(object sender, EventArgs args)
         {
+            _viewModel.G_Model.Voltage_Selected = ((Com.Caltadex.App.Models.PullDownListEntity)((BindableObject)sender).BindingContext).Key;
             _viewModel?.ModuleTypeList();
             _viewModel?.SearchList();
         }
         void SearchChildList_OnTapped(object sender, EventArgs e)
         {
+            _viewModel.G_Model.ModuleTypeChildSelected = ((Com.Caltadex.App.Models.PullDownListEntity)((BindableObject)sender).BindingContext).Key;
             _viewModel?.SeachChildList();
         }
 
