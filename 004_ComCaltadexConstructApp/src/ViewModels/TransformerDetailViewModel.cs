@@ -182,7 +182,9 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                 }
 
                 //台变状态
-                if (string.IsNullOrEmpty(pageModel.transformerDetail.TransformerState) && UtilsForViewModelsBase.GetEditState(bMapPage.surveyState))
+                // Also while the form is read-only (a transformer added in a zone under construction),
+                // so that its 查看 passes ValidationDatas.
+                if (string.IsNullOrEmpty(pageModel.transformerDetail.TransformerState))
                     pageModel.transformerDetail.TransformerState = pageModel.TransformerStatus.FirstOrDefault()?.Key;
 
                 // An empty capacity defaults to "200", which passes the positive-integer and

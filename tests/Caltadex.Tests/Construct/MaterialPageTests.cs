@@ -60,7 +60,7 @@ namespace Caltadex.Tests.Construct
 			return WaitForPage<AddMaterialIndex>();
 		}
 
-		/// <summary>The transformer's materials: the map's 变压器, the first 主杆, 确定, the new transformer's state and capacity; or its pin and 查看; then its page's 查看.</summary>
+		/// <summary>The transformer's materials: the map's 变压器, the first 主杆, 确定; or its pin and 查看; then its page's 查看 (its form is read-only while the zone is under construction).</summary>
 		static AddTBMaterialIndex OpenTransformer(BaiduMapPage map)
 		{
 			var pin = OnMain(() => map.MapView.Pins.SingleOrDefault(p => p.Info?.Type == "transformer"));
@@ -77,11 +77,6 @@ namespace Caltadex.Tests.Construct
 				ControlTests.Tap(map, "查看");
 			}
 			var detail = WaitForPage<TransformerDetailPage>();
-			if (pin == null)
-			{
-				ZoneTests.Pick(detail, "台变状态", "新建");
-				ZoneTests.Type(detail, "容量(kVA)", "400");
-			}
 			Tap(detail, "查看");
 			return WaitForPage<AddTBMaterialIndex>();
 		}
