@@ -10,7 +10,6 @@ namespace Com.Caltadex.App.Constant
         DYQ,
         housing,
         下户处 = housing,
-        Design,
         CBtype,
         DQSB,
         电缆井,
@@ -20,6 +19,7 @@ namespace Com.Caltadex.App.Constant
         POWERLINE,
         GASMETER,
         JZLINK,
-        GASBACKUPSTATION
+        GASBACKUPSTATION,
+        Design = PSMETER
     }
 }

@@ -1134,6 +1134,8 @@ namespace Com.Caltadex.ConstructApp.ViewModels
         public void SetSelectEntity(PullDownListEntity entity)
         {
             G_Model.Template_SelectedEntity = entity;
+            G_Model.Template_Selected = entity?.Key;
+            G_Model.CurTemplateCode = entity?.Code;
         }
         #endregion
     }

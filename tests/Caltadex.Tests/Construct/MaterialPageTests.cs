@@ -202,6 +202,24 @@ namespace Caltadex.Tests.Construct
 			Assert.Equal(("自制抱箍", "Φ190", "2", Part.Tower, MaterialType.Material), (added.Name, added.Specification, added.Quantity, added.Part, added.Type));
 		}
 
+		[Fact]
+		public void ATemplateChosenOnTheRodIsAppliedAndShownWhenTheRodOpensAgain()
+		{
+			var map = OpenMap();
+			var page = OpenRod(map);
+			var model = Model(page);
+			Tap(page, "请选择");
+			var templates = page.FindByName<RelativeLayout>("OperationView").Children.OfType<ListView>().Single();
+			var entry = Row(templates, OnMain(() => model.G_Model.TemplateList.Single()));
+			OnMain(() => { var item = ZoneTests.All(entry).OfType<StackLayout>().Single(s => s.GestureRecognizers.Any()); ((TapGestureRecognizer)item.GestureRecognizers.Single()).SendTapped(item); return 0; });
+			var applied = new[] { ("水泥杆", "Φ190×12m", "1"), ("横担", "HD-1500", "2") };
+			AccountTests.WaitFor(() => Rows(page).Length == 2);
+			Assert.Equal(applied, OnMain(() => Rows(page).Select(r => (r.Name, r.Specification, r.Quantity)).ToArray()));
+
+			page = SaveAndReopen(page, map);
+			Assert.Equal(applied, OnMain(() => Rows(page).Select(r => (r.Name, r.Specification, r.Quantity)).ToArray()));
+		}
+
 		/// <summary>保存 (its message answered): back on the map; the rod opened again.</summary>
 		static AddMaterialIndex SaveAndReopen(AddMaterialIndex page, BaiduMapPage map)
 		{
