@@ -48,7 +48,7 @@ namespace Caltadex.Tests.App
 			OnMain(() => { ((SeeTypicalDesignViewModel)tab.Content.BindingContext).OverheadTypicalDesignCommand.Execute(null); return 0; });
 			var page = WaitForPage<OverheadTypicalDesignPage>();
 			Func<string[]> listed = () => OnMain(() => page._viewModel.pickListModels.Select(m => m.value).ToArray());
-			Assert.Equal(4, listed().Length);
+			Assert.Equal(5, listed().Length);
 
 			OnMain(() => page.FindByName<UserDefinedPicker>("RodHeightPK").SelectedItem = page._viewModel.RodHeightPicker.Single(h => h.Value == "15").Key);
 			Assert.Equal(new[] { "10kV终端杆（Φ190×15m水泥杆）", "10kV转角钢管杆（15m）" }, listed());
