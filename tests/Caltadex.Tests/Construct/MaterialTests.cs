@@ -62,6 +62,7 @@ namespace Caltadex.Tests.Construct
 			AccountTests.Login(StartAndEnter(), password, user);
 			WaitForPage<HomeTablePage>();
 			var home = BeanFactory.Instance().GetBean<HomePage>(typeof(HomePage));
+			AccountTests.WaitFor(() => ((GridLayout)home.FindByName("gridLayout")).ItemsSource?.Any(m => m.Name == "物资管理") == true);
 			Tap(() => ((GridLayout)home.FindByName("gridLayout")).ItemsSource.Single(m => m.Name == "物资管理").BtnCommand.Execute(null));
 			var hub = WaitForPage<MaterialAcceptancePage>();
 			Tap(() => ((IButtonController)hub.FindByName<Button>(entry)).SendClicked());
