@@ -70,8 +70,11 @@ namespace Caltadex.Tests.Survey
 
 		internal static IEnumerable<Element> All(Element element) => new[] { element }.Concat(element.LogicalChildren.SelectMany(All));
 
-		/// <summary>The shown picker with that title (a form's own or a column of its linked pickers).</summary>
-		internal static Picker Picker(Element page, string title) => All(page).OfType<Picker>().Single(p => p.Title == title && p.IsVisible);
+		/// <summary>The shown picker named so: by the Label just before it (a form's pickers) or by its title (a column of its linked pickers).</summary>
+		internal static Picker Picker(Element page, string title) => All(page).OfType<Picker>().Single(p => Named(p, title) && Shown(p));
+
+		static bool Named(Picker picker, string name) => picker.Title == name || picker.Parent is Layout<View> layout
+			&& layout.Children.IndexOf(picker) is var i && i > 0 && layout.Children[i - 1] is Label label && label.Text == name;
 
 		/// <summary>Picks the choice shown as that text in the picker with that title, as a tap on it does.</summary>
 		internal static void Pick(Element page, string title, string text) => OnMain(() => Picker(page, title).SelectedIndex = Picker(page, title).Items.IndexOf(text));
