@@ -84,6 +84,12 @@ namespace Caltadex.Tests.Construct
 			AccountTests.Login(StartAndEnter(), password, user);
 			WaitForPage<HomeTablePage>();
 			Forget();
+			Module(module);
+		}
+
+		/// <summary>Taps the home tab's module of that name.</summary>
+		static void Module(string module)
+		{
 			var home = BeanFactory.Instance().GetBean<HomePage>(typeof(HomePage));
 			OnMain(() => { ((GridLayout)home.FindByName("gridLayout")).ItemsSource.Single(m => m.Name == module).BtnCommand.Execute(null); return 0; });
 		}
@@ -230,10 +236,13 @@ namespace Caltadex.Tests.Construct
 			WaitForPage<AddMaterialIndex>();
 		}
 
-		/// <summary>A construction team's user, on their zone in stake hand-over (交桩中) of 施工管控 (or of 竣工验收, got on its download page's own tab): its construction map, the user standing in it.</summary>
-		internal static BaiduMapPage OpenStakeMap(string module = "施工管控")
+		/// <summary>A construction team's user, on their zone in stake hand-over (交桩中) of 施工管控 (or of 竣工验收, got on its download page's own tab): its construction map, the user standing in it (logged in already: from the home tab).</summary>
+		internal static BaiduMapPage OpenStakeMap(string module = "施工管控", bool loggedIn = false)
 		{
-			Enter("zhouqi", "Caltadex#1701", module);
+			if (loggedIn)
+				Module(module);
+			else
+				Enter("zhouqi", "Caltadex#1701", module);
 			var list = WaitForPage<ProjectListConstructCheckPage>();
 			Tap(list, "获取");
 			Download<ProjectListConstructCheckPage>(() => list.viewModel, "示例二县线路新建工程", module == "施工管控" ? "施工获取" : null);
