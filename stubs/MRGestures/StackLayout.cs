@@ -1,23 +1,24 @@
 // Stand-in for MR.Gestures (stubs/MRGestures, see the README): a Forms stack layout that reports
-// long presses; the platform's renderer calls OnLongPressed.
+// long presses (LongPressing while held, LongPressed when released); the platform's renderer calls
+// OnLongPressing and OnLongPressed.
 using System;
 using System.Windows.Input;
+using Xamarin.Forms;
 
 namespace MR.Gestures
 {
     public class StackLayout : Xamarin.Forms.StackLayout, IGestureAwareControl
     {
-        public ICommand LongPressingCommand { get; set; }
+        public static readonly BindableProperty LongPressingCommandProperty = BindableProperty.Create(nameof(LongPressingCommand), typeof(ICommand), typeof(StackLayout));
+
+        public ICommand LongPressingCommand { get => (ICommand)GetValue(LongPressingCommandProperty); set => SetValue(LongPressingCommandProperty, value); }
 
         public object LongPressingCommandParameter { get; set; }
 
         public event EventHandler<LongPressEventArgs> LongPressed;
 
-        public void OnLongPressed()
-        {
-            var args = new LongPressEventArgs(this);
-            LongPressed?.Invoke(this, args);
-            LongPressingCommand?.Execute(args);
-        }
+        public void OnLongPressing() => LongPressingCommand?.Execute(new LongPressEventArgs(this));
+
+        public void OnLongPressed() => LongPressed?.Invoke(this, new LongPressEventArgs(this));
     }
 }
