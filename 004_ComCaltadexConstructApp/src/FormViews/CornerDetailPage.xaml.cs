@@ -113,20 +113,23 @@ namespace Com.Caltadex.ConstructApp.FormViews
             // match.
             string selectedKey = selectedIndex==-1?"": picker.ItemsSource[selectedIndex].Key;
             string selectedValue = selectedIndex == -1 ? "" : picker.ItemsSource[selectedIndex].Value;
-            // A reopened corner's stored mode set by the binding as its form opens keeps its stored choices.
-            if (viewModel!=null && viewModel.pageModel.SortModeDataPicker!=null && !(binding && viewModel.pageModel.Corner.isExistence))
+            // A reopened corner's stored mode set by the binding as its form opens fills the pickers with
+            // that mode's lists and keeps its stored choices.
+            if (viewModel!=null && viewModel.pageModel.SortModeDataPicker!=null)
             {
                 var sortModelLists = viewModel.pageModel.SortModeDataPicker.FindAll(x => x.ParentValue == selectedKey&&x.ApiVersion.ToUpper()=="V3");
                 PLFS.ItemsSource = sortModelLists;
                 // Sort and protection mode reset to the first V3 match, or to null when none
                 // match.
                 PullDownListEntity firstItem = sortModelLists != null ? sortModelLists.FirstOrDefault() : null;
-                viewModel.pageModel.passageDetail.SortMode = firstItem?.Key;
-
                 var protectModelLists = viewModel.pageModel.ProtectModeDataPicker.FindAll(x => x.ParentValue == selectedKey && x.ApiVersion.ToUpper() == "V3");
                 BHFS.ItemsSource = protectModelLists;
-                firstItem = protectModelLists != null ? protectModelLists.FirstOrDefault() : null;
-                viewModel.pageModel.passageDetail.ProtectMode = firstItem?.Key;
+                if (!(binding && viewModel.pageModel.Corner.isExistence))
+                {
+                    viewModel.pageModel.passageDetail.SortMode = firstItem?.Key;
+                    firstItem = protectModelLists != null ? protectModelLists.FirstOrDefault() : null;
+                    viewModel.pageModel.passageDetail.ProtectMode = firstItem?.Key;
+                }
 
                 var channelModelList = viewModel.GetList(selectedValue);
                 TDXH.ItemsSource = channelModelList;

@@ -158,19 +158,22 @@ namespace Com.Caltadex.ConstructApp.FormViews
             var selectedValue = selectedIndex == -1 ? "" : picker.ItemsSource[selectedIndex].Value;
             // Changing the laying mode refills the sort, protect and channel pickers from lists
             // filtered by the mode key and "V3"; a reopened device's stored mode set by the binding
-            // as its form opens keeps its stored choices.
-            if (viewModel?.pageModel.SortModeDataPicker != null && !(binding && viewModel.pageModel.ElectricDetailEntity.isExistence))
+            // as its form opens fills them with that mode's lists and keeps its stored choices.
+            if (viewModel?.pageModel.SortModeDataPicker != null)
             {
                 var SortList = viewModel.pageModel.SortModeDataPicker.FindAll(x => x.ParentValue == selectedKey && x.ApiVersion.ToUpper()=="V3");
                 PLFS.ItemsSource = SortList;
                 var sortFirst = SortList?.FirstOrDefault();
-                // Sort and protect modes are reset to the first filtered option, or null when the
-                // filtered list is empty.
-                viewModel.pageModel.passageDetail.SortMode =sortFirst?.Key;
                 var ProtectList = viewModel.pageModel.ProtectModeDataPicker.FindAll(x => x.ParentValue == selectedKey && x.ApiVersion.ToUpper()=="V3");
                 BHFS.ItemsSource = ProtectList;
                 var protectFirst = ProtectList?.FirstOrDefault();
-                viewModel.pageModel.passageDetail.ProtectMode = protectFirst?.Key;
+                // Sort and protect modes are reset to the first filtered option, or null when the
+                // filtered list is empty.
+                if (!(binding && viewModel.pageModel.ElectricDetailEntity.isExistence))
+                {
+                    viewModel.pageModel.passageDetail.SortMode = sortFirst?.Key;
+                    viewModel.pageModel.passageDetail.ProtectMode = protectFirst?.Key;
+                }
                 var ChannelSource= viewModel.GetList(selectedValue);
                 TDXH.ItemsSource = ChannelSource;
                 var channelFirst = ChannelSource?.FirstOrDefault();

@@ -35,7 +35,7 @@ namespace Caltadex.Tests.Construct
 		}
 
 		/// <summary>The form, once its view model is built.</summary>
-		static T Built<T>(T page) where T : Page
+		internal static T Built<T>(T page) where T : Page
 		{
 			AccountTests.WaitFor(() => ((ContentPage)(Page)page).Content.BindingContext is BasePointDetialViewModel);
 			return page;
@@ -68,7 +68,7 @@ namespace Caltadex.Tests.Construct
 		}
 
 		/// <summary>确定, back from the point's materials, and 返回 to the map.</summary>
-		static void Save<T>(BaiduMapPage map, T page) where T : Page
+		internal static void Save<T>(BaiduMapPage map, T page) where T : Page
 		{
 			Confirm(page);
 			WaitForPage<AddMaterialSimpleIndex>();
