@@ -11,6 +11,9 @@ namespace Com.Caltadex.App.Models
     public class RecordModel : INotifyPropertyChanged
     {
         private bool _isShow;
+        private string _supplier;
+        private string _stateValue;
+        private bool _isSelected;
 
         public event PropertyChangedEventHandler PropertyChanged;
 
@@ -24,14 +27,11 @@ namespace Com.Caltadex.App.Models
         public string Specification { get; set; }
         public string Unit { get; set; }
         public string Quantity { get; set; }
-        public string Supplier { get; set; }
-        public string StateValue { get; set; }
         public string SchemeId { get; set; }
         public string LogoSource { get; set; }
         public bool VisibleBtn { get; set; }
         public int FontSize { get; set; }
         public string TextColor { get; set; }
-        public bool IsSelected { get; set; }
         public int Order { get; set; }
         public string SecondOrder { get; set; }
         public string BackColor { get; set; }
@@ -45,6 +45,24 @@ namespace Com.Caltadex.App.Models
         {
             get { return _isShow; }
             set { _isShow = value; PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(IsShow))); }
+        }
+
+        public string Supplier
+        {
+            get { return _supplier; }
+            set { _supplier = value; PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(Supplier))); }
+        }
+
+        public string StateValue
+        {
+            get { return _stateValue; }
+            set { _stateValue = value; PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(StateValue))); }
+        }
+
+        public bool IsSelected
+        {
+            get { return _isSelected; }
+            set { _isSelected = value; PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(IsSelected))); }
         }
     }
 }
