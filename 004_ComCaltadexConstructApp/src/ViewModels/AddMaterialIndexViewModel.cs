@@ -1011,9 +1011,10 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                     return;
                 if (!await SwitchTemplate())
                 {
-                    // On cancel, the picker is restored to the previous template and entity.
+                    // On cancel, the picker is restored to the previous template, its entity and name.
                     G_Model.Template_Selected = G_Model.OldTemplate;
                     G_Model.Template_SelectedEntity = G_Model.OldTemplate_SelectedEntity;
+                    G_Model.Template_SelectedName = G_Model.TemplateList.FirstOrDefault(m => m.Key == G_Model.OldTemplate)?.Value ?? "请选择";
                     return;
                 }
                 G_Model.LastSchemeEnum = G_Model.WebSchemeEnum;
@@ -1136,6 +1137,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             G_Model.Template_SelectedEntity = entity;
             G_Model.Template_Selected = entity?.Key;
             G_Model.CurTemplateCode = entity?.Code;
+            G_Model.Template_SelectedName = entity?.Value;
         }
         #endregion
     }
