@@ -54,8 +54,8 @@ namespace Com.Caltadex.ConstructApp.BLL
             try
             {
                 // Duplicates are checked only against the displayed list, by exact case-sensitive
-                // text.
-                if (lstModels.Any(t => t.Text.Equals(searchText)))
+                // text (the closing entry has none).
+                if (lstModels.Any(t => searchText.Equals(t.Text)))
                 {
                     return false;
                 }
