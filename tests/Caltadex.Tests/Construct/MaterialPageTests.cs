@@ -147,7 +147,7 @@ namespace Caltadex.Tests.Construct
 		}
 
 		/// <summary>On the search that the page opened: the custom materials of that text searched, the first ones ticked with a quantity, 确定: back on the page.</summary>
-		static AddIndexBaseViewModel Add(ContentPage page, string text, int count)
+		static AddIndexBaseViewModel Add(ContentPage page, string text, int count, string quantity = "2")
 		{
 			var search = WaitForPage<AddMaterial>();
 			var found = Search(search, text);
@@ -156,7 +156,7 @@ namespace Caltadex.Tests.Construct
 			{
 				var row = Row(list, material);
 				TapImage(row);
-				OnMain(() => ZoneTests.All(row).OfType<Entry>().Single().Text = "2");
+				OnMain(() => ZoneTests.All(row).OfType<Entry>().Single().Text = quantity);
 			}
 			Tap(search, "确定");
 			AccountTests.WaitFor(() => Xamarin.Forms.Application.Current.MainPage.Navigation.NavigationStack.Last() == page);
@@ -203,29 +203,45 @@ namespace Caltadex.Tests.Construct
 			var map = OpenMap();
 			var page = OpenRod(map);
 			var model = Model(page);
+			var button = OnMain(() => ZoneTests.All(page).OfType<Button>().Single(b => b.Text == "请选择"));
 			Tap(page, "请选择");
 			var templates = page.FindByName<RelativeLayout>("OperationView").Children.OfType<ListView>().Single();
-			var entry = Row(templates, OnMain(() => model.G_Model.TemplateList.Single()));
+			var template = OnMain(() => model.G_Model.TemplateList.Single());
+			var entry = Row(templates, template);
 			OnMain(() => { var item = ZoneTests.All(entry).OfType<StackLayout>().Single(s => s.GestureRecognizers.Any()); ((TapGestureRecognizer)item.GestureRecognizers.Single()).SendTapped(item); return 0; });
+			Assert.Equal(template.Value, OnMain(() => button.Text));
 			var applied = new[] { ("水泥杆", "Φ190×12m", "1"), ("横担", "HD-1500", "2") };
 			AccountTests.WaitFor(() => Rows(page).Length == 2);
 			Assert.Equal(applied, OnMain(() => Rows(page).Select(r => (r.Name, r.Specification, r.Quantity)).ToArray()));
 
 			page = SaveAndReopen(page, map);
 			Assert.Equal(applied, OnMain(() => Rows(page).Select(r => (r.Name, r.Specification, r.Quantity)).ToArray()));
+			Assert.Equal(template.Value, OnMain(() => button.Text));
 		}
 
-		/// <summary>保存 (its message answered): back on the map; the rod opened again.</summary>
-		static AddMaterialIndex SaveAndReopen(AddMaterialIndex page, BaiduMapPage map)
+		/// <summary>保存 (its message answered): back on the map; the point's materials opened again (the rod's unless told).</summary>
+		static T SaveAndReopen<T>(T page, BaiduMapPage map, Func<BaiduMapPage, T> open) where T : ContentPage
 		{
 			Tap(page, "保存");
 			Assert.Same(map, WaitForPage<BaiduMapPage>());
-			page = OpenRod(map);
+			page = open(map);
 			Model(page);
 			return page;
 		}
 
-		static (string, string, string)[] Shown(ContentPage page) => OnMain(() => Rows(page).Select(r => (r.Specification, r.Supplier, r.StateValue)).ToArray());
+		static AddMaterialIndex SaveAndReopen(AddMaterialIndex page, BaiduMapPage map) => SaveAndReopen(page, map, OpenRod);
+
+		/// <summary>What the row's (or part header's) pickers show, in the order the column header names them: its 供应商 and its 状态.</summary>
+		static (string, string) Showing(View row) => OnMain(() => ZoneTests.All(row).OfType<Picker>().Select(p => p.SelectedIndex >= 0 ? p.Items[p.SelectedIndex] : null).ToArray() is var shown ? (shown[0], shown[1]) : default);
+
+		/// <summary>Picks the choice in the row's (or part header's) picker that offers it (its 供应商 or its 状态), as a tap on it does.</summary>
+		static void Pick(View row, string text) => OnMain(() => { var picker = ZoneTests.All(row).OfType<Picker>().Single(p => p.Items.Contains(text)); picker.SelectedIndex = picker.Items.IndexOf(text); return 0; });
+
+		/// <summary>The page's rows as drawn (on the main thread).</summary>
+		static View[] Drawn(ContentPage page) => OnMain(() => Rows(page)).Select(r => Row(Parts(page), r)).ToArray();
+
+		/// <summary>Each row's specification and the 供应商 and 状态 its pickers show.</summary>
+		static (string, string, string)[] Shown(ContentPage page) => Drawn(page).Select(v => (((RecordModel)v.BindingContext).Specification, Showing(v))).Select(r => (r.Item1, r.Item2.Item1, r.Item2.Item2)).ToArray();
 
 		[Fact]
 		public void APartsAndARowsSupplierAndStateChosenAreSavedAndShownWhenTheRodOpensAgain()
@@ -234,11 +250,13 @@ namespace Caltadex.Tests.Construct
 			var page = OpenRod(map);
 			var model = AddMaterials(page, "抱箍", 2);
 			var header = Header(page, OnMain(() => model.G_Model.List[0]));
-			ZoneTests.Pick(header, "供应商", "乙供");
-			ZoneTests.Pick(header, "状态", "原有");
-			var row = Row(Parts(page), OnMain(() => Rows(page)[1]));
-			ZoneTests.Pick(row, "供应商", "甲供");
-			ZoneTests.Pick(row, "状态", "拆除");
+			var rows = Drawn(page);
+			Pick(header, "乙供");
+			Pick(header, "原有");
+			Assert.Equal(new[] { ("乙供", "原有"), ("乙供", "原有") }, rows.Select(Showing));
+			Pick(rows[1], "甲供");
+			Pick(rows[1], "拆除");
+			Assert.Equal(new[] { ("乙供", "原有"), ("甲供", "拆除") }, rows.Select(Showing));
 			Assert.Equal(new[] { ("Φ190", "乙供", "原有"), ("Φ150", "甲供", "拆除") }, Shown(page));
 
 			Assert.Equal(new[] { ("Φ190", "乙供", "原有"), ("Φ150", "甲供", "拆除") }, Shown(SaveAndReopen(page, map)));
@@ -267,18 +285,25 @@ namespace Caltadex.Tests.Construct
 			Assert.Equal(("10kV耐张杆头组件", "1"), OnMain(() => Rows(page).Select(r => (r.Name, r.Quantity)).Single()));
 		}
 
-		/// <summary>删除, 全选 (all ticked), the rows after the second unticked, 确认删除 (its question answered): those rows left.</summary>
+		static Label SelectAll(Page page) => ZoneTests.All(page).OfType<Label>().Single(l => l.Text == "全选");
+
+		/// <summary>Whether the row shows its tick ticked (its tick is shown in delete mode only).</summary>
+		static bool Ticked(View row) => OnMain(() => ZoneTests.All(row).OfType<Image>().First() is var tick && tick.IsVisible && ((FileImageSource)tick.Source).File == "JaltaTor.Common.Images.checked.png");
+
+		/// <summary>删除, 全选 (all shown ticked), the rows after the second unticked, 确认删除 (its question answered): those rows left.</summary>
 		static void DeleteTheFirstTwo(ContentPage page)
 		{
-			var count = OnMain(() => Rows(page).Length);
+			var rows = Drawn(page);
 			Tap(page, "删除");
-			OnMain(() => { var all = ZoneTests.All(page).OfType<Label>().Single(l => l.Text == "全选"); ((TapGestureRecognizer)all.GestureRecognizers.Single()).SendTapped(all); return 0; });
-			Assert.All(OnMain(() => Rows(page)), r => Assert.True(r.IsSelected));
-			foreach (var row in OnMain(() => Rows(page).Skip(2).ToList()))
-				TapImage(Row(Parts(page), row));
-			Assert.Equal(new[] { true, true }.Concat(Enumerable.Repeat(false, count - 2)), OnMain(() => Rows(page).Select(r => r.IsSelected).ToArray()));
+			var all = OnMain(() => SelectAll(page));
+			Assert.True(OnMain(() => ZoneTests.Shown(all)));
+			OnMain(() => { ((TapGestureRecognizer)all.GestureRecognizers.Single()).SendTapped(all); return 0; });
+			Assert.All(rows, r => Assert.True(Ticked(r)));
+			foreach (var row in rows.Skip(2))
+				TapImage(row);
+			Assert.Equal(new[] { true, true }.Concat(Enumerable.Repeat(false, rows.Length - 2)), rows.Select(Ticked));
 			Tap(page, "确认删除");
-			AccountTests.WaitFor(() => Rows(page).Length == count - 2);
+			AccountTests.WaitFor(() => Rows(page).Length == rows.Length - 2);
 		}
 
 		[Fact]
@@ -309,26 +334,20 @@ namespace Caltadex.Tests.Construct
 			var map = OpenMap();
 			var page = OpenTransformer(map);
 			var model = AddMaterials(page, "抱箍", 3);
-			ZoneTests.Pick(Header(page, OnMain(() => model.G_Model.List[0])), "供应商", "乙供");
+			Pick(Header(page, OnMain(() => model.G_Model.List[0])), "乙供");
+			Assert.False(OnMain(() => ZoneTests.Shown(SelectAll(page))));
 			DeleteTheFirstTwo(page);
-			Tap(page, "保存");
-			Assert.Same(map, WaitForPage<BaiduMapPage>());
-			page = OpenTransformer(map);
-			Model(page);
+			page = SaveAndReopen(page, map, OpenTransformer);
 			Assert.Equal(new[] { ("Φ170", "乙供") }, Shown(page).Select(r => (r.Item1, r.Item2)));
 		}
 
 		[Fact]
 		public void ACableWellsMaterialsAreAddedGivenTheirStateDeletedAndOneReplacedFromTheSearchsSecondPage()
 		{
-			var map = FormChoiceTests.Map();
-			var cable = FormChoiceTests.Add<CableDetailPage>(map, 30.5008, "电缆井", "ZQ-01");
-			FormChoiceTests.Choose(cable, new[] { ("父节点", "ZQ-01"), ("电缆井类型", "转角井"), ("电缆井状态", "原有"), ("是否分支", "是") }.Concat(FormChoiceTests.Passage).ToArray());
-			FormChoiceTests.Confirm(cable);
-			var page = WaitForPage<AddMaterialSimpleIndex>();
+			var page = NewCableWell(FormChoiceTests.Map());
 			Tap(page, "添加材料");
 			Add(page, "抱箍", 4);
-			ZoneTests.Pick(Row(Parts(page), OnMain(() => Rows(page)[3])), "状态", "拆除");
+			Pick(Row(Parts(page), OnMain(() => Rows(page)[3])), "拆除");
 			DeleteTheFirstTwo(page);
 			Assert.Equal(new[] { ("Φ170", "甲供", "原有"), ("Φ210", "甲供", "拆除") }, Shown(page));
 
@@ -344,6 +363,48 @@ namespace Caltadex.Tests.Construct
 			Assert.Equal(new[] { ("Φ210", "甲供", "拆除"), ("Φ370", "甲供", "原有") }, Shown(page).OrderBy(r => r.Item1));
 		}
 
+		/// <summary>zhouqi's new cable well under ZQ-01, its choices made, 确定: its materials.</summary>
+		static AddMaterialSimpleIndex NewCableWell(BaiduMapPage map)
+		{
+			var cable = FormChoiceTests.Add<CableDetailPage>(map, 30.5008, "电缆井", "ZQ-01");
+			FormChoiceTests.Choose(cable, new[] { ("父节点", "ZQ-01"), ("电缆井类型", "转角井"), ("电缆井状态", "原有"), ("是否分支", "是") }.Concat(FormChoiceTests.Passage).ToArray());
+			FormChoiceTests.Confirm(cable);
+			return WaitForPage<AddMaterialSimpleIndex>();
+		}
+
+		/// <summary>The cable well's pin, 编辑, its form's 确定: its materials.</summary>
+		static AddMaterialSimpleIndex OpenCableWell(BaiduMapPage map)
+		{
+			ControlTests.TapPin(map, p => p.Info?.Type == "cable", "编辑");
+			var cable = WaitForPage<CableDetailPage>();
+			AccountTests.WaitFor(() => cable.Content.BindingContext is BasePointDetialViewModel);
+			FormChoiceTests.Confirm(cable);
+			return WaitForPage<AddMaterialSimpleIndex>();
+		}
+
+		/// <summary>The quantity box of the page's one row, as drawn.</summary>
+		static Entry Quantity(ContentPage page)
+		{
+			var row = Drawn(page).Single();
+			return OnMain(() => ZoneTests.All(row).OfType<Entry>().Single());
+		}
+
+		[Fact]
+		public void ACableWellsMaterialQuantityChangedIsSavedAndShownWhenItOpensAgain()
+		{
+			var map = FormChoiceTests.Map();
+			var page = NewCableWell(map);
+			Tap(page, "添加材料");
+			Add(page, "抱箍", 1, "3");
+			page = SaveAndReopen(page, map, OpenCableWell);
+			var quantity = Quantity(page);
+			Assert.Equal(("3", true), OnMain(() => (quantity.Text, quantity.IsEnabled)));
+			OnMain(() => quantity.Text = "4");
+
+			quantity = Quantity(SaveAndReopen(page, map, OpenCableWell));
+			Assert.Equal("4", OnMain(() => quantity.Text));
+		}
+
 		[Fact]
 		public void TheMaterialSearchShowsMoreThanTenResultsThroughLoadMoreAndItsHistoryIsCleared()
 		{
@@ -355,9 +416,15 @@ namespace Caltadex.Tests.Construct
 			Assert.Equal(10, OnMain(() => found.G_Model.MaterialList.Count));
 			Tap(search, "加载更多");
 			AccountTests.WaitFor(() => found.G_Model.MaterialList.Count == 12);
-			Assert.Equal(new[] { "抱箍" }, OnMain(() => found.SearchHistory.Where(h => !h.IsLast).Select(h => h.Text).ToArray()));
+			foreach (var text in new[] { "自制", "横担" })
+			{
+				ZoneTests.Type(search, "材料名称", text);
+				Tap(search, "查询");
+				AccountTests.WaitFor(() => found.SearchHistory.Any(h => h.Text == text));
+			}
 
 			OnMain(() => { var box = ZoneTests.All(search).OfType<Entry>().First(); ((TapGestureRecognizer)box.GestureRecognizers.Single()).SendTapped(box); return 0; });
+			Assert.Equal(new[] { "抱箍", "自制", "横担" }, OnMain(() => ZoneTests.All(search).OfType<Label>().Where(l => l.BindingContext is SearchModel && l.Text != null && ZoneTests.Shown(l)).Select(l => l.Text).ToArray()));
 			Tap(search, "清空历史");
 			AccountTests.WaitFor(() => found.SearchHistory.Count == 0);
 			Assert.Empty(Com.Caltadex.ConstructApp.BLL.SearchBLL.GetInstance().GetSearchModelsBySearchPage("AddMaterialViewModel"));
