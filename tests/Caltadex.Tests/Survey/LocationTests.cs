@@ -102,9 +102,9 @@ namespace Caltadex.Tests.Survey
 			Type(rod, "杆号", "F1");
 			Tap(rod, "保存");
 			WaitFor(() => Rods().Count == 4);
+			WaitFor(() => map.MapView.Pins.Count(p => p.Info?.Type == "rod") == 4);
 
 			Assert.Equal(new[] { 30.5, 30.5005, 30.501, 30.5015 }, Rods().Select(r => r.Item2));
-			Assert.Equal(4, OnMain(() => map.MapView.Pins.Count(p => p.Info?.Type == "rod")));
 		}
 
 		[Fact]
