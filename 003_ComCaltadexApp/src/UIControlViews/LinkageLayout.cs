@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Collections.Specialized;
 using System.Linq;
+using Com.Caltadex.App.CommonUtils;
 using Com.Caltadex.App.Events;
 using Com.Caltadex.App.Models;
 using Xamarin.Forms;
@@ -15,8 +16,8 @@ namespace Com.Caltadex.App.UIControlViews
     /// only the choices whose ParentValue is the choice of the column before it. A change of a
     /// choice raises SelectChangedEventHandler; rows added or taken away (the loop number)
     /// raise LoopNumberChangedEventHandler. With IsLoopNumberEditable the rows end with 添加回路 (a
-    /// new loop of each column's first choice) and 删除回路 (the last loop; one loop stays), shown
-    /// while it is enabled.
+    /// new loop of each column's first choice, up to the largest 回路数 that rodMeta's HLSL offers)
+    /// and 删除回路 (the last loop; one loop stays), shown while it is enabled.
     /// </summary>
     public class LinkageLayout : StackLayout
     {
@@ -82,7 +83,7 @@ namespace Com.Caltadex.App.UIControlViews
             }
             if (IsLoopNumberEditable)
             {
-                var add = new Button { Text = "添加回路" };
+                var add = new Button { Text = "添加回路", IsVisible = ItemSource.Count < MetaDataUtils.GetSurveyMetaDataByType("rodMeta", "HLSL").Max(c => int.Parse(c.Value)) };
                 add.Clicked += (sender, e) => ItemSource.Add(NewRow());
                 var remove = new Button { Text = "删除回路", IsVisible = ItemSource.Count > 1 };
                 remove.Clicked += (sender, e) => ItemSource.RemoveAt(ItemSource.Count - 1);

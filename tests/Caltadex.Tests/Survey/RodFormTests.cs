@@ -70,6 +70,24 @@ namespace Caltadex.Tests.Survey
 		}
 
 		[Fact]
+		public void ARodGivenAThirdAndAFourthLoopKeepsTheArrangementOfEachCountAndIsOfferedNoFifth()
+		{
+			var (map, rod) = SurveyorTests.OpenSecondRod();
+			ZoneTests.Tap(rod, "添加回路");
+			foreach (var (loops, offered) in new[] { (3, new[] { "三回垂直排列", "三回三角排列" }), (4, new[] { "四回垂直排列", "四回双三角排列" }) })
+			{
+				ZoneTests.Tap(rod, "添加回路");
+				Assert.Equal(offered, Arrangements(rod));
+				ZoneTests.Pick(rod, "排列方式", offered[1]);
+				ZoneTests.Tap(rod, "保存");
+				WaitFor(ZoneTests.Left<RodDetailPage>);
+				rod = SurveyorTests.Reopen<RodDetailPage>(map, 30.501);
+				Assert.Equal((loops, offered[1]), (Loops(rod), ZoneTests.Showing(rod, "排列方式")));
+			}
+			Assert.False(OnMain(() => ZoneTests.All(rod).OfType<Button>().Any(b => b.Text == "添加回路" && ZoneTests.Shown(b))));
+		}
+
+		[Fact]
 		public void ACornersLineFieldsAreShownOnItsViewOnlyPageAfterSubmitAndDownload()
 		{
 			var map = SurveyorTests.MapWithRods(1);
