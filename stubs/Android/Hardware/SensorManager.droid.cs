@@ -31,8 +31,9 @@ namespace Android.Hardware
 			lock (listeners) listeners.Add(listener);
 			var file = Path.Combine(Android.App.Application.DataFolder, "heading");
 			double half = (File.Exists(file) ? double.Parse(File.ReadAllText(file), CultureInfo.InvariantCulture) : 0) * Math.PI / 360;
-			// The rotation vector of a turn about the z axis: (0, 0, sin(h/2)), and its scalar cos(h/2).
-			var reading = new SensorEvent(new[] { 0f, 0f, (float)Math.Sin(half), (float)Math.Cos(half) });
+			// The rotation vector of the heading, a turn clockwise seen from above (-h about the z axis, which
+			// points up), whose azimuth is h: (0, 0, -sin(h/2)), and its scalar cos(h/2).
+			var reading = new SensorEvent(new[] { 0f, 0f, (float)-Math.Sin(half), (float)Math.Cos(half) });
 			Looper.MainLooper.Post(() =>
 			{
 				bool registered;

@@ -107,28 +107,35 @@ namespace Caltadex.Tests.Survey
 			Assert.Equal(new[] { 30.5, 30.5005, 30.501, 30.5015 }, Rods().Select(r => r.Item2));
 		}
 
-		[Fact]
-		public void AFeaturePlacedAsAMonumentStandsTheSpanAwayAlongTheCompassHeading()
+		/// <summary>The location panel opened with the stand-in device turned to the heading (its data folder's file), 立碑 chosen, a 地物 placed 50 m along it and saved.</summary>
+		void PlaceFeatureAlong(int heading, string name)
 		{
-			// The head's orientation sensor (its [assembly: Dependency]), and the stand-in device turned by 60°.
-			DependencyService.Register<IOrientationSensor, OrientationSensorForAndroid>();
-			Android.App.Application.DataFolder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "caltadex-compass-" + Path.GetRandomFileName())).FullName;
-			File.WriteAllText(Path.Combine(Android.App.Application.DataFolder, "heading"), "60");
-			AddRod(map, 30.5005, "K1");
+			File.WriteAllText(Path.Combine(Android.App.Application.DataFolder, "heading"), heading.ToString());
 			var panel = LocationPanel();
 			Pick(panel, "定位方式", "立碑");
 			Pick(panel, "点位类型", "地物");
-			WaitFor(() => All(panel).OfType<Label>().Any(l => l.Text == "偏转角 90°" && l.IsVisible));
+			WaitFor(() => All(panel).OfType<Label>().Any(l => l.Text == $"偏转角 {heading}°" && l.IsVisible));
 			OnMain(() => panel.FindByName<Entry>("entryDJ").Text = "50");
 			Tap(panel, "确定");
 			var feature = WaitForPage<FeatureDetailPage>();
-			Type(feature, "地物名", "界碑");
+			Type(feature, "地物名", name);
 			Tap(feature, "保存");
 			WaitFor(Left<FeatureDetailPage>);
+		}
 
-			var placed = PointBLL.GetInstance().GetPointInfoByReformFlag(SurveyInfoDao.Instance().GetByColumnValue("ZoneId", "Z3").Single().Id, 0).Single(p => p.Type == "feature");
-			var expected = CoordinateUtils.GetDesLatLng(new Coordinate(30.5, 114.3), 90, 50);
-			Assert.Equal((expected.Latitude, expected.Longitude), (placed.Latitude, placed.Longitude));
+		[Fact]
+		public void AFeaturePlacedAsAMonumentStandsTheSpanAwayAlongTheCompassHeading()
+		{
+			// The head's orientation sensor (its [assembly: Dependency]) on the stand-in device; the panel opened again with 立碑 chosen reads the new heading.
+			DependencyService.Register<IOrientationSensor, OrientationSensorForAndroid>();
+			Android.App.Application.DataFolder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "caltadex-compass-" + Path.GetRandomFileName())).FullName;
+			AddRod(map, 30.5005, "K1");
+			PlaceFeatureAlong(60, "界碑1");
+			PlaceFeatureAlong(200, "界碑2");
+
+			var placed = PointBLL.GetInstance().GetPointInfoByReformFlag(SurveyInfoDao.Instance().GetByColumnValue("ZoneId", "Z3").Single().Id, 0).Where(p => p.Type == "feature").OrderByDescending(p => p.Latitude);
+			var expected = new[] { 60, 200 }.Select(heading => CoordinateUtils.GetDesLatLng(new Coordinate(30.5, 114.3), heading, 50));
+			Assert.Equal(expected.Select(c => (c.Latitude, c.Longitude)), placed.Select(p => (p.Latitude, p.Longitude)));
 		}
 
 		/// <summary>添加 > 添加变压器 on the map, its main and side rod, 确定, and 保存 on the transformer's page.</summary>
