@@ -8,7 +8,7 @@ using static Caltadex.Tests.App.StartTests;
 
 namespace Caltadex.Tests.Survey
 {
-	/// <summary>The rod form's state, loops, arrangement, switch, cable joint and altitude, and a corner's loop on its view-only page, on kancha's zone Z3.</summary>
+	/// <summary>The rod form's state, loops, arrangement, switch, cable joint and altitude, a corner's loop on its view-only page, and the cable well's and electric device's messages, on kancha's zone Z3.</summary>
 	[Collection("App start")]
 	public class RodFormTests : IDisposable
 	{
@@ -85,6 +85,22 @@ namespace Caltadex.Tests.Survey
 				Assert.Equal((loops, offered[1]), (Loops(rod), ZoneTests.Showing(rod, "排列方式")));
 			}
 			Assert.False(OnMain(() => ZoneTests.All(rod).OfType<Button>().Any(b => b.Text == "添加回路" && ZoneTests.Shown(b))));
+		}
+
+		[Fact]
+		public void ACableWellAndAnElectricDeviceSavedWithoutTheirNumberAreAnsweredWithItsLabel()
+		{
+			var map = SurveyorTests.MapWithRods(1);
+			void SaveWithout<T>(double latitude, string type, string number) where T : Page
+			{
+				var page = ZoneTests.AddPoint<T>(map, latitude, type);
+				ZoneTests.Type(page, number, "");
+				ZoneTests.Answers(page, "保存", number + "不能为空");
+				ZoneTests.Tap(page, "返回");
+				WaitFor(ZoneTests.Left<T>);
+			}
+			SaveWithout<CableDetailPage>(30.501, "cable", "电缆井编号");
+			SaveWithout<ElectricDetailPage>(30.5015, "electric", "设备编号");
 		}
 
 		[Fact]
