@@ -241,6 +241,8 @@ namespace Caltadex.Tests.Construct
 			OnMain(() => { list.DataItemTapped(list.projectListView, new ItemTappedEventArgs(project, project[0], 0)); return 0; });
 			Tap(WaitForPage<ZoneDetailsPage>(), "施工地图");
 			var map = WaitForPage<BaiduMapPage>();
+			// Its view model is built off the main thread after the push; the map is ready once it is bound.
+			AccountTests.WaitFor(() => map.IsFinishedLoadData);
 			AccountTests.WaitFor(() => map.centerPin != null && map.MapView.Pins.Contains(map.centerPin));
 			OnMain(() => { ((LocationService)map.MapView.LocationService).SendLocationUpdated(new LocationUpdatedEventArgs { Coordinate = new Coordinate(30.5, 114.3), Accuracy = 5, Type = LocationMode.BaiduMode }); return 0; });
 			AccountTests.WaitFor(() => map.centerPin.Coordinate.Latitude == 30.5);
