@@ -180,6 +180,7 @@ namespace Caltadex.Tests.Construct
 			Tap(list, "上传");
 
 			var submit = WaitForPage<SubProjectListPage>();
+			AccountTests.WaitFor(() => ((SubProjectViewModel)submit.Content.BindingContext).ProjectInfoList.Any());
 			Assert.Equal(new[] { "示例线路一标段" }, OnMain(() => ((SubProjectViewModel)submit.Content.BindingContext).ProjectInfoList.SelectMany(p => p).Select(z => z.ProjectName)));
 			Tap(submit, "提交");
 			WaitForPage<ProjectListConstructPage>();
