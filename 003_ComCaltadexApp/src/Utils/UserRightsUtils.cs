@@ -15,11 +15,16 @@ namespace Com.Caltadex.App.Utils
     {
         private static string rightsUserId;
         private static JArray rights;
+        // A read on another thread while the login writes a new user's file must not keep the rights it found before.
+        private static readonly object gate = new object();
 
         public static void WriteUserRightsToFile(JToken userRights)
         {
-            File.WriteAllText(DeviceEnvironmentProxy.GetInstance().GetAppUserRightsPath(DataApp.userId), userRights.ToString());
-            rights = null;
+            lock (gate)
+            {
+                File.WriteAllText(DeviceEnvironmentProxy.GetInstance().GetAppUserRightsPath(DataApp.userId), userRights.ToString());
+                rights = null;
+            }
         }
 
         /// <summary>
@@ -47,13 +52,16 @@ namespace Com.Caltadex.App.Utils
 
         private static JArray GetRights()
         {
-            if (rights == null || rightsUserId != DataApp.userId)
+            lock (gate)
             {
-                string path = DeviceEnvironmentProxy.GetInstance().GetAppUserRightsPath(DataApp.userId);
-                rights = File.Exists(path) ? JArray.Parse(File.ReadAllText(path)) : new JArray();
-                rightsUserId = DataApp.userId;
+                if (rights == null || rightsUserId != DataApp.userId)
+                {
+                    string path = DeviceEnvironmentProxy.GetInstance().GetAppUserRightsPath(DataApp.userId);
+                    rights = File.Exists(path) ? JArray.Parse(File.ReadAllText(path)) : new JArray();
+                    rightsUserId = DataApp.userId;
+                }
+                return rights;
             }
-            return rights;
         }
     }
 }
