@@ -44,6 +44,13 @@ namespace Com.Caltadex.App.CommonUtils
             return new Coordinate(lat2 * 180 / Math.PI, lng2 * 180 / Math.PI);
         }
 
+        /// <summary>The bearing (degrees 0-360, clockwise from north) of a rotation-vector reading: Android's
+        /// azimuth, getOrientation's atan2 of the rotation matrix's R[1] and R[4].</summary>
+        public static double GetAzimuth(float x, float y, float z, float w)
+        {
+            return (Math.Atan2(2 * (x * y - z * w), 1 - 2 * (x * x + z * z)) * 180 / Math.PI + 360) % 360;
+        }
+
         /// <summary>Bearing from start to end, in degrees from north.</summary>
         public static double GetBearing(Coordinate start, Coordinate end)
         {

@@ -2561,10 +2561,9 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                 bMapPage.centerPin.Coordinate = preCoor;
                 bMapPage.centerCircle.Coordinate = preCoor;
 
-                // The bearing in degrees, clockwise from north: Android's azimuth of the rotation
-                // (getOrientation's atan2 of R[1] and R[4]), taken to 0-360. The rounded value is
-                // shown as Angle.
-                var jd = (Math.Atan2(2 * (x * y - z * w), 1 - 2 * (x * x + z * z)) * 180 / Math.PI + 360) % 360;
+                // The bearing in degrees, clockwise from north (Android's azimuth of the rotation).
+                // The rounded value is shown as Angle.
+                var jd = CoordinateUtils.GetAzimuth(x, y, z, w);
                 mapPageModel.Angle = (Math.Round(jd)).ToString();
                 // Readings that differ from the stored degree by less than half a degree skip the
                 // redraw, so small jitter doesn't move the line.

@@ -573,10 +573,9 @@ namespace Com.Caltadex.App.ViewModels
                 bMapPage.centerPin.Coordinate = localPoint;
                 bMapPage.centerCircle.Coordinate = localPoint;
 
-                // The bearing in degrees, clockwise from north: Android's azimuth of the rotation
-                // (getOrientation's atan2 of the rotation matrix's R[1] and R[4]), taken to 0-360;
+                // The bearing in degrees, clockwise from north (Android's azimuth of the rotation);
                 // the rounded value is shown as the angle and the unrounded one drives the line.
-                double compassangle = (Math.Atan2(2 * (x * y - z * w), 1 - 2 * (x * x + z * z)) * 180 / Math.PI + 360) % 360;
+                double compassangle = CoordinateUtils.GetAzimuth(x, y, z, w);
                 mapPageModel.Angle = Math.Round(compassangle).ToString();
                 // Readings within half a degree of the stored Degree are dropped so the map is not
                 // redrawn on sensor jitter; Degree holds the negated bearing, so this comparison
