@@ -1,7 +1,6 @@
 using System.Linq;
 using Caltadex.Tests.Account;
 using Com.Caltadex.App.FormViews;
-using Com.Caltadex.App.UIControlViews;
 using Com.Caltadex.ConstructApp.FormViews;
 using Xamarin.Forms;
 using Xunit;
@@ -15,16 +14,12 @@ namespace Caltadex.Tests.Construct
 	/// <summary>zhouqi's construction forms name each picker by the Label beside it, opened for editing or read-only (the Android renderer takes a picker's title for its prompt).</summary>
 	public partial class ControlTests
 	{
-		/// <summary>The text of the Label just before each shown picker of the page (null: none).</summary>
-		static string[] Names(Page page) => OnMain(() => ZoneTests.All(page).OfType<UserDefinedPicker>().Where(ZoneTests.Shown)
-			.Select(p => ((Layout<View>)p.Parent).Children is var row && row.IndexOf(p) is var i && i > 0 && row[i - 1] is Label label ? label.Text : null).ToArray());
-
 		[Fact]
 		public void AnEditedRodAndThenAViewOnlyOneShowEachPickersNameBesideItAndTheEditedOffersItsChoicesUnderIt()
 		{
 			var map = OpenStakeMap();
 			var rod = Reopen(map, AddRod(map, 30.5005, "ZQ-01", null).currentPoint.Id).Item1;
-			var edited = Names(rod);
+			var edited = ZoneTests.PickerNames(rod);
 			Assert.All(edited, name => Assert.NotEmpty(OnMain(() => ZoneTests.Picker(rod, name).Items)));
 
 			// 返回, the map's 完成, the zone's 返回 and back from the list to the home tab; then his view-only zone's map in 竣工验收.
@@ -36,7 +31,7 @@ namespace Caltadex.Tests.Construct
 			WaitForPage<HomeTablePage>();
 			map = OpenStakeMap("竣工验收", true);
 			AccountTests.WaitFor(() => map.MapView.Pins.Any(p => p.Info?.Id == "CZ1702-R1"));
-			var viewed = Names(Reopen(map, "CZ1702-R1", "查看").Item1);
+			var viewed = ZoneTests.PickerNames(Reopen(map, "CZ1702-R1", "查看").Item1);
 			Assert.All(edited.Concat(viewed), name => Assert.False(string.IsNullOrEmpty(name)));
 		}
 	}

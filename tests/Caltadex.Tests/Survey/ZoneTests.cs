@@ -73,8 +73,13 @@ namespace Caltadex.Tests.Survey
 		/// <summary>The shown picker named so: by the Label just before it (a form's pickers) or by its title (a column of its linked pickers).</summary>
 		internal static Picker Picker(Element page, string title) => All(page).OfType<Picker>().Single(p => Named(p, title) && Shown(p));
 
-		static bool Named(Picker picker, string name) => picker.Title == name || picker.Parent is Layout<View> layout
-			&& layout.Children.IndexOf(picker) is var i && i > 0 && layout.Children[i - 1] is Label label && label.Text == name;
+		static bool Named(Picker picker, string name) => picker.Title == name || LabelBefore(picker) == name;
+
+		/// <summary>The text of the Label just before the view in its layout (null: none).</summary>
+		static string LabelBefore(View view) => view.Parent is Layout<View> layout && layout.Children.IndexOf(view) is var i && i > 0 && layout.Children[i - 1] is Label label ? label.Text : null;
+
+		/// <summary>The names before the page's shown form pickers (null: a picker with no Label before it).</summary>
+		internal static string[] PickerNames(Page page) => OnMain(() => All(page).OfType<UserDefinedPicker>().Where(Shown).Select(LabelBefore).ToArray());
 
 		/// <summary>Picks the choice shown as that text in the picker with that title, as a tap on it does.</summary>
 		internal static void Pick(Element page, string title, string text) => OnMain(() => Picker(page, title).SelectedIndex = Picker(page, title).Items.IndexOf(text));
