@@ -5,7 +5,8 @@ namespace Com.Caltadex.App.Constant
     /// the kinds of a design's material row: a panel (盘) holds boxes, modules and boards; and the
     /// rows of a custom scheme: a module, a material in a module, a material on its own. A material
     /// page names a point's module, a material in it and a material on its own Module,
-    /// FittingToPart and Material (the ZJ, WL and LJ rows); the transformer's page Part and Detail.
+    /// FittingToPart and Material (the ZJ, WL and LJ rows); the transformer's page Part and Detail;
+    /// a transformer design a component and a material in it Component and Appurtenance.
     /// </summary>
     public enum MaterialType
     {
@@ -26,8 +27,6 @@ namespace Com.Caltadex.App.Constant
         ORIGIN_MATERIAL,
         Accessories,
         Template,
-        Component,
-        Appurtenance,
         TakeAdvanced,
         ReplaceSpare,
         ReplaceMaterial,
@@ -42,6 +41,8 @@ namespace Com.Caltadex.App.Constant
         FittingToPart = WL,
         Material = LJ,
         Part = WL,
-        Detail = LJ
+        Detail = LJ,
+        Component = ZJ,
+        Appurtenance = WL
     }
 }

@@ -53,10 +53,25 @@ namespace Com.Caltadex.App.Models
             set { Set(ref _templateSelectedName, value); }
         }
 
+        /// <summary>
+        /// The entry chosen (or given back on a declined switch): the page shows its key, its
+        /// scheme's code (a design has none) and its name; no entry shows 请选择.
+        /// </summary>
         public PullDownListEntity Template_SelectedEntity
         {
             get { return _templateSelectedEntity; }
-            set { Set(ref _templateSelectedEntity, value); }
+            set
+            {
+                Set(ref _templateSelectedEntity, value);
+                if (value == null)
+                {
+                    Template_SelectedName = "请选择";
+                    return;
+                }
+                Template_Selected = value.Key;
+                CurTemplateCode = value.Code ?? string.Empty;
+                Template_SelectedName = value.Value;
+            }
         }
 
         public bool IsCheckAll

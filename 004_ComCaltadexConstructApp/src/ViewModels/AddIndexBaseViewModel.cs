@@ -259,7 +259,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             if (list.Count <= 0)
                 return;
 
-            G_Model.Template_SelectedEntity = list[0];
+            G_Model.OldTemplate_SelectedEntity = G_Model.Template_SelectedEntity = list[0];
             G_Model.Template_SelectedName = G_Model.Template_SelectedEntity.Value;
             // Assigns the property to itself; this runs its setter again without changing the
             // value.
@@ -411,8 +411,11 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                 return;
 
             // OldTemplate is updated before the rows are built, so a later SelectedTemplate call
-            // with the same id returns early.
+            // with the same id returns early; its code and entry go with it, for a declined switch
+            // to give back.
             G_Model.OldTemplate = selected;
+            G_Model.OldTemplateCode = G_Model.CurTemplateCode;
+            G_Model.OldTemplate_SelectedEntity = G_Model.Template_SelectedEntity;
             List<MaterialDetailModel> list = new List<MaterialDetailModel>();
 
             switch (G_Model.PointType)

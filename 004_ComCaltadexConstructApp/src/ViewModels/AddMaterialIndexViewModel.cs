@@ -130,7 +130,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                             // The custom scheme is matched by Code against the custom list. If it
                             // is absent, all three code fields become null first; then
                             // OldTemplateCode is reset to empty while CurTemplateCode stays null.
-                            G_Model.Template_SelectedEntity = lstCustom.Find(new Predicate<PullDownListEntity>(m => m.Code == schemeId));
+                            G_Model.OldTemplate_SelectedEntity = G_Model.Template_SelectedEntity = lstCustom.Find(new Predicate<PullDownListEntity>(m => m.Code == schemeId));
                             G_Model.OldTemplateCode = G_Model.Template_SelectedEntity?.Code;
                             G_Model.Template_SelectedName = G_Model.Template_SelectedEntity?.Value;
                             G_Model.CurTemplateCode = G_Model.Template_SelectedEntity?.Code;
@@ -1011,10 +1011,9 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                     return;
                 if (!await SwitchTemplate())
                 {
-                    // On cancel, the picker is restored to the previous template, its entity and name.
+                    // On cancel, the picker is restored to the previous template and entity.
                     G_Model.Template_Selected = G_Model.OldTemplate;
                     G_Model.Template_SelectedEntity = G_Model.OldTemplate_SelectedEntity;
-                    G_Model.Template_SelectedName = G_Model.TemplateList.FirstOrDefault(m => m.Key == G_Model.OldTemplate)?.Value ?? "请选择";
                     return;
                 }
                 G_Model.LastSchemeEnum = G_Model.WebSchemeEnum;
@@ -1061,6 +1060,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             if (templateId == null) return;
             G_Model.OldTemplate = templateId;
             G_Model.OldTemplateCode = G_Model.Template_SelectedEntity?.Code;
+            G_Model.OldTemplate_SelectedEntity = G_Model.Template_SelectedEntity;
             var target = new List<MaterialDetailModel>();
             // Custom scheme rows are copied into new detail rows; ItemId keeps the scheme row id
             // so parent links can be re-pointed after fresh ids are assigned below.
@@ -1135,9 +1135,6 @@ namespace Com.Caltadex.ConstructApp.ViewModels
         public void SetSelectEntity(PullDownListEntity entity)
         {
             G_Model.Template_SelectedEntity = entity;
-            G_Model.Template_Selected = entity?.Key;
-            G_Model.CurTemplateCode = entity?.Code;
-            G_Model.Template_SelectedName = entity?.Value;
         }
         #endregion
     }

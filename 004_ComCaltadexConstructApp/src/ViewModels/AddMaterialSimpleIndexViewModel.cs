@@ -672,6 +672,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             if (tid == null) { return; }
             G_Model.OldTemplate = tid;
             G_Model.OldTemplateCode = G_Model.Template_SelectedEntity?.Code;
+            G_Model.OldTemplate_SelectedEntity = G_Model.Template_SelectedEntity;
             var detailInfo = new List<MaterialDetailModel>();
             //获取及修改最新的数据
             detailInfo = _schemeInfoBll.GetMaterialInfosBySchemeId(G_Model.Template_SelectedEntity.Code).Select(
@@ -833,7 +834,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                         if (!string.IsNullOrWhiteSpace(G_Model.Template_Selected))
                         {
                             List<PullDownListEntity> schemes = CreateCustomSelect(true);
-                            G_Model.Template_SelectedEntity = schemes.Find((m) =>
+                            G_Model.OldTemplate_SelectedEntity = G_Model.Template_SelectedEntity = schemes.Find((m) =>
                             {
                                 return m.Code == schemeId;
                             });

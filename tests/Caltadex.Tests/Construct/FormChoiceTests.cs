@@ -88,6 +88,10 @@ namespace Caltadex.Tests.Construct
 
 		internal static readonly (string, string)[] Passage = { ("回路数", "2"), ("敷设方式", "排管"), ("排列方式", "双层"), ("保护方式", "穿管"), ("通道型号", "排管敷设直通井"), ("通道状态", "原有") };
 
+		/// <summary>A crossarm's choices (its altitude 12.5); a box substation's (its 配变总数 2).</summary>
+		internal static readonly (string, string)[] Crossarm = { ("父节点", "ZQ-01"), ("横担状态", "原有"), ("是否分支", "是") },
+			Box = new[] { ("父节点", "ZQ-01"), ("设备类型", "箱式变电站"), ("设备型号", "YB-12/0.4-400"), ("箱变类型", "双母线"), ("设备状态", "原有"), ("是否分支", "是") }.Concat(Passage).ToArray();
+
 		[Fact]
 		public void ACableWellIsSavedWithItsChoicesAndShowsThemWhenOpenedAgain()
 		{
@@ -139,7 +143,7 @@ namespace Caltadex.Tests.Construct
 		public void ACrossarmIsSavedWithItsChoicesAndShowsThemWhenOpenedAgain()
 		{
 			var map = Map();
-			var choices = new[] { ("父节点", "ZQ-01"), ("横担状态", "原有"), ("是否分支", "是") };
+			var choices = Crossarm;
 			var crossarm = Add<CrossarmDetailPage>(map, 30.5008, "进户线横担", "ZQ-01");
 			Choose(crossarm, choices, "12.5");
 			Save(map, crossarm);
@@ -153,7 +157,7 @@ namespace Caltadex.Tests.Construct
 		public void ABoxSubstationIsSavedWithItsBoxTypeAndTransformerCountAndShowsThemWhenOpenedAgain()
 		{
 			var map = Map();
-			var choices = new[] { ("父节点", "ZQ-01"), ("设备类型", "箱式变电站"), ("设备型号", "YB-12/0.4-400"), ("箱变类型", "双母线"), ("设备状态", "原有"), ("是否分支", "是") }.Concat(Passage).ToArray();
+			var choices = Box;
 			var electric = Add<ElectricDetailPage>(map, 30.5008, "电气设备", "ZQ-01");
 			Choose(electric, choices);
 			ZoneTests.Type(electric, "配变总数", "2");

@@ -10,6 +10,8 @@ using JaltaTor.Construct.FormViews;
 using CableDetailPage = Com.Caltadex.ConstructApp.FormViews.CableDetailPage;
 using AddTBMaterialIndex = JaltaTor.Construct.FormViews.Material.AddMaterial.AddTBMaterialIndex;
 using TransformerDetailPage = Com.Caltadex.ConstructApp.FormViews.TransformerDetailPage;
+using ElectricDetailPage = Com.Caltadex.ConstructApp.FormViews.ElectricDetailPage;
+using CrossarmDetailPage = Com.Caltadex.ConstructApp.FormViews.CrossarmDetailPage;
 using Microsoft.AspNetCore.Builder;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
@@ -27,13 +29,15 @@ namespace Caltadex.Tests.Construct
 		readonly App.StartTests device = new App.StartTests();
 		readonly WebApplication server;
 		readonly List<string> alerts = new List<string>();
+		/// <summary>How a question is answered: 确定, or 取消 when false.</summary>
+		bool accept = true;
 
 		public MaterialPageTests()
 		{
 			int port = FreePort();
 			server = Caltadex.Server.ServerApp.Start("http://127.0.0.1:" + port);
 			device.preferences.SetFunc(port.ToString(), "HostPort");
-			MessagingCenter.Subscribe<Page, AlertArguments>(this, "Xamarin.SendAlert", (sender, alert) => { lock (alerts) alerts.Add(alert.Message); alert.SetResult(true); });
+			MessagingCenter.Subscribe<Page, AlertArguments>(this, "Xamarin.SendAlert", (sender, alert) => { lock (alerts) alerts.Add(alert.Message); alert.SetResult(accept); });
 		}
 
 		public void Dispose()
@@ -204,19 +208,103 @@ namespace Caltadex.Tests.Construct
 			var page = OpenRod(map);
 			var model = Model(page);
 			var button = OnMain(() => ZoneTests.All(page).OfType<Button>().Single(b => b.Text == "请选择"));
-			Tap(page, "请选择");
-			var templates = page.FindByName<RelativeLayout>("OperationView").Children.OfType<ListView>().Single();
 			var template = OnMain(() => model.G_Model.TemplateList.Single());
-			var entry = Row(templates, template);
-			OnMain(() => { var item = ZoneTests.All(entry).OfType<StackLayout>().Single(s => s.GestureRecognizers.Any()); ((TapGestureRecognizer)item.GestureRecognizers.Single()).SendTapped(item); return 0; });
+			Choose(page, "请选择", "典设", template.Value);
 			Assert.Equal(template.Value, OnMain(() => button.Text));
 			var applied = new[] { ("水泥杆", "Φ190×12m", "1"), ("横担", "HD-1500", "2") };
-			AccountTests.WaitFor(() => Rows(page).Length == 2);
 			Assert.Equal(applied, OnMain(() => Rows(page).Select(r => (r.Name, r.Specification, r.Quantity)).ToArray()));
 
 			page = SaveAndReopen(page, map);
 			Assert.Equal(applied, OnMain(() => Rows(page).Select(r => (r.Name, r.Specification, r.Quantity)).ToArray()));
 			Assert.Equal(template.Value, OnMain(() => button.Text));
+		}
+
+		const string SwitchQuestion = "切换模板后,已添加的组件/材料数据将会丢失,确认要切换吗？";
+
+		/// <summary>What the page's template button shows (on the main thread).</summary>
+		static string Shows(ContentPage page) => ZoneTests.All(page).OfType<Button>().First().Text;
+
+		/// <summary>The page's rows' names and quantities (on the main thread).</summary>
+		static (string, string)[] Named(ContentPage page) => Rows(page).Select(r => (r.Name, r.Quantity)).ToArray();
+
+		/// <summary>The template button (showing that), the tab, the entry of that name in the list that the button opened in that sheet; the switch question answered 确定 or 取消 (none asked where no row would be lost); then, but for 取消, the rows replaced. Gives the names that the list offered.</summary>
+		string[] Choose(ContentPage page, string shown, string tab, string name, bool? answer = null, string sheet = "OperationView")
+		{
+			var model = Model(page);
+			var rows = OnMain(() => (object)model.G_Model.List ?? model.G_Model.SimpleList);
+			accept = answer != false;
+			lock (alerts) alerts.Clear();
+			Tap(page, shown);
+			Tap(page, tab);
+			var list = OnMain(() => page.FindByName<RelativeLayout>(sheet).Children.OfType<ListView>().Single());
+			var listed = OnMain(() => list.ItemsSource.Cast<PullDownListEntity>().ToArray());
+			var entry = Row(list, listed.Single(t => t.Value == name));
+			OnMain(() => { var item = ZoneTests.All(entry).OfType<StackLayout>().Single(s => s.GestureRecognizers.Any()); ((TapGestureRecognizer)item.GestureRecognizers.Single()).SendTapped(item); return 0; });
+			if (answer != null)
+				AccountTests.WaitFor(() => { lock (alerts) return alerts.Contains(SwitchQuestion); });
+			accept = true;
+			if (answer != false)
+				AccountTests.WaitFor(() => ((object)model.G_Model.List ?? model.G_Model.SimpleList) != rows);
+			return listed.Select(t => t.Value).ToArray();
+		}
+
+		[Fact]
+		public void ADeclinedSwitchBetweenTheRodsDesignAndASchemeSavedFromItShowsTheOneStillInUse()
+		{
+			const string design = "直线杆（水泥杆，未分段未定高）", scheme = "W7方案";
+			var page = OpenRod(OpenMap());
+			Choose(page, "请选择", "典设", design);
+			Tap(page, "保存方案");
+			ZoneTests.Type(page, "方案名称", scheme);
+			Tap(page, "确定");
+			Choose(page, design, "自定义", scheme, true);
+			Choose(page, scheme, "典设", design, false);
+			AccountTests.WaitFor(() => Shows(page) == scheme);
+			Choose(page, scheme, "典设", design, true);
+			Choose(page, design, "自定义", scheme, false);
+			AccountTests.WaitFor(() => Shows(page) == design);
+		}
+
+		[Fact]
+		public void ATransformersDesignIsListedAndReplacesItsRowsOnlyOnceTheQuestionIsAnswered()
+		{
+			const string design = "柱上变压器台（200kVA）";
+			var page = OpenTransformer(OpenMap());
+			AddMaterials(page, "抱箍", 1);
+			Assert.Equal(new[] { design }, Choose(page, "请选择", "典设", design, false));
+			AccountTests.WaitFor(() => Shows(page) == "请选择");
+			Assert.Equal(new[] { ("自制抱箍", "2") }, OnMain(() => Named(page)));
+			Choose(page, "请选择", "典设", design, true);
+			Assert.Equal(new[] { (design, "1"), ("柱上变压器", "1"), ("接地体", "4") }, OnMain(() => Named(page)));
+			Assert.Equal(design, OnMain(() => Shows(page)));
+		}
+
+		[Fact]
+		public void ACableWellsAnElectricDevicesAndACrossarmsDesignsAreListedAndReplaceTheirRowsOnlyOnceTheQuestionIsAnswered()
+		{
+			var map = FormChoiceTests.Map();
+			foreach (var (open, sheet, designs, materials) in new (Func<BaiduMapPage, AddMaterialSimpleIndex>, string, string[], (string, string)[])[]
+			{
+				(NewCableWell, "OperationView", new[] { "排管敷设转角井", "排管敷设直通井" }, new[] { ("电缆保护管", "30"), ("电缆井盖", "1") }),
+				(m => New<ElectricDetailPage>(m, 30.5011, "电气设备", FormChoiceTests.Box), "OperationView", new[] { "箱式变电站(XA-1)" }, new[] { ("箱式变电站", "1"), ("接地体", "4") }),
+				(m => New<CrossarmDetailPage>(m, 30.5014, "进户线横担", FormChoiceTests.Crossarm, "12.5"), "OperationViewForIsShowTypeDesignAndCustomScheme", new[] { "进户线横担（单回）" }, new[] { ("横担", "1"), ("针式绝缘子", "2") })
+			})
+			{
+				var page = open(map);
+				Tap(page, "添加材料");
+				Add(page, "抱箍", 1);
+				Assert.Equal(designs, Choose(page, "请选择", "典设", designs[0], false, sheet));
+				AccountTests.WaitFor(() => Shows(page) == "请选择");
+				Assert.Equal(new[] { ("自制抱箍", "2") }, OnMain(() => Named(page)));
+				Choose(page, "请选择", "典设", designs[0], true, sheet);
+				Assert.Equal(materials, OnMain(() => Named(page)));
+				Assert.Equal(designs[0], OnMain(() => Shows(page)));
+
+				OnMain(() => ((NavigationPage)Xamarin.Forms.Application.Current.MainPage).SendBackButtonPressed());
+				AccountTests.WaitFor(ZoneTests.Left<AddMaterialSimpleIndex>);
+				Tap(AccountTests.CurrentPage(), "返回");
+				Assert.Same(map, WaitForPage<BaiduMapPage>());
+			}
 		}
 
 		/// <summary>保存 (its message answered): back on the map; the point's materials opened again (the rod's unless told).</summary>
@@ -363,14 +451,19 @@ namespace Caltadex.Tests.Construct
 			Assert.Equal(new[] { ("Φ210", "甲供", "拆除"), ("Φ370", "甲供", "原有") }, Shown(page).OrderBy(r => r.Item1));
 		}
 
-		/// <summary>zhouqi's new cable well under ZQ-01, its choices made, 确定: its materials.</summary>
-		static AddMaterialSimpleIndex NewCableWell(BaiduMapPage map)
+		/// <summary>zhouqi's new point of that kind under ZQ-01, its choices made (an electric device's 配变总数 typed), 确定: its materials.</summary>
+		static AddMaterialSimpleIndex New<T>(BaiduMapPage map, double latitude, string type, (string, string)[] choices, string altitude = "35.5") where T : Page
 		{
-			var cable = FormChoiceTests.Add<CableDetailPage>(map, 30.5008, "电缆井", "ZQ-01");
-			FormChoiceTests.Choose(cable, new[] { ("父节点", "ZQ-01"), ("电缆井类型", "转角井"), ("电缆井状态", "原有"), ("是否分支", "是") }.Concat(FormChoiceTests.Passage).ToArray());
-			FormChoiceTests.Confirm(cable);
+			var form = FormChoiceTests.Add<T>(map, latitude, type, "ZQ-01");
+			FormChoiceTests.Choose(form, choices, altitude);
+			if (form is ElectricDetailPage)
+				ZoneTests.Type(form, "配变总数", "2");
+			FormChoiceTests.Confirm(form);
 			return WaitForPage<AddMaterialSimpleIndex>();
 		}
+
+		/// <summary>zhouqi's new cable well under ZQ-01, its choices made, 确定: its materials.</summary>
+		static AddMaterialSimpleIndex NewCableWell(BaiduMapPage map) => New<CableDetailPage>(map, 30.5008, "电缆井", new[] { ("父节点", "ZQ-01"), ("电缆井类型", "转角井"), ("电缆井状态", "原有"), ("是否分支", "是") }.Concat(FormChoiceTests.Passage).ToArray());
 
 		/// <summary>The cable well's pin, 编辑, its form's 确定: its materials.</summary>
 		static AddMaterialSimpleIndex OpenCableWell(BaiduMapPage map)

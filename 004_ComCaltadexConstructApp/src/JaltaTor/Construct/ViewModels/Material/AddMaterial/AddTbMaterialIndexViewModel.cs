@@ -922,6 +922,7 @@ namespace JaltaTor.Construct.ViewModels.Material.AddMaterial
             if (G_Model.Template_Selected == null) { return; }
             G_Model.OldTemplate = G_Model.Template_Selected;
             G_Model.OldTemplateCode = G_Model.Template_SelectedEntity?.Code;
+            G_Model.OldTemplate_SelectedEntity = G_Model.Template_SelectedEntity;
             List<MaterialDetailModel> lstModels = new List<MaterialDetailModel>();
             lstModels = _schemeInfoBll.GetMaterialInfosBySchemeId(G_Model.Template_SelectedEntity.Code).Select(m => new MaterialDetailModel()
             {
@@ -1049,7 +1050,7 @@ namespace JaltaTor.Construct.ViewModels.Material.AddMaterial
                             var customSelect = CreateCustomSelect(true);
                             // A saved scheme that is no longer in the custom list leaves the
                             // entity null, and the code resets to empty.
-                            G_Model.Template_SelectedEntity = customSelect.Find(m => m.Code == schemeId);
+                            G_Model.OldTemplate_SelectedEntity = G_Model.Template_SelectedEntity = customSelect.Find(m => m.Code == schemeId);
                             G_Model.OldTemplateCode = G_Model.Template_SelectedEntity?.Code;
                             G_Model.Template_SelectedName = G_Model.Template_SelectedEntity?.Value;
                             G_Model.CurTemplateCode = G_Model.Template_SelectedEntity?.Code;
