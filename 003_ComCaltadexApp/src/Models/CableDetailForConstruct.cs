@@ -6,10 +6,10 @@ namespace Com.Caltadex.App.Models
     public class CableDetailForConstruct : PointDetailForConstruct
     {
         public string CableCode { get; set; }
-        public string CableCodeLabel { get; set; }
+        public string CableCodeLabel { get; set; } = "电缆井编号";
         public string CableState { get; set; }
-        public string CableStateLabel { get; set; }
+        public string CableStateLabel { get; set; } = "电缆井状态";
         public string CableType { get; set; }
-        public string CableTypeLabel { get; set; }
+        public string CableTypeLabel { get; set; } = "电缆井类型";
     }
 }

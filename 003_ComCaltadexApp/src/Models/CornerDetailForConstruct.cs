@@ -6,6 +6,6 @@ namespace Com.Caltadex.App.Models
     public class CornerDetailForConstruct : PointDetailForConstruct
     {
         public string CornerName { get; set; }
-        public string CornerNameLabel { get; set; }
+        public string CornerNameLabel { get; set; } = "转角名称";
     }
 }

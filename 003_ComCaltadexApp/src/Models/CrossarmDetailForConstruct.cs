@@ -6,8 +6,8 @@ namespace Com.Caltadex.App.Models
     public class CrossarmDetailForConstruct : PointDetailForConstruct
     {
         public string CrossarmCode { get; set; }
-        public string CrossarmCodeLabel { get; set; }
+        public string CrossarmCodeLabel { get; set; } = "横担编号";
         public string CrossarmState { get; set; }
-        public string CrossarmStateLabel { get; set; }
+        public string CrossarmStateLabel { get; set; } = "横担状态";
     }
 }

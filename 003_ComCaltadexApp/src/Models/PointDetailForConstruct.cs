@@ -9,6 +9,15 @@ namespace Com.Caltadex.App.Models
     /// </summary>
     public class PointDetailForConstruct : PointDetail
     {
+        /// <summary>
+        /// A new point's form has the labels its parent and remarks fields show (a stored point's rows bring theirs).
+        /// </summary>
+        public PointDetailForConstruct()
+        {
+            ParentLabel = "父节点";
+            RemarksLabel = "备注";
+        }
+
         public string IsBifurcate { get; set; }
 
         public bool IsRodeStateModify { get; set; }

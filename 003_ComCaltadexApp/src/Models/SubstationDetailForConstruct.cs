@@ -5,7 +5,12 @@ namespace Com.Caltadex.App.Models
     /// </summary>
     public class SubstationDetailForConstruct : PointDetailForConstruct
     {
+        public SubstationDetailForConstruct()
+        {
+            ParentLabel = "上级设施";
+        }
+
         public string SubstationName { get; set; }
-        public string SubstationNameLabel { get; set; }
+        public string SubstationNameLabel { get; set; } = "变电站名称";
     }
 }

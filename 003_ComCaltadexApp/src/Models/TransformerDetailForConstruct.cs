@@ -6,13 +6,13 @@ namespace Com.Caltadex.App.Models
     public class TransformerDetailForConstruct : PointDetailForConstruct
     {
         public string MainRodCode { get; set; }
-        public string MainRodCodeLabel { get; set; }
+        public string MainRodCodeLabel { get; set; } = "主杆编号";
         public string MainRodId { get; set; }
         public string SubRodCode { get; set; }
         public string SubRodId { get; set; }
         public string TransCapacity { get; set; }
-        public string TransCapacityLabel { get; set; }
+        public string TransCapacityLabel { get; set; } = "容量(kVA)";
         public string TransformerState { get; set; }
-        public string TransformerStateLabel { get; set; }
+        public string TransformerStateLabel { get; set; } = "台变状态";
     }
 }
