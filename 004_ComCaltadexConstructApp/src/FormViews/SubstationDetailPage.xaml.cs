@@ -14,6 +14,7 @@ namespace Com.Caltadex.ConstructApp.FormViews
         private SubstationDetailViewModel viewModel;
         public Com.Caltadex.App.Models.PointInfoForConstruct curPoint { get; set; }
         public string ParentId { get; set; }
+        private bool binding;
 
         /// <summary>
         /// Code-behind for the substation survey form; circuit count drives the number of segment
@@ -48,7 +49,9 @@ namespace Com.Caltadex.ConstructApp.FormViews
             if (viewModel == null)
             {
                 viewModel = new SubstationDetailViewModel(curPoint, linkageLayout, this.ParentId);
+                binding = true;
                 this.Content.BindingContext = this.viewModel;
+                binding = false;
             }
             if (UserRoleUtils.IsManagementBoardRole())
             {
@@ -146,13 +149,18 @@ namespace Com.Caltadex.ConstructApp.FormViews
                 var SortModeDataPicker = this.viewModel.pageModel.SortModeDataPicker.FindAll(r => r.ParentValue == selectedKey && r.ApiVersion.ToUpper() == "V3");
                 PLFS.ItemsSource = SortModeDataPicker;
                 var tempKey = SortModeDataPicker?.FirstOrDefault();
-                // Arrangement and protection are always reset to the first filtered entry, or null
-                // when none match, so a choice from the old laying type cannot remain.
-                this.viewModel.pageModel.passageDetail.SortMode = tempKey?.Key;
                 var ProtectModeDataPicker = this.viewModel.pageModel.ProtectModeDataPicker.FindAll(r => r.ParentValue == selectedKey && r.ApiVersion.ToUpper() == "V3");
                 BHFS.ItemsSource = ProtectModeDataPicker;
-                tempKey = ProtectModeDataPicker?.FirstOrDefault();
-                this.viewModel.pageModel.passageDetail.ProtectMode = tempKey?.Key;
+                // Arrangement and protection are reset to the first filtered entry, or null when
+                // none match, so a choice from the old laying type cannot remain; a reopened
+                // substation's stored laying type set by the binding as its form opens keeps its
+                // stored choices.
+                if (!(binding && this.viewModel.pageModel.substation.isExistence))
+                {
+                    this.viewModel.pageModel.passageDetail.SortMode = tempKey?.Key;
+                    tempKey = ProtectModeDataPicker?.FirstOrDefault();
+                    this.viewModel.pageModel.passageDetail.ProtectMode = tempKey?.Key;
+                }
                 var ChannelModeDataPicker = this.viewModel.GetList(selectedValue);
                 TDXH.ItemsSource = ChannelModeDataPicker;
                 // Channel type is kept if it is still in the new list and only replaced when it is
