@@ -37,7 +37,7 @@ namespace Caltadex.Tests.Construct
 		/// <summary>The form, once its view model is built.</summary>
 		internal static T Built<T>(T page) where T : Page
 		{
-			AccountTests.WaitFor(() => ((ContentPage)(Page)page).Content.BindingContext is BasePointDetialViewModel);
+			AccountTests.WaitFor(() => ((ContentPage)(Page)page).Content.BindingContext is Com.Caltadex.App.ViewModels.BaseViewModels);
 			return page;
 		}
 
