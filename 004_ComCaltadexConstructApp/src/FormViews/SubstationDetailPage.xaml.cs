@@ -170,6 +170,9 @@ namespace Com.Caltadex.ConstructApp.FormViews
                     tempKey = ChannelModeDataPicker?.FirstOrDefault();
                     this.viewModel.pageModel.passageDetail.ChannelModel = tempKey?.Key;
                 }
+                PLFS.SelectedKey = this.viewModel.pageModel.passageDetail.SortMode;
+                BHFS.SelectedKey = this.viewModel.pageModel.passageDetail.ProtectMode;
+                TDXH.SelectedKey = this.viewModel.pageModel.passageDetail.ChannelModel;
             }
         }
     }
