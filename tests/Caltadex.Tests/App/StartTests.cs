@@ -122,15 +122,18 @@ namespace Caltadex.Tests.App
 			throw new TimeoutException("no " + typeof(T).Name);
 		}
 
-		internal static LoginPage StartAndEnter()
+		internal static LoginPage StartAndEnter(Type host = null)
 		{
 			var system = new Android.App.Application();
-			system.StartActivity(new Intent(system, typeof(HostActivity)));
+			system.StartActivity(new Intent(system, host ?? typeof(HostActivity)));
 			var intro = WaitForPage<IntroductoryPages>();
 			// The last slide's button enters the app (a tap within 500 ms of the last is taken for a double tap).
 			Thread.Sleep(500);
 			OnMain(() =>
 			{
+				// An answer to the previous test's app that lands after the constructor cleared the pages (its server stopped only then) may build one again, e.g. the home
+				// tab's message count a HomeTablePage with that user's modules, which the next login would show: the new app is entered with none.
+				BeanFactory.Instance().ClearBean();
 				var slide = (View)((CarouselView)intro.Content).ItemTemplate.CreateContent();
 				((IButtonController)slide.LogicalChildren.OfType<Button>().Single()).SendClicked();
 				return 0;

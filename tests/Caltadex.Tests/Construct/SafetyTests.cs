@@ -25,7 +25,6 @@ using Xamarin.Forms;
 using Xunit;
 using static Caltadex.Tests.Account.AccountTests;
 using static Caltadex.Tests.App.StartTests;
-using Intent = Android.Content.Intent;
 
 namespace Caltadex.Tests.Construct
 {
@@ -102,12 +101,7 @@ namespace Caltadex.Tests.Construct
 		/// <summary>The program's start on the host, login as anquan, and the home tab's 安全管理 tapped.</summary>
 		static SecurityHomePage OpenSecurity()
 		{
-			var system = new Android.App.Application();
-			system.StartActivity(new Intent(system, typeof(SafetyHost)));
-			var intro = WaitForPage<IntroductoryPages>();
-			Thread.Sleep(500);
-			OnMain(() => { ((IButtonController)((View)((CarouselView)intro.Content).ItemTemplate.CreateContent()).LogicalChildren.OfType<Button>().Single()).SendClicked(); return 0; });
-			Login(WaitForPage<LoginPage>(), Password, User);
+			Login(StartAndEnter(typeof(SafetyHost)), Password, User);
 			WaitForPage<HomeTablePage>();
 			var home = BeanFactory.Instance().GetBean<HomePage>(typeof(HomePage));
 			OnMain(() => { ((GridLayout)home.FindByName("gridLayout")).ItemsSource.Single(m => m.Name == "安全管理").BtnCommand.Execute(null); return 0; });
