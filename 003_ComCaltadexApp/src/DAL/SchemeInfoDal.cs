@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.Models;
 
 namespace Com.Caltadex.App.DAL
@@ -15,13 +16,14 @@ namespace Com.Caltadex.App.DAL
         }
 
         /// <summary>
-        /// The schemes made for a point like this one: the same kind of rod, material, segment
-        /// mode, height and tip diameter where the point has them; those deleted on the server
-        /// (DeleteFlag "1") only when isSeachDel.
+        /// The schemes made for a point like this one: of its kind (a scheme saved with no kind is
+        /// a rod's), the same kind of rod, material, segment mode, height and tip diameter where
+        /// the point has them; those deleted on the server (DeleteFlag "1") only when isSeachDel.
         /// </summary>
         public List<SchemeInfo> GetSchemeInfosByCondition(PointInformation information, bool isSeachDel)
         {
             return GetAll().Where(s => (isSeachDel || s.DeleteFlag != "1")
+                && Fits(string.IsNullOrEmpty(s.PointType) ? PointTypeConsts.Rod : s.PointType, information.PointType)
                 && Fits(s.RodType, information.Type) && Fits(s.RodMaterial, information.Material) && Fits(s.SegmentMode, information.Subsection)
                 && Fits(s.RodHeight, information.Height) && Fits(s.RodTipDiameter, information.Radius)).ToList();
         }

@@ -22,7 +22,7 @@ namespace Caltadex.Tests.Construct
 {
 	/// <summary>A construction point's materials pages (物资) as the builder edits them: templates, the add menu, supplier and state, delete, and the material search; against the backend stand-in on a free loopback port.</summary>
 	[Collection("App start")]
-	public class MaterialPageTests : IDisposable
+	public partial class MaterialPageTests : IDisposable
 	{
 		readonly App.StartTests device = new App.StartTests();
 		readonly WebApplication server;

@@ -1,0 +1,55 @@
+using System.Linq;
+using Caltadex.Tests.Account;
+using Com.Caltadex.App.BLL;
+using JaltaTor.Construct.FormViews;
+using Xamarin.Forms;
+using Xunit;
+using static Caltadex.Tests.App.StartTests;
+using CrossarmDetailPage = Com.Caltadex.ConstructApp.FormViews.CrossarmDetailPage;
+using ZoneTests = Caltadex.Tests.Survey.ZoneTests;
+
+namespace Caltadex.Tests.Construct
+{
+	/// <summary>The 自定义 tab of a point's materials offers the schemes saved on points of its kind.</summary>
+	public partial class MaterialPageTests
+	{
+		/// <summary>The page's 自定义 tab, once the seed's scheme is synced: the names of the schemes it offers.</summary>
+		static string[] Offered(ContentPage page)
+		{
+			AccountTests.WaitFor(() => SchemeInfoBll.GetInstance().GetMaterialInfosBySchemeId("SC1").Count > 0);
+			var model = Model(page);
+			Tap(page, "自定义");
+			return OnMain(() => model.G_Model.TemplateList.Select(t => t.Value).ToArray());
+		}
+
+		[Fact]
+		public void ASchemeSavedOnTheRodIsOfferedOnRodsAndTheRodsSchemesNotOnATransformer()
+		{
+			var map = OpenMap();
+			var rod = OpenRod(map);
+			var model = Model(rod);
+			Tap(rod, "请选择");
+			var entry = Row(rod.FindByName<RelativeLayout>("OperationView").Children.OfType<ListView>().Single(), OnMain(() => model.G_Model.TemplateList.Single()));
+			OnMain(() => { var item = ZoneTests.All(entry).OfType<StackLayout>().Single(s => s.GestureRecognizers.Any()); ((TapGestureRecognizer)item.GestureRecognizers.Single()).SendTapped(item); return 0; });
+			AccountTests.WaitFor(() => Rows(rod).Length == 2);
+			Tap(rod, "保存方案");
+			ZoneTests.Type(rod, "方案名称", "杆方案一");
+			Tap(OnMain(() => ZoneTests.All(rod).OfType<Entry>().Single(e => e.Placeholder == "方案名称").Parent), "确定");
+			AccountTests.WaitFor(() => !model.G_SchemeModal);
+			Assert.Contains("杆方案一", Offered(rod));
+
+			Tap(rod, "保存");
+			Assert.Same(map, WaitForPage<Com.Caltadex.ConstructApp.FormViews.BaiduMapPage>());
+			Assert.Empty(Offered(OpenTransformer(map)).Intersect(new[] { "杆方案一", "直线杆方案" }));
+		}
+
+		[Fact]
+		public void TheRodsSchemesAreNotOfferedOnACrossarm()
+		{
+			var crossarm = FormChoiceTests.Add<CrossarmDetailPage>(FormChoiceTests.Map(), 30.5008, "进户线横担", "ZQ-01");
+			FormChoiceTests.Choose(crossarm, new[] { ("父节点", "ZQ-01"), ("横担状态", "原有"), ("是否分支", "是") }, "12.5");
+			FormChoiceTests.Confirm(crossarm);
+			Assert.DoesNotContain("直线杆方案", Offered(WaitForPage<AddMaterialSimpleIndex>()));
+		}
+	}
+}
