@@ -254,9 +254,7 @@ namespace Caltadex.Tests.Construct
 			const string design = "直线杆（水泥杆，未分段未定高）", scheme = "W7方案";
 			var page = OpenRod(OpenMap());
 			Choose(page, "请选择", "典设", design);
-			Tap(page, "保存方案");
-			ZoneTests.Type(page, "方案名称", scheme);
-			Tap(page, "确定");
+			SaveScheme(page, scheme);
 			Choose(page, design, "自定义", scheme, true);
 			Choose(page, scheme, "典设", design, false);
 			AccountTests.WaitFor(() => Shows(page) == scheme);

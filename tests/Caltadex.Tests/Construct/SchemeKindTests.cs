@@ -22,25 +22,35 @@ namespace Caltadex.Tests.Construct
 			return OnMain(() => model.G_Model.TemplateList.Select(t => t.Value).ToArray());
 		}
 
+		/// <summary>保存方案 under that name, 确定: the scheme saved.</summary>
+		static void SaveScheme(ContentPage page, string name)
+		{
+			var model = Model(page);
+			Tap(page, "保存方案");
+			ZoneTests.Type(page, "方案名称", name);
+			Tap(OnMain(() => ZoneTests.All(page).OfType<Entry>().Single(e => e.Placeholder == "方案名称").Parent), "确定");
+			AccountTests.WaitFor(() => !model.G_SchemeModal);
+		}
+
 		[Fact]
-		public void ASchemeSavedOnTheRodIsOfferedOnRodsAndTheRodsSchemesNotOnATransformer()
+		public void ASchemeIsOfferedOnPointsOfTheKindItWasSavedOnOnly()
 		{
 			var map = OpenMap();
 			var rod = OpenRod(map);
-			var model = Model(rod);
-			Tap(rod, "请选择");
-			var entry = Row(rod.FindByName<RelativeLayout>("OperationView").Children.OfType<ListView>().Single(), OnMain(() => model.G_Model.TemplateList.Single()));
-			OnMain(() => { var item = ZoneTests.All(entry).OfType<StackLayout>().Single(s => s.GestureRecognizers.Any()); ((TapGestureRecognizer)item.GestureRecognizers.Single()).SendTapped(item); return 0; });
-			AccountTests.WaitFor(() => Rows(rod).Length == 2);
-			Tap(rod, "保存方案");
-			ZoneTests.Type(rod, "方案名称", "杆方案一");
-			Tap(OnMain(() => ZoneTests.All(rod).OfType<Entry>().Single(e => e.Placeholder == "方案名称").Parent), "确定");
-			AccountTests.WaitFor(() => !model.G_SchemeModal);
+			Choose(rod, "请选择", "典设", "直线杆（水泥杆，未分段未定高）");
+			SaveScheme(rod, "杆方案一");
 			Assert.Contains("杆方案一", Offered(rod));
-
 			Tap(rod, "保存");
 			Assert.Same(map, WaitForPage<Com.Caltadex.ConstructApp.FormViews.BaiduMapPage>());
-			Assert.Empty(Offered(OpenTransformer(map)).Intersect(new[] { "杆方案一", "直线杆方案" }));
+
+			var transformer = OpenTransformer(map);
+			Assert.Empty(Offered(transformer).Intersect(new[] { "杆方案一", "直线杆方案" }));
+			Choose(transformer, "请选择", "典设", "柱上变压器台（200kVA）");
+			SaveScheme(transformer, "台变方案一");
+			Assert.Contains("台变方案一", Offered(transformer));
+			Tap(transformer, "保存");
+			Assert.Same(map, WaitForPage<Com.Caltadex.ConstructApp.FormViews.BaiduMapPage>());
+			Assert.DoesNotContain("台变方案一", Offered(OpenRod(map)));
 		}
 
 		[Fact]

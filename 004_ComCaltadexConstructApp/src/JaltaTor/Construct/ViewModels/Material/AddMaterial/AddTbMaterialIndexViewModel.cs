@@ -290,7 +290,6 @@ namespace JaltaTor.Construct.ViewModels.Material.AddMaterial
 
         private void DesignSelectHandle(object obj)
         {
-            _isCommnadBusy = true;
             G_DialogModal = true;
             G_IsDesignModal = true;
             ChangeColor();
