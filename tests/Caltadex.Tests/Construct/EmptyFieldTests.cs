@@ -39,10 +39,7 @@ namespace Caltadex.Tests.Construct
 			Answers(map, FormChoiceTests.Add<CrossarmDetailPage>(map, 30.5008, "进户线横担", "ZQ-01"), "横担编号", "横担编号不能为空");
 
 			// 变压器 on the map, its 主杆 ZQ-01, 确定: its form, 容量(kVA) emptied.
-			ControlTests.Tap(map, "变压器");
-			var panel = map.FindByName<RelativeLayout>("addTransLayout");
-			OnMain(() => ZoneTests.Picker(panel, "主杆").SelectedIndex = 0);
-			ControlTests.Tap(panel, "确定");
+			MaterialPageTests.AddTransformer(map);
 			Answers(map, FormChoiceTests.Built(WaitForPage<TransformerDetailPage>()), "容量(kVA)", "容量(kVA)不能为空");
 		}
 	}

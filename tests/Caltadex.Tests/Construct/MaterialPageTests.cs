@@ -69,12 +69,7 @@ namespace Caltadex.Tests.Construct
 		{
 			var pin = OnMain(() => map.MapView.Pins.SingleOrDefault(p => p.Info?.Type == "transformer"));
 			if (pin == null)
-			{
-				Tap(map, "变压器");
-				var panel = map.FindByName<RelativeLayout>("addTransLayout");
-				OnMain(() => ZoneTests.Picker(panel, "主杆").SelectedIndex = 0);
-				Tap(panel, "确定");
-			}
+				AddTransformer(map);
 			else
 			{
 				OnMain(() => { pin.SendClicked(); return 0; });
@@ -83,6 +78,15 @@ namespace Caltadex.Tests.Construct
 			var detail = WaitForPage<TransformerDetailPage>();
 			Tap(detail, "查看");
 			return WaitForPage<AddTBMaterialIndex>();
+		}
+
+		/// <summary>The map's 变压器, the first 主杆, 确定: the new transformer's form opens.</summary>
+		internal static void AddTransformer(BaiduMapPage map)
+		{
+			Tap(map, "变压器");
+			var panel = map.FindByName<RelativeLayout>("addTransLayout");
+			OnMain(() => ZoneTests.Picker(panel, "主杆").SelectedIndex = 0);
+			Tap(panel, "确定");
 		}
 
 		static AddIndexBaseViewModel Model(ContentPage page)
