@@ -29,10 +29,10 @@ namespace Caltadex.Tests.Survey
 			return page;
 		}
 
-		/// <summary>父节点 and the passage's choices that the point's form, opened again from its pin, shows.</summary>
-		string[] Reopened<T>(double latitude) where T : Page
+		/// <summary>父节点 and the passage's choices that the point's form, opened again from its pin (编辑 or 查看), shows.</summary>
+		string[] Reopened<T>(double latitude, string button = "编辑") where T : Page
 		{
-			var page = SurveyorTests.Reopen<T>(map, latitude);
+			var page = SurveyorTests.Reopen<T>(map, latitude, button);
 			var shown = Passage.Select(c => ZoneTests.Showing(page, c.Item1)).Prepend(ZoneTests.Showing(page, "父节点")).ToArray();
 			ZoneTests.Tap(page, "返回");
 			WaitFor(ZoneTests.Left<T>);
@@ -58,6 +58,35 @@ namespace Caltadex.Tests.Survey
 				Assert.Equal(expected, Reopened<CornerDetailPage>(30.5015));
 				Assert.Equal(expected, Reopened<ElectricDetailPage>(30.502));
 				Assert.Equal(expected, Reopened<SubstationDetailPage>(30.5025));
+			}
+			Check();
+
+			map = ZoneTests.SubmitDeleteAndGetAgain(ZoneTests.PointList(map), map);
+			Check();
+		}
+
+		[Fact]
+		public void SubstationsKeepTheArrangementAndProtectionEachLayingModeOffersAndANewOneShowsTheProtectionItStores()
+		{
+			// The first is saved as its form opens, the others on their choices.
+			var stations = new[] { (30.501, new[] { "直埋", "单层", "不穿管" }), (30.5015, new[] { "直埋", "双层", "穿管" }), (30.502, new[] { "排管", "双层", "穿管" }), (30.5025, new[] { "电缆沟", "双层", "穿管" }) };
+			var titles = Passage.Skip(1).Select(c => c.Item1).ToArray();
+			foreach (var (latitude, choices) in stations)
+			{
+				var page = Add<SubstationDetailPage>(latitude, "substation", "站房名", 0);
+				ZoneTests.Type(page, "站房名", latitude.ToString());
+				if (latitude == 30.501)
+					Assert.Equal(choices, titles.Select(t => ZoneTests.Showing(page, t)));
+				foreach (var (title, text) in titles.Zip(choices))
+					ZoneTests.Pick(page, title, text);
+				ZoneTests.Tap(page, "保存");
+				WaitFor(ZoneTests.Left<SubstationDetailPage>);
+			}
+			void Check()
+			{
+				foreach (var button in new[] { "编辑", "查看" })
+					foreach (var (latitude, choices) in stations)
+						Assert.Equal(choices, Reopened<SubstationDetailPage>(latitude, button).Skip(2));
 			}
 			Check();
 
