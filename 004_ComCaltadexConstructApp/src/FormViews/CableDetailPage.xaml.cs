@@ -53,6 +53,8 @@ namespace Com.Caltadex.ConstructApp.FormViews
                 viewModel = new CableDetailViewModel(curPoint,linkageLayout, ParentId);
                 binding = true;
                 Content.BindingContext = viewModel;
+                // A form whose 敷设方式 is the one the page last held sets no new one: its passage pickers are filled here.
+                IndexChanged_LayingMode(FSFS, e);
                 binding = false;
             }
             if (UserRoleUtils.IsManagementBoardRole())
