@@ -30,11 +30,14 @@ namespace Com.Caltadex.App.DAL
             return Query($"SELECT * FROM \"{TableName}\" WHERE Id IN ({Marks(args.Count)})", args.ToArray());
         }
 
+        /// <summary>
+        /// The rows of those ids in one version of the library (the library's own when null).
+        /// </summary>
         public List<T> GetListByIdsAndVersion(string ids, string version = null)
         {
             var args = SplitIds(ids);
             var sql = $"SELECT * FROM \"{TableName}\" WHERE Id IN ({Marks(args.Count)}) AND Version IS ?";
-            args.Add(version);
+            args.Add(version ?? DataBaseConfigInfoDal.GetInstance(DbEnum.OU).GetBaseConfigInfo("MaterialVersion").FirstOrDefault()?.ConfigValue);
             return Query(sql, args.ToArray());
         }
 

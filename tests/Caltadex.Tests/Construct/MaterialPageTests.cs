@@ -12,6 +12,7 @@ using AddTBMaterialIndex = JaltaTor.Construct.FormViews.Material.AddMaterial.Add
 using TransformerDetailPage = Com.Caltadex.ConstructApp.FormViews.TransformerDetailPage;
 using ElectricDetailPage = Com.Caltadex.ConstructApp.FormViews.ElectricDetailPage;
 using CrossarmDetailPage = Com.Caltadex.ConstructApp.FormViews.CrossarmDetailPage;
+using HouseDetailPage = Com.Caltadex.ConstructApp.FormViews.HouseDetailPage;
 using Microsoft.AspNetCore.Builder;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
@@ -307,6 +308,34 @@ namespace Caltadex.Tests.Construct
 				Tap(AccountTests.CurrentPage(), "返回");
 				Assert.Same(map, WaitForPage<BaiduMapPage>());
 			}
+		}
+
+		[Fact]
+		public void ADeclinedSwitchOnAReopenedTransformerShowsItsDesign()
+		{
+			const string design = "柱上变压器台（200kVA）", scheme = "台变方案二";
+			var map = OpenMap();
+			var page = OpenTransformer(map);
+			Choose(page, "请选择", "典设", design);
+			SaveScheme(page, scheme);
+			page = SaveAndReopen(page, map, OpenTransformer);
+			Choose(page, design, "自定义", scheme, false);
+			AccountTests.WaitFor(() => Shows(page) == design);
+		}
+
+		[Fact]
+		public void AHousesSaveSchemeAsksForItsNameAndTheSchemeIsOfferedOnItsCustomTab()
+		{
+			var house = FormChoiceTests.Add<HouseDetailPage>(FormChoiceTests.Map(), 30.5011, "下户", "ZQ-01");
+			foreach (var (title, text) in new[] { ("上级设施", "ZQ-01"), ("下户状态", "原有"), ("下户线数", "架空进户"), ("表箱类型", "单相"), ("是否搭接", "否") })
+				ZoneTests.Pick(house, title, text);
+			foreach (var (box, text) in new[] { ("距离", "10"), ("户数", "1"), ("表位数", "1") })
+				ZoneTests.Type(house, box, text);
+			FormChoiceTests.Confirm(house);
+			var page = WaitForPage<AddMaterialSimpleIndex>();
+			Choose(page, "请选择", "典设", "单相户表", null, "OperationViewForIsShowTypeDesignAndCustomScheme");
+			SaveScheme(page, "下户方案一");
+			Assert.Contains("下户方案一", Offered(page));
 		}
 
 		/// <summary>保存 (its message answered): back on the map; the point's materials opened again (the rod's unless told).</summary>
