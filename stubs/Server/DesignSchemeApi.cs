@@ -1,5 +1,6 @@
 // Stand-in for the app's backend (stubs/Server, see the README): the custom materials and custom design schemes of the city groups (seeded from design.json).
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text.Json.Nodes;
@@ -17,6 +18,7 @@ namespace Caltadex.Server
             ServerApp.Post(app, "CUS_MATERIAL_DATA", true, CustomMaterials);
             ServerApp.Post(app, "construct/DELETESCHEME", true, DeleteSchemes);
             ServerApp.Post(app, "construct/GETSCHEME", true, Schemes);
+            ServerApp.Post(app, "construct/SAVESCHEME", true, SaveSchemes);
         }
 
         /// <summary>The custom materials of the city groups CityIds (none: the user's unit's city) changed after Version.</summary>
@@ -41,6 +43,21 @@ namespace Caltadex.Server
             foreach (var scheme in schemes.Where(s => ids.Contains((string)s["id"])).ToList())
             {
                 schemes.Remove(scheme);
+            }
+            return ServerApp.Ok(null);
+        }
+
+        /// <summary>Keeps the schemes data (each in place of one kept under its id), with their keys as the seed's and changed now, for getscheme of their city groups (none: the user's unit's city).</summary>
+        private static JsonObject SaveSchemes(Call call)
+        {
+            var schemes = call.Store.List("customSchemes");
+            foreach (JsonNode sent in call.Node("data").AsArray())
+            {
+                var scheme = new JsonObject(sent.AsObject().Select(p => KeyValuePair.Create(char.ToLowerInvariant(p.Key[0]) + p.Key.Substring(1), p.Value?.DeepClone())));
+                scheme["cityGroupId"] ??= (string)call.Store.Unit((string)call.User["unitId"])["city"];
+                scheme["updateTime"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                schemes.Remove(schemes.FirstOrDefault(s => (string)s["id"] == (string)scheme["id"]));
+                schemes.Add(scheme);
             }
             return ServerApp.Ok(null);
         }

@@ -29,8 +29,8 @@ namespace Caltadex.Tests.Construct
 			Dispose();
 		}
 
-		/// <summary>Another device on the same server, from its start: its own settings and a fresh data folder (the first comes back after the test).</summary>
-		void SecondDevice()
+		/// <summary>Another device on the same server as the device, from its start: its own settings and a fresh data folder (the first comes back after the test).</summary>
+		internal static void SecondDevice(App.StartTests device)
 		{
 			Android.App.Application.DataFolder = App.StartTests.Device.Root = Path.Combine(Path.GetTempPath(), "caltadex-second-" + Path.GetRandomFileName());
 			new App.StartTests().preferences.SetFunc(device.preferences.GetFunc("HostPort"), "HostPort");
@@ -97,7 +97,7 @@ namespace Caltadex.Tests.Construct
 			WaitForPage<HiddenDangerListPage>();
 			WaitFor(() => Uploads().Count == 2);
 
-			SecondDevice();
+			SecondDevice(this.device);
 			Enter();
 			line = OpenLine(DownloadLines(), 0);
 			TapRow(line, Row(line, id));
@@ -135,7 +135,7 @@ namespace Caltadex.Tests.Construct
 			WaitFor(() => Toasted("提交成功"));
 			Assert.Equal("验收", (string)Assert.Single(Uploads())["imageType"]);
 
-			SecondDevice();
+			SecondDevice(device);
 			var query = MaterialTests.Enter<SuppliesAcceptanceListPage>("suppliesAcceptanceButton").viewModel;
 			WaitFor(() => query.Details.Any(d => d.MaterialId == "AM1"));
 			Tap(() => query.CardsCommand.Execute(query.Details.Single(d => d.MaterialId == "AM1")));
@@ -167,7 +167,7 @@ namespace Caltadex.Tests.Construct
 			var upload = Assert.Single(Uploads());
 			Assert.Equal(("RCD3", "整改"), ((string)upload["pointId"], (string)upload["imageType"]));
 
-			SecondDevice();
+			SecondDevice(device);
 			Login(StartAndEnter(), "Caltadex#2416", "zhouba");
 			WaitForPage<HomeTablePage>();
 			items = AcceptanceTests.OpenItems(AcceptanceTests.Enter<MaterialRectificationListPage>("materialRectificationButton").viewModel, "RC2");
