@@ -26,5 +26,10 @@ namespace Com.Caltadex.App.Models
         /// Whether the zone can be checked; a project is checked when all its enabled zones are.
         /// </summary>
         public bool IsEnabled { get; set; } = true;
+
+        /// <summary>
+        /// Whether the zone is finished, submitted or reported: the states the report takes (ZoneDictionary).
+        /// </summary>
+        public bool IsFinished => ZoneDictionary.GetZoneFinishStateDictionary().ContainsKey(SurveyStateValue);
     }
 }

@@ -114,6 +114,17 @@ namespace Com.Caltadex.ConstructApp.FormViews
             viewModel.SwitchZoneState(zone);
         }
 
+        /// <summary>
+        /// 上报: reports the finished zone alone (its pending schemes first), as SubProjectViewModel's report flow does.
+        /// </summary>
+        private void ReportClicked(object sender, EventArgs e)
+        {
+            var zone = (ZoneInfoDetailExtForConstruct)(sender as Xamarin.Forms.Button).CommandParameter;
+            var reportViewModel = new SubProjectViewModel();
+            reportViewModel.SetSubmitType("reportProjectPage");
+            reportViewModel.ReportDataHandle(zone.MainId, zone.CityId);
+        }
+
         private void SearchBar_TextChanged(object sender, TextChangedEventArgs e)
         {
             // Clearing the box only resets FilterText; non-empty text is handled through the view

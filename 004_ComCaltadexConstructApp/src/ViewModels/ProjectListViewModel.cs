@@ -153,7 +153,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
         }
 
         /// <summary>
-        /// Reads the stored zones again (after a zone was reported from the submit page).
+        /// Reads the stored zones again (after a zone's 上报).
         /// </summary>
         public void UpdateZoneEx()
         {

@@ -74,8 +74,12 @@ namespace Caltadex.Tests.Construct
 			return cell.View;
 		}
 
+		/// <summary>Taps the button of that text on the zone's row (切换状态, 上报).</summary>
+		internal static void TapRow(ProjectListConstructPage list, string zone, string button) =>
+			OnMain(() => { ((IButtonController)All(Row(list, zone)).OfType<Button>().Single(b => b.Text == button)).SendClicked(); return 0; });
+
 		/// <summary>Each row's zone and the state it shows.</summary>
-		static (string, string)[] States(ProjectListConstructPage list) =>
+		internal static (string, string)[] States(ProjectListConstructPage list) =>
 			OnMain(() => list.viewModel.projectInfoList.SelectMany(p => p).Select(z => (z.MainId, All(Row(list, z.MainId)).OfType<Label>().Last().Text)).ToArray());
 
 		/// <summary>Logs the user in, with none of the sample zones on the device, and taps the home tab's 施工管控 (or that module).</summary>
@@ -121,11 +125,11 @@ namespace Caltadex.Tests.Construct
 			return list;
 		}
 
-		/// <summary>Taps the list's first zone: its details.</summary>
-		internal static ZoneDetailsPage OpenFirstZone(ProjectListConstructPage list)
+		/// <summary>Taps the list's first zone (or the first project's zone of that index): its details.</summary>
+		internal static ZoneDetailsPage OpenFirstZone(ProjectListConstructPage list, int zone = 0)
 		{
 			var project = OnMain(() => list.viewModel.projectInfoList[0]);
-			OnMain(() => { list.DataItemTapped(list.projectListView, new ItemTappedEventArgs(project, project[0], 0)); return 0; });
+			OnMain(() => { list.DataItemTapped(list.projectListView, new ItemTappedEventArgs(project, project[zone], zone)); return 0; });
 			return WaitForPage<ZoneDetailsPage>();
 		}
 
@@ -180,7 +184,7 @@ namespace Caltadex.Tests.Construct
 		{
 			var list = OpenEditingList();
 			Assert.Equal(new[] { ("CZ1", "施工中"), ("CZ2", "施工中") }, States(list));
-			OnMain(() => { ((IButtonController)All(Row(list, "CZ1")).OfType<Button>().Single(b => b.Text == "切换状态")).SendClicked(); return 0; });
+			TapRow(list, "CZ1", "切换状态");
 			Assert.Equal(new[] { ("CZ1", "已完成"), ("CZ2", "施工中") }, States(list));
 			Tap(list, "···");
 			Tap(list, "上传");

@@ -1,26 +1,49 @@
+using System.Linq;
+using Caltadex.Tests.Account;
+using Com.Caltadex.App.BLL;
+using Com.Caltadex.App.DAL;
+using Com.Caltadex.ConstructApp.FormViews;
+using Microsoft.Extensions.DependencyInjection;
 using Xunit;
+using static Caltadex.Tests.App.StartTests;
 
 namespace Caltadex.Tests.Construct
 {
-	/// <summary>A scheme saved on a materials page reaches the server, which gives it to the other devices of the city.</summary>
+	/// <summary>A scheme that a materials page could not send is sent by the zone's 上报, which reports the zone; the server gives the scheme to the other devices of the city.</summary>
 	public partial class MaterialPageTests
 	{
 		[Fact]
-		public void ASchemeSavedOnATransformerIsOfferedOnASecondDevicesTransformer()
+		public void ASchemeSavedWhileTheServerIsDownIsSentByTheZonesReportAndReachesASecondDevice()
 		{
 			var transformer = OpenTransformer(OpenMap());
 			Choose(transformer, "请选择", "典设", "柱上变压器台（200kVA）");
+			var store = server.Services.GetRequiredService<Caltadex.Server.Store>();
+			store.Maintenance = true;
 			SaveScheme(transformer, "台变上传方案");
+			Tap(transformer, "保存");
+			Tap(WaitForPage<BaiduMapPage>(), "完成");
+			Tap(WaitForPage<ZoneDetailsPage>(), "返回");
+			var list = WaitForPage<ProjectListConstructPage>();
+			store.Maintenance = false;
+			Assert.Contains(SchemeInfoBll.GetInstance().GetUploadSchemeInfos(), s => s.SchemeName == "台变上传方案");
 
-			string first = App.StartTests.Device.Root;
+			ControlTests.TapRow(list, "CZ1", "切换状态");
+			ControlTests.TapRow(list, "CZ1", "上报");
+			AccountTests.WaitFor(() => { lock (Device.Toasts) return Device.Toasts.Contains("上报操作完成"); });
+			lock (Device.Toasts) Assert.Contains("方案回存操作成功", Device.Toasts);
+			Assert.Contains(("CZ1", "已上报"), ControlTests.States(list));
+			Assert.Empty(SchemeInfoBll.GetInstance().GetUploadSchemeInfos());
+
+			string first = Device.Root;
 			ServerPhotoTests.SecondDevice(device);
 			try
 			{
-				Assert.Contains("台变上传方案", Offered(OpenTransformer(OpenMap())));
+				Tap(ControlTests.OpenFirstZone(ControlTests.OpenEditingList(), 1), "施工地图");
+				AccountTests.WaitFor(() => SchemeInfoDal.GetInstance().GetAll().Any(s => s.SchemeName == "台变上传方案"));
 			}
 			finally
 			{
-				App.StartTests.Device.Root = first;
+				Device.Root = first;
 			}
 		}
 	}
