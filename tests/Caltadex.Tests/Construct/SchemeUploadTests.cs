@@ -1,0 +1,50 @@
+using System.Linq;
+using Caltadex.Tests.Account;
+using Com.Caltadex.App.BLL;
+using Com.Caltadex.App.DAL;
+using Com.Caltadex.ConstructApp.FormViews;
+using Microsoft.Extensions.DependencyInjection;
+using Xunit;
+using static Caltadex.Tests.App.StartTests;
+
+namespace Caltadex.Tests.Construct
+{
+	/// <summary>A scheme that a materials page could not send is sent by the zone's 上报, which reports the zone; the server gives the scheme to the other devices of the city.</summary>
+	public partial class MaterialPageTests
+	{
+		[Fact]
+		public void ASchemeSavedWhileTheServerIsDownIsSentByTheZonesReportAndReachesASecondDevice()
+		{
+			var transformer = OpenTransformer(OpenMap());
+			Choose(transformer, "请选择", "典设", "柱上变压器台（200kVA）");
+			var store = server.Services.GetRequiredService<Caltadex.Server.Store>();
+			store.Maintenance = true;
+			SaveScheme(transformer, "台变上传方案");
+			Tap(transformer, "保存");
+			Tap(WaitForPage<BaiduMapPage>(), "完成");
+			Tap(WaitForPage<ZoneDetailsPage>(), "返回");
+			var list = WaitForPage<ProjectListConstructPage>();
+			store.Maintenance = false;
+			Assert.Contains(SchemeInfoBll.GetInstance().GetUploadSchemeInfos(), s => s.SchemeName == "台变上传方案");
+
+			ControlTests.TapRow(list, "CZ1", "切换状态");
+			ControlTests.TapRow(list, "CZ1", "上报");
+			AccountTests.WaitFor(() => { lock (Device.Toasts) return Device.Toasts.Contains("上报操作完成"); });
+			lock (Device.Toasts) Assert.Contains("方案回存操作成功", Device.Toasts);
+			Assert.Contains(("CZ1", "已上报"), ControlTests.States(list));
+			Assert.Empty(SchemeInfoBll.GetInstance().GetUploadSchemeInfos());
+
+			string first = Device.Root;
+			ServerPhotoTests.SecondDevice(device);
+			try
+			{
+				Tap(ControlTests.OpenFirstZone(ControlTests.OpenEditingList(), 1), "施工地图");
+				AccountTests.WaitFor(() => SchemeInfoDal.GetInstance().GetAll().Any(s => s.SchemeName == "台变上传方案"));
+			}
+			finally
+			{
+				Device.Root = first;
+			}
+		}
+	}
+}
