@@ -447,8 +447,8 @@ namespace Com.Caltadex.ConstructApp.BLL
             foreach (string surveyId in surveyIds)
             {
                 CellModelForSurveyDao.Instance().UpdateCheckedStateBySurveyId(1, surveyId);
-                // A reported zone shows 已上报 (REPORTED), as the server keeps it.
-                UpdateServeyState(surveyId, ((int)SurveyStateEnum.REPORTED).ToString());
+                // Reports always store state "0" in place of a mapped finish state.
+                UpdateServeyState(surveyId, "0");
             }
             foreach (var zoneInfoFinish in zoneInfoFinishs)
             {
