@@ -44,7 +44,7 @@ namespace Caltadex.Tests.Construct
 
 		JsonObject Stored(string list, string id) => server.Services.GetRequiredService<Caltadex.Server.Store>().List(list).Single(n => (string)n["id"] == id).AsObject();
 
-		static bool Toasted(string text)
+		internal static bool Toasted(string text)
 		{
 			lock (App.StartTests.Device.Toasts) return App.StartTests.Device.Toasts.Contains(text);
 		}

@@ -29,8 +29,8 @@ namespace Caltadex.Tests.Construct
 
 			ControlTests.TapRow(list, "CZ1", "切换状态");
 			ControlTests.TapRow(list, "CZ1", "上报");
-			AccountTests.WaitFor(() => { lock (Device.Toasts) return Device.Toasts.Contains("上报操作完成"); });
-			lock (Device.Toasts) Assert.Contains("方案回存操作成功", Device.Toasts);
+			AccountTests.WaitFor(() => MaterialTests.Toasted("上报操作完成"));
+			Assert.True(MaterialTests.Toasted("方案回存操作成功"));
 			Assert.Contains(("CZ1", "已上报"), ControlTests.States(list));
 			Assert.Empty(SchemeInfoBll.GetInstance().GetUploadSchemeInfos());
 
