@@ -2,11 +2,12 @@ namespace Com.Caltadex.App.Constant
 {
     /// <summary>
     /// The kinds of materials of a construction point: modules (ZJ), materials (WL) and parts (LJ);
-    /// the kinds of a design's material row: a panel (盘) holds boxes, modules and boards; and the
-    /// rows of a custom scheme: a module, a material in a module, a material on its own. A material
-    /// page names a point's module, a material in it and a material on its own Module,
-    /// FittingToPart and Material (the ZJ, WL and LJ rows); the transformer's page Part and Detail;
-    /// a transformer design a component and a material in it Component and Appurtenance.
+    /// the kinds of a design's material row: a panel (盘) holds boxes, modules and boards. The rows
+    /// of a custom scheme, a module, a material in a module and a material on its own, are the ZJ,
+    /// WL and LJ rows too (MATERIAL_ZJ, MATERIAL_BLANK, ORIGIN_MATERIAL), as a material page's
+    /// Module, FittingToPart and Material, the transformer's page's Part and Detail, a simple
+    /// page's Template (a material on its own) and a transformer design's Component and
+    /// Appurtenance. The other kinds keep their numbers.
     /// </summary>
     public enum MaterialType
     {
@@ -22,12 +23,12 @@ namespace Com.Caltadex.App.Constant
         模组,
         [Enum(Value = "板卡", TextColor = "Gray")]
         板卡,
-        MATERIAL_ZJ,
-        MATERIAL_BLANK,
-        ORIGIN_MATERIAL,
-        Accessories,
-        Template,
-        TakeAdvanced,
+        MATERIAL_ZJ = ZJ,
+        MATERIAL_BLANK = WL,
+        ORIGIN_MATERIAL = LJ,
+        Accessories = 11,
+        Template = ORIGIN_MATERIAL,
+        TakeAdvanced = 13,
         ReplaceSpare,
         ReplaceMaterial,
         Smt,
