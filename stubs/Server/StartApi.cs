@@ -28,17 +28,19 @@ namespace Caltadex.Server
             return ServerApp.Ok(data);
         }
 
-        /// <summary>For each of ProjectIds that the store holds, its form rows ID, NAME, STATE, FORCAST_INFO and FORCAST_TIME.</summary>
+        /// <summary>For each of ProjectIds that the store holds (a survey zone, or a construction project's zone with its survey's state), its form rows ID, NAME, STATE, FORCAST_INFO and FORCAST_TIME.</summary>
         private static JsonObject Forcast(Call call)
         {
             var ids = (call.Node("ProjectIds") as JsonArray)?.Select(i => (string)i).ToList();
             var data = new JsonArray();
-            foreach (JsonNode zone in call.Store.List("zones").Where(z => ids != null && ids.Contains((string)z["id"])))
+            var zones = call.Store.List("zones").Select(z => (zone: z, state: z["state"]))
+                .Concat(call.Store.List("constructProjects").SelectMany(p => p["zones"].AsArray()).Select(z => (zone: z, state: z["survey"]["state"])));
+            foreach (var (zone, state) in zones.Where(z => ids != null && ids.Contains((string)z.zone["id"])))
             {
                 data.Add(new JsonObject
                 {
                     ["form"] = new JsonArray(
-                        Row("ID", "编号", zone["id"]), Row("NAME", "名称", zone["name"]), Row("STATE", "状态", zone["state"]),
+                        Row("ID", "编号", zone["id"]), Row("NAME", "名称", zone["name"]), Row("STATE", "状态", state),
                         Row("FORCAST_INFO", "预警信息", zone["forcastInfo"]), Row("FORCAST_TIME", "预警时间", zone["forcastTime"]))
                 });
             }

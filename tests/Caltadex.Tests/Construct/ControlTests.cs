@@ -213,6 +213,29 @@ namespace Caltadex.Tests.Construct
 		}
 
 		[Fact]
+		public void ADownloadedConstructionZoneKeepsItsStateAcrossASecondLogin()
+		{
+			// 我的 → 退出登录 (是), shigong again, 施工管控: the list as the login's forecast left it.
+			ProjectListConstructPage Again()
+			{
+				Tap(BeanFactory.Instance().GetBean<SettingPage>(typeof(SettingPage)), "退出登录");
+				AccountTests.Login(WaitForPage<LoginPage>(), "Caltadex#2031", "shigong");
+				WaitForPage<HomeTablePage>();
+				Module("施工管控");
+				var again = WaitForPage<ProjectListConstructPage>();
+				AccountTests.WaitFor(() => again.viewModel.projectInfoList.Count == 1);
+				return again;
+			}
+			var list = OpenEditingList();
+			TapRow(list, "CZ1", "切换状态");
+			list = Again();
+			Assert.Equal(new[] { ("CZ1", "已完成"), ("CZ2", "施工中") }, States(list));
+			TapRow(list, "CZ1", "上报");
+			AccountTests.WaitFor(() => MaterialTests.Toasted("上报操作完成"));
+			Assert.Equal(new[] { ("CZ1", "已上报"), ("CZ2", "施工中") }, States(Again()));
+		}
+
+		[Fact]
 		public void AZoneTickedAloneInDeleteModeIsTheOneDeleted()
 		{
 			var list = OpenEditingList();
