@@ -46,5 +46,38 @@ namespace Caltadex.Tests.Construct
 				Device.Root = first;
 			}
 		}
+
+		/// <summary>The page's rows: name, quantity and the name of the module they are under.</summary>
+		static (string, string, string)[] Tree(Xamarin.Forms.ContentPage page) => OnMain(() => Rows(page) is var rows ? rows.Select(r => (r.Name, r.Quantity, rows.FirstOrDefault(m => m.Id == r.ParentId)?.Name)).ToArray() : null);
+
+		[Fact]
+		public void ATransformersSchemeWithAModuleAndAHandAddedMaterialSavedOnOneDeviceIsAppliedOnASecondDeviceWithTheSameRows()
+		{
+			const string design = "柱上变压器台（200kVA）", scheme = "变压器方案乙";
+			var transformer = OpenTransformer(OpenMap());
+			Choose(transformer, "请选择", "典设", design);
+			AddMaterials(transformer, "抱箍", 2);
+			AccountTests.WaitFor(() => Rows(transformer).Length == 5);
+			var saved = Tree(transformer);
+			Assert.Contains(("柱上变压器", "1", design), saved);
+			SaveScheme(transformer, scheme);
+			AccountTests.WaitFor(() => SchemeInfoBll.GetInstance().GetUploadSchemeInfos().Count == 0);
+
+			string first = Device.Root;
+			ServerPhotoTests.SecondDevice(device);
+			try
+			{
+				var map = OpenMap();
+				AccountTests.WaitFor(() => SchemeInfoDal.GetInstance().GetAll().Any(s => s.SchemeName == scheme));
+				var page = OpenTransformer(map);
+				Choose(page, "请选择", "自定义", scheme);
+				Assert.Equal(saved, Tree(page));
+				Assert.Equal(saved, Tree(SaveAndReopen(page, map, OpenTransformer)));
+			}
+			finally
+			{
+				Device.Root = first;
+			}
+		}
 	}
 }
