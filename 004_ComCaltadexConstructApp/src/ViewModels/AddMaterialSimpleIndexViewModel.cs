@@ -311,6 +311,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                     JaltaTor.Construct.FormViews.AddMaterial page = BeanFactory.Instance().GetBean<JaltaTor.Construct.FormViews.AddMaterial>(typeof(JaltaTor.Construct.FormViews.AddMaterial));
                     page._pointId = G_Model.PointId;
                     page._templateId = G_Model.Template_Selected;
+                    page._materialType = MaterialType.Template;
                     Push(page);
                 }
             }

@@ -46,5 +46,35 @@ namespace Caltadex.Tests.Construct
 				Device.Root = first;
 			}
 		}
+
+		[Fact]
+		public void ACrossarmsSchemeWithAMaterialAddedByHandIsAppliedWithItsRowsOnASecondDevice()
+		{
+			const string sheet = "OperationViewForIsShowTypeDesignAndCustomScheme";
+			var page = New<CrossarmDetailPage>(FormChoiceTests.Map(), 30.5014, "进户线横担", FormChoiceTests.Crossarm, "12.5");
+			Choose(page, "请选择", "典设", "进户线横担（单回）", null, sheet);
+			Tap(page, "添加材料");
+			Add(page, "抱箍", 1, "3");
+			SaveScheme(page, "横担方案甲");
+			var rows = OnMain(() => Named(page));
+			AccountTests.WaitFor(() => !SchemeInfoBll.GetInstance().GetUploadSchemeInfos().Any());
+
+			string first = Device.Root;
+			ServerPhotoTests.SecondDevice(device);
+			try
+			{
+				var map = FormChoiceTests.Map();
+				AccountTests.WaitFor(() => SchemeInfoDal.GetInstance().GetAll().Any(s => s.SchemeName == "横担方案甲"));
+				page = New<CrossarmDetailPage>(map, 30.5014, "进户线横担", FormChoiceTests.Crossarm, "12.5");
+				Choose(page, "请选择", "自定义", "横担方案甲", null, sheet);
+				Assert.Equal(rows, OnMain(() => Named(page)));
+				page = SaveAndReopen(page, map, m => Open<CrossarmDetailPage>(m, "crossarm"));
+				Assert.Equal(rows, OnMain(() => Named(page)));
+			}
+			finally
+			{
+				Device.Root = first;
+			}
+		}
 	}
 }
