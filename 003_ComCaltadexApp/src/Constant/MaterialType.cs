@@ -6,8 +6,8 @@ namespace Com.Caltadex.App.Constant
     /// of a custom scheme, a module, a material in a module and a material on its own, are the ZJ,
     /// WL and LJ rows too (MATERIAL_ZJ, MATERIAL_BLANK, ORIGIN_MATERIAL), as a material page's
     /// Module, FittingToPart and Material, the transformer's page's Part and Detail, a simple
-    /// page's Template (a material on its own) and a transformer design's Component and
-    /// Appurtenance. The other kinds keep their numbers.
+    /// page's Template and Smt (a material on its own, from the design or added by hand) and a
+    /// transformer design's Component and Appurtenance. The other kinds keep their numbers.
     /// </summary>
     public enum MaterialType
     {
@@ -31,8 +31,8 @@ namespace Com.Caltadex.App.Constant
         TakeAdvanced = 13,
         ReplaceSpare,
         ReplaceMaterial,
-        Smt,
-        匹配添加,
+        Smt = ORIGIN_MATERIAL,
+        匹配添加 = 17,
         Other,
         ExistsTBName,
         NotExistsTBName,

@@ -34,12 +34,23 @@ namespace Caltadex.Tests.Construct
 			Assert.Contains(("CZ1", "已上报"), ControlTests.States(list));
 			Assert.Empty(SchemeInfoBll.GetInstance().GetUploadSchemeInfos());
 
+			OnSecondDevice("台变上传方案", () =>
+			{
+				Tap(ControlTests.OpenFirstZone(ControlTests.OpenEditingList(), 1), "施工地图");
+				return WaitForPage<BaiduMapPage>();
+			}, map => { });
+		}
+
+		/// <summary>On a second device of the city (its own data folder): the map that opens there, once getscheme has brought the scheme, handed to the steps.</summary>
+		void OnSecondDevice(string scheme, System.Func<BaiduMapPage> open, System.Action<BaiduMapPage> steps)
+		{
 			string first = Device.Root;
 			ServerPhotoTests.SecondDevice(device);
 			try
 			{
-				Tap(ControlTests.OpenFirstZone(ControlTests.OpenEditingList(), 1), "施工地图");
-				AccountTests.WaitFor(() => SchemeInfoDal.GetInstance().GetAll().Any(s => s.SchemeName == "台变上传方案"));
+				var map = open();
+				AccountTests.WaitFor(() => SchemeInfoDal.GetInstance().GetAll().Any(s => s.SchemeName == scheme));
+				steps(map);
 			}
 			finally
 			{
@@ -62,22 +73,34 @@ namespace Caltadex.Tests.Construct
 			Assert.Contains(("柱上变压器", "1", design), saved);
 			SaveScheme(transformer, scheme);
 			AccountTests.WaitFor(() => SchemeInfoBll.GetInstance().GetUploadSchemeInfos().Count == 0);
-
-			string first = Device.Root;
-			ServerPhotoTests.SecondDevice(device);
-			try
+			OnSecondDevice(scheme, OpenMap, map =>
 			{
-				var map = OpenMap();
-				AccountTests.WaitFor(() => SchemeInfoDal.GetInstance().GetAll().Any(s => s.SchemeName == scheme));
 				var page = OpenTransformer(map);
 				Choose(page, "请选择", "自定义", scheme);
 				Assert.Equal(saved, Tree(page));
 				Assert.Equal(saved, Tree(SaveAndReopen(page, map, OpenTransformer)));
-			}
-			finally
+			});
+		}
+
+		[Fact]
+		public void ACrossarmsSchemeWithAMaterialAddedByHandIsAppliedWithItsRowsOnASecondDevice()
+		{
+			const string sheet = "OperationViewForIsShowTypeDesignAndCustomScheme";
+			var page = New<CrossarmDetailPage>(FormChoiceTests.Map(), 30.5014, "进户线横担", FormChoiceTests.Crossarm, "12.5");
+			Choose(page, "请选择", "典设", "进户线横担（单回）", null, sheet);
+			Tap(page, "添加材料");
+			Add(page, "抱箍", 1, "3");
+			SaveScheme(page, "横担方案甲");
+			var rows = OnMain(() => Named(page));
+			AccountTests.WaitFor(() => !SchemeInfoBll.GetInstance().GetUploadSchemeInfos().Any());
+			OnSecondDevice("横担方案甲", FormChoiceTests.Map, map =>
 			{
-				Device.Root = first;
-			}
+				page = New<CrossarmDetailPage>(map, 30.5014, "进户线横担", FormChoiceTests.Crossarm, "12.5");
+				Choose(page, "请选择", "自定义", "横担方案甲", null, sheet);
+				Assert.Equal(rows, OnMain(() => Named(page)));
+				page = SaveAndReopen(page, map, m => Open<CrossarmDetailPage>(m, "crossarm"));
+				Assert.Equal(rows, OnMain(() => Named(page)));
+			});
 		}
 	}
 }
