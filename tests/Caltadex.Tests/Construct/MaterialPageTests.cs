@@ -496,9 +496,10 @@ namespace Caltadex.Tests.Construct
 		/// <summary>zhouqi's new cable well under ZQ-01, its choices made, 确定: its materials.</summary>
 		static AddMaterialSimpleIndex NewCableWell(BaiduMapPage map) => New<CableDetailPage>(map, 30.5008, "电缆井", new[] { ("父节点", "ZQ-01"), ("电缆井类型", "转角井"), ("电缆井状态", "原有"), ("是否分支", "是") }.Concat(FormChoiceTests.Passage).ToArray());
 
-		/// <summary>The cable well's pin (or the point's of that kind), 编辑, its form's 确定: its materials.</summary>
+		/// <summary>The cable well's pin, 编辑, its form's 确定: its materials.</summary>
 		static AddMaterialSimpleIndex OpenCableWell(BaiduMapPage map) => Open<CableDetailPage>(map, "cable");
 
+		/// <summary>The pin of the point of that type, 编辑, its form's 确定: its materials.</summary>
 		static AddMaterialSimpleIndex Open<T>(BaiduMapPage map, string type) where T : ContentPage
 		{
 			ControlTests.TapPin(map, p => p.Info?.Type == type, "编辑");

@@ -9,7 +9,7 @@ using static Caltadex.Tests.App.StartTests;
 
 namespace Caltadex.Tests.Construct
 {
-	/// <summary>A scheme that a materials page could not send is sent by the zone's 上报, which reports the zone; the server gives the scheme to the other devices of the city.</summary>
+	/// <summary>A scheme that a materials page could not send is sent by the zone's 上报, which reports the zone; the server gives a scheme, with its rows, to the other devices of the city.</summary>
 	public partial class MaterialPageTests
 	{
 		[Fact]
