@@ -48,7 +48,7 @@ namespace Caltadex.Server
                     surveyForm.First(c => (string)c["key"] == "STATE")["optionName"] = "KCZT";
                     zoneList.Add(new JsonObject
                     {
-                        ["form"] = Form(("ID", zone["id"]), ("NAME", zone["name"]), ("VOLTAGE", zone["voltage"]), ("YEAR", zone["year"]), ("BATCH", zone["batch"]), ("CITY", zone["city"]), ("MOVING_RANGE", zone["movingRange"])),
+                        ["form"] = Form(("ID", zone["id"]), ("NAME", zone["name"]), ("VOLTAGE", zone["voltage"]), ("YEAR", zone["year"]), ("BATCH", zone["batch"]), ("CITY", zone["city"]), ("STATE", zone["state"]), ("MOVING_RANGE", zone["movingRange"])),
                         ["survey"] = new JsonObject
                         {
                             ["object"] = surveyForm,

@@ -67,20 +67,22 @@ namespace Caltadex.Tests.Construct
 		});
 
 		/// <summary>The list's row of the zone, drawn from the list's template (on the main thread).</summary>
-		static View Row(ProjectListConstructPage list, string zone)
+		static View Row(ListView view, ProjectListViewModel model, string zone)
 		{
-			var cell = (ViewCell)list.projectListView.ItemTemplate.CreateContent();
-			cell.BindingContext = list.viewModel.projectInfoList.SelectMany(p => p).Single(z => z.MainId == zone);
+			var cell = (ViewCell)view.ItemTemplate.CreateContent();
+			cell.BindingContext = model.projectInfoList.SelectMany(p => p).Single(z => z.MainId == zone);
 			return cell.View;
 		}
 
 		/// <summary>Taps the button of that text on the zone's row (切换状态, 上报).</summary>
 		internal static void TapRow(ProjectListConstructPage list, string zone, string button) =>
-			OnMain(() => { ((IButtonController)All(Row(list, zone)).OfType<Button>().Single(b => b.Text == button)).SendClicked(); return 0; });
+			OnMain(() => { ((IButtonController)All(Row(list.projectListView, list.viewModel, zone)).OfType<Button>().Single(b => b.Text == button)).SendClicked(); return 0; });
 
-		/// <summary>Each row's zone and the state it shows.</summary>
-		internal static (string, string)[] States(ProjectListConstructPage list) =>
-			OnMain(() => list.viewModel.projectInfoList.SelectMany(p => p).Select(z => (z.MainId, All(Row(list, z.MainId)).OfType<Label>().Last().Text)).ToArray());
+		/// <summary>Each row's zone and the state it shows (of the editing list, or of a check list's view and model).</summary>
+		internal static (string, string)[] States(ProjectListConstructPage list) => States(list.projectListView, list.viewModel);
+
+		static (string, string)[] States(ListView view, ProjectListViewModel model) =>
+			OnMain(() => model.projectInfoList.SelectMany(p => p).Select(z => (z.MainId, All(Row(view, model, z.MainId)).OfType<Label>().Last().Text)).ToArray());
 
 		/// <summary>Logs the user in, with none of the sample zones on the device, and taps the home tab's 施工管控 (or that module).</summary>
 		static void Enter(string user, string password, string module = "施工管控")
@@ -165,6 +167,20 @@ namespace Caltadex.Tests.Construct
 		}
 
 		[Fact]
+		public void AManagementBoardUsersZonesShowTheirProjectStateInTheListAndOnTheZonesPage()
+		{
+			Enter(AccountTests.User, AccountTests.Password);
+			var list = WaitForPage<ProjectListConstructCheckPage>();
+			Tap(list, "获取");
+			Download<ProjectListConstructCheckPage>(() => list.viewModel);
+			Assert.Equal(new[] { ("CZ1", "施工中"), ("CZ2", "施工中") }, States(list.projectListView, list.viewModel));
+			var project = OnMain(() => list.viewModel.projectInfoList[0]);
+			OnMain(() => { list.DataItemTapped(list.projectListView, new ItemTappedEventArgs(project, project[0], 0)); return 0; });
+			var zone = WaitForPage<ZoneDetailsPage>();
+			Assert.Contains("状态：施工中", OnMain(() => All(zone).OfType<Label>().Select(l => l.Text).ToList()));
+		}
+
+		[Fact]
 		public void TheEditingListsMenuDownloadsAZoneWhoseDetailsOpenItsConstructionMap()
 		{
 			var list = OpenEditingList();
@@ -240,7 +256,7 @@ namespace Caltadex.Tests.Construct
 		{
 			var list = OpenEditingList();
 			Tap(list, "删除", true);
-			OnMain(() => { var row = Row(list, "CZ2"); ((TapGestureRecognizer)row.GestureRecognizers.Single()).SendTapped(row); return 0; });
+			OnMain(() => { var row = Row(list.projectListView, list.viewModel, "CZ2"); ((TapGestureRecognizer)row.GestureRecognizers.Single()).SendTapped(row); return 0; });
 			Assert.Equal(new[] { false, true }, OnMain(() => list.viewModel.projectInfoList.SelectMany(p => p).Select(z => z.IsChecked).ToArray()));
 			Tap(list, "删除");
 			Assert.Equal(new[] { ("CZ1", "施工中") }, States(list));
