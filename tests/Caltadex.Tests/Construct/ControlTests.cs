@@ -127,6 +127,16 @@ namespace Caltadex.Tests.Construct
 			return list;
 		}
 
+		/// <summary>zhangsan's check list (a management-board user's 施工管控), with the sample project got through its 获取.</summary>
+		static ProjectListConstructCheckPage OpenCheckList()
+		{
+			Enter(AccountTests.User, AccountTests.Password);
+			var list = WaitForPage<ProjectListConstructCheckPage>();
+			Tap(list, "获取");
+			Download<ProjectListConstructCheckPage>(() => list.viewModel);
+			return list;
+		}
+
 		/// <summary>Taps the list's first zone (or the first project's zone of that index): its details.</summary>
 		internal static ZoneDetailsPage OpenFirstZone(ProjectListConstructPage list, int zone = 0)
 		{
@@ -140,10 +150,7 @@ namespace Caltadex.Tests.Construct
 		[Fact]
 		public void ACheckListZonesNameShowsItsProjectsZonesOnTheSurveyMapAndAZonesViewOpensItsConstructionMap()
 		{
-			Enter(AccountTests.User, AccountTests.Password);
-			var list = WaitForPage<ProjectListConstructCheckPage>();
-			Tap(list, "获取");
-			Download<ProjectListConstructCheckPage>(() => list.viewModel);
+			var list = OpenCheckList();
 			OnMain(() =>
 			{
 				var cell = (ViewCell)list.projectListView.ItemTemplate.CreateContent();
@@ -169,10 +176,7 @@ namespace Caltadex.Tests.Construct
 		[Fact]
 		public void AManagementBoardUsersZonesShowTheirProjectStateInTheListAndOnTheZonesPage()
 		{
-			Enter(AccountTests.User, AccountTests.Password);
-			var list = WaitForPage<ProjectListConstructCheckPage>();
-			Tap(list, "获取");
-			Download<ProjectListConstructCheckPage>(() => list.viewModel);
+			var list = OpenCheckList();
 			Assert.Equal(new[] { ("CZ1", "施工中"), ("CZ2", "施工中") }, States(list.projectListView, list.viewModel));
 			var project = OnMain(() => list.viewModel.projectInfoList[0]);
 			OnMain(() => { list.DataItemTapped(list.projectListView, new ItemTappedEventArgs(project, project[0], 0)); return 0; });
