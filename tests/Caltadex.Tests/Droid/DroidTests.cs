@@ -56,13 +56,15 @@ namespace Caltadex.Tests.Droid
 			return LivenessHost.Created.Task.Result;
 		});
 
-		/// <summary>Shows a liveness view on the host's app and waits for its result.</summary>
-		static string ShowLivenessView()
+		/// <summary>Shows a liveness view on the host's app and waits for its result, with the toast on the screen as the
+		/// result comes: read on the main thread in the view's own step, so a toast that a request left running by an
+		/// earlier test shows later cannot take its place.</summary>
+		static (string Result, string Toast) ShowLivenessView()
 		{
-			var result = new TaskCompletionSource<string>();
+			var result = new TaskCompletionSource<(string, string)>();
 			// Forms' context is the activity that called Forms.Init last: the host, as MainActivity in the app.
 			OnMain(() => { Forms.Init(Host.Value, null); return 0; });
-			OnMain(() => Host.Value.App.MainPage = new ContentPage { Content = new LivenessView { IsScanning = true, ResultListener = r => result.TrySetResult(r) } });
+			OnMain(() => Host.Value.App.MainPage = new ContentPage { Content = new LivenessView { IsScanning = true, ResultListener = r => result.TrySetResult((r, Android.Widget.Toast.Showing?.Text)) } });
 			Assert.True(result.Task.Wait(5000));
 			return result.Task.Result;
 		}
@@ -103,7 +105,7 @@ namespace Caltadex.Tests.Droid
 			OnMain(() => { PermissionHandler.RequestPermissionsAsync(host, ok => granted.SetResult(ok)); return 0; });
 			Assert.True(granted.Task.Wait(5000) && granted.Task.Result);
 
-			var result = ShowLivenessView();
+			var result = ShowLivenessView().Result;
 
 			Assert.Equal(ErrorInfo.MerrAsfActivationFail, (int)JObject.Parse(result)["errorCode"]);
 			var activation = JniStandIn.CallsTo("com/alvolia/face/FaceEngine").Last(c => c.Name == "activeOnline");
@@ -116,8 +118,7 @@ namespace Caltadex.Tests.Droid
 			var host = Host.Value;
 			Android.App.Application.DataFolder = Path.Combine(DataFolder, "never-asked");
 
-			Assert.Null(ShowLivenessView());
-			Assert.Equal("应用权限不足，请稍后重试", Android.Widget.Toast.Showing?.Text);
+			Assert.Equal((null, "应用权限不足，请稍后重试"), ShowLivenessView());
 		}
 
 		[Fact]
