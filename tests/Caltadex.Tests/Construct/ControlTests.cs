@@ -153,9 +153,7 @@ namespace Caltadex.Tests.Construct
 			var list = OpenCheckList();
 			OnMain(() =>
 			{
-				var cell = (ViewCell)list.projectListView.ItemTemplate.CreateContent();
-				cell.BindingContext = list.viewModel.projectInfoList[0][1];
-				var name = All(cell.View).OfType<Label>().Single(l => l.Text == "示例线路二标段");
+				var name = All(Row(list.projectListView, list.viewModel, "CZ2")).OfType<Label>().Single(l => l.Text == "示例线路二标段");
 				((TapGestureRecognizer)name.GestureRecognizers.Single()).SendTapped(name);
 				return 0;
 			});
