@@ -14,8 +14,8 @@ namespace Com.Baidu.Platform.Comapi.Map
 	public partial class MapController : global::Java.Lang.Object {
 
 		/// <summary>
-		/// This single JNI member table for the Java class is shared by the controller and the
-		/// nested HeatMapType, which both resolve their Java members through it.
+		/// This JNI member table for the Java class is used by the controller to resolve its
+		/// Java members; the nested HeatMapType has its own table.
 		/// </summary>
 		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/baidu/platform/comapi/map/MapController", typeof (MapController));
 
@@ -24,10 +24,11 @@ namespace Com.Baidu.Platform.Comapi.Map
 		[global::Android.Runtime.Register ("com/baidu/platform/comapi/map/MapController$HeatMapType", DoNotGenerateAcw=true)]
 		public sealed partial class HeatMapType : global::Java.Lang.Enum {
 
+			static readonly JniPeerMembers _members = new XAPeerMembers ("com/baidu/platform/comapi/map/MapController$HeatMapType", typeof (HeatMapType));
+
 			/// <summary>
-			/// HeatMapType returns the outer class's member table. Field and method lookups are
-			/// therefore resolved against the MapController peer type and not the nested enum
-			/// class.
+			/// HeatMapType returns its own member table. Field and method lookups are
+			/// therefore resolved against the nested enum class.
 			/// </summary>
 			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 				get { return _members; }
