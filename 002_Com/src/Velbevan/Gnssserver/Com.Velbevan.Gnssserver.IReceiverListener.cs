@@ -143,8 +143,8 @@ namespace Com.Velbevan.Gnssserver {
 
 		/// <summary>
 		/// Binds Stub to the Java class "IReceiverListener$Stub". Method lookups by
-		/// "name.descriptor" resolve against this class. Proxy reuses the same instance, so Proxy
-		/// calls also resolve against the Stub's Java class.
+		/// "name.descriptor" resolve against this class. Proxy declares its own instance, bound to
+		/// its own Java class.
 		/// </summary>
 		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/velbevan/gnssserver/IReceiverListener$Stub", typeof (ReceiverListenerStub));
 
