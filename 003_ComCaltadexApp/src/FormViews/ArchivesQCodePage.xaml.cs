@@ -11,6 +11,7 @@ namespace Com.Caltadex.App.FormViews
     public partial class ArchivesQCodePage : BaseContentPage
     {
         DownloadQCodeViewModel ViewModel;
+        ZXingBarcodeImageView shownQrCode;
         public ArchivesQCodePage()
         {
             InitializeComponent();
@@ -38,6 +39,9 @@ namespace Com.Caltadex.App.FormViews
             // The QR code encodes the stored user's UserId, and RestorEntity's result is used
             // without a null check, so user details must be saved before this page appears.
             qrCode.BarcodeValue = UserDataBLL.GetInstance().RestorEntity().UserId;
+            if (shownQrCode != null)
+                EWCode.Children.Remove(shownQrCode);
+            shownQrCode = qrCode;
             EWCode.Children.Add(qrCode);
         }
     }
