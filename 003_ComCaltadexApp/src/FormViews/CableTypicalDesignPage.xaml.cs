@@ -12,6 +12,7 @@ namespace Com.Caltadex.App.FormViews
     {
         private CableTypicalDesignViewModel _viewModel;
         private List<string> _strsS;
+        private bool _switchModelTapAdded;
         public bool IsClearView;
         /// <summary>
         /// Filters cable templates by laying method and cable-well type. _strsS holds the DlIds
@@ -165,6 +166,11 @@ namespace Com.Caltadex.App.FormViews
         }
         private void InitSwitchModelTapped()
         {
+            if (_switchModelTapAdded)
+            {
+                return;
+            }
+            _switchModelTapAdded = true;
             var tapGestureRecognizer = new TapGestureRecognizer();
             tapGestureRecognizer.Tapped +=
               (sender, e) =>
