@@ -10,6 +10,7 @@ namespace Com.Caltadex.App.FormViews
     public partial class DistributionTypicalDesignPage : BaseContentPage
     {
         private DistributionTypicalDesignViewModel _viewModel;
+        private bool _switchModelTapInited;
         public bool IsClearView;
         /// <summary>
         /// Filters distribution templates by voltage level and category. Labels show the template
@@ -139,6 +140,11 @@ namespace Com.Caltadex.App.FormViews
         }
         private void InitSwitchModelTapped()
         {
+            if (_switchModelTapInited)
+            {
+                return;
+            }
+            _switchModelTapInited = true;
             var tapGestureRecognizer = new TapGestureRecognizer();
             tapGestureRecognizer.Tapped +=
               (sender, e) =>
