@@ -30,8 +30,8 @@ namespace Com.Caltadex.App.FormViews
             InitializeComponent();
             this.Content.HeightRequest = AppNatureProxy.GetInstance().GetAppScreenHeight();
             this.Content.WidthRequest = AppNatureProxy.GetInstance().GetAppScreenWidth();
-            // Handlers use viewModel, which is first set in OnAppearing, so events arriving before
-            // the page appears would find it null.
+            // Handlers use viewModel, which is first set in OnAppearing; progress events arriving
+            // before the page appears are ignored.
             offlineMap.Downloading += DownLoadData;
             offlineMap.HasUpdate += OfflineMap_HasUpdate;
         }
@@ -114,16 +114,16 @@ namespace Com.Caltadex.App.FormViews
                 AppNatureProxy.GetInstance().ToastShow("已有地图在下载，请稍后下载", false);
                 return;
             }
-            // FirstOrDefault returns null when the city has no entry in Current, and the next line
-            // reads its Ration.
+            // FirstOrDefault returns null when the city has no entry in Current; such a city is
+            // started as a new download.
             var current = offlineMap.Current.FirstOrDefault(c => c.ID == city.CityId);
 
             // Ration is a percentage; 100 means the package is already complete.
-            if (current.Ration != 100)
+            if (current == null || current.Ration != 100)
             {
                 // A package in Error state is removed first so Start begins from scratch instead
                 // of resuming.
-                if (current.Status == Xamarin.Forms.CaltadexMap.OfflinePackageStatus.Error)
+                if (current != null && current.Status == Xamarin.Forms.CaltadexMap.OfflinePackageStatus.Error)
                 {
                     //先删除掉再重新下载
                     offlineMap.Remove(city.CityId); 
@@ -179,6 +179,10 @@ namespace Com.Caltadex.App.FormViews
 
         private void UpdateStatus(OfflinePackageInfo offlinePackInfo)
         {
+            if (viewModel == null)
+            {
+                return;
+            }
             var city = viewModel.OfflineManageList.Cast<OfflineGroup>().SelectMany(groupInfo => groupInfo, (groupInfo, c) => c).FirstOrDefault(c => c.CityId == offlinePackInfo.ID);
             if (city == null)
             {
