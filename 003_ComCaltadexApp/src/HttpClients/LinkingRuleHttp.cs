@@ -53,6 +53,7 @@ namespace Com.Caltadex.App.HttpClients
                 ex = new Exception("当前网络不可用，下载联动数据失败！");
                 //恢复联动文件
                 LinkingRuleDataUtils.RestoreRuleData();
+                await configHttpDelegate(ex, curVersion);
 
             }
             else
@@ -89,7 +90,7 @@ namespace Com.Caltadex.App.HttpClients
                         }
                     }
                 }
-                // This awaits the callback only after the online request, whatever the outcome.
+                // This awaits the callback after the online request, whatever the outcome.
                 await configHttpDelegate(ex, curVersion);
 
             }
