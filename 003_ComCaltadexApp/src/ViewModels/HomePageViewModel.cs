@@ -64,10 +64,13 @@ namespace Com.Caltadex.App.ViewModels
             if (ex != null)
             {
                 string tips = GetFriendlyTips(ex);
-                // Hides the shared alert label before the toast is queued on the main thread. The
-                // toast call must run there because this callback may arrive on another thread.
-                AlertLabel.Instance().IsVisible = false;
-                Device.BeginInvokeOnMainThread(() => AppNatureProxy.GetInstance().ToastShow(tips, false));
+                // Hides the shared alert label and shows the toast on the main thread. Both
+                // calls must run there because this callback may arrive on another thread.
+                Device.BeginInvokeOnMainThread(() =>
+                {
+                    AlertLabel.Instance().IsVisible = false;
+                    AppNatureProxy.GetInstance().ToastShow(tips, false);
+                });
             }
             else
             {
