@@ -125,6 +125,7 @@ namespace Com.Caltadex.App.ViewModels
                 }
                 if (userDetails == null)
                 {
+                    CrossModalViewFactory.Current.PopCustomModal();
                     return;
                 }
                 // SetFunc takes the value first and the key second.
