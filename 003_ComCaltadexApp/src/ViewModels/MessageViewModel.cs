@@ -40,6 +40,7 @@ namespace Com.Caltadex.App.ViewModels
         public MessagePageModel pageModel { get; set; }
         private string filterText = "";
         private int pageIndex { get; set; }
+        private int requestVersion;
 
         public string FilterText
         {
@@ -122,7 +123,8 @@ namespace Com.Caltadex.App.ViewModels
                 PageSearchKey = FilterText,
                 Token = SharedPreferencesProxy.GetInstance().GetFunc("Token")
             };
-            MessageHttp.GetInStance().GetToDoMessage(messageListRequest, GetDatasBack);
+            int version = ++requestVersion;
+            MessageHttp.GetInStance().GetToDoMessage(messageListRequest, (responseData, ex, isToDoMessage) => { if (version == requestVersion) GetDatasBack(responseData, ex, isToDoMessage); });
         }
         /// <summary>
         ///获取消息通知
@@ -136,7 +138,8 @@ namespace Com.Caltadex.App.ViewModels
                 PageSearchKey = FilterText,
                 Token = SharedPreferencesProxy.GetInstance().GetFunc("Token")
             };
-            MessageHttp.GetInStance().GetMessageList(messageListRequest, GetDatasBack);
+            int version = ++requestVersion;
+            MessageHttp.GetInStance().GetMessageList(messageListRequest, (responseData, ex, isToDoMessage) => { if (version == requestVersion) GetDatasBack(responseData, ex, isToDoMessage); });
         }
         /// <summary>
         /// 获取异步回调
@@ -220,6 +223,7 @@ namespace Com.Caltadex.App.ViewModels
             IsSearch = true;
             // A new filter always restarts at page 1 with an empty list.
             pageIndex = 1;
+            IsCompletionRequest = false;
             pageModel.messageDetailList.Clear();
             GetDatas();
         }
@@ -228,6 +232,10 @@ namespace Com.Caltadex.App.ViewModels
         {
             // Appends the next page, because IsSearch stays false. Ignored while a request is
             // pending.
+            if (IsCompletionRequest)
+            {
+                return;
+            }
             pageIndex++;
             GetDatas();
         }
