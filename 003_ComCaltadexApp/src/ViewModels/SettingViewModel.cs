@@ -117,6 +117,7 @@ namespace Com.Caltadex.App.ViewModels
         /// <param name="parameter"></param>
         private async void LogoutHandle(object parameter)
         {
+            bool modalShown = false;
             try
             {
                 // For WorkNoteBook users, logout is refused offline because the server must be
@@ -134,9 +135,10 @@ namespace Com.Caltadex.App.ViewModels
                     return;
                 }
 
-                // This modal stays up until CallBackLogoutMessage pops it on the main thread.
-                // Every path of the callback pops it once.
+                // This modal stays up until CallBackLogoutMessage, or the catch below, pops it on
+                // the main thread. Every path of the callback pops it once.
                 CrossModalViewFactory.Current.PushCustomModal(" 退出登录...", 160, 100);
+                modalShown = true;
 
                 // The stored password is AES-decrypted with the app code and then re-encoded
                 // through SetSercurityString before being sent as UserCode.
@@ -149,12 +151,19 @@ namespace Com.Caltadex.App.ViewModels
                 };
 
                 // Fire-and-forget: the result arrives through CallBackLogoutMessage, possibly off
-                // the UI thread. An exception thrown before this point leaves no modal open only
-                // if it happens before PushCustomModal.
+                // the UI thread. An exception thrown before this point is caught below, which
+                // removes the modal if it was shown.
                 UserHttp.GetInstance().UserLogout(userInfo, CallBackLogoutMessage);
             }
             catch (Exception ex)
             {
+                if (modalShown)
+                {
+                    Device.BeginInvokeOnMainThread(() =>
+                    {
+                        CrossModalViewFactory.Current.PopCustomModal();
+                    });
+                }
                 string errroMessage = "method: LogoutHandle, details:ex:" + ex.Message;
                 Logger.Logger_Error(new Exception(errroMessage, ex));
             }
