@@ -333,10 +333,11 @@ namespace Com.Caltadex.ConstructApp.BLL
                         explains = checkProject["explains"].ToString()
                     };
                     // The project is matched to a standard by subject and content, then to an
-                    // inspection by its label. If nothing matches, a null dereference throws, and
-                    // this aborts the save of all cards.
+                    // inspection by its label. If nothing matches, the project is skipped.
                     var inspectionStandardEx = acceptancesExes.FirstOrDefault(x => x.AcceptanceSubject == checkProjectModel.checkName && x.AcceptanceContent == checkProjectModel.content)
-                        .InspectionStandardExs.FirstOrDefault(x => x.InspectionLabel == checkProjectModel.standard);
+                        ?.InspectionStandardExs.FirstOrDefault(x => x.InspectionLabel == checkProjectModel.standard);
+                    if (inspectionStandardEx == null)
+                        continue;
                     inspectionStandardEx.InspectionResults = checkProjectModel.result;
                     inspectionStandardEx.InspectionProblems = checkProjectModel.existingProblems;
                     inspectionStandardEx.Attachments = this.GetAttachmetnsByJToken(
@@ -351,8 +352,9 @@ namespace Com.Caltadex.ConstructApp.BLL
                 }
                 acceptances.AddRange(acceptancesExes);
             }
-            // Cards are written before the standard tree, but both only after every card has
-            // parsed. A parse error therefore saves nothing.
+            // Stored rows of these cards are removed, then cards are written before the standard
+            // tree, but all only after every card has parsed. A parse error therefore saves nothing.
+            DelAcceptanceCard(acceptanceCards.Select(x => x.Id).ToList());
             AddAcceptanceCard(acceptanceCards);
             SaveData(acceptances);
         }
