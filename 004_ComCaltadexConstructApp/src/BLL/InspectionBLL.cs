@@ -96,6 +96,7 @@ namespace Com.Caltadex.ConstructApp.BLL
                 InspectionUnit = info.InspectionCompany,
                 Inspectionors = info.InspectionPersonnel,
                 WorkContent = info.WorkContent,
+                ViolationNum = info.ViolationNum,
                 WorkOrderDate = info.WorkOrderDate,
                 Violationors = info.ViolationPersonnel,
                 ViolationUnit = info.ViolationCompany,
