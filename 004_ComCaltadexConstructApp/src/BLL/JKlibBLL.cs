@@ -42,9 +42,9 @@ namespace Com.Caltadex.ConstructApp.BLL
           // Only properties of the design version stored under "DesignVersion" take part, so
           // designs from other versions never match.
           var list =  _property.GetPropertyByVersion(SharedPreferencesProxy.GetInstance().GetFunc("DesignVersion"));
-          // Matching is exact, so a comma-joined pair such as the two tower designs for a straight
-          // pole matches only a property stored with that same joined text.
-          IEnumerable<string> idList = SearchId(list, "杆塔类型", combine);
+          // Each comma-separated pole type is matched exactly, so either of the two tower designs
+          // for a straight pole matches.
+          IEnumerable<string> idList = combine.Split(',').SelectMany(c => SearchId(list, "杆塔类型", c)).Distinct();
             IEnumerable<string> subsectionIds = SearchId(list, "分段方式", information.Subsection);
             IEnumerable<string> heightIds = SearchId(list, "高度", information.Height);
             IEnumerable<string> radiusIds = SearchId(list, "杆稍径", information.Radius);
