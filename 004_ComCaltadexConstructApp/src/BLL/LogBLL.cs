@@ -97,8 +97,7 @@ namespace Com.Caltadex.ConstructApp.BLL
                 detail.UploadTime = logInfo.UploadTime;
                 detail.CreatedPerson = logInfo.CreatePerson;
                 detail.BelongUnit = logInfo.BelongUnit;
-                // DetailDay and Day are filled here but not in GetLogDatasByIds, so logs loaded by
-                // id carry no day fields.
+                // DetailDay and Day are filled here as in GetLogDatasByIds.
                 detail.DetailDay = logInfo.DayDetail;
                 detail.Day = logInfo.Day;
                 details.Add(detail);
@@ -138,7 +137,7 @@ namespace Com.Caltadex.ConstructApp.BLL
 
         public List<LogDetail> GetLogDatasByIds(List<string> ids)
         {
-            // Looks up logs whose Id is in ids. The mapping leaves out DetailDay and Day.
+            // Looks up logs whose Id is in ids.
             List<LogInfo> list = LogInfoDao.Instance().GetByColumnValue("Id", ids);
             List<LogDetail> details = new List<LogDetail>();
             foreach (LogInfo logInfo in list)
@@ -157,6 +156,8 @@ namespace Com.Caltadex.ConstructApp.BLL
                 detail.UploadTime = logInfo.UploadTime;
                 detail.CreatedPerson = logInfo.CreatePerson;
                 detail.BelongUnit = logInfo.BelongUnit;
+                detail.DetailDay = logInfo.DayDetail;
+                detail.Day = logInfo.Day;
                 details.Add(detail);
             }
             return details;
