@@ -531,8 +531,7 @@ namespace Com.Caltadex.ConstructApp.BLL
             // every MapBLL instance.
             if (selectedLastPin != null)
             {
-                var lastPoint = (PointInfoForConstruct)selectedLastPin.BindingContext;
-                selectedLastPin.Image = GetPinImageSourceByTypeValue(lastPoint, selectedLastPointInfoType, _isBifurcate);
+                RevertSelectedPointImage();
             }
             // curPin is null when no bound pin has this id, even though the database has the
             // point. This line would then throw, after the last pin was already restored.
@@ -1192,8 +1191,11 @@ namespace Com.Caltadex.ConstructApp.BLL
                 TransformerInfo transformerInfo = new TransformerInfo();
                 transformerInfo.transformerId = pointInfo.Id;
                 var rods = PointInfoForConstructDao.Instance().GetMainAndSubRodInfo(pointInfo.Id);
-                // rods[0] is read without a count check. A transformer pin with no main or sub rod
-                // rows throws here, before any transformer is repositioned.
+                // A transformer pin with no main or sub rod rows is skipped.
+                if (rods.Count == 0)
+                {
+                    continue;
+                }
                 transformerInfo.mainRodId = rods[0].Id;
                 if (rods.Count == 2)
                 {

@@ -113,6 +113,16 @@ namespace Caltadex.Tests.Construct
 		}
 
 		[Fact]
+		public void AMovedRodTakesItsTransformerAlongThoughAnotherTransformerHasNoRod()
+		{
+			var points = Store(("R1", "rod", 1, 30.0, Rows("ROD_CODE", "N1")), ("T1", "transformer", 0, 0, Rows("MAIN_ROD_ID", "R1")), ("T2", "transformer", 0, 0, null));
+			var pins = points.Select(p => new Pin { BindingContext = p, Coordinate = new Coordinate(p.Latitude, p.Longitude) }).ToList();
+
+			map.UpdateUnionTransformerPosition(new List<string> { "R1" }, pins);
+			Assert.Equal(new[] { 30.00003, 114.00003 }, new[] { pins[1].Coordinate.Latitude, pins[1].Coordinate.Longitude }.Select(d => System.Math.Round(d, 8)));
+		}
+
+		[Fact]
 		public void ANewPointTakesTheCodeAfterTheHighestNumberedPointOfTheZoneNotCountingHousesFeaturesAndTransformers()
 		{
 			Assert.Equal(0, map.GetMaxCode("Z1"));
