@@ -390,6 +390,7 @@ namespace Com.Caltadex.ConstructApp.BLL
                     MaterialDesc = data.MaterialDesc,
                     Supplier = data.Supplier,
                     SupplyNum = data.SupplyNum,
+                    ArrivalNum = data.ArrivalNum,
                     Status = data.Status
                 };
                 materialDescDetails.Add(materialDescDetail);
