@@ -2,6 +2,7 @@ using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.DAL;
 using Com.Caltadex.App.Models;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace Com.Caltadex.ConstructApp.BLL
 {
@@ -190,12 +191,11 @@ namespace Com.Caltadex.ConstructApp.BLL
         }
 
         /// <summary>
-        /// Returns only the State of the first matching row. Indexing [0] throws if no row matches;
-        /// the ?. only covers a null element, not an empty list.
+        /// Returns only the State of the first matching row, or null if no row matches.
         /// </summary>
         public string GetMaterialRectificationListById(string id)
         {
-            return CellModelInfoForMaterialRectificationDao.Instance(DbEnum.ConstructWork).GetMaterialRectificationListById(id)[0]?.State;
+            return CellModelInfoForMaterialRectificationDao.Instance(DbEnum.ConstructWork).GetMaterialRectificationListById(id).FirstOrDefault()?.State;
         }
 
 
