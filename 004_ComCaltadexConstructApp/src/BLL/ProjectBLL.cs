@@ -425,7 +425,7 @@ namespace Com.Caltadex.ConstructApp.BLL
                 CellModelForSurveyDao.Instance().UpdateCheckedStateBySurveyId(1, surveyId);
 
                 ZoneInfoDetailExtForConstruct zoneInfoFinish =
-                    zoneInfoFinishs.Find(t => t.SurveyId.Equals(surveyId));
+                    zoneInfoFinishs.Find(t => t.SurveyId != null && t.SurveyId.Equals(surveyId));
                 // The indexer throws if no zone in zoneInfoFinishs has this SurveyId or if its raw
                 // state code has no entry in the finish-state dictionary, so every id in surveyIds
                 // needs a matching zone with a mapped state.
