@@ -76,13 +76,16 @@ namespace Com.Caltadex.App.BLL
             {
                 // "N" gives 32 hex digits with no hyphens, e.g. 0f8fad5bd9cb469fa16570867728950e.
                 detailModel.Id = Guid.NewGuid().ToString("N");
+            }
+            foreach (SchemeMaterialInfo detailModel in data)
+            {
                 if (!string.IsNullOrEmpty(detailModel.ParentId))
                 {
                     // Every non-empty ParentId must match the source Id of an item in modelList.
                     // If none matches, FirstOrDefault returns null and reading .Id throws
                     // NullReferenceException. The lookup goes through ItemId, which keeps the
-                    // source id after Id is replaced, and takes whatever Id the parent holds at
-                    // that moment.
+                    // source id after Id is replaced, and takes the new Id the parent got in the
+                    // loop above.
                     detailModel.ParentId = data.FirstOrDefault(t => t.ItemId == detailModel.ParentId).Id;
                 }
             }
