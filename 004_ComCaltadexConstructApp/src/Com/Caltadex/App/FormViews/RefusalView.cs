@@ -100,12 +100,12 @@ namespace Com.Caltadex.App.FormViews
             //----------------------------//
 
             var panelLayout = promptBoxRelativeLayout.Panel;
-            // Horizontal row, so the message, the gray divider and the button are laid out side by
-            // side.
+            // Vertical column, so the message, the gray divider and the button are stacked one
+            // above the other.
             panelLayout.AddToContext(new StackLayout
             {
                 BackgroundColor = Color.White,
-                Orientation=StackOrientation.Horizontal,
+                Orientation=StackOrientation.Vertical,
                 Spacing = 0,
                 Children = {
 
