@@ -47,10 +47,10 @@ namespace Com.Caltadex.ConstructApp.ContentViews
             viewModel = new ManagementBoardViewModel(conditionDatas, companyName, isShowFinishBtn, pageType, responseData);
             Content.BindingContext = viewModel;
             //注意，Itemtapped的Commond是另外一个坑　在xaml里面不管怎么改都是不变的，所以选择在这里手动<cs后台>　＋＝
-            this.CompanyList.ItemTapped -= DataItemTapped;
-            // The removal just above keeps repeated BindData calls from attaching DataItemTapped
+            this.CompanyList.ItemTapped -= CompanyListItemTapped;
+            // The removal just above keeps repeated BindData calls from attaching CompanyListItemTapped
             // twice and opening a detail twice per tap.
-            this.CompanyList.ItemTapped += DataItemTapped;
+            this.CompanyList.ItemTapped += CompanyListItemTapped;
             // Clearing the selection leaves no row highlighted, and lets the same row fire
             // ItemTapped again.
             CompanyList.ItemSelected += (sender, e) => {
@@ -336,11 +336,14 @@ namespace Com.Caltadex.ConstructApp.ContentViews
         {
             // Takes the last year entry whose Value equals the current year as a four-digit
             // string, and keeps its Key.
-            var year = MetaDataUtils.GetSurveyMetaDataByType("projectMeta", "NF").FindLast(x => x.Value == DateTime.Now.ToString("yyyy")).Key;
+            var year = MetaDataUtils.GetSurveyMetaDataByType("projectMeta", "NF").FindLast(x => x.Value == DateTime.Now.ToString("yyyy"))?.Key;
             // Clearing in place is safe because the confirm and update handlers assign fresh
             // lists, so this list is not one of the pageModel collections.
             viewModel.kanBanModel.lstYear.Clear();
-            viewModel.kanBanModel.lstYear.Add(year);
+            if (year != null)
+            {
+                viewModel.kanBanModel.lstYear.Add(year);
+            }
             viewModel.kanBanModel.lstBatch.Clear();
             var batchs = MetaDataUtils.GetSurveyMetaDataByType("projectMeta", "PC").FindAll(x => x.ParentValue == year).ToList();
             for (int i = 0; i < batchs.Count; i++)
@@ -348,6 +351,7 @@ namespace Com.Caltadex.ConstructApp.ContentViews
                 viewModel.kanBanModel.lstBatch.Add(batchs[i].Key);
             }
             viewModel.kanBanModel.fdProFessionalType.Clear();
+            viewModel.pageModel.ProType.Clear();
 
             // The pageModel selections are rebuilt from the reset kanBanModel so the panel shows
             // the reset state.

@@ -66,6 +66,28 @@ namespace Caltadex.Tests.Construct
 		}
 
 		[Fact]
+		public void AResetFilterDropsTheProjectTypesConfirmedBefore()
+		{
+			var city = BeanFactory.Instance().GetBean<MunicipalBoardPage>(typeof(MunicipalBoardPage));
+			city.companyName = "示例市";
+			city.conditionDatas = new KanBanModel { lstYear = new List<string> { "2" }, lstBatch = new List<string> { "3" }, fdProFessionalType = new List<string>(), sortName = "" };
+			Show(city, "managementBoardPageView", BoardRows, 2);
+			var board = city.FindByName<ManagementBoardPage>("managementBoardPageView");
+
+			// 筛选, 农网工程, 确定: only that type's project is counted.
+			ControlTests.Tap(board, "筛选");
+			ControlTests.Tap(board, "农网工程");
+			ControlTests.Tap(board, "确定");
+			WaitFor(() => board.viewModel.pageModel.TotalNumber == "1");
+
+			// 筛选, 重置, 确定: no project type is asked for any more.
+			ControlTests.Tap(board, "筛选");
+			ControlTests.Tap(board, "重置");
+			ControlTests.Tap(board, "确定");
+			Assert.Empty(OnMain(() => board.viewModel.kanBanModel.fdProFessionalType));
+		}
+
+		[Fact]
 		public void TheMaterialStatisticsFollowTheTypeAndLastWeeksDates()
 		{
 			var statistics = BeanFactory.Instance().GetBean<CityStatisticsPage>(typeof(CityStatisticsPage));
