@@ -54,6 +54,15 @@ namespace Com.Caltadex.ConstructApp.FormViews
         /// </summary>
         public bool noGPS = true;//判断GPS定位成功与否
 
+        /// <summary>
+        /// Whether the page is shown; the point update timer stops itself once this is false.
+        /// </summary>
+        private bool isPageShown;
+        /// <summary>
+        /// Whether a point update timer is running, so only one runs at a time.
+        /// </summary>
+        private bool isUpdateTimerRunning;
+
         public BaiduMapAuxiliaryPage()
         {
             InitializeComponent();
@@ -75,6 +84,7 @@ namespace Com.Caltadex.ConstructApp.FormViews
         protected async override void OnAppearing()
         {
             base.OnAppearing();
+            isPageShown = true;
             this.IsClearMap = false;
             surveyMapView.LocationService.Start();
             surveyMapView.LocationService.LocationUpdated += LocationService_LocationUpdated;
@@ -165,13 +175,22 @@ namespace Com.Caltadex.ConstructApp.FormViews
 
             });
 
-            // A new repeating 6000 ms timer is started on every location update and each returns
-            // true, so timers accumulate and none stops itself.
-            Device.StartTimer(new TimeSpan(0, 0, 0, 0, 6000), () =>
+            // One repeating 6000 ms timer is started by a location update when none is running;
+            // it stops itself once the page is no longer shown.
+            if (!isUpdateTimerRunning)
             {
-                this.viewModel.UpdatePoint();
-                return true;
-            });
+                isUpdateTimerRunning = true;
+                Device.StartTimer(new TimeSpan(0, 0, 0, 0, 6000), () =>
+                {
+                    if (!isPageShown)
+                    {
+                        isUpdateTimerRunning = false;
+                        return false;
+                    }
+                    this.viewModel.UpdatePoint();
+                    return true;
+                });
+            }
         }
 
         /// <summary>
@@ -216,6 +235,7 @@ namespace Com.Caltadex.ConstructApp.FormViews
         protected override void OnDisappearing()
         {
             base.OnDisappearing();
+            isPageShown = false;
             if (IsClearMap)
             {
                 return;
@@ -234,6 +254,7 @@ namespace Com.Caltadex.ConstructApp.FormViews
         {
 
             IsClearMap = true;
+            isPageShown = false;
             this.surveyMapView.Pins.Clear();
             this.surveyMapView.Polylines.Clear();
             this.surveyMapView.Circles.Clear();
