@@ -192,6 +192,13 @@ namespace Com.Caltadex.ConstructApp.FormViews
             if (isSurveyMapEntry)
             {
                 CrossModalViewFactory.Current.PushCustomModal(" 数据加载中...", 160, 100);
+                baiduMapViewModel?.UnbindingMapEvent();
+                // A map entered in place of the survey map was never pushed, so OnPush has not made
+                // the lazy view yet.
+                if (lazyViewDragRiseView != null)
+                {
+                    RemoveRaiseView();
+                }
                 await new TaskFactory().StartNew(() =>
                 {
                     baiduMapViewModel = new BaiduMapViewModel(CityGroupId);
@@ -199,6 +206,7 @@ namespace Com.Caltadex.ConstructApp.FormViews
 
                 Content.BindingContext = baiduMapViewModel;
                 IsFinishedLoadData = true;
+                InitialRaiseView();
                 isSurveyMapEntry = false;
                 isReturnSurveyMap = true;
             }            
@@ -270,6 +278,7 @@ namespace Com.Caltadex.ConstructApp.FormViews
             noGPS = false;
             locationUpdateAltitude = e.Altitude;
             ShowGps(e.Accuracy, currentCoordinate);
+            localPosition = currentCoordinate;
             
             // Only the first fix after start or after a failure moves the map centre. Later fixes
             // leave the user's panning alone until LocationService_Failed resets the flag.
@@ -366,7 +375,7 @@ namespace Com.Caltadex.ConstructApp.FormViews
                 // location update.
                 if (!signalsImgDic.ContainsKey(imgSourceName))
                 {
-                    signalsImgDic[imgSourceName] = ImageSource.FromResource(imgSourceName);
+                    signalsImgDic[imgSourceName] = ImageSource.FromResource(imgSourceName, typeof(ResourceUtils).GetTypeInfo().Assembly);
                 }
                 signalsImg.Source = signalsImgDic[imgSourceName];
                 signalsImg.IsVisible = true;
