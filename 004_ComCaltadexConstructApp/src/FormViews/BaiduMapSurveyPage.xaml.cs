@@ -82,7 +82,7 @@ namespace Com.Caltadex.ConstructApp.FormViews
             {
                 return;
             }
-            viewModel.HideView();
+            viewModel?.HideView();
             surveyMapView.Pins.Clear();
             surveyMapView.Polylines.Clear();
             surveyMapView.Circles.Clear();
@@ -164,14 +164,15 @@ namespace Com.Caltadex.ConstructApp.FormViews
         }
 
         /// <summary>
-        /// Pops the loading modal pushed in OnAppearing. After CloseView this is skipped, since
-        /// CloseView already stopped location and unhooked its handlers.
+        /// Pops the loading modal pushed in OnAppearing. After CloseView the location teardown is
+        /// skipped, since CloseView already stopped location and unhooked its handlers.
         /// </summary>
         protected override void OnDisappearing()
         {
             base.OnDisappearing();
             if (IsClearMap)
             {
+                CrossModalViewFactory.Current.PopCustomModal();
                 return;
             }
             surveyMapView.LocationService.Stop();
