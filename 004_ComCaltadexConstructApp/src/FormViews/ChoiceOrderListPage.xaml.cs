@@ -46,6 +46,8 @@ namespace Com.Caltadex.ConstructApp.FormViews
             // appears.
             this.dataList.ItemTapped -= DataItemTapped;
             this.dataList.ItemTapped += DataItemTapped;
+            this.searchBar.TextChanged -= SearchBar_TextChanged;
+            this.searchBar.TextChanged += SearchBar_TextChanged;
             // Unlike ItemTapped, this handler is not removed first, so every appearance adds
             // another one.
             dataList.ItemSelected += (listSender, listE) =>
