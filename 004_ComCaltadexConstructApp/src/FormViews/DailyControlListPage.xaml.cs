@@ -322,9 +322,9 @@ namespace Com.Caltadex.ConstructApp.FormViews
             }
             viewModel.pageModel.CityCompany = null;
             viewModel.pageModel.CountyCompany = null;
-            // The model and both labels go back to the placeholder text.
-            viewModel.pageModel.StartTime = "请选择";
-            viewModel.pageModel.EndTime = "请选择";
+            // The stored times are cleared and both labels go back to the placeholder text.
+            viewModel.pageModel.StartTime = "";
+            viewModel.pageModel.EndTime = "";
             startDateLabel.Text = "请选择";
             endDateLabel.Text = "请选择";
             viewModel.IsSearch = true;
