@@ -41,6 +41,8 @@ namespace Com.Caltadex.ConstructApp.FormViews
             // Removing first keeps a single subscription across repeated appearances.
             dataList.ItemTapped -= DataItemTapped;
             dataList.ItemTapped += DataItemTapped;
+            searchBar.TextChanged -= SearchBar_TextChanged;
+            searchBar.TextChanged += SearchBar_TextChanged;
 
             // Clearing the selection leaves no row highlighted, so the same row can be tapped
             // again.
