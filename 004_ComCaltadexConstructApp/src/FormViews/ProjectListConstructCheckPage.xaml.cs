@@ -90,12 +90,15 @@ namespace Com.Caltadex.ConstructApp.FormViews
         }
 
 
+        private TapGestureRecognizer tapGestureRecognizerExit;
+
         /// <summary>
         /// 头部功能按钮
         /// </summary>
         private void HeadPicBtnHandle()
         {
-            TapGestureRecognizer tapGestureRecognizerExit = new TapGestureRecognizer();
+            if (tapGestureRecognizerExit != null) { return; }
+            tapGestureRecognizerExit = new TapGestureRecognizer();
             tapGestureRecognizerExit.Tapped += (s, e) =>
             {
                 UtilsForViewModelsBase.Logout();
