@@ -21,6 +21,7 @@ namespace Com.Caltadex.ConstructApp.FormViews
         public Com.Caltadex.ConstructApp.ViewModels.ProjectListViewModel viewModel;
         public ListView projectListView = null;
         public ProjectTypeEnum projectType;
+        private TapGestureRecognizer headPicBtnTap;
 
         public ProjectListConstructPage()
         {
@@ -92,15 +93,20 @@ namespace Com.Caltadex.ConstructApp.FormViews
         /// </summary>
         private void HeadPicBtnHandle()
         {
+            if (headPicBtnTap != null)
+            {
+                return;
+            }
             var PicBtnClick = new TapGestureRecognizer();
-            // This handler is added on every appearance and never removed, so one tap can run
-            // Logout and Pop more than once.
+            // This handler is added only on the first appearance, so one tap runs Logout and Pop
+            // once.
             PicBtnClick.Tapped += (s, e) =>
             {
                 UtilsForViewModelsBase.Logout();
                 Pop(true);
             };
             HeadPicBtn.GestureRecognizers.Add(PicBtnClick);
+            headPicBtnTap = PicBtnClick;
         }
 
         private void ChangeSurveyStateClicked(object sender, EventArgs e)
