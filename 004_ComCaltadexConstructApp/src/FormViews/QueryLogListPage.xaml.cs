@@ -173,6 +173,7 @@ namespace Com.Caltadex.ConstructApp.FormViews
             // Detached first so that resetting Text below does not run the handler.
             searchBar.TextChanged -= SearchBar_TextChanged;
             searchBar.Text = string.Empty;
+            searchBar.TextChanged += SearchBar_TextChanged;
         }
     }
 }
