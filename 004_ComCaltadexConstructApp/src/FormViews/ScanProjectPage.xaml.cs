@@ -13,6 +13,7 @@ namespace Com.Caltadex.ConstructApp.FormViews
     public partial class ScanProjectPage : BaseContentPage
     {
         ZXingScannerView zxingScanner;
+        private bool scanHandled;
 
 
         public ScanProjectPage()
@@ -45,6 +46,7 @@ namespace Com.Caltadex.ConstructApp.FormViews
             base.OnAppearing();
             // Scanning restarts each time the page appears and stops when it disappears, so the
             // camera is not left running behind other pages.
+            scanHandled = false;
             zxingScanner.IsScanning = true;
         }
 
@@ -60,10 +62,15 @@ namespace Com.Caltadex.ConstructApp.FormViews
             {
                 return;
             }
-            // Several results may be queued before scanning stops here, so this block can run more
-            // than once per scan.
+            // Several results may be queued before scanning stops here, so only the first one
+            // queued per scan is handled.
             Device.BeginInvokeOnMainThread(async ()  =>
             {
+                if (scanHandled)
+                {
+                    return;
+                }
+                scanHandled = true;
                 zxingScanner.IsScanning = false;
                 var param = result.Text;
                 if (string.IsNullOrEmpty(param))
