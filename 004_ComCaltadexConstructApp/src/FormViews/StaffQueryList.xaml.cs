@@ -111,7 +111,7 @@ namespace Com.Caltadex.ConstructApp.FormViews
             }
             dataList.BeginRefresh();
             // Set before fetching so paging stays off for the filtered list.
-            viewModel.IsSearch = true;
+            viewModel.IsSearch = !String.IsNullOrEmpty(viewModel.FilterText);
             viewModel.GetDatas();
             dataList.EndRefresh();
         }
