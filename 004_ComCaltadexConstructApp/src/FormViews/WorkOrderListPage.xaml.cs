@@ -85,6 +85,7 @@ namespace Com.Caltadex.ConstructApp.FormViews
             // Detaching first keeps the clear on the next line from resetting the filter.
             this.searchBar.TextChanged -= SearchBar_TextChanged;
             this.searchBar.Text = string.Empty;
+            this.searchBar.TextChanged += SearchBar_TextChanged;
         }
 
         private void SearchBar_TextChanged(object sender, TextChangedEventArgs e)
