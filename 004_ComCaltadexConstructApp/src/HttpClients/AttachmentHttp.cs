@@ -342,6 +342,7 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             await SendRequestAndGetResponse(HttpConstant.DOWNLOAD_ATTACH, model, false, false, false);
             JObject responseData = null;
             string analyzeMsg = string.Empty;
+            if (ex == null)
             await Task.Run(() =>
             {
                 responseData = CheckResponseData(result, out analyzeMsg);
