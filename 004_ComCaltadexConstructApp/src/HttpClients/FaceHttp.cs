@@ -1,4 +1,5 @@
 using System;
+using System.Threading;
 using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.HttpClients;
 using Com.Caltadex.App.Models;
@@ -29,6 +30,7 @@ namespace Com.Caltadex.ConstructApp.HttpClients
         /// One shared instance; every face call uses the same inherited ex and result.
         /// </summary>
         private static FaceHttp instance = new FaceHttp();
+        private static readonly SemaphoreSlim requestGate = new SemaphoreSlim(1, 1);
         public static FaceHttp GetInStance()
         {
             return instance;
@@ -48,31 +50,39 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             }
             // ex is read only after the send completes; a non-null ex skips parsing and the
             // callback gets (null, ex).
-            await SendRequestAndGetResponse(HttpConstant.FACE_REGISTER, model);
-            JObject responseData = null;
-            if (ex == null)
+            await requestGate.WaitAsync();
+            try
             {
-                string info = string.Empty;
-                responseData = CheckResponseData(result, out info);
-                if (responseData == null)
+                await SendRequestAndGetResponse(HttpConstant.FACE_REGISTER, model);
+                JObject responseData = null;
+                if (ex == null)
                 {
-                    ex = new Exception(info);
-                }
-                else if (responseData["status"].ToString() != "10200")
-                {
-                    // "10503" becomes a fixed maintenance notice; other non-10200 codes pass the
-                    // server "message" through.
-                    if (responseData["status"].ToString() == "10503")
+                    string info = string.Empty;
+                    responseData = CheckResponseData(result, out info);
+                    if (responseData == null)
                     {
-                        ex = new Exception("当前服务升级维护中，请稍后进行操作！");
+                        ex = new Exception(info);
                     }
-                    else
+                    else if (responseData["status"].ToString() != "10200")
                     {
-                        ex = new Exception(responseData["message"].ToString());
+                        // "10503" becomes a fixed maintenance notice; other non-10200 codes pass the
+                        // server "message" through.
+                        if (responseData["status"].ToString() == "10503")
+                        {
+                            ex = new Exception("当前服务升级维护中，请稍后进行操作！");
+                        }
+                        else
+                        {
+                            ex = new Exception(responseData["message"].ToString());
+                        }
                     }
                 }
+                faceRegisterDelegate.Invoke(responseData, ex);
             }
-            faceRegisterDelegate.Invoke(responseData, ex);
+            finally
+            {
+                requestGate.Release();
+            }
         }
         /// <summary>
         /// 检测人脸
@@ -85,29 +95,37 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             {
                 return;
             }
-            await SendRequestAndGetResponse(HttpConstant.DETEXT_FACE, model);
-            JObject responseData = null;
-            if (ex == null)
+            await requestGate.WaitAsync();
+            try
             {
-                string info = string.Empty;
-                responseData = CheckResponseData(result, out info);
-                if (responseData == null)
+                await SendRequestAndGetResponse(HttpConstant.DETEXT_FACE, model);
+                JObject responseData = null;
+                if (ex == null)
                 {
-                    ex = new Exception(info);
-                }
-                else if (responseData["status"].ToString() != "10200")
-                {
-                    if (responseData["status"].ToString() == "10503")
+                    string info = string.Empty;
+                    responseData = CheckResponseData(result, out info);
+                    if (responseData == null)
                     {
-                        ex = new Exception("当前服务升级维护中，请稍后进行操作！");
+                        ex = new Exception(info);
                     }
-                    else
+                    else if (responseData["status"].ToString() != "10200")
                     {
-                        ex = new Exception(responseData["message"].ToString());
+                        if (responseData["status"].ToString() == "10503")
+                        {
+                            ex = new Exception("当前服务升级维护中，请稍后进行操作！");
+                        }
+                        else
+                        {
+                            ex = new Exception(responseData["message"].ToString());
+                        }
                     }
                 }
+                getFaceInfoDelegate.Invoke(responseData, ex);
             }
-            getFaceInfoDelegate.Invoke(responseData, ex);
+            finally
+            {
+                requestGate.Release();
+            }
         }
         /// <summary>
         /// 检测人脸
@@ -121,29 +139,37 @@ namespace Com.Caltadex.ConstructApp.HttpClients
                 return;
             }
             // Same endpoint and handling as the two-argument overload; only the echoed id differs.
-            await SendRequestAndGetResponse(HttpConstant.DETEXT_FACE, model);
-            JObject responseData = null;
-            if (ex == null)
+            await requestGate.WaitAsync();
+            try
             {
-                string info = string.Empty;
-                responseData = CheckResponseData(result, out info);
-                if (responseData == null)
+                await SendRequestAndGetResponse(HttpConstant.DETEXT_FACE, model);
+                JObject responseData = null;
+                if (ex == null)
                 {
-                    ex = new Exception(info);
-                }
-                else if (responseData["status"].ToString() != "10200")
-                {
-                    if (responseData["status"].ToString() == "10503")
+                    string info = string.Empty;
+                    responseData = CheckResponseData(result, out info);
+                    if (responseData == null)
                     {
-                        ex = new Exception("当前服务升级维护中，请稍后进行操作！");
+                        ex = new Exception(info);
                     }
-                    else
+                    else if (responseData["status"].ToString() != "10200")
                     {
-                        ex = new Exception(responseData["message"].ToString());
+                        if (responseData["status"].ToString() == "10503")
+                        {
+                            ex = new Exception("当前服务升级维护中，请稍后进行操作！");
+                        }
+                        else
+                        {
+                            ex = new Exception(responseData["message"].ToString());
+                        }
                     }
                 }
+                getFaceInfoDelegate.Invoke(responseData, ex,id);
             }
-            getFaceInfoDelegate.Invoke(responseData, ex,id);
+            finally
+            {
+                requestGate.Release();
+            }
         }
         /// <summary>
         /// 检测人脸
@@ -158,32 +184,40 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             }
             // Unlike the other overloads, this one does not check ex first. It always parses
             // result, and its outcome overwrites whatever ex the send left behind.
-            await SendRequestAndGetResponse(HttpConstant.DETEXT_FACE, model);
-            JObject responseData = null;
+            await requestGate.WaitAsync();
+            try
+            {
+                await SendRequestAndGetResponse(HttpConstant.DETEXT_FACE, model);
+                JObject responseData = null;
 
-            string info = string.Empty;
-            responseData = CheckResponseData(result, out info);
-            if (responseData == null)
-            {
-                ex = new Exception(info);
-            }
-            else if (responseData["status"].ToString() == "10200")
-            {
-                // ex is cleared explicitly here, so a "10200" reply reports success regardless of
-                // the earlier ex.
-                ex = null;
-            }
-            else if (responseData["status"].ToString() == "10503")
-            {
-                ex = new Exception("当前服务升级维护中，请稍后进行操作！");
-            }
-            else
-            {
-                ex = new Exception(responseData["message"].ToString());
-            }
+                string info = string.Empty;
+                responseData = CheckResponseData(result, out info);
+                if (responseData == null)
+                {
+                    ex = new Exception(info);
+                }
+                else if (responseData["status"].ToString() == "10200")
+                {
+                    // ex is cleared explicitly here, so a "10200" reply reports success regardless of
+                    // the earlier ex.
+                    ex = null;
+                }
+                else if (responseData["status"].ToString() == "10503")
+                {
+                    ex = new Exception("当前服务升级维护中，请稍后进行操作！");
+                }
+                else
+                {
+                    ex = new Exception(responseData["message"].ToString());
+                }
 
-            // id and type are returned as given, for every outcome except a null model.
-            getFaceInfoDelegate.Invoke(responseData, ex,id,type);
+                // id and type are returned as given, for every outcome except a null model.
+                getFaceInfoDelegate.Invoke(responseData, ex,id,type);
+            }
+            finally
+            {
+                requestGate.Release();
+            }
         }
     }
 }
