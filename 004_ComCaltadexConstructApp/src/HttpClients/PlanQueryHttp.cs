@@ -1,4 +1,5 @@
 using System;
+using System.Threading;
 using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.HttpClients;
 using Com.Caltadex.App.Models;
@@ -23,6 +24,8 @@ namespace Com.Caltadex.ConstructApp.HttpClients
         {
 
         }
+
+        private readonly SemaphoreSlim requestGate = new SemaphoreSlim(1, 1);
 
         /// <summary>
         /// Created eagerly and reached only through GetInStance, so every caller shares one
@@ -49,6 +52,9 @@ namespace Com.Caltadex.ConstructApp.HttpClients
                 return;
             }
             // ex and result are read from BaseHttp only after this await completes.
+            await requestGate.WaitAsync();
+            try
+            {
             await SendRequestAndGetResponse(HttpConstant.GET_WEEKPLAN, model);
             JObject responseData = null;
             // A non-null ex means the send itself failed: parsing is skipped and the callback
@@ -80,6 +86,11 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             // Reached on every path except a null model. On success responseData is the whole
             // reply, not only its data node.
             weekPlanInfoDelegate.Invoke(responseData, ex);
+            }
+            finally
+            {
+                requestGate.Release();
+            }
         }
         /// <summary>
         /// 获取日管控计划列表信息
@@ -92,6 +103,9 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             {
                 return;
             }
+            await requestGate.WaitAsync();
+            try
+            {
             await SendRequestAndGetResponse(HttpConstant.GET_DAYCONTROL, model);
             JObject responseData = null;
             if (ex == null)
@@ -115,6 +129,11 @@ namespace Com.Caltadex.ConstructApp.HttpClients
                 }
             }
             dailyControlInfoDelegate.Invoke(responseData, ex);
+            }
+            finally
+            {
+                requestGate.Release();
+            }
         }
 
         /// <summary>
@@ -130,6 +149,9 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             }
             // Same CITY_COUNTY_DATA endpoint as AntiViolationHttp.GetCityCountyData, but sent with
             // a CommonRequestModel.
+            await requestGate.WaitAsync();
+            try
+            {
             await SendRequestAndGetResponse(HttpConstant.CITY_COUNTY_DATA, model);
             JObject responseData = null;
             if (ex == null)
@@ -153,6 +175,11 @@ namespace Com.Caltadex.ConstructApp.HttpClients
                 }
             }
             cityCountyInfoInfoDelegate.Invoke(responseData, ex);
+            }
+            finally
+            {
+                requestGate.Release();
+            }
         }
 
         /// <summary>
@@ -166,6 +193,9 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             {
                 return;
             }
+            await requestGate.WaitAsync();
+            try
+            {
             await SendRequestAndGetResponse(HttpConstant.GET_CONSTRUCTIONPERSON, model);
             JObject responseData = null;
             if (ex == null)
@@ -189,6 +219,11 @@ namespace Com.Caltadex.ConstructApp.HttpClients
                 }
             }
             constructionPersonnelDelegate.Invoke(responseData, ex);
+            }
+            finally
+            {
+                requestGate.Release();
+            }
         }
         /// <summary>
         /// 更新日周计划
@@ -203,6 +238,9 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             }
             // An update call, handled like the queries: the caller learns the outcome only from ex
             // and the returned status.
+            await requestGate.WaitAsync();
+            try
+            {
             await SendRequestAndGetResponse(HttpConstant.UPDATE_BY_DAY_WEEK, model);
             JObject responseData = null;
             if (ex == null)
@@ -226,6 +264,11 @@ namespace Com.Caltadex.ConstructApp.HttpClients
                 }
             }
             constructionPersonnelDelegate.Invoke(responseData, ex);
+            }
+            finally
+            {
+                requestGate.Release();
+            }
         }
     }
 }
