@@ -310,15 +310,14 @@ namespace Com.Caltadex.ConstructApp.HttpClients
                                             // DISTANCE is cleared first and then takes the
                                             // LINE_LENGTH of the segment whose END_ID is this
                                             // point. If that segment has no LINE_LENGTH cell,
-                                            // length is null and the assignment throws into the
-                                            // catch block.
+                                            // DISTANCE stays empty.
                                             part_cellModelInfoForPoint.FormValue = string.Empty;
                                             var end = cellModelInfoForSegment_list_all.Find(x => x.Key == "END_ID" && x.FormValue == pointInfo.Id);
                                             if (end != null)
                                             {
                                                 var segmentId = end.MainId;
                                                 var length = lengthFlags.Find(x => x.MainId == segmentId);
-                                                part_cellModelInfoForPoint.FormValue = length.FormValue;
+                                                part_cellModelInfoForPoint.FormValue = length?.FormValue ?? string.Empty;
                                             }
                                         }
                                         cellModelInfoForPoint_list_all.Add(part_cellModelInfoForPoint);
