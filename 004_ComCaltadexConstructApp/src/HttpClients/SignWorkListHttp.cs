@@ -1,4 +1,5 @@
 using System;
+using System.Threading;
 using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.HttpClients;
 using Com.Caltadex.App.Models;
@@ -18,6 +19,8 @@ namespace Com.Caltadex.ConstructApp.HttpClients
         }
 
         private static SignWorkListHttp instance = new SignWorkListHttp();
+
+        private readonly SemaphoreSlim gate = new SemaphoreSlim(1, 1);
 
         public static SignWorkListHttp GetInStance()
         {
@@ -39,8 +42,12 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             {
                 return;
             }
-            await SendRequestAndGetResponse(HttpConstant.TODAY_SIGNWORK_LIST, model, false, false, false);
             JObject responseData = null;
+            Exception error;
+            await gate.WaitAsync();
+            try
+            {
+            await SendRequestAndGetResponse(HttpConstant.TODAY_SIGNWORK_LIST, model, false, false, false);
             if (ex == null)
             {
                 string analyzeMsg = string.Empty;
@@ -61,7 +68,13 @@ namespace Com.Caltadex.ConstructApp.HttpClients
                     }
                 }
             }
-            signWorkListDelegate.Invoke(responseData, ex);
+            error = ex;
+            }
+            finally
+            {
+                gate.Release();
+            }
+            signWorkListDelegate.Invoke(responseData, error);
         }
 
         /// <summary>
@@ -74,8 +87,12 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             {
                 return;
             }
-            await SendRequestAndGetResponse(HttpConstant.DUTY_SIGN, model, false, false, false);
             JObject responseData = null;
+            Exception error;
+            await gate.WaitAsync();
+            try
+            {
+            await SendRequestAndGetResponse(HttpConstant.DUTY_SIGN, model, false, false, false);
             if (ex == null)
             {
                 string analyzeMsg = string.Empty;
@@ -96,7 +113,13 @@ namespace Com.Caltadex.ConstructApp.HttpClients
                     }
                 }
             }
-            signWorkListDelegate.Invoke(responseData, ex);
+            error = ex;
+            }
+            finally
+            {
+                gate.Release();
+            }
+            signWorkListDelegate.Invoke(responseData, error);
         }
 
         /// <summary>
@@ -108,8 +131,12 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             {
                 return;
             }
-            await SendRequestAndGetResponse(HttpConstant.DUTY_UPLOAD, model, false, false, false);
             JObject responseData = null;
+            Exception error;
+            await gate.WaitAsync();
+            try
+            {
+            await SendRequestAndGetResponse(HttpConstant.DUTY_UPLOAD, model, false, false, false);
             if (ex == null)
             {
                 string analyzeMsg = string.Empty;
@@ -130,7 +157,13 @@ namespace Com.Caltadex.ConstructApp.HttpClients
                     }
                 }
             }
-            signWorkListDelegate.Invoke(responseData, ex);
+            error = ex;
+            }
+            finally
+            {
+                gate.Release();
+            }
+            signWorkListDelegate.Invoke(responseData, error);
         }
     }
 }
