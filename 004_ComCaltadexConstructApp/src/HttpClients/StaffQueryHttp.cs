@@ -1,4 +1,5 @@
 using System;
+using System.Threading;
 using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.HttpClients;
 using Com.Caltadex.App.Models;
@@ -17,6 +18,8 @@ namespace Com.Caltadex.ConstructApp.HttpClients
 
         private static StaffQueryHttp instance = new StaffQueryHttp();
 
+        private readonly SemaphoreSlim requestLock = new SemaphoreSlim(1, 1);
+
         public static StaffQueryHttp GetInStance()
         {
             return instance;
@@ -32,29 +35,39 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             {
                 return;
             }
-            await SendRequestAndGetResponse(HttpConstant.STAFF_QUERY_LIST, model, false, false, false);
             JObject responseData = null;
-            if (ex == null)
+            Exception error;
+            await requestLock.WaitAsync();
+            try
             {
-                string analyzeMsg = string.Empty;
-                responseData = CheckResponseData(result, out analyzeMsg);
-                if (responseData == null)
+                await SendRequestAndGetResponse(HttpConstant.STAFF_QUERY_LIST, model, false, false, false);
+                if (ex == null)
                 {
-                    ex = new Exception(analyzeMsg);
-                }
-                else if (responseData["status"].ToString() != "10200")
-                {
-                    if (responseData["status"].ToString() == "10503")
+                    string analyzeMsg = string.Empty;
+                    responseData = CheckResponseData(result, out analyzeMsg);
+                    if (responseData == null)
                     {
-                        ex = new Exception("当前服务升级维护中，请稍后进行操作！");
+                        ex = new Exception(analyzeMsg);
                     }
-                    else
+                    else if (responseData["status"].ToString() != "10200")
                     {
-                        ex = new Exception(responseData["message"].ToString());
+                        if (responseData["status"].ToString() == "10503")
+                        {
+                            ex = new Exception("当前服务升级维护中，请稍后进行操作！");
+                        }
+                        else
+                        {
+                            ex = new Exception(responseData["message"].ToString());
+                        }
                     }
                 }
+                error = ex;
             }
-            StaffQueryListDelegate.Invoke(responseData, ex);
+            finally
+            {
+                requestLock.Release();
+            }
+            StaffQueryListDelegate.Invoke(responseData, error);
         }
 
         /// <summary>
@@ -66,29 +79,39 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             {
                 return;
             }
-            await SendRequestAndGetResponse(HttpConstant.STAFF_QUERY_DETAIL, model, false, false, false);
             JObject responseData = null;
-            if (ex == null)
+            Exception error;
+            await requestLock.WaitAsync();
+            try
             {
-                string analyzeMsg = string.Empty;
-                responseData = CheckResponseData(result, out analyzeMsg);
-                if (responseData == null)
+                await SendRequestAndGetResponse(HttpConstant.STAFF_QUERY_DETAIL, model, false, false, false);
+                if (ex == null)
                 {
-                    ex = new Exception(analyzeMsg);
-                }
-                else if (responseData["status"].ToString() != "10200")
-                {
-                    if (responseData["status"].ToString() == "10503")
+                    string analyzeMsg = string.Empty;
+                    responseData = CheckResponseData(result, out analyzeMsg);
+                    if (responseData == null)
                     {
-                        ex = new Exception("当前服务升级维护中，请稍后进行操作！");
+                        ex = new Exception(analyzeMsg);
                     }
-                    else
+                    else if (responseData["status"].ToString() != "10200")
                     {
-                        ex = new Exception(responseData["message"].ToString());
+                        if (responseData["status"].ToString() == "10503")
+                        {
+                            ex = new Exception("当前服务升级维护中，请稍后进行操作！");
+                        }
+                        else
+                        {
+                            ex = new Exception(responseData["message"].ToString());
+                        }
                     }
                 }
+                error = ex;
             }
-            StaffQueryDetailDelegate.Invoke(responseData, ex);
+            finally
+            {
+                requestLock.Release();
+            }
+            StaffQueryDetailDelegate.Invoke(responseData, error);
         }
     }
 }
