@@ -1,4 +1,5 @@
 using System;
+using System.Threading;
 using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.HttpClients;
 using Com.Caltadex.App.Models;
@@ -17,6 +18,7 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             return instance;
         }
         static StatisticsHttp instance = new StatisticsHttp();
+        static readonly SemaphoreSlim requestGate = new SemaphoreSlim(1, 1);
         /// <summary>
         /// The caller cannot await this and only receives the result through the delegate. A null
         /// model returns without ever calling the delegate.
@@ -28,31 +30,39 @@ namespace Com.Caltadex.ConstructApp.HttpClients
                 return;
             }
             // ex and result are not locals. They are members inherited from BaseHttp, read after
-            // this await.
-            await base.SendRequestAndGetResponse(HttpConstantForConstruct.STATISTICS_DATA, model,
-            false, false, false);
-            JObject response = null;
-            if (ex == null)
+            // this await, so requests on this instance run one at a time.
+            await requestGate.WaitAsync();
+            try
             {
-                string message = string.Empty;
-                response = base.CheckResponseData(result, out message);
-                if (response == null)
+                await base.SendRequestAndGetResponse(HttpConstantForConstruct.STATISTICS_DATA, model,
+                false, false, false);
+                JObject response = null;
+                if (ex == null)
                 {
-                    ex = new Exception(message);
-                }
-                else if (((JValue)response["status"]).ToString() != "10200")
-                {
-                    if (((JValue)response["status"]).ToString() == "10503")
+                    string message = string.Empty;
+                    response = base.CheckResponseData(result, out message);
+                    if (response == null)
                     {
-                        ex = new Exception("当前服务升级维护中，请稍后进行操作！");
+                        ex = new Exception(message);
                     }
-                    else
+                    else if (((JValue)response["status"]).ToString() != "10200")
                     {
-                        ex = new Exception(((JValue)response["message"]).ToString());
+                        if (((JValue)response["status"]).ToString() == "10503")
+                        {
+                            ex = new Exception("当前服务升级维护中，请稍后进行操作！");
+                        }
+                        else
+                        {
+                            ex = new Exception(((JValue)response["message"]).ToString());
+                        }
                     }
                 }
+                statisticsDelegate(response, ex);
             }
-            statisticsDelegate(response, ex);
+            finally
+            {
+                requestGate.Release();
+            }
         }
     }
 }
