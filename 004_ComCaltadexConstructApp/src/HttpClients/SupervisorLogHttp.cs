@@ -23,7 +23,7 @@ namespace Com.Caltadex.ConstructApp.HttpClients
         }
 
         /// <summary>
-        /// Eager singleton: all callers share this object and the ex and result state it inherits.
+        /// Eager singleton: all callers share this object; each request keeps its ex and result state on its own instance.
         /// </summary>
         private static SupervisorLogHttp instance = new SupervisorLogHttp();
         public static SupervisorLogHttp GetInStance()
@@ -46,7 +46,10 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             }
             // Reads the project list. QueryLogList sends the same request type to QUERY_LOGLIST
             // instead.
-            await SendRequestAndGetResponse(HttpConstant.GET_PROJECTLIST, model);
+            SupervisorLogHttp http = new SupervisorLogHttp();
+            await http.SendRequestAndGetResponse(HttpConstant.GET_PROJECTLIST, model);
+            Exception ex = http.ex;
+            var result = http.result;
             JObject responseData = null;
             // When ex is already set by the send, responseData stays null and only ex reaches the
             // callback.
@@ -87,7 +90,10 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             {
                 return;
             }
-            await SendRequestAndGetResponse(HttpConstant.QUERY_LOGLIST, model);
+            SupervisorLogHttp http = new SupervisorLogHttp();
+            await http.SendRequestAndGetResponse(HttpConstant.QUERY_LOGLIST, model);
+            Exception ex = http.ex;
+            var result = http.result;
             JObject responseData = null;
             if (ex == null)
             {
@@ -125,7 +131,10 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             }
             // The upload result arrives through the same (responseData, ex) callback; a status
             // other than "10200" yields an ex even though responseData is set.
-            await SendRequestAndGetResponse(HttpConstant.UPLOAD_LOGINFO, model);
+            SupervisorLogHttp http = new SupervisorLogHttp();
+            await http.SendRequestAndGetResponse(HttpConstant.UPLOAD_LOGINFO, model);
+            Exception ex = http.ex;
+            var result = http.result;
             JObject responseData = null;
             if (ex == null)
             {
@@ -161,7 +170,10 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             {
                 return;
             }
-            await SendRequestAndGetResponse(HttpConstant.GET_LOGLIST, model);
+            SupervisorLogHttp http = new SupervisorLogHttp();
+            await http.SendRequestAndGetResponse(HttpConstant.GET_LOGLIST, model);
+            Exception ex = http.ex;
+            var result = http.result;
             JObject responseData = null;
             if (ex == null)
             {
@@ -199,7 +211,10 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             }
             // GET_CITYDATA is a different endpoint from the CITY_COUNTY_DATA used by PlanQueryHttp
             // and AntiViolationHttp for city and county data.
-            await SendRequestAndGetResponse(HttpConstant.GET_CITYDATA, model);
+            SupervisorLogHttp http = new SupervisorLogHttp();
+            await http.SendRequestAndGetResponse(HttpConstant.GET_CITYDATA, model);
+            Exception ex = http.ex;
+            var result = http.result;
             JObject responseData = null;
             if (ex == null)
             {
