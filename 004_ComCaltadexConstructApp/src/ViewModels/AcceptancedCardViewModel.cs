@@ -220,9 +220,9 @@ namespace Com.Caltadex.ConstructApp.ViewModels
         }
         private void LowerHandler(object para)
         {
-            // The last valid index is titleDic.Count - 1, so the step that reaches titleDic.Count
-            // leaves Title lookup in InitView without a key.
-            if (showIndex < titleDic.Count)
+            // The last valid index is titleDic.Count - 1, so the step stops there and Title lookup
+            // in InitView always finds a key.
+            if (showIndex < titleDic.Count - 1)
             {
                 ShowIndex++;  //递增当前图集序号
             }
@@ -260,11 +260,13 @@ namespace Com.Caltadex.ConstructApp.ViewModels
         #region 数据初始化
         public void InitData(string id)
         {
-            // The backing field is set directly, so no ShowIndex change notification is raised
-            // when a new card loads.
-            showIndex = 0;
-            // titleDic is rebuilt per load but acceptanceExDic is not cleared, so loading a second
-            // card on the same instance makes InitBaseData count on from the earlier keys.
+            // A new card always starts on the basic info page with the next button shown.
+            ShowIndex = 0;
+            IsBaseUi = true;
+            ShowLower = true;
+            // titleDic and acceptanceExDic are both rebuilt per load, so InitBaseData counts
+            // from the start for each card.
+            acceptanceExDic.Clear();
             titleDic = new Dictionary<int, string>{
                 { 0,"基本信息"}
             };
