@@ -161,12 +161,12 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                     if (!string.IsNullOrWhiteSpace(G_Model.Template_Selected))
                     {
                         // The stored id is resolved against the current TemplateList; if the id is
-                        // not in the list, the name is empty and both fields fall back to the
-                        // placeholder, so a template that was removed shows as unselected.
+                        // not in the list, the name falls back to the placeholder while the id and
+                        // OldTemplate stay equal, so a template that was removed shows as unselected.
                         G_Model.Template_SelectedName = G_Model.TemplateList.ToList().Find(m => m.Key == G_Model.Template_Selected)?.Value;
                         if (string.IsNullOrWhiteSpace(G_Model.Template_SelectedName))
                         {
-                            G_Model.OldTemplate = G_Model.Template_SelectedName = "请选择";
+                            G_Model.Template_SelectedName = "请选择";
                         }
                         ChangeColor();
                     }
@@ -589,15 +589,26 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             // Building the rows and saving them happen in one background step. SaveCurrentData
             // must run after SwitchTemplateData so the new rows are persisted. The loading modal
             // is popped only after both finish.
-            await Task.Run(() =>
+            try
             {
-                SwitchTemplateData();
-                SaveCurrentData();
-            });
-            Device.BeginInvokeOnMainThread(() =>
+                await Task.Run(() =>
+                {
+                    SwitchTemplateData();
+                    SaveCurrentData();
+                });
+            }
+            catch (Exception ex)
             {
-                CrossModalViewFactory.Current.PopCustomModal();
-            });
+                string details = "method:ChangeSelect, details:ex:" + ex.Message;
+                _logger.Logger_Error(new Exception(details, ex));
+            }
+            finally
+            {
+                Device.BeginInvokeOnMainThread(() =>
+                {
+                    CrossModalViewFactory.Current.PopCustomModal();
+                });
+            }
         }
 
         public virtual void AddShowSheetMethod(MaterialItemModel obj)
