@@ -1017,8 +1017,8 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                     return;
                 }
                 G_Model.LastSchemeEnum = G_Model.WebSchemeEnum;
-                // ChangeSelect is async void, so this Task.Run finishes as soon as ChangeSelect
-                // reaches its first await; the reload is not awaited here.
+                // ChangeSelect queues the reload on the main thread, so this Task.Run finishes
+                // before the reload runs; the reload is not awaited here.
                 await Task.Run(() =>
                 {
                     ChangeSelect();
@@ -1040,13 +1040,21 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             // Both branches can run if both enums are set; the custom load then replaces whatever
             // the web load produced. SaveCurrentData runs last so the stored details match the
             // shown list.
-            await Task.Run(() =>
+            Device.BeginInvokeOnMainThread(() =>
             {
-                if (G_Model.WebSchemeEnum == SchemeEnum.Web)
-                    SwitchTemplateData();
-                if (G_Model.CustomSchemeEnum == SchemeEnum.Custom)
-                    SwitchCustomTemplateData();
-                SaveCurrentData();
+                try
+                {
+                    if (G_Model.WebSchemeEnum == SchemeEnum.Web)
+                        SwitchTemplateData();
+                    if (G_Model.CustomSchemeEnum == SchemeEnum.Custom)
+                        SwitchCustomTemplateData();
+                    SaveCurrentData();
+                }
+                catch (Exception ex)
+                {
+                    var msg = "method:ChangeSelect, details:" + "ex:" + ex.Message;
+                    _logger.Logger_Error(new Exception(msg, ex));
+                }
             });
             Device.BeginInvokeOnMainThread(() =>
             {
