@@ -125,8 +125,8 @@ namespace Com.Caltadex.ConstructApp.ViewModels
         private void UpdateStateValue(MaterialDetailModel materialDetailModel, RecordModel child)
         {
             // The pole's rod state overrides the stored state when the stored state is empty or
-            // the rod state was modified. "换装" maps to "新建", and any other rod state is copied as
-            // it is.
+            // the rod state was modified. "换装" maps to "新建", "部分原有" follows the Part rule, and any
+            // other rod state is copied as it is.
             if (string.IsNullOrEmpty(materialDetailModel.StateValue) || G_Model.Information.IsRoedStateModify)
             {
                 if(G_Model.Information.RodState.Equals("换装"))
@@ -134,6 +134,10 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                     child.StateValue = "新建";
                 }
 
+                else if (G_Model.Information.RodState.Equals("部分原有"))
+                {
+                    child.StateValue = child.Part == 0 ? "原有" : "新建";
+                }
                 else
                 {
                     child.StateValue = G_Model.Information.RodState;
@@ -154,7 +158,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             {
                 recordModel.Supplier = "甲供";
             }
-            // This mirrors UpdateStateValue but adds the "部分原有" rule: Part 0 gives "原有", any other
+            // This mirrors UpdateStateValue, including the "部分原有" rule: Part 0 gives "原有", any other
             // Part gives "新建". When it runs from LoadList, Part and StateValue are not yet copied,
             // so Part is still its default; UpdateStateValue then overwrites StateValue.
             if (string.IsNullOrEmpty(recordModel.StateValue) || G_Model.Information.IsRoedStateModify)
@@ -611,12 +615,13 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                 }
                 G_Model.LastSchemeEnum = G_Model.WebSchemeEnum;
                 // ChangeSelect is async void, so this Task.Run finishes as soon as ChangeSelect
-                // hits its first await. The finally below can clear _isCommnadBusy while the data
-                // load is still running.
+                // hits its first await. The load is then awaited through _changeSelectDone before
+                // the finally below clears _isCommnadBusy.
                 await Task.Run(() =>
                 {
                     ChangeSelect();
                 });
+                await _changeSelectDone.Task;
             }
             catch (Exception ex)
             {
@@ -628,42 +633,57 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             }
         }
 
+        private TaskCompletionSource<bool> _changeSelectDone;
+
         protected override async void ChangeSelect()
         {
             // The loading modal is pushed and popped through the main thread because ChangeSelect
-            // is started from a Task.Run thread. The whole body has no try/finally, so an
-            // exception before the pop leaves the modal on screen.
-            Device.BeginInvokeOnMainThread(
-                () =>
-                {
-                    Com.Caltadex.App.CrossModal.CrossModalViewFactory.Current.PushCustomModal(  " 数据加载中...", 160, 100);
-                }
-            );
-            await Task.Run(() =>
+            // is started from a Task.Run thread. The pop runs in finally, so an exception does
+            // not leave the modal on screen.
+            var done = new TaskCompletionSource<bool>();
+            _changeSelectDone = done;
+            try
             {
-                //保存当前模块的数据
+                Device.BeginInvokeOnMainThread(
+                    () =>
+                    {
+                        Com.Caltadex.App.CrossModal.CrossModalViewFactory.Current.PushCustomModal(  " 数据加载中...", 160, 100);
+                    }
+                );
+                await Task.Run(() =>
+                {
+                    //保存当前模块的数据
                 
-                if(G_Model.WebSchemeEnum == SchemeEnum.websolution)
-                {
-                    // A web template and a custom scheme are checked separately. If both enums are
-                    // set, both loads run, and the custom scheme's list replaces the template's
-                    // because each LoadList rebuilds SimpleList.
-                    SwitchTemplateData();
-                }
-                if (G_Model.CustomSchemeEnum == SchemeEnum.customscheme)
-                {
-                    SwitchCustomTemplateData();
-                }
-                // The list just loaded is written back to the point. Each LoadList call above
-                // first deleted the point's stored details.
-                SaveCurrentData();
-            });
-            Device.BeginInvokeOnMainThread(
-                () =>
-                {
-                    Com.Caltadex.App.CrossModal.CrossModalViewFactory.Current.PopCustomModal();
-                }
-            );
+                    if(G_Model.WebSchemeEnum == SchemeEnum.websolution)
+                    {
+                        // A web template and a custom scheme are checked separately. If both enums are
+                        // set, both loads run, and the custom scheme's list replaces the template's
+                        // because each LoadList rebuilds SimpleList.
+                        SwitchTemplateData();
+                    }
+                    if (G_Model.CustomSchemeEnum == SchemeEnum.customscheme)
+                    {
+                        SwitchCustomTemplateData();
+                    }
+                    // The list just loaded is written back to the point. Each LoadList call above
+                    // first deleted the point's stored details.
+                    SaveCurrentData();
+                });
+            }
+            catch (Exception ex)
+            {
+                _logger.Logger_Error(ex);
+            }
+            finally
+            {
+                Device.BeginInvokeOnMainThread(
+                    () =>
+                    {
+                        Com.Caltadex.App.CrossModal.CrossModalViewFactory.Current.PopCustomModal();
+                    }
+                );
+                done.TrySetResult(true);
+            }
         }
 
         private void SwitchCustomTemplateData()
@@ -695,18 +715,19 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             //重新赋值parentId
             foreach (var detailModel in detailInfo)
             {
-                // The new Id is assigned inside the same loop that resolves parents. A parent that
-                // comes later in the list has not been given its new Id yet, so a child resolved
-                // earlier reads the parent's Id as it stands at that moment.
+                // Every new Id is assigned before any parent is resolved, so the order of the
+                // details in the list does not matter.
                 detailModel.Id = Guid.NewGuid().ToString("N");
+            }
+            foreach (var detailModel in detailInfo)
+            {
                 if (!string.IsNullOrEmpty(detailModel.ParentId))
                 {
                     // Each detail gets a fresh Id so the loaded scheme rows don't overwrite saved
                     // ones. ItemId keeps the scheme's original Id, so a child's ParentId is
-                    // rewritten to its parent's new Id. This relies on every ParentId matching
-                    // some ItemId in the same scheme; if none matches, FirstOrDefault returns null
-                    // and reading .Id throws.
-                    detailModel.ParentId = detailInfo.FirstOrDefault(t => t.ItemId == detailModel.ParentId).Id;
+                    // rewritten to its parent's new Id. If no ItemId in the same scheme matches,
+                    // ParentId is left as it is.
+                    detailModel.ParentId = detailInfo.FirstOrDefault(t => t.ItemId == detailModel.ParentId)?.Id ?? detailModel.ParentId;
                 }
             }
              
