@@ -183,6 +183,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                 );
             });
 
+            bool modalClosed = false;
             Task task = Task.Factory.StartNew(() =>
             {
                 ObservableCollection<MaterialModel> materialList = new ObservableCollection<MaterialModel>();
@@ -196,6 +197,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                         Application.Current.MainPage.DisplayAlert("提示", "请输入查询内容", "确定");
                         CrossModalViewFactory.Current.PopCustomModal();
                     });
+                    modalClosed = true;
                     return;
                 }
 
@@ -288,10 +290,13 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             // list has been replaced.
             Task.WaitAll(task);//等待执行完毕
 
-            Device.BeginInvokeOnMainThread(() =>
+            if (!modalClosed)
             {
-                CrossModalViewFactory.Current.PopCustomModal();
-            });
+                Device.BeginInvokeOnMainThread(() =>
+                {
+                    CrossModalViewFactory.Current.PopCustomModal();
+                });
+            }
 
         }
 
