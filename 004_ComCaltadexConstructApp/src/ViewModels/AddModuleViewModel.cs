@@ -209,7 +209,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
         /// </summary>
         private async Task ChangeSelectItem()
         {
-            // The work runs off the UI thread, and ModuleList is assigned from that background
+            // The work runs off the UI thread, and ModuleList is assigned back on the main
             // thread.
             await Task.Run(() =>
             {
@@ -237,8 +237,8 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                     if (!string.IsNullOrEmpty(_parentId))
                     {
                         // With a parent id, components that some other row names as its parent are
-                        // dropped, leaving leaves only. A null ParenId on any row throws here.
-                        zjList = zjList.Where(t => zjList.All(f => !f.ParenId.Equals(t.Id))).ToList();
+                        // dropped, leaving leaves only. A null ParenId on any row matches nothing.
+                        zjList = zjList.Where(t => zjList.All(f => !string.Equals(f.ParenId, t.Id))).ToList();
                     }
                     foreach (var m in zjList.Where(m => !idList.Contains(m.Id)))
                     {
@@ -251,7 +251,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                 }
                 // Replaces the whole collection, so earlier ticks and quantities are discarded on
                 // every search.
-                G_Model.ModuleList = moduleList;
+                Device.BeginInvokeOnMainThread(() => G_Model.ModuleList = moduleList);
             });
         }
 
@@ -309,12 +309,18 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                 return false;
             }
             //验证数量合法
-            if (G_Model.ModuleList.Any(m => m.IsSelected == true && (string.IsNullOrEmpty(m.Quantity) || Convert.ToDecimal(m.Quantity) <= 0)))
+            if (G_Model.ModuleList.Any(m => m.IsSelected == true && (string.IsNullOrEmpty(m.Quantity) || !IsPositiveQuantity(m.Quantity))))
             {
                 Xamarin.Forms.Application.Current.MainPage.DisplayAlert("提示", "请为所有选中的材料填写数量！数量须大于0", "确定");
                 return false;
             }
             return true;
+        }
+
+        private static bool IsPositiveQuantity(string quantity)
+        {
+            decimal value;
+            return decimal.TryParse(quantity, out value) && value > 0;
         }
 
         /// <summary>
@@ -339,9 +345,14 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                     // Pop runs only after the user dismisses the success alert.
                     Pop(true);
                 }
+                else
+                {
+                    G_Model.BtnIsEnabled = true;
+                }
             }
             catch (Exception ex)
             {
+                G_Model.BtnIsEnabled = true;
                 string errorDetail = "method:SaveMethod, details:ex:" + ex.Message;
                 _logger.Logger_Error(new Exception(errorDetail, ex));
             }
