@@ -274,7 +274,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                 AlertUtils.DisplayAlert(new DisplayToastOptionModel(Detail.ConsigneeLabel + "不能包含表情符号", false));
                 return false;
             }
-            else if (Detail.Consignee.Length > 10)
+            else if (Detail.Consignee != null && Detail.Consignee.Length > 10)
             {
                 AlertUtils.DisplayAlert(new DisplayToastOptionModel(Detail.ConsigneeLabel + "字段过长", false));
                 return false;
@@ -306,7 +306,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                 AlertUtils.DisplayAlert(new DisplayToastOptionModel(Detail.DeliveryPlaceLabel + "不能包含表情符号", false));
                 return false;
             }
-            else if (Detail.DeliveryPlace.Length > 50)
+            else if (Detail.DeliveryPlace != null && Detail.DeliveryPlace.Length > 50)
             {
                 AlertUtils.DisplayAlert(new DisplayToastOptionModel(Detail.DeliveryPlaceLabel +  "字段过长", false));
                 return false;
@@ -316,7 +316,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                 AlertUtils.DisplayAlert(new DisplayToastOptionModel(Detail.SpecificationsLabel + "不能包含表情符号", false));
                 return false;
             }
-            else if (Detail.Specifications.Length > 50)
+            else if (Detail.Specifications != null && Detail.Specifications.Length > 50)
             {
                 AlertUtils.DisplayAlert(new DisplayToastOptionModel(Detail.SpecificationsLabel + "字段过长", false));
                 return false;
@@ -326,7 +326,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                 AlertUtils.DisplayAlert(new DisplayToastOptionModel(Detail.RemarksLabel + "不能包含表情符号", false));
                 return false;
             }
-            else if (Detail.Remarks.Length > 500)
+            else if (Detail.Remarks != null && Detail.Remarks.Length > 500)
             {
                 AlertUtils.DisplayAlert(new DisplayToastOptionModel(Detail.RemarksLabel + "字段过长", false));
                 return false;
@@ -457,6 +457,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             Push(bean, true);
         }
         public int DrawType;
+        private readonly HashSet<string> requestedAttachIds = new HashSet<string>();
         //初始化表单数据
         private void InitData()
         {
@@ -542,7 +543,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                 Images1.Add(targetPath + "/" + Detail.MaterialCompany + ".jpg");
                 // A download starts only when the local file is missing, so images already on the
                 // device cost no request.
-                if (!FilePathUtilsProxy.GetInstance().IsFileExist(targetPath + "/" + Detail.MaterialCompany + ".jpg"))
+                if (!FilePathUtilsProxy.GetInstance().IsFileExist(targetPath + "/" + Detail.MaterialCompany + ".jpg") && requestedAttachIds.Add(Detail.MaterialCompany))
                 {
                     // Each missing image pushes its own modal and each callback pops one. With two
                     // missing images, two modals are pushed and two pops follow.
@@ -553,8 +554,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                     // The request token is read from shared preferences on every download.
                     attachRequest1.Token = SharedPreferencesProxy.GetInstance().GetFunc("Token");
                     // DownloadAttachBack runs when the request returns. It re-runs InitData, which
-                    // checks the files again and starts a new download for any image still
-                    // missing.
+                    // checks the files again; an image already requested is not downloaded again.
                     AttachmentHttp.GetInStance().DownloadAttach(attachRequest1, DownloadAttachBack);
                 }
             }
@@ -562,7 +562,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             if (!string.IsNullOrEmpty(Detail.ReceiverOfProjectUnit))
             {
                 Images2.Add(targetPath + "/" + Detail.ReceiverOfProjectUnit + ".jpg");
-                if (!FilePathUtilsProxy.GetInstance().IsFileExist(targetPath + "/" + Detail.ReceiverOfProjectUnit + ".jpg"))
+                if (!FilePathUtilsProxy.GetInstance().IsFileExist(targetPath + "/" + Detail.ReceiverOfProjectUnit + ".jpg") && requestedAttachIds.Add(Detail.ReceiverOfProjectUnit))
                 {
                     CrossModalViewFactory.Current.PushCustomModal("下载附件中...", 160, 100);
                     var attachRequest2 = new DownloadAttachRequst();
@@ -576,7 +576,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             if (!string.IsNullOrEmpty(Detail.SupplierDeliverer))
             {
                 Images3.Add(targetPath + "/" + Detail.SupplierDeliverer + ".jpg");
-                if (!FilePathUtilsProxy.GetInstance().IsFileExist(targetPath + "/" + Detail.SupplierDeliverer + ".jpg"))
+                if (!FilePathUtilsProxy.GetInstance().IsFileExist(targetPath + "/" + Detail.SupplierDeliverer + ".jpg") && requestedAttachIds.Add(Detail.SupplierDeliverer))
                 {
                     CrossModalViewFactory.Current.PushCustomModal("下载附件中...", 160, 100);
                     var attachRequest2 = new DownloadAttachRequst();
@@ -590,7 +590,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             if (!string.IsNullOrEmpty(Detail.SupervisorUnit))
             {
                 Images4.Add(targetPath + "/" + Detail.SupervisorUnit + ".jpg");
-                if (!FilePathUtilsProxy.GetInstance().IsFileExist(targetPath + "/" + Detail.SupervisorUnit + ".jpg"))
+                if (!FilePathUtilsProxy.GetInstance().IsFileExist(targetPath + "/" + Detail.SupervisorUnit + ".jpg") && requestedAttachIds.Add(Detail.SupervisorUnit))
                 {
                     CrossModalViewFactory.Current.PushCustomModal("下载附件中...", 160, 100);
                     var attachRequest2 = new DownloadAttachRequst();
@@ -604,7 +604,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             if (!string.IsNullOrEmpty(Detail.ConstructionUnit))
             {
                 Images5.Add(targetPath + "/" + Detail.ConstructionUnit + ".jpg");
-                if (!FilePathUtilsProxy.GetInstance().IsFileExist(targetPath + "/" + Detail.ConstructionUnit + ".jpg"))
+                if (!FilePathUtilsProxy.GetInstance().IsFileExist(targetPath + "/" + Detail.ConstructionUnit + ".jpg") && requestedAttachIds.Add(Detail.ConstructionUnit))
                 {
                     CrossModalViewFactory.Current.PushCustomModal("下载附件中...", 160, 100);
                     var attachRequest2 = new DownloadAttachRequst();
