@@ -154,7 +154,8 @@ namespace Com.Caltadex.ConstructApp.ViewModels
 
             attachUploadSuccess = 0;
             attachUploadError = 0;
-            attachCount = 0;
+            // Starts at -1 so the loop itself stays pending until every request has been sent.
+            attachCount = -1;
             attachHttpRequestCount = attangmentList.Count;
             // The interpolated braces hold the constant 0, so this shows "0／N" for N attachments.
             string msgInfo = $"附件上传中：{0}／{attachHttpRequestCount}";
@@ -175,11 +176,13 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                 // completion check can still reach attachHttpRequestCount.
                 if (uploadRequest.AttachSource == null)
                 {
-                    attachCount++;
+                    System.Threading.Interlocked.Increment(ref attachCount);
                     continue;
                 }
                 AttachmentHttp.GetInStance().AttachmentUpload(uploadRequest, UploadAttachHandle);
             }
+            if (System.Threading.Interlocked.Increment(ref attachCount) == attachHttpRequestCount)
+                FinishAttachs();
         }
 
         private int attachHttpRequestCount = 0;
@@ -193,9 +196,9 @@ namespace Com.Caltadex.ConstructApp.ViewModels
         /// Called once per upload; when handled plus answered uploads equal the total, it either
         /// offers a retry or submits the details.
         /// </summary>
-        private async void UploadAttachHandle(string id,Exception ex)
+        private void UploadAttachHandle(string id,Exception ex)
         {
-            attachCount++;
+            int handled = System.Threading.Interlocked.Increment(ref attachCount);
             if (ex != null)
             {
                 attachUploadError++;
@@ -208,21 +211,24 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                 CrossModalViewFactory.Current.PushCustomModal(msgInfo, DefineConstantValues.CustomModalW200, DefineConstantValues.CustomModalH100);
             }
             // If every attachment was skipped for a missing file, no callback runs and
-            // SubmitDetails is never reached.
-            if (attachHttpRequestCount == attachCount)
+            // SubmitAttachs runs the completion check itself.
+            if (handled == attachHttpRequestCount)
+                FinishAttachs();
+        }
+
+        private async void FinishAttachs()
+        {
+            if (attachUploadError > 0)
             {
-                if (attachUploadError > 0)
-                {
-                    // Confirming re-uploads all attachments; cancelling submits the details
-                    // despite the failed uploads.
-                    var andq = await Xamarin.Forms.Application.Current.MainPage.DisplayAlert("提示", attachUploadError + "附件上传失败，是否重新上传", "确定", "取消");
-                    if (andq)
-                        SubmitAttachs();
-                    else SubmitDetails();
-                    return;
-                }
-                SubmitDetails();
+                // Confirming re-uploads all attachments; cancelling submits the details
+                // despite the failed uploads.
+                var andq = await Xamarin.Forms.Application.Current.MainPage.DisplayAlert("提示", attachUploadError + "附件上传失败，是否重新上传", "确定", "取消");
+                if (andq)
+                    SubmitAttachs();
+                else SubmitDetails();
+                return;
             }
+            SubmitDetails();
         }
 
         /// <summary>
