@@ -60,6 +60,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
 
         private Polyline compassline;
         private Pin compasspin;
+        private Coordinate dragOriginCoordinate;
         public List<Coordinate[]> rangeLimits = new List<Coordinate[]>();
 
         public ProjectTypeEnum projectType;
@@ -209,17 +210,17 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             }
             foreach (List<Coordinate> range in AppVersionConfig.RANGE)
             {
-                // Survey type "1" needs the range polygons in GCJ-02. The converted values are
-                // written back into AppVersionConfig.RANGE itself, so later readers of that list
-                // see the converted coordinates.
+                // Survey type "1" needs the range polygons in GCJ-02. The converted values go
+                // into a copy, so AppVersionConfig.RANGE keeps the original coordinates.
+                var points = range.ToArray();
                 if (bMapPage.surveyCoordType == "1")
                 {
-                    for (int i = 0; i < range.Count; i++)
+                    for (int i = 0; i < points.Length; i++)
                     {
-                        range[i] = CoordinateUtils.Bd09ConvertToGcj02(range[i]);
+                        points[i] = CoordinateUtils.Bd09ConvertToGcj02(points[i]);
                     }
                 }
-                rangeLimits.Add(range.ToArray());
+                rangeLimits.Add(points);
             }
         }
         /// <summary>
@@ -344,7 +345,10 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                     {
                         if (isLastStatusChange == true)
                         {
-                            DragPositionChanged(bMapPage.MapView.Center);
+                            if (mapPageModel.IsDragPointMode)
+                            {
+                                DragPositionChanged(bMapPage.MapView.Center);
+                            }
                             isCreateTimer = true;
                             return false;
                         }
@@ -1243,6 +1247,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                 return;
             }
             mapPageModel.IsDragPointMode = true;
+            dragOriginCoordinate = new Coordinate(args.MapPin.Info.Latitude, args.MapPin.Info.Longitude);
             ReadyDrag((PointInfo)args.MapPin.Info);
             // Map clicks, long presses and drag events are detached while drag mode is on.
             // CancelPointDraggModel re-attaches them through InitMapEvent.
@@ -1261,7 +1266,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             bMapPage.MapView.Center = new Coordinate(drapin.Info.Latitude, drapin.Info.Longitude);
             bMapPage.selectedPin = drapin;
             // While dragging, the real pin is parked at (0,0) and a fixed overlay image marks the
-            // map center. The pin's stored info still holds its original position, which cancel
+            // map center. The original position is kept in dragOriginCoordinate, which cancel
             // restores.
             drapin.Coordinate = new Coordinate(0, 0);
             MapEvents.RaiseDragPointEventHandler();
@@ -2226,8 +2231,10 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             AddPileCodeText(bMapPage.MapView.Pins.Where(x => x.Info != null).Select(x => x.Info as PointInfoForConstruct).ToList());
             CancelPointDraggModel();
             Pin drapin = bMapPage.selectedPin;
-            // Cancel puts the pin back at its stored info coordinates and saves that position,
-            // which also redraws the connected lines at the original spot.
+            // Cancel puts the pin back at the position it had when the drag started and saves
+            // that position, which also redraws the connected lines at the original spot.
+            drapin.Info.Latitude = dragOriginCoordinate.Latitude;
+            drapin.Info.Longitude = dragOriginCoordinate.Longitude;
             drapin.Coordinate = new Coordinate(drapin.Info.Latitude, drapin.Info.Longitude);
             DragPositionChanged(drapin.Coordinate);
         }
@@ -2243,11 +2250,12 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             {
                 return;
             }
-            // Confirm takes the map center, where the overlay pointed, as the new position. Saving
-            // happens through the debounced DragPositionChanged.
+            // Confirm takes the map center, where the overlay pointed, as the new position and
+            // saves it through DragPositionChanged.
             pin.Coordinate = bMapPage.MapView.Center;
             pin.Info.Latitude = pin.Coordinate.Latitude;
             pin.Info.Longitude = pin.Coordinate.Longitude;
+            DragPositionChanged(pin.Coordinate);
             //取消dragpointmode
             bMapPage.lazyViewDragRiseView.Value.TranslateTo(0, 0, 50);
             mapPageModel.IsDragPointMode = false;
