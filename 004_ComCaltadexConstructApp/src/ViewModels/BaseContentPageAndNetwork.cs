@@ -16,8 +16,21 @@ namespace Com.Caltadex.ConstructApp.ViewModels
         }
 
         private void OnConnectiveChanged() {
-            // Never unsubscribed, so the static CrossConnectivity instance keeps each page alive.
+            // Unsubscribed while the page is hidden, so the static CrossConnectivity instance does not keep it alive.
+            CrossConnectivity.Current.ConnectivityChanged -= Current_ConnectivityChanged;
             CrossConnectivity.Current.ConnectivityChanged += Current_ConnectivityChanged;
+        }
+
+        protected override void OnAppearing()
+        {
+            base.OnAppearing();
+            OnConnectiveChanged();
+        }
+
+        protected override void OnDisappearing()
+        {
+            CrossConnectivity.Current.ConnectivityChanged -= Current_ConnectivityChanged;
+            base.OnDisappearing();
         }
         
         private void Current_ConnectivityChanged(object sender, ConnectivityChangedEventArgs e)
