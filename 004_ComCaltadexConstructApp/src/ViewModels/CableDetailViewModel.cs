@@ -195,11 +195,10 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                     maxvoltage = mV;
                 }
             }
-            // Each key is expected to be present in its picker, because .Value is read from the
-            // match directly.
-            var mKey = pageModel.CableTypePicker.FirstOrDefault(t => t.Key == pageModel.cableDetail.CableType).Value;
-            var lKey = pageModel.LayingModePicker.FirstOrDefault(t => t.Key == pageModel.passageDetail.LayingMode).Value;
-            var rKey = pageModel.CableStatePicker.FirstOrDefault(t => t.Key == pageModel.cableDetail.CableState).Value;
+            // A key that is not present in its picker gives a null display text.
+            var mKey = pageModel.CableTypePicker.FirstOrDefault(t => t.Key == pageModel.cableDetail.CableType)?.Value;
+            var lKey = pageModel.LayingModePicker.FirstOrDefault(t => t.Key == pageModel.passageDetail.LayingMode)?.Value;
+            var rKey = pageModel.CableStatePicker.FirstOrDefault(t => t.Key == pageModel.cableDetail.CableState)?.Value;
             var pointInfo = new PointInformation
             {
                 PointId = pageModel.currentPoint.Id,
