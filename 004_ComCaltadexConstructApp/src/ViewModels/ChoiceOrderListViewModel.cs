@@ -42,6 +42,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
         public bool IsDateSearch = false;
         private string startTime = string.Empty;
         private string endTime = string.Empty;
+        private string currentDeptId = string.Empty;
 
         public List<ChoiceOrderDetail> choiceDetailList = new List<ChoiceOrderDetail>();
 
@@ -96,10 +97,11 @@ namespace Com.Caltadex.ConstructApp.ViewModels
 
         public void ResetHandel()
         {
-            // Clearing the dates here still leaves FilterText, the picker selections and pageIndex
-            // as they were.
+            // Clearing the dates here still leaves FilterText and the picker selections as they
+            // were; the list starts again at page 1.
             startTime = string.Empty;
             endTime = string.Empty;
+            pageIndex = 1;
             getWorkOrderListData();
             AlertUtils.DisplayAlert(new DisplayToastOptionModel("数据已重置", false));
         }
@@ -111,6 +113,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             {
                 return;
             }
+            currentDeptId = deptId;
             CrossModalViewFactory.Current.PushCustomModal("加载中...", 160, 100);
             // Set before the call and cleared only at the end of GetWorkOrderInfoDetailsBack, on
             // success and on error alike.
@@ -232,8 +235,9 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                     return;
                 }
                 IsDateSearch = true;
-                // The chosen dates are not copied into startTime/endTime, so this request still
-                // carries the dates given to the constructor or cleared by ResetHandel.
+                // The chosen dates are copied into the startTime/endTime fields for this request.
+                this.startTime = choiseStartTimeStr;
+                this.endTime = choiseEndTimeStr;
                 getWorkOrderListData();
             }
         }
@@ -254,16 +258,19 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                     return;
                 }
                 IsDateSearch = true;
+                this.startTime = choiseStartTimeStr;
+                this.endTime = choiseEndTimeStr;
                 getWorkOrderListData();
             }
         }
 
         internal void DownRefreshItems()
         {
+            if (IsCompletionRequest) return;
             IsUpdate = true;
-            // Advances before the request; an ignored or failed request does not roll it back.
+            // Advances before the request; a failed request does not roll it back.
             pageIndex++;
-            getWorkOrderListData();
+            getWorkOrderListData(currentDeptId);
         }
 
 
@@ -346,8 +353,9 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             }
             pageModel.CityCompanyPicker = newList;
 
-            // The province key is sent as DeptId, but pageIndex and the IsSearch flag are left
-            // untouched.
+            // The province key is sent as DeptId, starting again at page 1; the IsSearch flag is
+            // left untouched.
+            pageIndex = 1;
             getWorkOrderListData(pageModel.ProvincialCompany);
         }
 
@@ -367,12 +375,14 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             }
             pageModel.CountyCompanyPicker = newList;
 
+            pageIndex = 1;
             getWorkOrderListData(pageModel.CityCompany);
         }
 
         public void CountyCompany()
         {
             if (pageModel.CountyCompany == null) return;
+            pageIndex = 1;
             getWorkOrderListData(pageModel.CountyCompany);
         }
 
