@@ -25,6 +25,8 @@ namespace Com.Caltadex.ConstructApp.ViewModels
         public bool IsUpdate;
         //是否完成请求
         private bool IsCompletionRequest = false;
+        //请求进行中时搜索条件改变
+        private bool IsSearchPending = false;
 
         public ChoiceTeamPersonListViewModel(string dailyId)
         {
@@ -109,6 +111,11 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             // run.
             IsCompletionRequest = false;
             IsUpdate = false;
+            if (IsSearchPending)
+            {
+                IsSearchPending = false;
+                OnFilterChanged();
+            }
         }
 
         //完成
@@ -190,6 +197,11 @@ namespace Com.Caltadex.ConstructApp.ViewModels
         //搜索条件改变时
         public void OnFilterChanged()
         {
+            if (IsCompletionRequest)
+            {
+                IsSearchPending = true;
+                return;
+            }
             IsSearch = true;
             // A new search always starts again from page 1.
             pageIndex = 1;
