@@ -346,7 +346,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             }
             // The area is converted to a number before the decimal format is checked. 9999.99
             // passes this bound, while 10000 or 10000.5 is rejected here.
-            if (Convert.ToDouble(detail.PassagewayCleanTreeNum) >= 10000)
+            if (double.TryParse(detail.PassagewayCleanTreeNum, out double passagewayCleanArea) && passagewayCleanArea >= 10000)
             {
                 Application.Current.MainPage.DisplayAlert("提示", "通道内实际清理茅草面积不能超过4位", "确定");
                 return false;
@@ -385,7 +385,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             }
             // This is the same bound and order as the corridor clearing area. A value of 10000 or
             // more is rejected before its decimal places are checked.
-            if (Convert.ToDouble(detail.FireProofCleanTreeNum) >= 10000)
+            if (double.TryParse(detail.FireProofCleanTreeNum, out double fireProofCleanArea) && fireProofCleanArea >= 10000)
             {
                 Application.Current.MainPage.DisplayAlert("提示", "防火隔离带内实际清理茅草面积不能超过4位", "确定");
                 return false;
