@@ -231,6 +231,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             attachHttpRequestCount = attachs.Count;
             if (attachHttpRequestCount == 0)
             {
+                SubmitDetails();
                 return;
             }
 
@@ -256,11 +257,11 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                 para.ImageType = attach.ImageType;
                 para.AttachSource = DeviceEnvironmentProxy.GetInstance().GetAttachmentDataSource(attachPath);
 
-                // A file with no readable data is counted as processed without a request. This
+                // A file with no readable data is counted as a failed upload without a request. This
                 // keeps attachCount able to reach attachHttpRequestCount in UploadAttachHandle.
                 if (para.AttachSource == null)
                 {
-                    attachCount++;
+                    UploadAttachHandle(attach.Id, new FileNotFoundException(attachPath));
                     continue;
                 }
 
