@@ -157,10 +157,10 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             pageModel.CrossarmEntity = _projectBll.GetCrossarmDetailByMainId(pageModel.currentPoint.Id);
             InitLinkageLayoutData();
             // Yields null if the stored state is not a key in the state picker.
-            var rodState = pageModel.CrossarmStatePicker.FirstOrDefault(t => t.Key == pageModel.CrossarmEntity.CrossarmState).Value;
+            var rodState = pageModel.CrossarmStatePicker.FirstOrDefault(t => t.Key == pageModel.CrossarmEntity.CrossarmState)?.Value;
             // Only the first segment's voltage is used. An ItemsList that is not null but empty
             // would throw here.
-            var linevoltage = linkageLayout.ItemsList == null ? "" : pageModel.LineVoltagePicker.FirstOrDefault(t => t.Key == linkageLayout.ItemsList[0].LineVoltage).Value;
+            var linevoltage = linkageLayout.ItemsList == null ? "" : pageModel.LineVoltagePicker.FirstOrDefault(t => t.Key == linkageLayout.ItemsList[0].LineVoltage)?.Value;
             var pointInfo = new PointInformation()
             {
                 PointId = pageModel.currentPoint.Id,
