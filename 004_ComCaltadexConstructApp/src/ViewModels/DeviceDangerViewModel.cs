@@ -247,8 +247,8 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                 Application.Current.MainPage.DisplayAlert("提示", "隐患发现具体时间不能为空", "确定");
                 return false;
             }
-            // Throws if IsGovernment is null, because Equals is called on it.
-            if (detail.IsGovernment.Equals("是") && string.IsNullOrEmpty(detail.PlanFinishTime))
+            // A null IsGovernment is treated as not "是".
+            if (detail.IsGovernment == "是" && string.IsNullOrEmpty(detail.PlanFinishTime))
             {
                 Application.Current.MainPage.DisplayAlert("提示", "计划完成治理时间不能为空", "确定");
                 return false;
@@ -288,10 +288,10 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                 Application.Current.MainPage.DisplayAlert("提示", "隐患治理详情不能包含表情符号", "确定");
                 return false;
             }
-            // The range check runs before the format check, so text that is not a number throws
-            // here instead of showing the two-decimal message. Example: "9999.99" passes and
+            // The range check only converts text that matches the format, so text that is not a
+            // number falls through to the two-decimal message. Example: "9999.99" passes and
             // "10000" is rejected.
-            if (Convert.ToDouble(detail.Insulation) >= 10000)
+            if (Regex.IsMatch(detail.Insulation, @"^[\-\+]?\d+(\.\d{1,2})?$") && Convert.ToDouble(detail.Insulation) >= 10000)
             {
                 Application.Current.MainPage.DisplayAlert("提示", "绝缘改造长度不能超过4位", "确定");
                 return false;
@@ -303,7 +303,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                 Application.Current.MainPage.DisplayAlert("提示", "绝缘改造长度最多两位小数", "确定");
                 return false;
             }
-            if (Convert.ToDouble(detail.PolelineMigration) >= 10000)
+            if (Regex.IsMatch(detail.PolelineMigration, @"^[\-\+]?\d+(\.\d{1,2})?$") && Convert.ToDouble(detail.PolelineMigration) >= 10000)
             {
                 Application.Current.MainPage.DisplayAlert("提示", "杆线迁移不能超过4位", "确定");
                 return false;
@@ -313,7 +313,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                 Application.Current.MainPage.DisplayAlert("提示", "杆线迁移长度最多两位小数", "确定");
                 return false;
             }
-            if (Convert.ToDouble(detail.PolelineDown) >= 10000)
+            if (Regex.IsMatch(detail.PolelineDown, @"^[\-\+]?\d+(\.\d{1,2})?$") && Convert.ToDouble(detail.PolelineDown) >= 10000)
             {
                 Application.Current.MainPage.DisplayAlert("提示", "杆线下地不能超过4位", "确定");
                 return false;
