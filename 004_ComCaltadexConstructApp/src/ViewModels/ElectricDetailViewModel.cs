@@ -166,8 +166,8 @@ namespace Com.Caltadex.ConstructApp.ViewModels
         {
             // The stored keys are mapped to their display values, because the material screen
             // works with the type and state values, not the keys.
-            var symbol = pageModel.ElectricTypePicker.FirstOrDefault(t => t.Key == pageModel.ElectricDetailEntity.ElectricType).Value;
-            var rodState = pageModel.ElectricStatePicker.FirstOrDefault(t => t.Key == pageModel.ElectricDetailEntity.ElectricState).Value;
+            var symbol = pageModel.ElectricTypePicker.FirstOrDefault(t => t.Key == pageModel.ElectricDetailEntity.ElectricType)?.Value;
+            var rodState = pageModel.ElectricStatePicker.FirstOrDefault(t => t.Key == pageModel.ElectricDetailEntity.ElectricState)?.Value;
             PointInformation pointInfo = new PointInformation()
             {
                 PointId = pageModel.currentPoint.Id,
