@@ -64,6 +64,10 @@ namespace Com.Caltadex.ConstructApp.ViewModels
         /// </summary>
         internal void DownRefreshItems()
         {
+            if (IsCompletionRequest)
+            {
+                return;
+            }
             pageIndex++;
             GetMaterialAcceptanceProject();
         }
@@ -346,8 +350,8 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                 // The overlay pushed by GetMaterialAcceptanceProject is popped here on success, on
                 // a failed response and on an exception.
                 CrossModalViewFactory.Current.PopCustomModal();
+                IsCompletionRequest = false;
             }
-            IsCompletionRequest = false;
         }
 
 
