@@ -306,6 +306,10 @@ namespace Com.Caltadex.ConstructApp.ViewModels
         internal void DownRefreshItems()
         {
             // The next page is appended, because IsSearch stays false.
+            if (this.IsCompletionRequest)
+            {
+                return;
+            }
             pageIndex += 1;
             GetDatasForWeb();
         }
