@@ -472,6 +472,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                 if (attachmentUploadRequest.AttachSource == null)
                 {
                     attachCount++;
+                    FinishAttachs();
                 }
                 else
                 {
@@ -501,7 +502,12 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             // 5 photos reads "3／5".
             string msg = String.Format("附件上传中：{0}／{1}", attachUploadSuccess, attachHttpRequestCount);
             CrossModalViewFactory.Current.PushCustomModal(msg, 200, 100);
+            FinishAttachs();
+        }
 
+        /// <summary> Closes the batch once every photo has been handled. /// </summary>
+        private void FinishAttachs()
+        {
             if (attachHttpRequestCount == attachCount)
             {
                 if (attachUploadError > 0)
