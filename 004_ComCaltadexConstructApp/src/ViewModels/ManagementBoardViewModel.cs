@@ -228,9 +228,11 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             if (PageType == "ProvincialBoardPage")
             {
                 MunicipalBoardPage desPage = BeanFactory.Instance().GetBean<MunicipalBoardPage>(typeof(MunicipalBoardPage));
-                // Clears the target page's cached response when the group or the batch or year
-                // counts differ; if they match, the list contents are compared below.
-                if (desPage?.conditionDatas?.searchGroupId != managementBoardDetail.Id || desPage?.conditionDatas?.lstBatch.Count != kanBanModel.lstBatch.Count || desPage?.conditionDatas?.lstYear.Count != kanBanModel.lstYear.Count)
+                // Clears the target page's cached response when the group, the batch or year
+                // counts, or the professional types differ; if they match, the list contents are
+                // compared below.
+                if (desPage?.conditionDatas?.searchGroupId != managementBoardDetail.Id || desPage?.conditionDatas?.lstBatch.Count != kanBanModel.lstBatch.Count || desPage?.conditionDatas?.lstYear.Count != kanBanModel.lstYear.Count
+                    || desPage?.conditionDatas?.fdProFessionalType?.Count != kanBanModel.fdProFessionalType.Count || desPage.conditionDatas.fdProFessionalType.Any(t => !kanBanModel.fdProFessionalType.Contains(t)))
                 {
                     // desPage is used without a null check, so the lookup must return a page.
                     desPage.responseData = null;
