@@ -175,7 +175,6 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                     pageModel.managementStatisticsList.Add(managementStatisticsDetail);
                 }
             }
-            CrossModalViewFactory.Current.PopCustomModal();
         }
 
         public void ItemEvent(ManagementStatisticsDetail managementStatisticsDetail)
