@@ -173,6 +173,8 @@ namespace Com.Caltadex.ConstructApp.ViewModels
 
         private void JudgeIfFeature(PointInfoForConstruct pinInfo, bool isEdit)
         {
+            // A point with no type opens no panel. Only its selected image is reverted.
+            if (pinInfo.Type == null) { _mapBll.RevertSelectedPointImage(); return; }
             if (pinInfo.Type == "pin")
             {
                 // Pin-type points slide up the add panel instead of the view or edit panels.
@@ -364,7 +366,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
 
             // House points keep their stored distance, as in GetPointSurveyInfo. They are not
             // measured from the parent.
-            if (point.Type != "house")
+            if (point.Type != "house" && bMapPage.curPoint?.Id == point.Id)
             {
                 var parentPoint = _pointBll.GetSinglePointInfo(point.Parent);
                 var distance = _surveyBll.CalDistance(parentPoint, point);
