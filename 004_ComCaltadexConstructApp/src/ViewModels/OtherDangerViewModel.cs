@@ -219,8 +219,8 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                 Application.Current.MainPage.DisplayAlert("提示", "完成治理时间不能为空", "确定");
                 return false;
             }
-            // Throws if IsGovernment is null, because Equals is called on it.
-            if (detail.IsGovernment.Equals("是") && string.IsNullOrEmpty(detail.PlanFinishTime))
+            // A null IsGovernment compares as not "是", so the plan time is not required.
+            if (detail.IsGovernment == "是" && string.IsNullOrEmpty(detail.PlanFinishTime))
             {
                 Application.Current.MainPage.DisplayAlert("提示", "计划完成治理时间不能为空", "确定");
                 return false;
