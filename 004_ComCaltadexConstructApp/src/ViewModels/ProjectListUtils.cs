@@ -254,7 +254,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                                 cell.FormValue = zoneId;
                                 break;
                             case "STATE":
-                                cell.FormValue = isNewAppend ? InitSurveyState.ToString() : cell.FormValue;
+                                cell.FormValue = isNewAppend ? ((int)InitSurveyState).ToString() : cell.FormValue;
                                 break;
                             case "NAME":  //取工区的名称等于工程名称
                                 // Needs a zoneListDic entry with a NAME cell for the zone;
