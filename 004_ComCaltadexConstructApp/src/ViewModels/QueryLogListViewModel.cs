@@ -131,6 +131,10 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             {
                 var ErrorTips = UtilsForViewModelsBase.GetFriendlyTips(ex);
                 AlertLabel.Instance().IsVisible = false;
+                if (IsUpdate)
+                {
+                    pageIndex--;
+                }
                 Device.BeginInvokeOnMainThread(() =>
                 {
                     AppNatureProxy.GetInstance().ToastShow(ErrorTips);
@@ -231,11 +235,14 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             GetProjectListDatas();
         }
         /// <summary>
-        /// Requests the next page in append mode. The page number advances even when the guard
-        /// drops the request.
+        /// Requests the next page in append mode. Nothing changes while a request is pending.
         /// </summary>
         internal void DownRefreshItems()
         {
+            if (IsCompletionRequest)
+            {
+                return;
+            }
             IsUpdate = true;
             this.pageIndex++;
             GetProjectListDatas();
