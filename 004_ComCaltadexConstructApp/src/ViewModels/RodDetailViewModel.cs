@@ -460,7 +460,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                 // V3 entries whose ParentValue is "2" are offered, and the first of them is
                 // selected.
                 var dataSource = pageModel.SortModeDataSource.FindAll(x => x.ParentValue == num10KV.ToString() && x.ApiVersion.ToUpper() == "V3");
-                pageModel.Rod.SortMode = dataSource.FirstOrDefault().Key;
+                pageModel.Rod.SortMode = dataSource.FirstOrDefault()?.Key;
                 pageModel.SortModePicker = dataSource;
             }
         }
