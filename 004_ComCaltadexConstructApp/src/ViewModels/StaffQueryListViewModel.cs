@@ -66,7 +66,17 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             argObj.PageIndex = pageIndex.ToString();
             argObj.PageSearchKey = FilterText;
             argObj.Token = SharedPreferencesProxy.GetInstance().GetFunc("Token");
-            StaffQueryHttp.GetInStance().GetStaffQueryList(argObj, GetDatasBack);
+            int version = searchVersion;
+            StaffQueryHttp.GetInStance().GetStaffQueryList(argObj, (responseData, ex) =>
+            {
+                // Replies for an older filter are dropped so they do not mix into the list.
+                if (version != searchVersion)
+                {
+                    CrossModalViewFactory.Current.PopCustomModal();
+                    return;
+                }
+                GetDatasBack(responseData, ex);
+            });
         }
 
         private void GetDatasBack(JObject responseData, Exception ex)
@@ -134,9 +144,11 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             // The flag tells the next callback to replace the list instead of appending to it.
             IsSearch = true;
             pageIndex = 1;
+            searchVersion++;
             GetDatas();
         }
 
+        private int searchVersion;
         public bool IsSearch;
         private string filterText = "";
         #endregion  
