@@ -603,8 +603,11 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                     // then rebuilds the lists from the database, so the upload below only covers
                     // the surveys that still have pending attachments.
                     _attachmentBll.UpdateServeyStateAndServeyInfoChecked(cacheForUpdate);
-                    InitLocalData();
-                    SendUploadAttachHttp(surveyIdsUploadImage.Keys.ToList());
+                    Device.BeginInvokeOnMainThread(() =>
+                    {
+                        InitLocalData();
+                        SendUploadAttachHttp(surveyIdsUploadImage.Keys.ToList());
+                    });
                     return;
                 }
                 catch (Exception ex1)
@@ -726,7 +729,10 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                 {
                     _projectBll.BatchUpdateReportState(surveyIds, zoneInfoFinishs);
                 }
-                PushPage();
+                Device.BeginInvokeOnMainThread(() =>
+                {
+                    PushPage();
+                });
             }
             catch (Exception ex1)
             {
