@@ -153,9 +153,9 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                         return;
                     }
                     pageModel.transformerDetail.MainRodId = mainTowerId;
-                    // FirstOrDefault gives null if mainTowerId is not in the picker, and reading
-                    // Value then throws.
-                    pageModel.transformerDetail.MainRodCode = pageModel.MainTowerIdPicker.FirstOrDefault(r => r.Key == mainTowerId).Value;
+                    // FirstOrDefault gives null if mainTowerId is not in the picker, and the code
+                    // is then left null.
+                    pageModel.transformerDetail.MainRodCode = pageModel.MainTowerIdPicker.FirstOrDefault(r => r.Key == mainTowerId)?.Value;
                 }
                 else
                 {
@@ -168,10 +168,10 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                     // The ?? covers only null; an empty sideTowerId is kept as the id, while the
                     // branch below still takes the code from the first side pole, so id and code
                     // can come from different entries.
-                    pageModel.transformerDetail.SubRodId = sideTowerId ?? pageModel.SideTowerIdPicker.FirstOrDefault().Key;
+                    pageModel.transformerDetail.SubRodId = sideTowerId ?? pageModel.SideTowerIdPicker?.FirstOrDefault()?.Key;
                     if (string.IsNullOrEmpty(sideTowerId))
                     {
-                        pageModel.transformerDetail.SubRodCode = pageModel.SideTowerIdPicker.FirstOrDefault().Value;
+                        pageModel.transformerDetail.SubRodCode = pageModel.SideTowerIdPicker?.FirstOrDefault()?.Value;
                     }
                     else
                     {
