@@ -90,9 +90,8 @@ namespace Com.Caltadex.ConstructApp.ViewModels
         /// </summary>
         private async void SubmitCustomMaterial()
         {
-            // The dictionary always holds the one photo key from the constructor, so this check
-            // does not see an empty photo list.
-            if (pageModel.Attachments.Count <= 0)
+            // Counts the photos under the one key, leaving out the add-image placeholder tile.
+            if (pageModel.Attachments["设计监理拍照图片"].Count(p => p != "JaltaTor.Common.Images.addimage.png") <= 0)
             {
                 await Application.Current.MainPage.DisplayAlert("提示", "照片数据为空，不能提交", "确定");
                 return;
@@ -105,7 +104,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             try
             {
                 // The busy modal stays up until PaizhaoCallBack pops it; SendUploadAttachHttp is
-                // async void, so its exceptions do not reach this catch.
+                // async void and catches its own exceptions, popping the modal itself.
                 CrossModalViewFactory.Current.PushCustomModal("提交拍照数据中...", 160, 100);
                 SendUploadAttachHttp();
             }
@@ -121,32 +120,40 @@ namespace Com.Caltadex.ConstructApp.ViewModels
         /// </summary>
         private async void SendUploadAttachHttp()
         {
-
-            Logger.Logger_Info("发送附件数量：" + pageModel.Attachments.Count + ",启动时间：" + DateTime.Now);
-            // Drops the placeholder tile so only real photo files are read and sent.
-            pageModel.Attachments["设计监理拍照图片"].Remove("JaltaTor.Common.Images.addimage.png");
-
-            var listAttachSource = new List<byte[]>();
-            foreach (var item in pageModel.Attachments["设计监理拍照图片"])
+            try
             {
-                // Each photo path is read into bytes and the whole set goes in one request.
-                var attachmentDataSourceForConstruct = DeviceEnvironmentProxy.GetInstance().GetAttachmentDataSource(item);
-                listAttachSource.Add(attachmentDataSourceForConstruct);
+                Logger.Logger_Info("发送附件数量：" + pageModel.Attachments.Count + ",启动时间：" + DateTime.Now);
+                // Drops the placeholder tile so only real photo files are read and sent.
+                pageModel.Attachments["设计监理拍照图片"].Remove("JaltaTor.Common.Images.addimage.png");
+
+                var listAttachSource = new List<byte[]>();
+                foreach (var item in pageModel.Attachments["设计监理拍照图片"])
+                {
+                    // Each photo path is read into bytes and the whole set goes in one request.
+                    var attachmentDataSourceForConstruct = DeviceEnvironmentProxy.GetInstance().GetAttachmentDataSource(item);
+                    listAttachSource.Add(attachmentDataSourceForConstruct);
+                }
+
+
+                PaiZhaoRequstModel paraForEnter = new PaiZhaoRequstModel
+                {
+                    Token = SharedPreferencesProxy.GetInstance().GetFunc("Token"),
+                    ZoneId = pageModel.zoneId,
+                    AttachSourceList = listAttachSource,
+                    ImageType = "设计监理拍照图片",
+                    AttachType = "0",
+                    Notes = pageModel.Notes,
+                    UserDeviceInfo = UtilsForViewModelsBase.GetUserDeviceInfo()
+                };
+
+                HandleHttp.GetInstance().BaseHandle(paraForEnter, HttpConstantForConstruct.PAIZHAO_ACTION, PaizhaoCallBack);
             }
-
-
-            PaiZhaoRequstModel paraForEnter = new PaiZhaoRequstModel
+            catch (Exception ex)
             {
-                Token = SharedPreferencesProxy.GetInstance().GetFunc("Token"),
-                ZoneId = pageModel.zoneId,
-                AttachSourceList = listAttachSource,
-                ImageType = "设计监理拍照图片",
-                AttachType = "0",
-                Notes = pageModel.Notes,
-                UserDeviceInfo = UtilsForViewModelsBase.GetUserDeviceInfo()
-            };
-
-            HandleHttp.GetInstance().BaseHandle(paraForEnter, HttpConstantForConstruct.PAIZHAO_ACTION, PaizhaoCallBack);
+                CrossModalViewFactory.Current.PopCustomModal();
+                var errorMsg = "method:SendUploadAttachHttp, details:ex:" + ex.Message;
+                Logger.Logger_Error(new Exception(errorMsg, ex));
+            }
         }
 
 
