@@ -595,7 +595,14 @@ namespace Com.Caltadex.ConstructApp.ViewModels
 				if (attachmentRequest.AttachSource == null)
 				{
 					this.attachCount++;
+					this.attachUploadError++;
 					this.attachmentBLL.UpdateAttachmentState(data.Id, AttachmentStateEnum.STATE_FAILURE);
+					if (this.attachHttpRequestCount == this.attachCount)
+					{
+						CrossModalViewFactory.Current.PopCustomModal(); //关闭等待提示框
+						AlertUtils.DisplayAlert(new DisplayToastOptionModel("附件上传失败", false));
+						GetPlanDayNowList(date);
+					}
 				}
 				else
 				{
@@ -669,7 +676,9 @@ namespace Com.Caltadex.ConstructApp.ViewModels
 				if (pageModel.IsShowDatePick)
 				{
 					pageModel.details.Clear();
-					GetPlanDayNowList(Convert.ToDateTime(choiseTimeStr).ToString("yyyy-MM-dd"));
+					this.pageIndex = 1; //重置页码
+					date = Convert.ToDateTime(choiseTimeStr).ToString("yyyy-MM-dd");
+					GetPlanDayNowList(date);
 				}
 			}
 		}
