@@ -35,6 +35,7 @@ namespace Com.Caltadex.App.Andrioid
         {
             base.OnDraw(canvas);
             canvas.Save();
+            canvas.Translate(Width / 2f, Height / 2f);
             var progressPaint = new Paint();
             progressPaint.Color = Element.ProgressColor.ToAndroid();
             progressPaint.SetStyle(Paint.Style.Fill);
