@@ -93,7 +93,7 @@ namespace Com.Caltadex.App.Andrioid
                 // Expects data.noticeTitle and data.noticeContent; a missing data object throws
                 // here.
                 titleView.Text = responseData["data"]["noticeTitle"].ToString();
-                webView.LoadData(responseData["data"]["noticeContent"].ToString(), "text/html; charset=UTF-8", null);
+                webView.LoadData(Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(responseData["data"]["noticeContent"].ToString())), "text/html; charset=UTF-8", "base64");
             }
         }
         public void OnClick(View v)
