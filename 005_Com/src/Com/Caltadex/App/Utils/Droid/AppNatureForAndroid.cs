@@ -22,6 +22,7 @@ namespace Com.Caltadex.App.Utils.Droid
         private static ILogger Logger = LoggerFactory.GetLogger(typeof(AppNatureForAndroid));
 
         private static Toast toast;
+        private static readonly LocationListener mLocationListener = new LocationListener();
 
         /// <summary>
         /// Must run before the getters are used. Until then, screen sizes and the compass flag keep
@@ -102,13 +103,16 @@ namespace Com.Caltadex.App.Utils.Droid
         public DeviceInfo GetDeviceNature()
         {
             var context = Android.App.Application.Context;
-            // The permission result is never checked; if access is denied, the location calls may
-            // throw.
+            // If access is denied, the current deviceInfo is returned without a location lookup.
             var hasPermission = context.CheckCallingOrSelfPermission("android.permission.ACCESS_FINE_LOCATION");
+            if (hasPermission != Android.Content.PM.Permission.Granted)
+            {
+                return deviceInfo;
+            }
             LocationManager lmgr = (LocationManager)context.GetSystemService(Context.LocationService);
-            LocationListener mLocationListener = new LocationListener();
-            // Updates are requested every 1000 ms with no minimum distance, and each call adds
-            // another listener that is never removed. Only the last known fix is read.
+            // Updates are requested every 1000 ms with no minimum distance. The one listener is
+            // registered again on each call, replacing its registration, and removes itself at its
+            // first fix. Only the last known fix is read.
             lmgr.RequestLocationUpdates(LocationManager.GpsProvider, 1000, 0, mLocationListener, Looper.MainLooper);
             Location location = lmgr.GetLastKnownLocation(LocationManager.GpsProvider);
 
@@ -169,9 +173,8 @@ namespace Com.Caltadex.App.Utils.Droid
         {
             appInfo.Density = current.Resources.DisplayMetrics.Density;//屏幕密度
             int resourceId = current.Resources.GetIdentifier("status_bar_height", "dimen", "android");
-            // Density is cast to int before dividing, so 2.75 becomes 2, and a density below 1
-            // causes division by zero. For example, 96 px / 3 = 32 dp.
-            int heigth = current.Resources.GetDimensionPixelSize(resourceId) / (int)appInfo.Density;//状态栏高度
+            // The pixel height is divided by the density to give dp. For example, 96 px / 3 = 32 dp.
+            int heigth = (int)(current.Resources.GetDimensionPixelSize(resourceId) / appInfo.Density);//状态栏高度
             // Subtracts the status-bar height from ScreenHeight, both in dp.
             return appInfo.ScreenHeight - heigth;
         }
@@ -230,6 +233,7 @@ namespace Com.Caltadex.App.Utils.Droid
         {
             public void OnLocationChanged(Location location)
             {
+                ((LocationManager)current.GetSystemService(Context.LocationService)).RemoveUpdates(this);
             }
 
             public void OnProviderDisabled(string provider)
