@@ -258,6 +258,7 @@ namespace Com.Caltadex.App.Utils.Droid
                 var lastPath = _savePath[_savePath.Count - 1];
                 _deletePath.Add(lastPath);
                 _savePath.Remove(lastPath);
+                DrawPath = null;
                 foreach (var item in _savePath)
                 {
                     // Replaying leaves DrawPath and DrawPaint set to the last remaining stroke, so
@@ -272,7 +273,7 @@ namespace Com.Caltadex.App.Utils.Droid
 
         /// <summary>
         /// Loads the photo only when the file exists. UrlPic is then set to null, so a later resize
-        /// paints white over the canvas even though PicBitmap is still shown beneath.
+        /// draws the already loaded PicBitmap again instead of reading the file.
         /// </summary>
         public void UpdateView()
         {
@@ -288,6 +289,10 @@ namespace Com.Caltadex.App.Utils.Droid
                     _commondForPaint = "EditPic";
                     UrlPic = null;
                 }
+            }
+            else if (PicBitmap != null)
+            {
+                DrawCanvas.DrawBitmap(PicBitmap, new Matrix(), CanvasPaint);
             }
             else
             {
