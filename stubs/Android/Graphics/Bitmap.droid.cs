@@ -41,6 +41,11 @@ namespace Android.Graphics
 			return true;
 		}
 
+		public Bitmap Copy(Config config, bool isMutable)
+		{
+			return new Bitmap(Width, Height, config) { IsMutable = isMutable, encoded = encoded };
+		}
+
 		public static Bitmap CreateBitmap(int width, int height, Config config)
 		{
 			if (width <= 0 || height <= 0)

@@ -149,17 +149,26 @@ namespace Com.Caltadex.App.Utils.Droid
                 string docsPath = DeviceEnvironmentProxy.GetInstance().GetAppDataRootPath();
                 // This is the shared db folder, not a per-user folder like the paths from
                 // GetAppDataBaseFileName.
-                docsPath = Path.Combine(docsPath, "db") + "/configdb.db3";
+                docsPath = GetPathFromInput(docsPath, "db") + "/configdb.db3";
                 if (docsPath == null)
                 {
                     var exceptionMessage = "method:CopyConfigDb, details:docsPath is null Copy Config Db failed";
                     Logger.Logger_Error(new Exception(exceptionMessage));
                 }
 
-                // A single Read call fills the buffer, and the whole stream length is held in
+                // Read is called until the buffer is full, and the whole stream length is held in
                 // memory twice: once encrypted, once decrypted.
                 byte[] bytes = new byte[stream.Length];
-                stream.Read(bytes, 0, bytes.Length);
+                int totalRead = 0;
+                while (totalRead < bytes.Length)
+                {
+                    int readCount = stream.Read(bytes, totalRead, bytes.Length - totalRead);
+                    if (readCount <= 0)
+                    {
+                        break;
+                    }
+                    totalRead += readCount;
+                }
 
                 EncryptUtilsForAndroid encryptUtilsForAndroid = new EncryptUtilsForAndroid();
                 bytes = encryptUtilsForAndroid.DecryptBtyeByAES(bytes, EncryptUtilsForAndroid.APPCODE);
@@ -404,8 +413,11 @@ namespace Com.Caltadex.App.Utils.Droid
                 }
 
                 // Drawing needs a mutable bitmap. A decoded JPEG that was not rescaled is usually
-                // immutable, so the Canvas throws, which leads to the "cannot add watermark"
-                // alert.
+                // immutable, so it is copied into a mutable bitmap before drawing.
+                if (!bitmap.IsMutable)
+                {
+                    bitmap = bitmap.Copy(Bitmap.Config.Argb8888, true);
+                }
                 Canvas canvas = new Canvas(bitmap);
                 int width = bitmap.Width;
                 int height = bitmap.Height;
@@ -543,7 +555,7 @@ namespace Com.Caltadex.App.Utils.Droid
             try
             {
                 string filesPath = DeviceEnvironmentProxy.GetInstance().GetAppDataRootPath();
-                filesPath = Path.Combine(filesPath, "serialize") + "/MetaData";
+                filesPath = GetPathFromInput(filesPath, "serialize") + "/MetaData";
 
                 byte[] bytes = new byte[stream.Length];
                 stream.Read(bytes, 0, bytes.Length);
