@@ -72,7 +72,7 @@ namespace Com.Caltadex.App.Utils.Droid
                 recorder.Prepare();
                 recorder.Start();
             }
-            catch (IOException ex)
+            catch (Java.IO.IOException ex)
             {
                 var exceptionMessage = "method:BeginRecorder, errormsg:" + ex.Message + ",Recorder start throw IOException";
                 Logger.Logger_Error(new IOException(exceptionMessage, ex));
@@ -108,20 +108,20 @@ namespace Com.Caltadex.App.Utils.Droid
                 var exceptionMessage = "method:StopRecorder, errormsg:" + ex.Message + ",Stop Recorder throw RuntimeException";
                 Logger.Logger_Error(new Java.Lang.RuntimeException(exceptionMessage, ex));
             }
-            // Elapsed.Seconds is only the seconds component (0–59), so a 75-second recording
-            // reports "15". Calling this before BeginRecorder has ever run throws, because
-            // stopwatch is null.
-            return stopwatch.Elapsed.Seconds.ToString();
+            // The whole number of elapsed seconds is returned. Calling this before BeginRecorder
+            // has ever run throws, because stopwatch is null.
+            return ((int)stopwatch.Elapsed.TotalSeconds).ToString();
         }
 
         /// <summary>
-        /// A new player is created on each call without releasing the previous one;
-        /// StopAudioFilePlay releases only the latest.
+        /// Any previous player is stopped and released before a new player is created on each call;
+        /// StopAudioFilePlay releases the current one.
         /// </summary>
         public void StartAudioFilePlay(string fileName)
         {
             try
             {
+                StopAudioFilePlay();
                 player = new MediaPlayer();
                 player.SetDataSource(fileName);
                 player.Prepare();
@@ -151,7 +151,13 @@ namespace Com.Caltadex.App.Utils.Droid
 
         public void StopAudioFilePlay()
         {
-            player?.Stop();
+            try
+            {
+                player?.Stop();
+            }
+            catch (Java.Lang.IllegalStateException)
+            {
+            }
             player?.Reset();
             player?.Release();
             player?.Dispose();
