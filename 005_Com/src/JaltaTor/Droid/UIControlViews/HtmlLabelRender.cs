@@ -47,6 +47,10 @@ namespace JaltaTor.Droid.UIControlViews
                 this.nativeView.LayoutParameters = new ViewGroup.LayoutParams(ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent);
                 this.SetNativeControl(this.nativeView);               
             }
+            if (this.formsView != null && this.formsView.Text != null)
+            {
+                this.nativeView.Text = Html.FromHtml(this.formsView.Text).ToString().Trim();
+            }
         }
 
         protected override void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e)
