@@ -301,8 +301,11 @@ namespace Com.Caltadex.App.BLL
                 transformer.transformerId = pinInfo.Id;
                 var poles = PointInfoDao.Instance().GetMainAndSubRodInfo(pinInfo.Id);
                 
-                // Assumes every transformer has at least one pole in storage; an empty result
-                // would throw here.
+                // A transformer with no pole in storage is skipped.
+                if (poles == null || poles.Count == 0)
+                {
+                    continue;
+                }
                 transformer.mainRodId = poles[0].Id;
                 if (poles.Count == 2)
                 {
