@@ -7,6 +7,7 @@ namespace Com.Caltadex.App.ContentViews
         public NavigationPointRiseView()
         {
             InitializeComponent();
+            BindingSizeChangeEventOnIOS();
         }
         void BindingSizeChangeEventOnIOS()
         {
