@@ -147,8 +147,7 @@ namespace Com.Caltadex.App.FormViews
                     reformtab.SetBinding(IsVisibleProperty, "mapPageModel.IsOpenReformSurvey");
 
                 });
-                // These handlers are added on every push. OnPop only calls UnbindingMapEvent on
-                // the view model and does not remove these from this page.
+                // These handlers are added on every push and removed again in OnPop.
                 MapEvents.GetInstance().EditPinRiseViewEventHandler += AddEditPinRiseView;
                 MapEvents.GetInstance().ChangeCompassImageEventHandler += ChangeCompassImage;
                 MapEvents.SetCodesRiseViewEventHandler += AddSetCodesRiseView;
@@ -179,6 +178,10 @@ namespace Com.Caltadex.App.FormViews
             baiduMapViewModel?.DragCancleCommand.Execute(null);
 
             baiduMapViewModel?.UnbindingMapEvent();
+            MapEvents.GetInstance().EditPinRiseViewEventHandler -= AddEditPinRiseView;
+            MapEvents.GetInstance().ChangeCompassImageEventHandler -= ChangeCompassImage;
+            MapEvents.SetCodesRiseViewEventHandler -= AddSetCodesRiseView;
+            MapEvents.SetLoopsRiseViewEventHandler -= AddSetLoopsRiseView;
             // The panels are removed so that a later visit adds them again and reloads their data,
             // instead of showing the last data.
             this.RemoveRaiseView();
