@@ -6,6 +6,7 @@ using Newtonsoft.Json.Linq;
 using Plugin.Connectivity;
 using System;
 using System.Net.Http;
+using System.Threading;
 
 namespace Com.Caltadex.App.HttpClients
 {
@@ -15,6 +16,9 @@ namespace Com.Caltadex.App.HttpClients
     public class AttachmentHttp : BaseHttp
     {
         private static AttachmentHttp instance = new AttachmentHttp();
+
+        // The shared result/ex fields hold one exchange at a time, so calls take turns.
+        private static readonly SemaphoreSlim requestLock = new SemaphoreSlim(1, 1);
 
         private AttachmentHttp()
         {
@@ -39,6 +43,9 @@ namespace Com.Caltadex.App.HttpClients
             {
                 return;
             }
+            await requestLock.WaitAsync();
+            try
+            {
             await SendRequestAndGetResponse(HttpConstant.ATTACH_UPLOAD, model, false, true);
             #endregion
 
@@ -68,6 +75,11 @@ namespace Com.Caltadex.App.HttpClients
 
             #region update ui
             delegateHandle.Invoke(model.AttachId, model.PointId, ex);
+            }
+            finally
+            {
+                requestLock.Release();
+            }
             #endregion
         }
 
@@ -86,6 +98,9 @@ namespace Com.Caltadex.App.HttpClients
                 return;
             }
             bool isShowLoading = false;
+            await requestLock.WaitAsync();
+            try
+            {
             await SendRequestAndGetResponse(HttpConstant.ATTACH_DOWNLOAD, model, false, isShowLoading);
             #endregion
 
@@ -123,6 +138,11 @@ namespace Com.Caltadex.App.HttpClients
 
             #region update ui
             delegateHandle?.Invoke(ex);
+            }
+            finally
+            {
+                requestLock.Release();
+            }
             #endregion
         }
 
