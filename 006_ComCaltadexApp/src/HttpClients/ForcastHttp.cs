@@ -87,7 +87,7 @@ namespace Com.Caltadex.App.HttpClients
             }
             catch (Exception ex)
             {
-                throw ex;
+                forcastRequestDelegate?.Invoke(ex);
             }
 
         }
