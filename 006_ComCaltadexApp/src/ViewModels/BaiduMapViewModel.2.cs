@@ -147,8 +147,8 @@ namespace Com.Caltadex.App.ViewModels
                 if (item.Type != PointTypeConsts.Transformer)
                 { continue; }
 
-                // Find returns null when there is no matching cell, and reading FormValue then
-                // throws. This happens if a transformer has no main rod or sub rod entry.
+                // Find returns null when there is no matching cell, and the id is then null.
+                // This happens if a transformer has no main rod or sub rod entry.
                 mainPointId = GetPointIdByCellList(cellModelInfoForPoints, item.Id, FormControlKey.MAIN_ROD_ID);
                 supPointId = GetPointIdByCellList(cellModelInfoForPoints, item.Id, FormControlKey.SUB_ROD_ID);
 
@@ -156,7 +156,7 @@ namespace Com.Caltadex.App.ViewModels
                 var mainPoint = DynamicModelUtils.GetDynamicModelByProperty(Pointlist, mainPointId, nameof(PointInfo.Id));
                 // Only a main rod with an Id is added. If none is added, GetTransCoordinate
                 // returns a default Coordinate.
-                if (mainPoint.Id != null)
+                if (mainPoint?.Id != null)
                 {
                     pointInfos.Add(mainPoint);
                 }
@@ -165,7 +165,10 @@ namespace Com.Caltadex.App.ViewModels
                 if (!string.IsNullOrEmpty(supPointId)&&supPointId!="0")
                 {
                     var supPoint = DynamicModelUtils.GetDynamicModelByProperty(Pointlist, supPointId, nameof(PointInfo.Id));
-                    pointInfos.Add(supPoint);
+                    if (supPoint?.Id != null)
+                    {
+                        pointInfos.Add(supPoint);
+                    }
                 }
                 var coord = GetTransCoordinate(pointInfos);
                 item.Latitude = coord.Latitude;
@@ -178,7 +181,7 @@ namespace Com.Caltadex.App.ViewModels
 
         private string GetPointIdByCellList(List<CellModelInfoForPoint> cellModelInfoForPoints, string id, string key)
         {
-            return cellModelInfoForPoints?.Find(x => x.Key == key && x.MainId == id).FormValue;
+            return cellModelInfoForPoints?.Find(x => x.Key == key && x.MainId == id)?.FormValue;
         }
         /// <summary>
         /// Lines whose endpoints cannot be resolved come back as null and are skipped. Any

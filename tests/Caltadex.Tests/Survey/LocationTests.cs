@@ -168,6 +168,23 @@ namespace Caltadex.Tests.Survey
 		}
 
 		[Fact]
+		public void ATransformerWhoseSideRodIsDeletedIsDrawnBesideItsMainRodWhenTheMapIsOpenedAgain()
+		{
+			AddRod(map, 30.5005, "K1");
+			AddRod(map, 30.501, "K2");
+			AddTransformer("K1", "K2");
+			var points = PointList(map);
+			DeletePoint(points, "K2");
+			Tap(points, "返回");
+			WaitForPage<BaiduMapPage>();
+
+			Tap(map, "返回");
+			map = OpenMap("Z3", WaitForPage<ProjectListPage>());
+			var transformer = Assert.Single(OnMain(() => map.MapView.Pins.Where(p => p.Info?.Type == "transformer").ToList()));
+			Assert.Equal(30.50053, Math.Round(transformer.Coordinate.Latitude, 7));
+		}
+
+		[Fact]
 		public void ARodCarryingATransformerIsNotOfferedForAnotherAndTheTransformerOpenedAgainListsEachRodOnce()
 		{
 			foreach (var i in Enumerable.Range(1, 3))

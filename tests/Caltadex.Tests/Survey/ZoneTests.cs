@@ -209,7 +209,7 @@ namespace Caltadex.Tests.Survey
 		}
 
 		/// <summary>On 点位: 删除, the tick of the point with that code, 删除所选 and 是; gives the point's row.</summary>
-		static PointListEntity DeletePoint(PointListPage page, string code)
+		internal static PointListEntity DeletePoint(PointListPage page, string code)
 		{
 			var row = OnMain(() => page.viewModel.PageModel.PointListEntity.Single(p => p.PointCode == code));
 			Tap(page, "删除");
