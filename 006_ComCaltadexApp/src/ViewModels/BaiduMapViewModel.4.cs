@@ -32,9 +32,8 @@ namespace Com.Caltadex.App.ViewModels
                 // are deleted and recorded for undo with them. Ids already present are skipped to
                 // avoid duplicates.
                 var connerList = _mapBll.GetRelationCornerPinsList(removePointIds, bMapPage.MapView.Pins);
-                var connerIds = connerList?.Select(m => m.Info.Id).ToList();
-                // If the lookup returns null, connerIds is null and this loop throws; the catch
-                // below then logs and nothing further is deleted.
+                var connerIds = connerList?.Select(m => m.Info.Id).ToList() ?? new List<string>();
+                // If the lookup returns null, there are no corner pins to add.
                 foreach (var connerId in connerIds)
                 {
                     if (!removePointIds.Contains(connerId))
@@ -98,9 +97,8 @@ namespace Com.Caltadex.App.ViewModels
             }
             catch (Exception ex)
             {
-                // CurrentPoint can be null here as well, which would throw from inside the
-                // handler.
-                var errorInfo = "method:DeleteHandle, details:pointId:" + CurrentPoint.Id + " ex:" + ex.Message + " Delete Current Point Failed";
+                // CurrentPoint can be null here as well, so its id is read null-safely.
+                var errorInfo = "method:DeleteHandle, details:pointId:" + CurrentPoint?.Id + " ex:" + ex.Message + " Delete Current Point Failed";
                 Logger.Logger_Error(new Exception(errorInfo, ex));
             }
         }
@@ -463,8 +461,11 @@ namespace Com.Caltadex.App.ViewModels
                 string mainRodId = result.Find(x => x.Id == pin.Info.Id).Parent;
                 Pin mainRodPin = bMapPage.MapView.Pins.FirstOrDefault(x => x.Info != null && x.Info.Id == mainRodId);
                 // Moves the kept item just beside its main rod, e.g. rod at (30.00000, 120.00000)
-                // puts it at (30.00003, 120.00003). A main rod with no pin on the map throws here.
-                pin.Coordinate = new Coordinate(mainRodPin.Coordinate.Latitude + 0.00003, mainRodPin.Coordinate.Longitude + 0.00003);
+                // puts it at (30.00003, 120.00003). A main rod with no pin on the map leaves it where it is.
+                if (mainRodPin != null)
+                {
+                    pin.Coordinate = new Coordinate(mainRodPin.Coordinate.Latitude + 0.00003, mainRodPin.Coordinate.Longitude + 0.00003);
+                }
             }
             // Runs after repositioning so the stored link is cleared only for items kept on the
             // map, not for those being deleted.
