@@ -288,7 +288,7 @@ namespace Com.Caltadex.App.ViewModels
             }
 
             //撤销删除需要刷新相应的起点的UI
-            List<Xamarin.Forms.CaltadexMap.Pin> pins = bMapPage.MapView.Pins.ToList().Where(x => pointIds.Contains(x.Info.Parent)).ToList();
+            List<Xamarin.Forms.CaltadexMap.Pin> pins = bMapPage.MapView.Pins.ToList().Where(x => x.Info != null && pointIds.Contains(x.Info.Parent)).ToList();
             foreach (Xamarin.Forms.CaltadexMap.Pin item in pins)
             {
                 item.Info.Parent = "0";
