@@ -81,7 +81,7 @@ namespace Com.Caltadex.App.ViewModels
             }
             else if (rod.LoopNumber == "1")
             {
-                dicPointKeys.Add("LINE_VOLTAGE", loopDetails.FirstOrDefault().LineVoltage);
+                dicPointKeys.Add("LINE_VOLTAGE", loopDetails.FirstOrDefault()?.LineVoltage);
 
             }
             return dicPointKeys;
@@ -192,7 +192,7 @@ namespace Com.Caltadex.App.ViewModels
             UpRedoAndUnRedoMode(service);
 
             //清除点和线
-            var mapPins = bMapPage.MapView.Pins?.Where(x => x != bMapPage.centerPin && x.Info.Type != "marker")?.ToList(); ;//以防有页面退出没清理的残余pin
+            var mapPins = bMapPage.MapView.Pins?.Where(x => x != bMapPage.centerPin && x.Info?.Type != "marker")?.ToList(); ;//以防有页面退出没清理的残余pin
             bMapPage.MapView.Polylines.Clear();
             bMapPage.MapView.Texts.Clear();
             MapEvents.RaiseRemoveRangePinEventHandler(mapPins);
@@ -220,8 +220,11 @@ namespace Com.Caltadex.App.ViewModels
                 if (pointListId != null)
                 {
                     var point = bMapPage.MapView.Pins.FirstOrDefault(x => x.Info != null && x.Info.Id == pointListId);
-                    bMapPage.MapView.Center = point.Coordinate;
-                    MapEvents.RaiseClickMapPinEventHandle(point);
+                    if (point != null)
+                    {
+                        bMapPage.MapView.Center = point.Coordinate;
+                        MapEvents.RaiseClickMapPinEventHandle(point);
+                    }
                 }
 
                 // The loading modal is closed last, after any centering.
@@ -444,8 +447,13 @@ namespace Com.Caltadex.App.ViewModels
             }
             int reformFlag = mapPageModel.IsReformSurveyMode ? 1 : 0;
             PointInfo paramIn = new PointInfo(bMapPage.ZoneInfoParamIn.SurveyId, endCoord, mapPageModel.PointType, reformFlag);
+            if (!double.TryParse(mapPageModel.EntryDJText, out double fdDistance))
+            {
+                AlertUtils.DisplayAlert(new DisplayToastOptionModel("请输入档距", false));
+                return true;
+            }
             // Argument order here is end then start, the reverse of sequence mode.
-            List<Coordinate> coordList = CoordinateUtils.GetCoordinatesByLocationStyle(endCoord, startCoord, int.Parse(mapPageModel.EntryDFSText), double.Parse(mapPageModel.EntryDJText), mapPageModel.Locationstyle);
+            List<Coordinate> coordList = CoordinateUtils.GetCoordinatesByLocationStyle(endCoord, startCoord, int.Parse(mapPageModel.EntryDFSText), fdDistance, mapPageModel.Locationstyle);
             CurrentPoint = paramIn;
             canClick = false;
             PushPageForPinType(PointDetailTypeEnum.ZJCKD, mapPageModel.RefPointType, coordList);
