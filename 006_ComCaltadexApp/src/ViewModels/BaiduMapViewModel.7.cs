@@ -226,13 +226,26 @@ namespace Com.Caltadex.App.ViewModels
             // found, loops that end there are used, for a segment stored in the opposite
             // direction.
             var batchSetStartLoops = segmentList.Where(x => x.StartId == startId).ToList();
+            var isStartReversed = false;
             if (batchSetStartLoops.Count == 0)
             {
                 batchSetStartLoops = segmentList.Where(x => x.EndId == startId).ToList();
+                isStartReversed = true;
             }
-            // CurrentPoint becomes the point at the far end of the first start loop. This assumes
-            // at least one loop was found and that its end pin is in the selection.
-            CurrentPoint = (PointInfo)this.selectedPinList.FirstOrDefault(x => x.Info.Id == batchSetStartLoops[0].EndId).Info;
+            if (batchSetStartLoops.Count == 0)
+            {
+                AlertUtils.DisplayAlert(new DisplayToastOptionModel("所选线路段回路数不一致，无法批量修改！", false));
+                return false;
+            }
+            var farEndId = isStartReversed ? batchSetStartLoops[0].StartId : batchSetStartLoops[0].EndId;
+            var farEndPin = this.selectedPinList.FirstOrDefault(x => x.Info.Id == farEndId);
+            if (farEndPin == null)
+            {
+                AlertUtils.DisplayAlert(new DisplayToastOptionModel("所选线路段回路数不一致，无法批量修改！", false));
+                return false;
+            }
+            // CurrentPoint becomes the point at the far end of the first start loop.
+            CurrentPoint = (PointInfo)farEndPin.Info;
             var batchSetStartLoopCount = batchSetStartLoops.Count;
             var batchSetStartLoopVoltage = new Dictionary<string, string>();
             foreach (var item in batchSetStartLoops)
@@ -254,7 +267,7 @@ namespace Com.Caltadex.App.ViewModels
                 }
                 foreach (var loop in currentList)
                 {
-                    if (batchSetStartLoopVoltage[loop.Sort] != loop.LineVoltage)
+                    if (!batchSetStartLoopVoltage.TryGetValue(loop.Sort, out var startVoltage) || startVoltage != loop.LineVoltage)
                     {
                         AlertUtils.DisplayAlert(new DisplayToastOptionModel("所选线路段电压等级不一致，无法批量修改！", false));
                         return false;
@@ -614,6 +627,8 @@ namespace Com.Caltadex.App.ViewModels
                 var message = "method:UpdateLastPointAndSegmentInfo, details:" + this.selectedPinList.Last().Info.Type
                     + " details:ex:" + ex.Message;
                 Logger.Logger_Error(new Exception(message, ex));
+                this._isExchangeStartId = false;
+                throw;
             }
             // The refusal flag is reset whether or not the saves succeed, so the next confirm
             // starts clean.
