@@ -91,7 +91,10 @@ namespace Com.Caltadex.App.ViewModels
             // thread, so the pins exist before any handler can fire.
             isOpenMapView = true;
             InitMapData();
-            InitMapEvent();
+            if (mapPageModel != null)
+            {
+                InitMapEvent();
+            }
             Device.BeginInvokeOnMainThread(() =>
             {
                 CrossModalViewFactory.Current.PopCustomModal();
@@ -629,8 +632,8 @@ namespace Com.Caltadex.App.ViewModels
         {
             try
             {
-                // Without a MainId nothing is loaded and mapPageModel stays null. Handlers that
-                // read it would then throw.
+                // Without a MainId nothing is loaded and mapPageModel stays null, so the handlers
+                // that read it are not attached.
                 if (bMapPage.ZoneInfoParamIn.MainId == null)
                 {
                     return;
