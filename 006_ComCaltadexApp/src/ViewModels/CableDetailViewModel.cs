@@ -498,9 +498,9 @@ namespace Com.Caltadex.App.ViewModels
                 {
                     this.bMapPage.IsFinishedLoadData = false;
                     Coordinate startCoor = new Coordinate(CurrentPoint.Latitude, CurrentPoint.Longitude);
-                    // Reads loopDetailList[0], so the series drawing assumes at least one line
-                    // entry and throws on an empty list, which the catch only logs.
-                    BatchDrawMapOverlays(pointInfoList, cellModelForPointList, startCoor, loopDetailList[0].LineVoltage);
+                    // Takes the voltage of the first line entry, or the default when there are no
+                    // line entries.
+                    BatchDrawMapOverlays(pointInfoList, cellModelForPointList, startCoor, loopDetailList.Select(x => x.LineVoltage).FirstOrDefault());
                     // The last point of the series becomes LastPoint, so the next new point starts
                     // from the end of the series, not from the point that started it.
                     LastPoint = pointInfoList.Last();
@@ -610,6 +610,10 @@ namespace Com.Caltadex.App.ViewModels
                 if (pageModel.LinkageItemsList.Count < 1)
                 {
                     GetNewLoopDetailList();
+                }
+                else if (pageModel.PassageItemsList == null)
+                {
+                    pageModel.PassageItemsList = this._passageBll.GetLinkageDataByPassages(pageModel.passageDetail, this.pageModel.PassageModels);
                 }
                 pageModel.cableDetail.LoopNumber = this.pageModel.LinkageItemsList.Count.ToString();
             }
