@@ -137,11 +137,13 @@ namespace Com.Caltadex.App.ViewModels
                 _attachmentBll.SaveAttachments(CurrentPoint, attachmentDictionary, voiceAttributesDictionary);
                 UpdatePinAndPolylineOnMap(loopDetailList, passageDetail);
                 // The page closes only after everything is saved and the map is updated; any
-                // exception is only logged and keeps the user on this page.
+                // exception is logged, shown to the user and keeps the user on this page.
                 bMapPage.Pop(true);
             }
             catch (System.Exception ex)
             {
+                AlertUtils.DisplayAlert(new DisplayToastOptionModel("保存失败：" + ex.Message, false));
+
                 // Reads CurrentPoint.Id, so if CurrentPoint itself is null the catch block throws
                 // again.
                 string log = "method:SubmitHandleForCornerDetailViewModel, details:currentPoint:" + MapBaseViewModel.CurrentPoint.Id + ", ex:" + ex.Message;
