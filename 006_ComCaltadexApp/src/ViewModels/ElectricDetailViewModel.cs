@@ -596,7 +596,7 @@ namespace Com.Caltadex.App.ViewModels
                     Coordinate startCoordinate = new Coordinate(CurrentPoint.Latitude, CurrentPoint.Longitude);
                     // The line voltage of the first loop is passed on for all batch-drawn
                     // segments.
-                    BatchDrawMapOverlays(pointInfoList, cellModelForPointList, startCoordinate, loopDetailList[0].LineVoltage);
+                    BatchDrawMapOverlays(pointInfoList, cellModelForPointList, startCoordinate, loopDetailList.Select(x => x.LineVoltage).FirstOrDefault());
                     // The last generated point becomes LastPoint, so the next point placed
                     // continues from the end of the batch.
                     LastPoint = pointInfoList.Last();
