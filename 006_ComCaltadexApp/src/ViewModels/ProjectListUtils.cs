@@ -122,8 +122,8 @@ namespace Com.Caltadex.App.ViewModels
 
         /// <summary>
         /// Writes the zones in zoneListDic, filtered by checkedZoneIds, with their projects and
-        /// markers, in one ProjectBLL call. Any exception is logged and nothing is written, because
-        /// the insert call comes after the loop.
+        /// markers, in one ProjectBLL call. Any exception is logged and thrown on; nothing is written,
+        /// because the insert call comes after the loop.
         /// </summary>
         public static void SaveProjectZone(Dictionary<String, List<CellModelInfoForZone>> zoneListDic, 
             Dictionary<String, String> zoneProjectRelation, 
@@ -187,6 +187,7 @@ namespace Com.Caltadex.App.ViewModels
             {
                 String err = $"method:SaveProjectZone, errormsg:{ex.Message},Save project and zone info failed";
                 Logger.Logger_Error(new Exception(err, ex));
+                throw;
             }
         }
 
