@@ -828,8 +828,8 @@ namespace Com.Caltadex.App.ViewModels
                 pageModel.SortModeBool = true;
                 // Options are picked by the count, e.g. two 10 kV rows pick the "V3" entries with
                 // ParentValue "2".
-                List<PullDownListEntity> sortModelPicker = pageModel.SortModeDataSource.FindAll(x => x.ParentValue == num10.ToString() && x.ApiVersion.ToUpper() =="V3");
-               pageModel.Rod.SortMode = sortModelPicker.FirstOrDefault().Key;
+                List<PullDownListEntity> sortModelPicker = pageModel.SortModeDataSource.FindAll(x => x.ParentValue == num10.ToString() && x.ApiVersion?.ToUpper() =="V3");
+               pageModel.Rod.SortMode = sortModelPicker.FirstOrDefault()?.Key;
                 pageModel.SortModePicker = sortModelPicker;
 
             }
