@@ -301,6 +301,10 @@ namespace Com.Caltadex.App.ViewModels
                 {
                     GetNewLoopDetailList();
                 }
+                else if (pageModel.PassageItemsList == null)
+                {
+                    pageModel.PassageItemsList = _passageBll.GetLinkageDataByPassages(pageModel.passageDetail, pageModel.PassageModels);
+                }
 
                 pageModel.substation.LoopNumber = pageModel.LinkageItemsList.Count.ToString();
             }
@@ -532,8 +536,8 @@ namespace Com.Caltadex.App.ViewModels
                     bMapPage.IsFinishedLoadData = false;
                     Coordinate currentCoordinate = new Coordinate(CurrentPoint.Latitude, CurrentPoint.Longitude);
                     // The first loop's voltage is used for all drawn lines; an empty loop list
-                    // throws here.
-                    BatchDrawMapOverlays(pointInfoList, cellModelForPointList, currentCoordinate, loopDetailList[0].LineVoltage);
+                    // gives an empty voltage.
+                    BatchDrawMapOverlays(pointInfoList, cellModelForPointList, currentCoordinate, loopDetailList.FirstOrDefault()?.LineVoltage ?? string.Empty);
                     // Last() and pointInfoList[0] throw if no destination coordinates were given.
                     MapBaseViewModel.LastPoint = pointInfoList.Last();
                     bMapPage.IsFinishedLoadData = true;
