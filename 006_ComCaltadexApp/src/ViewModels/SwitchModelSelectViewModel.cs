@@ -110,9 +110,9 @@ namespace Com.Caltadex.App.ViewModels
 
         public void SubmitHandle(object sender)
         {
-            if (this.rodViewModel != null)
+            if (this.rodViewModel != null && this.selectedSwitchModel != null)
             {
-                // selectedSwitchModel must be set here, or this throws.
+                // Only written back when a model has been selected.
                 this.rodViewModel.pageModel.Rod.SwitchModel = this.selectedSwitchModel.SelectedKey;
                 this.rodViewModel.pageModel.SwitchModelValue = this.selectedSwitchModel.SelectedValue;
                 this.rodViewModel.pageModel.Rod.IsStartPicChoose = false;
