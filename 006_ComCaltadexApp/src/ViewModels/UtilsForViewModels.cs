@@ -97,7 +97,30 @@ namespace Com.Caltadex.App.ViewModels
 
         private void OnConnectiveChanged()
         {
-            Plugin.Connectivity.CrossConnectivity.Current.ConnectivityChanged += Current_ConnectivityChanged;
+            Plugin.Connectivity.CrossConnectivity.Current.ConnectivityChanged += new ConnectivityRelay(this).Handle;
+        }
+
+        private sealed class ConnectivityRelay
+        {
+            private readonly WeakReference<BaseContentPageAndNetwork> page;
+
+            public ConnectivityRelay(BaseContentPageAndNetwork page)
+            {
+                this.page = new WeakReference<BaseContentPageAndNetwork>(page);
+            }
+
+            public void Handle(object sender, Plugin.Connectivity.Abstractions.ConnectivityChangedEventArgs e)
+            {
+                BaseContentPageAndNetwork target;
+                if (page.TryGetTarget(out target))
+                {
+                    target.Current_ConnectivityChanged(sender, e);
+                }
+                else
+                {
+                    Plugin.Connectivity.CrossConnectivity.Current.ConnectivityChanged -= Handle;
+                }
+            }
         }
         private void Current_ConnectivityChanged(object sender, Plugin.Connectivity.Abstractions.ConnectivityChangedEventArgs e)
         {
