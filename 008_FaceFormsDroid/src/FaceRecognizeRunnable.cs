@@ -44,11 +44,13 @@ namespace Face.Forms.Droid
                 if (faceHelper.frEngine != null)
                 {
                     JavaList<ExFaceFeature> result = new JavaList<ExFaceFeature>();
-                    // One FaceFeature instance is reused for every face, so each result entry
-                    // points to the same object.
-                    Com.Alvolia.Face.FaceFeature faceFeature = new Com.Alvolia.Face.FaceFeature();
+                    // A new FaceFeature instance is made for every face, so each result entry
+                    // has its own object.
+                    int faceIndex = -1;
                     foreach (var faceInfo in faceInfos)
                     {
+                        Com.Alvolia.Face.FaceFeature faceFeature = new Com.Alvolia.Face.FaceFeature();
+                        faceIndex++;
                         var code = faceHelper.frEngine.ExtractFaceFeature(nv21Data, width, height, format, faceInfo, faceFeature);
                         if (faceHelper.isBiopsies)//判断活体
                         {
@@ -57,8 +59,8 @@ namespace Face.Forms.Droid
                             int livenessCode = 0;
                             lock (faceHelper.frEngine)
                             {
-                                // Liveness is run for the whole face list, yet only entry 0 is
-                                // checked for every face below.
+                                // Liveness is run for the whole face list, and the entry matching
+                                // each face is checked below.
                                 livenessCode = faceHelper.frEngine.Process(nv21Data, width, height, format, faceInfos, 128 | DEFAULT_PROCESS_MASK);
                             }
                             if (livenessCode != 0)
@@ -82,9 +84,9 @@ namespace Face.Forms.Droid
                             }
                             // When the liveness check fails, the list stays empty and the face is
                             // left out quietly after onFail.
-                            if (livenessInfo.Count > 0)
+                            if (livenessInfo.Count > faceIndex)
                             {
-                                if (livenessInfo[0].Liveness == Com.Alvolia.Face.LivenessInfo.Alive)
+                                if (livenessInfo[faceIndex].Liveness == Com.Alvolia.Face.LivenessInfo.Alive)
                                 {
                                     result.Add(new ExFaceFeature(faceFeature, code));
                                 }
@@ -98,7 +100,7 @@ namespace Face.Forms.Droid
                     // The listener gets a call even when the result is empty.
                     lock (faceHelper)
                     {
-                        faceHelper.faceListener.onFaceFeatureGet(nv21Data, result);
+                        faceHelper.faceListener?.onFaceFeatureGet(nv21Data, result);
                     }
                 }
                 else
