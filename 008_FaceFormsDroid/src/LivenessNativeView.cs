@@ -292,8 +292,8 @@ namespace Face.Forms.Droid
                 //已经拥有权限
                 try
                 {
-                    // This path repeats the one above, but here an exception thrown during
-                    // activation is not reported.
+                    // This path repeats the one above; an exception thrown during activation is
+                    // reported as an error code.
                     CallbackData activeResultCallbackData = (CallbackData)ActiveEngine().Call();
                     if (activeResultCallbackData.errorCode == 0)
                     {
@@ -321,7 +321,7 @@ namespace Face.Forms.Droid
                 }
                 catch (Java.Lang.Exception e)
                 {
-
+                    CallbackAndReturn(new CallbackData(ErrorCode.UNKNOWN_ERROR, e.ToString()));
                 }
 
             }
@@ -389,8 +389,8 @@ namespace Face.Forms.Droid
                             faceInfos.Add(c);
                         }
 
-                        // The raw camera buffer is passed here rather than the copy made above.
-                        faceHelper.RequestFaceFeature(data, faceInfos, previewSize.Width, previewSize.Height, 2050);
+                        // The copy made above is passed here rather than the raw camera buffer.
+                        faceHelper.RequestFaceFeature(nv21Data, faceInfos, previewSize.Width, previewSize.Height, 2050);
                     }
                 }
             }
