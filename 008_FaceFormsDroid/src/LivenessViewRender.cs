@@ -42,7 +42,7 @@ namespace Face.Forms.Droid
             // The native view is built only while none exists, so repeated element changes do not
             // stack cameras; after IsScanning turns false it is null again and a later change
             // builds a new one.
-            if (registerSurfaceView == null)
+            if (registerSurfaceView == null && e.NewElement != null)
             {
                 if (Context is PermissionActivity activity)
                 {
