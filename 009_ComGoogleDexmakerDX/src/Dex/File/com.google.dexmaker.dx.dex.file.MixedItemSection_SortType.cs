@@ -57,10 +57,10 @@ namespace Com.Google.Dexmaker.DX.Dex.File
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.dexmaker.dx.dex.file']/class[@name='MixedItemSection.SortType']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("valueOf", "(Ljava/lang/String;)Ljava/lang/Enum;", "")]
+			[Register ("valueOf", "(Ljava/lang/String;)Lcom/google/dexmaker/dx/dex/file/MixedItemSection$SortType;", "")]
 			public static unsafe global::Java.Lang.Enum ValueOf (string name)
 			{
-				const string __id = "valueOf.(Ljava/lang/String;)Ljava/lang/Enum;";
+				const string __id = "valueOf.(Ljava/lang/String;)Lcom/google/dexmaker/dx/dex/file/MixedItemSection$SortType;";
 				IntPtr native_name = JNIEnv.NewString (name);
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -68,7 +68,7 @@ namespace Com.Google.Dexmaker.DX.Dex.File
 					// This is a static call, so no instance is passed. Java's Enum.valueOf throws
 					// when name matches no constant, and that surfaces here as an exception.
 					var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-					// The Java return type is Enum, so callers cast the result to SortType.
+					// This method is declared to return Enum, so callers cast the result to SortType.
 					return global::Java.Lang.Object.GetObject<global::Java.Lang.Enum> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_name);
