@@ -558,7 +558,12 @@ namespace Com.Caltadex.App.Utils.Droid
                 filesPath = GetPathFromInput(filesPath, "serialize") + "/MetaData";
 
                 byte[] bytes = new byte[stream.Length];
-                stream.Read(bytes, 0, bytes.Length);
+                int totalRead = 0;
+                int readCount;
+                while (totalRead < bytes.Length && (readCount = stream.Read(bytes, totalRead, bytes.Length - totalRead)) > 0)
+                {
+                    totalRead += readCount;
+                }
 
                 EncryptUtilsForAndroid encryptUtilsForAndroid = new EncryptUtilsForAndroid();
                 bytes = encryptUtilsForAndroid.DecryptBtyeByAES(bytes, EncryptUtilsForAndroid.APPCODE);
