@@ -15,6 +15,10 @@ namespace Com.Caltadex.App.Utils.Droid
 
         public void GetLocation(Context context)
         {
+            if (context.CheckCallingOrSelfPermission("android.permission.ACCESS_FINE_LOCATION") != Android.Content.PM.Permission.Granted)
+            {
+                return;
+            }
             LocationManager locationManager = (LocationManager)context.GetSystemService(Context.LocationService);
             var listener = new OneFixListener(this, locationManager);
             foreach (var provider in new[] { LocationManager.GpsProvider, LocationManager.NetworkProvider })
