@@ -27,6 +27,15 @@ namespace Caltadex.Tests.Bindings
 		}
 
 		[Fact]
+		public void AHeatMapTypeConstantIsReadFromTheEnumsJavaClass()
+		{
+			_ = MapController.HeatMapType.City;
+
+			var call = JniStandIn.CallsTo("com/baidu/platform/comapi/map/MapController$HeatMapType").Last();
+			Assert.Equal("CITY.Lcom/baidu/platform/comapi/map/MapController$HeatMapType;", call.Member);
+		}
+
+		[Fact]
 		public void NativeComponentCreateAndDisposeReachTheBaseMapsJavaClass()
 		{
 			NativeComponent map = new NABaseMap();
