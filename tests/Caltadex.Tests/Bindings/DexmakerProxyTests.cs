@@ -36,6 +36,16 @@ namespace Caltadex.Tests.Bindings
 		}
 
 		[Fact]
+		public void SortTypeValueOfLooksUpTheMethodThatReturnsTheEnum()
+		{
+			Com.Google.Dexmaker.DX.Dex.File.MixedItemSection.SortType.ValueOf("NONE");
+
+			var call = JniStandIn.CallsTo("com/google/dexmaker/dx/dex/file/MixedItemSection$SortType").Last();
+			Assert.Equal("valueOf.(Ljava/lang/String;)Lcom/google/dexmaker/dx/dex/file/MixedItemSection$SortType;", call.Member);
+			Assert.Equal("NONE", call.Arg(0));
+		}
+
+		[Fact]
 		public void ConnectAlleriaServerIsRefused()
 		{
 			var factory = new ProxySocketImplFactory();
