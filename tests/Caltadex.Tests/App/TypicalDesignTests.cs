@@ -53,5 +53,32 @@ namespace Caltadex.Tests.App
 			OnMain(() => page.FindByName<UserDefinedPicker>("RodHeightPK").SelectedItem = page._viewModel.RodHeightPicker.Single(h => h.Value == "15").Key);
 			Assert.Equal(new[] { "10kV终端杆（Φ190×15m水泥杆）", "10kV转角钢管杆（15m）" }, listed());
 		}
+
+		[Fact]
+		public void TheCableAndDistributionDesignsTemplateLabelOpensOnePickListAfterReturningFromIt()
+		{
+			LogIn();
+			var tab = (SeeTypicalDesignViewModel)BeanFactory.Instance().GetBean<SeeTypicalDesignPage>(typeof(SeeTypicalDesignPage)).Content.BindingContext;
+			PickTwice<CableTypicalDesignPage>(tab.CableTypicalDesignCommand, "DLSelectdLabel");
+			PickTwice<DistributionTypicalDesignPage>(tab.DistributionTypicalDesignCommand, "PDSelectdLabel");
+		}
+
+		/// <summary>Opens the design page, taps its template label and goes back from the pick list, twice: one pick list is pushed each time.</summary>
+		static void PickTwice<T>(SafeCommand open, string label) where T : BaseContentPage
+		{
+			OnMain(() => { open.Execute(null); return 0; });
+			var page = WaitForPage<T>();
+			var template = OnMain(() => page.FindByName<View>(label));
+			for (int i = 0; i < 2; i++)
+			{
+				OnMain(() => { template.GestureRecognizers.OfType<TapGestureRecognizer>().ToList().ForEach(r => r.SendTapped(template)); return 0; });
+				var pickList = WaitForPage<PickListPage>();
+				Assert.Single(OnMain(() => Xamarin.Forms.Application.Current.MainPage.Navigation.NavigationStack.OfType<PickListPage>().ToList()));
+				OnMain(() => { ((PickListViewModel)pickList.Content.BindingContext).FinishCommand.Execute(null); return 0; });
+				WaitForPage<T>();
+			}
+			OnMain(() => page.Pop(false));
+			WaitForPage<HomeTablePage>();
+		}
 	}
 }
