@@ -159,9 +159,9 @@ namespace Com.Caltadex.App.ViewModels
             if (ex != null)
             {
                 string message = GetFriendlyTips(ex);
-                AlertLabel.Instance().IsVisible = false;
                 Device.BeginInvokeOnMainThread(() =>
                 {
+                    AlertLabel.Instance().IsVisible = false;
                     AppNatureProxy.GetInstance().ToastShow(message, false);
                 });
             }
