@@ -775,8 +775,12 @@ namespace Com.Caltadex.App.FormViews
             {
                 this.slideMenuLayout.Children.Remove(this.lazyViewDragRiseView.Value);
             }
-            // This also closes the add overlay, so it is not left open on the next visit.
-            this.baiduMapViewModel.mapPageModel.IsAddView = false;
+            // This also closes the add overlay, so it is not left open on the next visit. A zone
+            // without a main id loads no page model, so there is no overlay to close.
+            if (this.baiduMapViewModel.mapPageModel != null)
+            {
+                this.baiduMapViewModel.mapPageModel.IsAddView = false;
+            }
             if (this.lazySetCodesRiseView.IsValueCreated)
             {
                 this.slideMenuLayout.Children.Remove(this.lazySetCodesRiseView.Value);
