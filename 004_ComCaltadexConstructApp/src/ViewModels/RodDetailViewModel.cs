@@ -459,7 +459,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                 // The sort modes are picked by the number of 10kV loops. With 2 such loops, only
                 // V3 entries whose ParentValue is "2" are offered, and the first of them is
                 // selected.
-                var dataSource = pageModel.SortModeDataSource.FindAll(x => x.ParentValue == num10KV.ToString() && x.ApiVersion.ToUpper() == "V3");
+                var dataSource = pageModel.SortModeDataSource.FindAll(x => x.ParentValue == num10KV.ToString() && x.ApiVersion?.ToUpper() == "V3");
                 pageModel.Rod.SortMode = dataSource.FirstOrDefault()?.Key;
                 pageModel.SortModePicker = dataSource;
             }
