@@ -705,6 +705,10 @@ namespace Com.Caltadex.App.ViewModels
             {
                 GetNewLoopDetailList();
             }
+            else if (pageModel.PassageItemsList == null)
+            {
+                pageModel.PassageItemsList = _passageBll.GetLinkageDataByPassages(pageModel.passageDetail, pageModel.PassageModels);
+            }
 
             pageModel.ElectricDetailEntity.LoopNumber = pageModel.LinkageItemsList.Count.ToString();
         }
