@@ -66,6 +66,29 @@ namespace Caltadex.Tests.Survey
 		}
 
 		[Fact]
+		public void CableElectricAndSubstationWhoseParentIsSetToNoneAndBackAreSavedWithTheirPassage()
+		{
+			void Save<T>(double latitude, string type, string codeField) where T : Page
+			{
+				var page = ZoneTests.AddPoint<T>(map, latitude, type);
+				ZoneTests.Type(page, codeField, type);
+				ZoneTests.Pick(page, "父节点", "无");
+				ZoneTests.Pick(page, "父节点", "N1");
+				foreach (var (title, text) in Passage)
+					ZoneTests.Pick(page, title, text);
+				ZoneTests.Tap(page, "保存");
+				WaitFor(ZoneTests.Left<T>);
+			}
+			Save<CableDetailPage>(30.501, "cable", "电缆井编号");
+			Save<ElectricDetailPage>(30.502, "electric", "设备编号");
+			Save<SubstationDetailPage>(30.5025, "substation", "站房名");
+			var expected = Passage.Select(c => c.Item2).Prepend("N1").ToArray();
+			Assert.Equal(expected, Reopened<CableDetailPage>(30.501));
+			Assert.Equal(expected, Reopened<ElectricDetailPage>(30.502));
+			Assert.Equal(expected, Reopened<SubstationDetailPage>(30.5025));
+		}
+
+		[Fact]
 		public void SubstationsKeepTheArrangementAndProtectionEachLayingModeOffersAndANewOneShowsTheProtectionItStores()
 		{
 			// The first is saved as its form opens, the others on their choices.
