@@ -389,6 +389,7 @@ namespace Com.Caltadex.App.ViewModels
             }
             catch (Exception ex)
             {
+                AlertUtils.DisplayAlert(new DisplayToastOptionModel("保存失败：" + ex.Message, false));
                 string message = $"method:SubmitHandleForCableDetailViewModel, details:cableDetail:{this.pageModel.cableDetail.MainId}, ex:{ex.Message}";
                 Logger.Logger_Error(new Exception(message, ex));
             }
