@@ -201,6 +201,7 @@ namespace Com.Caltadex.App.ViewModels
             }
             catch (Exception ex)
             {
+                AlertUtils.DisplayAlert(new DisplayToastOptionModel("保存失败：" + ex.Message, false));
                 string errorMsg = "method:SubmitHandleForElectircViewModel, details:currentPoint:" + pageModel.ElectricDetailEntity.MainId + ", ex：" + ex.Message;
                 Logger.Logger_Error(new Exception(errorMsg, ex));
             }
