@@ -95,6 +95,7 @@ namespace Com.Caltadex.App.ViewModels
             }
             catch (Exception ex)
             {
+                AlertUtils.DisplayAlert(new DisplayToastOptionModel("保存失败：" + ex.Message, false));
                 string errStr = "method:SubmitHandleForSubstationDetailViewModel, details:cableDetail:" + ((PointDetail)pageModel.substation).MainId + ", ex:" + ex.Message;
                 Logger.Logger_Error(new Exception(errStr, ex));
             }
