@@ -216,6 +216,7 @@ namespace Com.Caltadex.App.ViewModels
             }
             catch (Exception ex)
             {
+                AlertUtils.DisplayAlert(new DisplayToastOptionModel("保存失败：" + ex.Message, false));
                 string exMessage = "method: SubmitHandleForRodDetailVlewModel, details:currentPoint:" + pageModel.Rod.MainId + ", ex:" + ex.Message;
                 Logger.Logger_Error(new Exception(exMessage, ex));
             }
