@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Threading;
 using System.Threading.Tasks;
 using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.HttpClients;
@@ -28,6 +29,9 @@ namespace Com.Caltadex.ConstructApp.HttpClients
         /// timeout run exactly once.
         /// </summary>
         private static AttachmentHttp instance = new AttachmentHttp();
+
+        // The shared result/ex fields hold one exchange at a time, so calls take turns.
+        private static readonly SemaphoreSlim requestLock = new SemaphoreSlim(1, 1);
         public static AttachmentHttp GetInStance() {
             return instance;
         }
@@ -42,6 +46,9 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             {
                 return;
             }
+            await requestLock.WaitAsync();
+            try
+            {
             await SendRequestAndGetResponse(HttpConstantForConstruct.ATTACH_UPLOAD, model, false, true,false);
             // A non-null ex from the send skips parsing and goes straight to the callback.
             if (ex == null)
@@ -71,6 +78,11 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             // The callback gets both ids so the caller can match the outcome to the attachment it
             // queued.
             delegateHandle.Invoke(model.AttachId, model.PointId, ex);
+            }
+            finally
+            {
+                requestLock.Release();
+            }
         }
 
         /// <summary>
@@ -83,6 +95,9 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             {
                 return;
             }
+            await requestLock.WaitAsync();
+            try
+            {
             await SendRequestAndGetResponse(HttpConstantForConstruct.ATTACH_DOWNLOAD, model, false, false,false);
             if (ex == null)
             {
@@ -128,6 +143,11 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             }
             // A null callback is tolerated here.
             delegateHandle?.Invoke(ex);
+            }
+            finally
+            {
+                requestLock.Release();
+            }
         }
 
         /// <summary>
@@ -163,6 +183,9 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             {
                 return;
             }
+            await requestLock.WaitAsync();
+            try
+            {
             await SendRequestAndGetResponse(HttpConstant.UPLOAD_ATTACH, models, false, true, false);
             if (ex == null)
             {
@@ -185,6 +208,11 @@ namespace Com.Caltadex.ConstructApp.HttpClients
                 }
             }
             delegateHandle.Invoke(models.Id, ex);
+            }
+            finally
+            {
+                requestLock.Release();
+            }
         }
 
         /// <summary>
@@ -197,6 +225,9 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             {
                 return;
             }
+            await requestLock.WaitAsync();
+            try
+            {
             await SendRequestAndGetResponse(HttpConstant.DOWNLOAD_ATTACH, model, false, false, false);
             JObject responseData = null;
             if (ex == null)
@@ -239,6 +270,11 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             // responseData is passed even when the status is an error, so callers can read the
             // body. It is null only when the send failed or the body could not be parsed.
             delegateHandle.Invoke(responseData, ex);
+            }
+            finally
+            {
+                requestLock.Release();
+            }
         }
         /// <summary>
         /// Same flow as DownloadAttach, except the local record is found through
@@ -250,6 +286,9 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             {
                 return;
             }
+            await requestLock.WaitAsync();
+            try
+            {
             await SendRequestAndGetResponse(HttpConstant.DOWNLOAD_ATTACH, model, false, false, false);
             JObject responseData = null;
             if (ex == null)
@@ -286,6 +325,11 @@ namespace Com.Caltadex.ConstructApp.HttpClients
                 });
             }
             delegateHandle.Invoke(responseData, ex);
+            }
+            finally
+            {
+                requestLock.Release();
+            }
         }
 
         /// <summary>
@@ -298,6 +342,9 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             {
                 return;
             }
+            await requestLock.WaitAsync();
+            try
+            {
             await SendRequestAndGetResponse(HttpConstant.DOWNLOAD_ATTACH, model, false, false, false);
             JObject responseData = null;
             if (ex == null)
@@ -327,6 +374,11 @@ namespace Com.Caltadex.ConstructApp.HttpClients
                 });
             }
             delegateHandle.Invoke(responseData, ex);
+            }
+            finally
+            {
+                requestLock.Release();
+            }
         }
 
         /// <summary>
@@ -339,6 +391,9 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             {
                 return;
             }
+            await requestLock.WaitAsync();
+            try
+            {
             await SendRequestAndGetResponse(HttpConstant.DOWNLOAD_ATTACH, model, false, false, false);
             JObject responseData = null;
             string analyzeMsg = string.Empty;
@@ -373,6 +428,11 @@ namespace Com.Caltadex.ConstructApp.HttpClients
                 }
             });
             delegateHandle?.Invoke(responseData, ex);
+            }
+            finally
+            {
+                requestLock.Release();
+            }
         }
 
         /// <summary>
@@ -385,6 +445,9 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             {
                 return;
             }
+            await requestLock.WaitAsync();
+            try
+            {
             await SendRequestAndGetResponse(HttpConstantForConstruct.PMS_DOWNLOAD, model, false, false, false);
             if (ex == null)
             {
@@ -415,6 +478,11 @@ namespace Com.Caltadex.ConstructApp.HttpClients
                 }
             }
             delegateHandle?.Invoke(ex);
+            }
+            finally
+            {
+                requestLock.Release();
+            }
         }
 
         private static readonly ILogger Logger = LoggerFactory.GetLogger(typeof(AttachmentHttp));
@@ -428,6 +496,9 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             {
                 return;
             }
+            await requestLock.WaitAsync();
+            try
+            {
             await SendRequestAndGetResponse(HttpConstantForConstruct.POST_PROJECT_FILE, models, false, false,false);
             // Every failure path hands the callback this empty map, never null.
             Dictionary<string, List<PhotoUploadDetail>> downloadfilePath = new Dictionary<string, List<PhotoUploadDetail>>();
@@ -483,6 +554,11 @@ namespace Com.Caltadex.ConstructApp.HttpClients
                 }
             }
             delegateHandle.Invoke(downloadfilePath, ex);
+            }
+            finally
+            {
+                requestLock.Release();
+            }
         }
 
         /// <summary>
@@ -494,6 +570,9 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             {
                 return;
             }
+            await requestLock.WaitAsync();
+            try
+            {
             await SendRequestAndGetResponse(HttpConstantForConstruct.DELPMS_PROJECT_FILE, models, false, false, false);
             Dictionary<string, List<PhotoUploadDetail>> downloadfilePath = new Dictionary<string, List<PhotoUploadDetail>>();
             if (ex == null)
@@ -541,6 +620,11 @@ namespace Com.Caltadex.ConstructApp.HttpClients
                 }
             }
             delegateHandle.Invoke(downloadfilePath, ex);
+            }
+            finally
+            {
+                requestLock.Release();
+            }
         }
 
         /// <summary>
@@ -553,6 +637,9 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             {
                 return;
             }
+            await requestLock.WaitAsync();
+            try
+            {
             await SendRequestAndGetResponse(HttpConstantForConstruct.ATTACH_DOWNLOAD, model, false, false, false);
             if (ex == null)
             {
@@ -581,6 +668,11 @@ namespace Com.Caltadex.ConstructApp.HttpClients
                 }
             }
             delegateHandle?.Invoke(ex);
+            }
+            finally
+            {
+                requestLock.Release();
+            }
         }
     }
 }
