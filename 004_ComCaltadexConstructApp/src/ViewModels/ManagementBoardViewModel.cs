@@ -271,7 +271,8 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             else if (PageType == "MunicipalBoardPage")
             {
                 CountyBoardPage desPage = BeanFactory.Instance().GetBean<CountyBoardPage>(typeof(CountyBoardPage));
-                if (desPage?.conditionDatas?.searchGroupId != managementBoardDetail.Id || desPage?.conditionDatas?.lstBatch.Count != kanBanModel.lstBatch.Count || desPage?.conditionDatas?.lstYear.Count != kanBanModel.lstYear.Count)
+                if (desPage?.conditionDatas?.searchGroupId != managementBoardDetail.Id || desPage?.conditionDatas?.lstBatch.Count != kanBanModel.lstBatch.Count || desPage?.conditionDatas?.lstYear.Count != kanBanModel.lstYear.Count
+                    || desPage?.conditionDatas?.fdProFessionalType?.Count != kanBanModel.fdProFessionalType.Count || desPage.conditionDatas.fdProFessionalType.Any(t => !kanBanModel.fdProFessionalType.Contains(t)))
                 {
                     desPage.responseData = null;
                 }
