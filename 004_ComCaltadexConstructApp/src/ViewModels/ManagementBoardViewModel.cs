@@ -46,8 +46,8 @@ namespace Com.Caltadex.ConstructApp.ViewModels
         }
 
         /// <summary>
-        /// Sets batch column visibility, fills the totals and rows from the response, caches the
-        /// response on the page, then closes the loading modal.
+        /// Sets batch column visibility, fills the totals and rows from the response and caches the
+        /// response on the page.
         /// </summary>
         private void InitViewDatas(JObject responseData)
         {
@@ -163,8 +163,6 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             {
                 BeanFactory.Instance().GetBean<CountyBoardPage>(typeof(CountyBoardPage)).responseData = responseData;
             }
-            // Pops the modal even when the data came from the constructor and no modal was pushed.
-            CrossModalViewFactory.Current.PopCustomModal();
         }
 
         public SafeCommand FinishCommand
@@ -174,7 +172,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
 
         public void GetBoardDatas()
         {
-            // The modal pushed here is popped in GetBoardCallBack, and again inside InitViewDatas.
+            // The modal pushed here is popped in GetBoardCallBack.
             CrossModalViewFactory.Current.PushCustomModal("数据加载中...", 160, 100);
             KanBanRequestModel san = new KanBanRequestModel();
             san.Token = SharedPreferencesProxy.GetInstance().GetFunc("Token");
