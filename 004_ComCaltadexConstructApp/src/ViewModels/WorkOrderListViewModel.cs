@@ -762,7 +762,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
 		internal void DownRefreshItems()
 		{
 			// Paging applies only to history; today's list is loaded in a single request.
-			if (type == "history")
+			if (type == "history" && !this.IsCompletionRequest)
 			{
 				pageIndex++;
 				GetPlanDayNowList(date);
