@@ -184,6 +184,10 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             {
                 var errTips = UtilsForViewModelsBase.GetFriendlyTips(ex);
                 AlertLabel.Instance().IsVisible = false;
+                if (IsUpdate)
+                {
+                    pageIndex--;
+                }
                 Device.BeginInvokeOnMainThread(() => { AppNatureProxy.GetInstance().ToastShow(errTips); });
             }
             // Runs on both paths; the busy flag is released only after the modal is closed.
@@ -268,7 +272,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
         {
             if (IsCompletionRequest) return;
             IsUpdate = true;
-            // Advances before the request; a failed request does not roll it back.
+            // Advances before the request; a failed request rolls it back.
             pageIndex++;
             getWorkOrderListData(currentDeptId);
         }
