@@ -93,6 +93,11 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             {
                 string messageStr = UtilsForViewModelsBase.GetFriendlyTips(ex);
                 AlertLabel.Instance().IsVisible = false;
+                // Only a next-page request runs past page 1, and a failed one is asked for again.
+                if (pageIndex > 1)
+                {
+                    pageIndex--;
+                }
                 Device.BeginInvokeOnMainThread(() =>
                 {
                     AppNatureProxy.GetInstance().ToastShow(messageStr);
@@ -153,8 +158,8 @@ namespace Com.Caltadex.ConstructApp.ViewModels
         private string filterText = "";
         #endregion  
         /// <summary>
-        /// The page number goes up even if the request is then skipped or fails, so a retry asks
-        /// for the next page.
+        /// The page number goes up even if the request is then skipped; a failed request takes it
+        /// back down, so a retry asks for the same page.
         /// </summary>
         internal void DownRefreshItems()
         {
