@@ -1095,13 +1095,15 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                 var tmpID = Guid.NewGuid().ToString("N");
                 detailModel.Id = tmpID;
                 //生成新主键ID保证记录的唯一性
+            }
+            foreach (var detailModel in target)
+            {
                 if (!string.IsNullOrEmpty(detailModel.ParentId))
                 {
-                    // The parent is looked up by its old scheme id (ItemId), which the earlier Id
-                    // reassignment leaves untouched, so order within the list does not matter. If
-                    // no row in the scheme has that ItemId, FirstOrDefault returns null and the
-                    // property access throws.
-                    detailModel.ParentId = target.FirstOrDefault(t => t.ItemId == detailModel.ParentId).Id;
+                    // The parent is looked up by its old scheme id (ItemId), and every new Id is
+                    // assigned before any parent is resolved, so order within the list does not
+                    // matter. If no row in the scheme has that ItemId, ParentId is left as it is.
+                    detailModel.ParentId = target.FirstOrDefault(t => t.ItemId == detailModel.ParentId)?.Id ?? detailModel.ParentId;
                 }
             }
 
