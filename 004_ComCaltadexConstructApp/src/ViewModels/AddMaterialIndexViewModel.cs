@@ -105,12 +105,12 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                         G_Model.CurTemplateCode = string.Empty;
                         if (!string.IsNullOrWhiteSpace(G_Model.Template_Selected) && !G_Model.Template_Selected.Equals("请选择"))
                         {
-                            // If the stored template id is not in TemplateList, the name and
-                            // OldTemplate fall back to the placeholder, while Template_Selected
-                            // keeps the unmatched id.
+                            // If the stored template id is not in TemplateList, the name falls
+                            // back to the placeholder, while Template_Selected and OldTemplate
+                            // keep the unmatched id.
                             G_Model.Template_SelectedName = G_Model.TemplateList.ToList().Find(new Predicate<PullDownListEntity>(m => m.Key == G_Model.Template_Selected))?.Value;
                             if (string.IsNullOrWhiteSpace(G_Model.Template_SelectedName))
-                                G_Model.OldTemplate = G_Model.Template_SelectedName = "请选择";
+                                G_Model.Template_SelectedName = "请选择";
                             ChangeColor();
                         }
                         else
