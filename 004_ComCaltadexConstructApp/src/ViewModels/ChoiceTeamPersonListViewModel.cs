@@ -210,9 +210,12 @@ namespace Com.Caltadex.ConstructApp.ViewModels
 
         internal void DownRefreshItems()
         {
+            // While a load is running the pull is ignored, so the page number is not skipped.
+            if (IsCompletionRequest)
+            {
+                return;
+            }
             IsUpdate = true;
-            // The page number goes up before the request is sent; if the load is skipped because
-            // one is already running, the number stays higher anyway.
             pageIndex++;
             getAddTeamPersonData();
         }
