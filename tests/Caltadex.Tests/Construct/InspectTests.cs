@@ -502,6 +502,31 @@ namespace Caltadex.Tests.Construct
 			Assert.IsType<SubmitHiddenDangerListPage>(CurrentPage());
 		}
 
+		/// <summary>Types the texts into the page's entries after the first (its ranger), in order.</summary>
+		static void TypeIn(Page page, params string[] texts) => OnMain(() => All(page).OfType<Entry>().Skip(1).Zip(texts, (entry, text) => entry.Text = text).ToList());
+
+		[Fact]
+		public void AMistypedAreaOrLengthIsRefusedWithThePagesMessage()
+		{
+			Enter();
+			var line = OpenLine(DownloadLines(), 0);
+			TapRow(line, 0);
+			var combustibles = WaitForPage<CombustiblesDangerPage>();
+			TypeIn(combustibles, "12", "1..5", "3", "4", "20", "1");
+			OnMain(() => All(combustibles).OfType<Editor>().Last().Text = "清理通道杂草");
+			TapButton(combustibles, "保存");
+			WaitFor(() => Alerted("通道内实际清理茅草面积最多两位小数"));
+			Assert.Equal("待治理", HiddenDangerRecordBLL.GetInstance().GetHiddenDangerRecordListForId("D1").State);
+			TapButton(combustibles, "返回");
+			WaitForPage<HiddenDangerListPage>();
+
+			TapRow(line, 1);
+			var device = WaitForPage<DeviceDangerPage>();
+			TypeIn(device, "1..5", "1", "1", "1", "1", "1");
+			TapButton(device, "保存");
+			WaitFor(() => Alerted("绝缘改造长度最多两位小数"));
+		}
+
 		[Fact]
 		public void AUserWhoMayOnlyViewHiddenDangersCannotChangeAGovernance()
 		{
