@@ -381,11 +381,9 @@ namespace Caltadex.Tests.Construct
 			Assert.Equal(new[] { ("Φ190", "乙供", "原有"), ("Φ150", "甲供", "拆除") }, Shown(SaveAndReopen(page, map)));
 		}
 
-		[Fact]
-		public void AModuleChosenThroughThePartsAddModuleIsAddedAndShownWhenTheRodOpensAgain()
+		/// <summary>The first part's "+", 添加模块, the type 杆头组件 and its 10kV耐张杆头组件 ticked: the module page and that row's cell.</summary>
+		static (AddModule, View) TickModule(AddMaterialIndex page)
 		{
-			var map = OpenMap();
-			var page = OpenRod(map);
 			Tap(Header(page, Model(page).G_Model.List[0]), "+");
 			Tap(page.FindByName<RelativeLayout>("OperationView"), "添加模块");
 			var module = WaitForPage<AddModule>();
@@ -395,6 +393,15 @@ namespace Caltadex.Tests.Construct
 			AccountTests.WaitFor(() => found.G_Model.ModuleList?.Count == 2);
 			var row = Row(module.FindByName<ListView>("moduleListView"), OnMain(() => found.G_Model.ModuleList.Single(m => m.Name == "10kV耐张杆头组件")));
 			TapImage(row);
+			return (module, row);
+		}
+
+		[Fact]
+		public void AModuleChosenThroughThePartsAddModuleIsAddedAndShownWhenTheRodOpensAgain()
+		{
+			var map = OpenMap();
+			var page = OpenRod(map);
+			var (module, row) = TickModule(page);
 			OnMain(() => ZoneTests.All(row).OfType<Entry>().Single().Text = "1");
 			Tap(module, "确定");
 			AccountTests.WaitFor(() => Xamarin.Forms.Application.Current.MainPage.Navigation.NavigationStack.Last() == page && Rows(page).Length > 0);
@@ -402,6 +409,22 @@ namespace Caltadex.Tests.Construct
 
 			page = SaveAndReopen(page, map);
 			Assert.Equal(("10kV耐张杆头组件", "1"), OnMain(() => Rows(page).Select(r => (r.Name, r.Quantity)).Single()));
+		}
+
+		[Fact]
+		public void AMistypedModuleQuantityIsRefusedWithItsMessageAndTheCorrectedOneIsAdded()
+		{
+			var map = OpenMap();
+			var page = OpenRod(map);
+			var (module, row) = TickModule(page);
+			OnMain(() => ZoneTests.All(row).OfType<Entry>().Single().Text = "1..5");
+			Tap(module, "确定");
+			AccountTests.WaitFor(() => { lock (alerts) return alerts.Contains("请为所有选中的材料填写数量！数量须大于0"); });
+
+			OnMain(() => ZoneTests.All(row).OfType<Entry>().Single().Text = "1");
+			Tap(module, "确定");
+			AccountTests.WaitFor(() => Xamarin.Forms.Application.Current.MainPage.Navigation.NavigationStack.Last() == page && Rows(page).Length > 0);
+			Assert.Equal("10kV耐张杆头组件", OnMain(() => Rows(page).Single().Name));
 		}
 
 		static Label SelectAll(Page page) => ZoneTests.All(page).OfType<Label>().Single(l => l.Text == "全选");
