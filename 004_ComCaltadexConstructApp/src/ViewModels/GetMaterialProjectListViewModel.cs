@@ -37,10 +37,12 @@ namespace Com.Caltadex.ConstructApp.ViewModels
         /// </summary>
         private List<string> localIds = new List<string>();
         /// <summary>
-        /// Set while a list request is in flight so that a second filter change or page scroll is
-        /// dropped, not sent twice.
+        /// Set while a list request is in flight so that a page scroll is dropped and a filter
+        /// change waits for it, not sent twice.
         /// </summary>
         private bool IsCompletionRequest;
+        /// <summary>Set when the filter changes while a list request is in flight; the search runs once it returns.</summary>
+        private bool IsSearchPending;
         public bool IsSearch;
         private int pageIndex { get; set; }
         private string filterText = "";
@@ -64,12 +66,15 @@ namespace Com.Caltadex.ConstructApp.ViewModels
 
         private void OnFilterChanged()
         {
+            if (this.IsCompletionRequest)
+            {
+                IsSearchPending = true;
+                return;
+            }
             // Only a filter change sets this flag, so the next response replaces the list; paging
             // leaves it false and appends instead.
             IsSearch = true;//回车触发时才允许清空数据，刷新数据是不允许执行此代码 
             pageIndex = 1;
-            // If a request is still in flight this call returns at once, yet pageIndex has already
-            // been reset to 1.
             GetDatasForWeb();
         }
 
@@ -121,6 +126,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                     AppNatureProxy.GetInstance().ToastShow(message, false);
                 });
                 IsCompletionRequest = false;
+                RunPendingSearch();
                 return;
             }
 
@@ -139,6 +145,16 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             }
 
             IsCompletionRequest = false;
+            RunPendingSearch();
+        }
+
+        private void RunPendingSearch()
+        {
+            if (IsSearchPending)
+            {
+                IsSearchPending = false;
+                OnFilterChanged();
+            }
         }
 
         public SafeCommand FinishCommand
