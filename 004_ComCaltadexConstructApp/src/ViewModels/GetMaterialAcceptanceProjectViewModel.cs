@@ -35,6 +35,8 @@ namespace Com.Caltadex.ConstructApp.ViewModels
         /// callback clears it.
         /// </summary>
         private bool IsCompletionRequest;
+        /// <summary>Set when a search is asked while a list request is in flight; it runs once that returns.</summary>
+        private bool IsSearchPending;
         public MaterialAcceptanceProjectListPageModel pageModel { get; set; }
         public int pageIndex { get; set; }
         /// <summary>
@@ -92,6 +94,11 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             if (FilterText.Length > 50)
             {
                 Application.Current.MainPage.DisplayAlert("提示", "搜索内容长度最大为50", "确定");
+                return;
+            }
+            if (IsCompletionRequest)
+            {
+                IsSearchPending = true;
                 return;
             }
             IsSearch = true;
@@ -351,6 +358,11 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                 // a failed response and on an exception.
                 CrossModalViewFactory.Current.PopCustomModal();
                 IsCompletionRequest = false;
+                if (IsSearchPending)
+                {
+                    IsSearchPending = false;
+                    SearchHandle(null);
+                }
             }
         }
 
