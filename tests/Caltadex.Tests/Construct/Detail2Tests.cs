@@ -136,5 +136,24 @@ namespace Caltadex.Tests.Construct
 			var stored = Assert.Single(store.List("zonePhotos"));
 			Assert.Equal(("CZ1", "设计监理拍照图片", "AQID"), ((string)stored["zoneId"], (string)stored["imageType"], (string)stored["source"]));
 		}
+
+		[Fact]
+		public void ThePhotoPageWithNoPhotoTakenAsksForOneAndSendsNothing()
+		{
+			Map();
+			var page = Open<UserAddPhotoPage>(p => p.zoneId = "CZ1");
+			var alerts = new List<string>();
+			MessagingCenter.Subscribe<Page, AlertArguments>(this, "Xamarin.SendAlert", (p, alert) => { lock (alerts) alerts.Add(alert.Message); alert.SetResult(true); });
+			try
+			{
+				Tap(() => page.viewModel.SubmitPaiZhaoCommand.Execute(null));
+				AccountTests.WaitFor(() => { lock (alerts) return alerts.Contains("照片数据为空，不能提交"); });
+			}
+			finally
+			{
+				MessagingCenter.Unsubscribe<Page, AlertArguments>(this, "Xamarin.SendAlert");
+			}
+			Assert.Empty(server.Services.GetRequiredService<Caltadex.Server.Store>().List("zonePhotos"));
+		}
 	}
 }
