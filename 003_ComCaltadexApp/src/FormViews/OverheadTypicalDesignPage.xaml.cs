@@ -20,6 +20,7 @@ namespace Com.Caltadex.App.FormViews
         List<string> _strsS;
         List<string> _totleStrs;
         bool _isAssignment = false;
+        bool _switchModelTapAdded = false;
 
         /// <summary> 
         /// 视图是否已创建，防止重复创建表单视图 
@@ -416,6 +417,11 @@ namespace Com.Caltadex.App.FormViews
         /// </summary>
         private void InitSwitchModelTapped()
         {
+            if (_switchModelTapAdded)
+            {
+                return;
+            }
+            _switchModelTapAdded = true;
             TapGestureRecognizer switchModelTapRecognizer = new TapGestureRecognizer();
             switchModelTapRecognizer.Tapped += (sender, e) =>
             {
