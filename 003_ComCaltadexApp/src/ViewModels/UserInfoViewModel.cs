@@ -125,9 +125,9 @@ namespace Com.Caltadex.App.ViewModels
             {
                 CrossModalViewFactory.Current.PopCustomModal();
                 string message = GetFriendlyTips(ex);
-                AlertLabel.Instance().IsVisible = false;
                 Device.BeginInvokeOnMainThread(() =>
                 {
+                    AlertLabel.Instance().IsVisible = false;
                     AppNatureProxy.GetInstance().ToastShow(message, false);
                 });
             }
