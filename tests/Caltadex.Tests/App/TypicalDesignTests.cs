@@ -55,10 +55,11 @@ namespace Caltadex.Tests.App
 		}
 
 		[Fact]
-		public void TheCableAndDistributionDesignsTemplateLabelOpensOnePickListAfterReturningFromIt()
+		public void EachDesignPagesTemplateLabelOpensOnePickListAfterReturningFromIt()
 		{
 			LogIn();
 			var tab = (SeeTypicalDesignViewModel)BeanFactory.Instance().GetBean<SeeTypicalDesignPage>(typeof(SeeTypicalDesignPage)).Content.BindingContext;
+			PickTwice<OverheadTypicalDesignPage>(tab.OverheadTypicalDesignCommand, "JKSelectdLabel");
 			PickTwice<CableTypicalDesignPage>(tab.CableTypicalDesignCommand, "DLSelectdLabel");
 			PickTwice<DistributionTypicalDesignPage>(tab.DistributionTypicalDesignCommand, "PDSelectdLabel");
 		}
