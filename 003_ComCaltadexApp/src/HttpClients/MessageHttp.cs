@@ -4,6 +4,7 @@ using Com.Caltadex.App.Utils;
 using Com.Caltadex.App.ViewModels;
 using Newtonsoft.Json.Linq;
 using System;
+using System.Threading;
 using Plugin.Connectivity;
 using Com.Caltadex.App.CommonUtils;
 
@@ -16,6 +17,10 @@ namespace Com.Caltadex.App.HttpClients
     public class MessageHttp : BaseHttp
     {
         private static MessageHttp instance = new MessageHttp();
+
+        // The shared result/ex fields hold one exchange at a time, so calls take turns.
+        private static readonly SemaphoreSlim requestLock = new SemaphoreSlim(1, 1);
+
         private MessageHttp()
         {
 
@@ -40,6 +45,9 @@ namespace Com.Caltadex.App.HttpClients
 
             // The response is read only after this awaited call, because the call sets ex and
             // result.
+            await requestLock.WaitAsync();
+            try
+            {
             await base.SendRequestAndGetResponse(HttpConstant.MESSAGE_LIST, model, false, false, false);
 
             JObject data = null;
@@ -66,6 +74,11 @@ namespace Com.Caltadex.App.HttpClients
             // The delegate always runs after a request, with data null on error and with false
             // meaning the message list.
             MessageListDelegate(data, ex, false);
+            }
+            finally
+            {
+                requestLock.Release();
+            }
         }
         /// <summary>
         /// 消息详情
@@ -78,6 +91,9 @@ namespace Com.Caltadex.App.HttpClients
             {
                 return;
             }
+            await requestLock.WaitAsync();
+            try
+            {
             await base.SendRequestAndGetResponse(HttpConstant.MESSAGE_DETAIL, model, false, false, false);
 
             JObject data = null;
@@ -105,6 +121,11 @@ namespace Com.Caltadex.App.HttpClients
                 }
             }
             MessageDetailDelegate(data, ex, false);
+            }
+            finally
+            {
+                requestLock.Release();
+            }
         }
 
         /// <summary>
@@ -119,6 +140,9 @@ namespace Com.Caltadex.App.HttpClients
                 return;
             }
 
+            await requestLock.WaitAsync();
+            try
+            {
             await base.SendRequestAndGetResponse(HttpConstant.TO_DO_MESSAGE, model, false, false, false);
 
             JObject data = null;
@@ -144,6 +168,11 @@ namespace Com.Caltadex.App.HttpClients
             }
             // true tells the shared delegate that this result is the to-do list.
             MessageListDelegate(data, ex, true);
+            }
+            finally
+            {
+                requestLock.Release();
+            }
         }
     }
 }
