@@ -341,9 +341,12 @@ namespace Com.Caltadex.ConstructApp.ViewModels
 
         internal void DownRefreshItems()
         {
+            // While a request is running the pull is ignored, so no page is skipped.
+            if (IsCompletionRequest)
+            {
+                return;
+            }
             IsUpdate = true;
-            // The page is advanced before the request; if the request is dropped because another
-            // is running, pageIndex stays advanced and that page is skipped next time.
             pageIndex++;
             GetProjectListDatas();
         }
