@@ -314,11 +314,14 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             IsShowProjMenuView = true;
         }
         /// <summary>
-        /// Loads the next page and appends it. If a request is already pending, the guard drops
-        /// this load, but pageIndex has already been incremented.
+        /// Loads the next page and appends it. Nothing changes while a request is pending.
         /// </summary>
         internal void DownRefreshItems()
         {
+            if (IsCompletionRequest)
+            {
+                return;
+            }
             IsUpdate = true;
             this.pageIndex++;
             getDailyControlListData();
