@@ -165,6 +165,10 @@ namespace Com.Caltadex.ConstructApp.ViewModels
 
         internal void DownRefreshItems()
         {
+            if (IsCompletionRequest)
+            {
+                return;
+            }
             IsUpdate = true;
             pageIndex++;
             getWeekPlanListData();
