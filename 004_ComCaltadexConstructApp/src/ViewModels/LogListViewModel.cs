@@ -654,8 +654,12 @@ namespace Com.Caltadex.ConstructApp.ViewModels
         }
         internal void DownRefreshItems()
         {
-            // Advances to the next page. Server data is appended to logList, while local data is
-            // simply reloaded in full.
+            // Advances to the next page, unless one is still loading. Server data is appended to
+            // logList, while local data is simply reloaded in full.
+            if (IsCompletionRequest)
+            {
+                return;
+            }
             pageIndex++;
             getLogDetailDatas();
         }
