@@ -84,10 +84,14 @@ namespace Com.Caltadex.ConstructApp.ViewModels
         }
 
         /// <summary>
-        /// Loads the next page and appends it.
+        /// Loads the next page and appends it. Nothing changes while a request is pending.
         /// </summary>
         internal void DownRefreshItems()
         {
+            if (isCompletionRequest)
+            {
+                return;
+            }
             isUpdate = true;
             pageIndex++;
             GetPersonnelData();
