@@ -715,9 +715,8 @@ namespace Com.Caltadex.ConstructApp.ViewModels
 
         private string GetPointIdByCellList(List<CellModelInfoForPoint> cellModelInfoForPoints, string id, string key)
         {
-            // Every transformer is expected to have both a main and a sub rod cell. If one is
-            // missing, FormValue is read from null and throws.
-            return cellModelInfoForPoints?.Find(x => x.Key == key && x.MainId == id).FormValue;
+            // A transformer without a main or sub rod cell gives a null id for that rod.
+            return cellModelInfoForPoints?.Find(x => x.Key == key && x.MainId == id)?.FormValue;
         }
 
         /// <summary>
