@@ -129,12 +129,12 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             // other rod state is copied as it is.
             if (string.IsNullOrEmpty(materialDetailModel.StateValue) || G_Model.Information.IsRoedStateModify)
             {
-                if(G_Model.Information.RodState.Equals("换装"))
+                if(G_Model.Information.RodState == "换装")
                 {
                     child.StateValue = "新建";
                 }
 
-                else if (G_Model.Information.RodState.Equals("部分原有"))
+                else if (G_Model.Information.RodState == "部分原有")
                 {
                     child.StateValue = child.Part == 0 ? "原有" : "新建";
                 }
@@ -163,11 +163,11 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             // so Part is still its default; UpdateStateValue then overwrites StateValue.
             if (string.IsNullOrEmpty(recordModel.StateValue) || G_Model.Information.IsRoedStateModify)
             {
-                if (G_Model.Information.RodState.Equals("换装"))
+                if (G_Model.Information.RodState == "换装")
                 {
                     recordModel.StateValue = "新建";
                 }
-                else if (G_Model.Information.RodState.Equals("部分原有"))
+                else if (G_Model.Information.RodState == "部分原有")
                 {
                     if (recordModel.Part == 0)
                     {
@@ -814,8 +814,8 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                     }
 
                     // With no scheme, the selection comes from the first detail's TemplateId. If
-                    // that template isn't in TemplateList, it falls back to "请选择". Note that
-                    // OldTemplate then becomes "请选择" while Template_Selected keeps the id.
+                    // that template isn't in TemplateList, its name falls back to "请选择", while
+                    // OldTemplate and Template_Selected keep the id.
                     if (string.IsNullOrEmpty(schemeId))
                     {
                         G_Model.OldTemplateCode = string.Empty;
@@ -833,7 +833,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                             })?.Value;
                             if (string.IsNullOrWhiteSpace(G_Model.Template_SelectedName))
                             {
-                                G_Model.OldTemplate = G_Model.Template_SelectedName = "请选择";
+                                G_Model.Template_SelectedName = "请选择";
                             }
                             ChangeColor();
                         }
