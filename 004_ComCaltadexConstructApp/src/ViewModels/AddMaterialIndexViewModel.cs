@@ -412,18 +412,18 @@ namespace Com.Caltadex.ConstructApp.ViewModels
         {
             // A stored state wins unless IsRoedStateModify is set. Otherwise the state comes from
             // the rod state: "换装" gives "新建"; "部分原有" gives "原有" for Tower and "新建" for other
-            // parts; any other value is copied. RodState must not be null.
+            // parts; any other value, null too, is copied.
             if (!string.IsNullOrEmpty(materialDetailModel.StateValue) && !G_Model.Information.IsRoedStateModify)
             {
                 child.StateValue = materialDetailModel.StateValue;
             }
             else
             {
-                if (G_Model.Information.RodState.Equals("换装"))
+                if (G_Model.Information.RodState == "换装")
                 {
                     child.StateValue = "新建";
                 }
-                else if (G_Model.Information.RodState.Equals("部分原有"))
+                else if (G_Model.Information.RodState == "部分原有")
                 {
                     if (child.Part == Part.Tower)
                     {
