@@ -198,9 +198,8 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                 Application.Current.MainPage.DisplayAlert("提示", "隐患发现具体时间不能为空", "确定");
                 return false;
             }
-            // This throws if IsGovernment is null, which happens when no option was picked in
-            // pageModel.
-            if (detail.IsGovernment.Equals("是") && string.IsNullOrEmpty(detail.PlanFinishTime))
+            // A null IsGovernment, when no option was picked in pageModel, counts as not "是".
+            if (detail.IsGovernment == "是" && string.IsNullOrEmpty(detail.PlanFinishTime))
             {
                 Application.Current.MainPage.DisplayAlert("提示", "计划完成治理时间不能为空", "确定");
                 return false;
