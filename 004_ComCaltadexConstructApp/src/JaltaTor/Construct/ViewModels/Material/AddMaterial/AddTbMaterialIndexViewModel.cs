@@ -943,12 +943,15 @@ namespace JaltaTor.Construct.ViewModels.Material.AddMaterial
                 // never reuses ids. The scheme's own id stays in ItemId and is used only to relink
                 // parents.
                 detailModel.Id = Guid.NewGuid().ToString("N");
+            }
+            foreach (var detailModel in lstModels)
+            {
                 if (!string.IsNullOrEmpty(detailModel.ParentId))
                 {
-                    // A parent is looked up by its original id, kept in ItemId, and the child
-                    // takes whatever Id that parent holds at that moment. If no record in the
-                    // scheme has that ItemId, FirstOrDefault returns null and this line throws.
-                    detailModel.ParentId = lstModels.FirstOrDefault(t => t.ItemId == detailModel.ParentId).Id;
+                    // A parent is looked up by its original id, kept in ItemId, and every new Id
+                    // is assigned before any parent is resolved, so the order does not matter. If
+                    // no record in the scheme has that ItemId, ParentId is left as it is.
+                    detailModel.ParentId = lstModels.FirstOrDefault(t => t.ItemId == detailModel.ParentId)?.Id ?? detailModel.ParentId;
                 }
             }
 
@@ -1022,12 +1025,12 @@ namespace JaltaTor.Construct.ViewModels.Material.AddMaterial
                         G_Model.CurTemplateCode = string.Empty;
                         if (!string.IsNullOrWhiteSpace(G_Model.Template_Selected) && !G_Model.Template_Selected.Equals("请选择"))
                         {
-                            // A template id missing from the template list falls back to the
-                            // placeholder.
+                            // A template id missing from the template list shows the placeholder,
+                            // while Template_Selected and OldTemplate keep the id.
                             G_Model.Template_SelectedName = G_Model.TemplateList.ToList().Find(m => m.Key == G_Model.Template_Selected)?.Value;
                             if (string.IsNullOrWhiteSpace(G_Model.Template_SelectedName))
                             {
-                                G_Model.OldTemplate = G_Model.Template_SelectedName = "请选择";
+                                G_Model.Template_SelectedName = "请选择";
                             }
                             ChangeColor();
                         }
