@@ -502,6 +502,29 @@ namespace Caltadex.Tests.Construct
 			Assert.IsType<SubmitHiddenDangerListPage>(CurrentPage());
 		}
 
+		[Fact]
+		public void ARecordSavedWithNoGovernanceChosenIsStoredAsPending()
+		{
+			Enter();
+			var line = OpenLine(DownloadLines(), 0);
+			TapButton(line, "隐患录入");
+			var record = WaitForPage<HiddenDangerRecordPage>();
+			Survey.ZoneTests.Pick(record, "隐患类型", "其他隐患");
+			OnMain(() => (All(record).OfType<Editor>().Single().Text, All(record).OfType<Entry>().Single().Text) = ("线下违章搭建彩钢棚", "#6杆"));
+			OnMain(() => record.UpdateStartDate("2026-03-07"));
+			TapButton(record, "定位");
+			var map = WaitForPage<BaiduMapAuxiliaryPage>();
+			WaitFor(() => map.viewModel != null);
+			Tap(() => map.SurveyMapView.SendBlankClicked(new Coordinate(30.61, 114.32)));
+			Tap(() => map.viewModel.ConfirmCommand.Execute(null));
+			WaitForPage<HiddenDangerRecordPage>();
+
+			TapButton(record, "保存");
+			WaitForPage<HiddenDangerListPage>();
+			var stored = HiddenDangerRecordBLL.GetInstance().GetHiddenDangerRecordListForRouteId("R1").Single(d => d.Type == "其他隐患");
+			Assert.Equal(("#6杆", null, "待治理"), (stored.Ranger, stored.DoneFlag, stored.Status));
+		}
+
 		/// <summary>Types the texts into the page's entries after the first (its ranger), in order.</summary>
 		static void TypeIn(Page page, params string[] texts) => OnMain(() => All(page).OfType<Entry>().Skip(1).Zip(texts, (entry, text) => entry.Text = text).ToList());
 
