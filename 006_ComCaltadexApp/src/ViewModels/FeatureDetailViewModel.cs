@@ -72,7 +72,7 @@ namespace Com.Caltadex.App.ViewModels
                 // The feature was loaded for the point that was current when the page opened. If
                 // the current point has changed since then, saving would write this feature onto a
                 // different point, so the save is refused.
-                if (((PointDetail)pageModel.Feature).PointInfoId != CurrentPoint.Id)
+                if (pageModel.Feature.PointInfoId != CurrentPoint.Id)
                 {
                     AlertUtils.DisplayAlert(new DisplayToastOptionModel("当前操作点位原始点位不一致，请退出该页面重新操作", false));
                     return;
@@ -88,25 +88,25 @@ namespace Com.Caltadex.App.ViewModels
                 _featureBll.SaveSinglePointInfo(CurrentPoint, (List<CellModelInfoForPoint>)pageModel.Feature);
 
                 Dictionary<string, List<string>> dic = new Dictionary<string, List<string>>();
-                dic.Add("0", ((PointDetail)pageModel.Feature).PhotoList);
+                dic.Add("0", pageModel.Feature.PhotoList);
 
                 Dictionary<string, string> voiceDic = new Dictionary<string, string>();
-                if(!string.IsNullOrEmpty(((PointDetail)pageModel.Feature).RecorderFilePath))
+                if(!string.IsNullOrEmpty(pageModel.Feature.RecorderFilePath))
                 {
                     // Attachment group "1" holds the voice recording and is added only when a
                     // recording path exists; photos always go under group "0", even when the photo
                     // list is empty.
-                    dic.Add("1", new List<string>() { ((PointDetail)pageModel.Feature).RecorderFilePath });
+                    dic.Add("1", new List<string>() { pageModel.Feature.RecorderFilePath });
                     // The attachment id is the recording's file name without its extension, so
                     // "a1b2.amr" is keyed as "a1b2". The download handlers derive AttachId the
                     // same way, so the two must stay in step.
-                    voiceDic.Add(Path.GetFileNameWithoutExtension(((PointDetail)pageModel.Feature).RecorderFilePath),
-                        "VoiceRecordLength=" + ((PointDetail)pageModel.Feature).RecorderTimeSpan);
+                    voiceDic.Add(Path.GetFileNameWithoutExtension(pageModel.Feature.RecorderFilePath),
+                        "VoiceRecordLength=" + pageModel.Feature.RecorderTimeSpan);
                 }
 
                 _attachmentBll.SaveAttachments(CurrentPoint, dic, voiceDic);
 
-                if (((PointDetail)pageModel.Feature).isExistence)
+                if (pageModel.Feature.isExistence)
                 {
                     // An existing point already has a pin, so only its image and info change. A
                     // new point instead gets a fresh pin that is marked as staged.
@@ -118,8 +118,8 @@ namespace Com.Caltadex.App.ViewModels
                     MapEvents.RaiseAddPinEventHandler(InitPointPin(CurrentPoint, pageModel.Feature.FeatureType, true));
                     // The point is reported as newly added so it can be undone later. The
                     // dictionary has one entry, keyed by this feature's MainId, with a null list.
-                    MapEvents.RaiseSetRevokeCommandEventHandler(new Dictionary<string, List<string>>() { { ((PointDetail)pageModel.Feature).MainId, null } }, RecordStateEnum.新增,
-                        false, (ReformFlagEnum)CurrentPoint.ReformFlag, ((PointDetail)pageModel.Feature).isExistence);
+                    MapEvents.RaiseSetRevokeCommandEventHandler(new Dictionary<string, List<string>>() { { pageModel.Feature.MainId, null } }, RecordStateEnum.新增,
+                        false, (ReformFlagEnum)CurrentPoint.ReformFlag, pageModel.Feature.isExistence);
                 }
 
                 // The page closes only when every earlier step succeeded. Any exception skips this
@@ -130,7 +130,7 @@ namespace Com.Caltadex.App.ViewModels
             {
                 // The log message records the feature's MainId so that a failed save can be traced
                 // to its point.
-                var msg = "method: SubmitHandleForFeatureDetailViewModel,  details:currentPoint:" + ((PointDetail)pageModel.Feature).MainId + ", ex:" + ex.Message;
+                var msg = "method: SubmitHandleForFeatureDetailViewModel,  details:currentPoint:" + pageModel.Feature.MainId + ", ex:" + ex.Message;
                 Logger.Logger_Error(new Exception(msg, ex));
             }
         }
@@ -147,13 +147,13 @@ namespace Com.Caltadex.App.ViewModels
             pageModel.Feature = _featureBll.GetFeatureDetailByMainId(CurrentPoint);
             pageModel.pointDetailTypeEnum = pointDetailTypeEnum;
             pageModel.FeatureTypePicker = MetaDataUtils.GetSurveyMetaDataByType("featureMeta", "DW");
-            ((PointDetail)pageModel.Feature).MainId = CurrentPoint.Id;
-            ((PointDetail)pageModel.Feature).PointInfoId = CurrentPoint.Id;
+            pageModel.Feature.MainId = CurrentPoint.Id;
+            pageModel.Feature.PointInfoId = CurrentPoint.Id;
             // Defaults are filled in only when editing. In view mode the loaded values are shown
             // exactly as stored.
             if (pageModel.pointDetailTypeEnum != PointDetailTypeEnum.查看)
             {
-                if (!((PointDetail)pageModel.Feature).isExistence)
+                if (!pageModel.Feature.isExistence)
                 {
                     //新增生成code
                     CurrentPoint.Code = int.Parse(PointBLL.GetInstance().GenerateCode(CurrentPoint.SurveyId, CurrentPoint.ReformFlag));
@@ -175,7 +175,7 @@ namespace Com.Caltadex.App.ViewModels
                 _featureBll.InitSelectValue(pageModel.Feature);
             }
 
-            ((PointDetail)pageModel.Feature).LatLng = CoordinateUtils.GetD2Dms(CurrentPoint.Longitude, CurrentPoint.Latitude, bMapPage.ZoneInfoParamIn.SurveyCoordType);
+            pageModel.Feature.LatLng = CoordinateUtils.GetD2Dms(CurrentPoint.Longitude, CurrentPoint.Latitude, bMapPage.ZoneInfoParamIn.SurveyCoordType);
 
             // This runs after the default feature type is filled in, so the river and power line
             // sections match the type that will be validated.
@@ -344,19 +344,19 @@ namespace Com.Caltadex.App.ViewModels
                 }
             }
 
-            if (!string.IsNullOrEmpty(((PointDetail)entity).Remarks))
+            if (!string.IsNullOrEmpty(entity.Remarks))
             {
-                if (UtilsForViewModelsBase.ContainsEmoji(((PointDetail)entity).Remarks))
+                if (UtilsForViewModelsBase.ContainsEmoji(entity.Remarks))
                 {
-                    AlertUtils.DisplayAlert(new DisplayToastOptionModel(((PointDetail)entity).RemarksLabel + "不能包含表情符号", false));
+                    AlertUtils.DisplayAlert(new DisplayToastOptionModel(entity.RemarksLabel + "不能包含表情符号", false));
                     return false;
                 }
 
                 // The length counts UTF-16 code units. The limit is 60, and the message reports
                 // the current count.
-                if (((PointDetail)entity).Remarks.Length > 60)
+                if (entity.Remarks.Length > 60)
                 {
-                    AlertUtils.DisplayAlert(new DisplayToastOptionModel("备注" + "字段过长，请控制在60个字之内，目前字数为" + ((PointDetail)entity).Remarks.Length, false));
+                    AlertUtils.DisplayAlert(new DisplayToastOptionModel("备注" + "字段过长，请控制在60个字之内，目前字数为" + entity.Remarks.Length, false));
                     return false;
                 }
             }
@@ -445,7 +445,7 @@ namespace Com.Caltadex.App.ViewModels
             AttachRequstModel requestModel = new AttachRequstModel
             {
                 Token = SharedPreferencesProxy.GetInstance().GetFunc("Token"),
-                AttachId = Path.GetFileNameWithoutExtension(((PointDetail)pageModel.Feature).RecorderFilePath),
+                AttachId = Path.GetFileNameWithoutExtension(pageModel.Feature.RecorderFilePath),
                 PointId = CurrentPoint.Id,
                 AttachType = "1"
             };

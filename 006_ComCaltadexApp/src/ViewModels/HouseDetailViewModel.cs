@@ -67,7 +67,7 @@ namespace Com.Caltadex.App.ViewModels
             {
                
                 //检测当前地图选中项和原始选中项是否一致
-                if (((PointDetail)pageModel.House).PointInfoId != CurrentPoint.Id)
+                if (pageModel.House.PointInfoId != CurrentPoint.Id)
                 {
                     AlertUtils.DisplayAlert(new DisplayToastOptionModel("当前操作点位原始点位不一致，请退出该页面重新操作", false));
                     return;
@@ -90,15 +90,15 @@ namespace Com.Caltadex.App.ViewModels
                 var fileDir=new Dictionary<string, List<string>>();
                 // Key "0" holds photos and key "1" holds the voice note, the same codes sent as
                 // AttachType when downloading them.
-                fileDir.Add("0", ((PointDetail)pageModel.House).PhotoList);
+                fileDir.Add("0", pageModel.House.PhotoList);
                 var extraInfoDic=new Dictionary<string,string>();
-                if (!string.IsNullOrEmpty(((PointDetail)pageModel.House).RecorderFilePath))
+                if (!string.IsNullOrEmpty(pageModel.House.RecorderFilePath))
                 {
-                    fileDir.Add("1", new List<string>{ ((PointDetail)pageModel.House).RecorderFilePath });
+                    fileDir.Add("1", new List<string>{ pageModel.House.RecorderFilePath });
                     // The extra info is keyed by the recording's file name without extension, the
                     // same value later sent as AttachId, with its length attached as
                     // "VoiceRecordLength=…".
-                    extraInfoDic.Add(Path.GetFileNameWithoutExtension(((PointDetail)pageModel.House).RecorderFilePath),"VoiceRecordLength="+((PointDetail)pageModel.House).RecorderTimeSpan);
+                    extraInfoDic.Add(Path.GetFileNameWithoutExtension(pageModel.House.RecorderFilePath),"VoiceRecordLength="+pageModel.House.RecorderTimeSpan);
                 }
                 _attachmentBll.SaveAttachments(CurrentPoint, fileDir, extraInfoDic);
 
@@ -106,7 +106,7 @@ namespace Com.Caltadex.App.ViewModels
                 {
                     // Sync info is written only for points that did not exist before and whose
                     // state is "2" or "3"; the point is passed as a copy.
-                    if (!((PointDetail)pageModel.House).isExistence)
+                    if (!pageModel.House.isExistence)
                     {
                         if (pageModel.House.HouseState == "2" || pageModel.House.HouseState == "3")
                         {
@@ -123,7 +123,7 @@ namespace Com.Caltadex.App.ViewModels
             catch (Exception ex)
             {
                 // Failures are only logged, and the user sees no alert.
-                var msg = "method: SubmitHandleForHouseDetailViewModel, details:currentPoint:" + ((PointDetail)pageModel.House).MainId + ", ex:" + ex.Message;
+                var msg = "method: SubmitHandleForHouseDetailViewModel, details:currentPoint:" + pageModel.House.MainId + ", ex:" + ex.Message;
                 Logger.Logger_Error(new Exception(msg, ex));
             }
         }
@@ -131,7 +131,7 @@ namespace Com.Caltadex.App.ViewModels
         {
             // A point that already existed has its pin updated in place; a new point gets a fresh
             // pin.
-            if (((PointDetail)pageModel.House).isExistence)
+            if (pageModel.House.isExistence)
             {
                 this.UpdatePinImageAndInfo(CurrentPoint, null, this.bMapPage.MapView.Pins, false);
             }
@@ -142,8 +142,8 @@ namespace Com.Caltadex.App.ViewModels
 
             // With no segments the revoke entry holds null rather than an empty list.
             List<string> segmentIds = loopDetailList.Count > 0 ? loopDetailList.Select(x => x.SegmentId).ToList() : null;
-            var revokeDic = new Dictionary<string, List<string>> { { ((PointDetail)pageModel.House).MainId, segmentIds } };
-            MapEvents.RaiseSetRevokeCommandEventHandler(revokeDic, RecordStateEnum.Update, false, (ReformFlagEnum)CurrentPoint.ReformFlag, ((PointDetail)pageModel.House).isExistence, null, null);
+            var revokeDic = new Dictionary<string, List<string>> { { pageModel.House.MainId, segmentIds } };
+            MapEvents.RaiseSetRevokeCommandEventHandler(revokeDic, RecordStateEnum.Update, false, (ReformFlagEnum)CurrentPoint.ReformFlag, pageModel.House.isExistence, null, null);
 
             // The old line to the parent is always removed first, then redrawn only when the point
             // still has a parent, so a point moved to no parent loses its line.
@@ -169,15 +169,15 @@ namespace Com.Caltadex.App.ViewModels
             pageModel.House = _houseBll.GetHouseDetailByMainId(CurrentPoint);
             // A new point takes its parent, generated code and ids here, before InitMain runs on
             // them; int.Parse throws if the generated code is not numeric.
-            if (!((PointDetail)pageModel.House).isExistence)
+            if (!pageModel.House.isExistence)
             {
                 CurrentPoint.Parent = parentid;
                 CurrentPoint.Code = int.Parse(_pointBll.GenerateCode(CurrentPoint.SurveyId, CurrentPoint.ReformFlag));
-                ((PointDetail)pageModel.House).MainId = CurrentPoint.Id;
-                ((PointDetail)pageModel.House).PointInfoId = CurrentPoint.Id;
+                pageModel.House.MainId = CurrentPoint.Id;
+                pageModel.House.PointInfoId = CurrentPoint.Id;
             }
             this.pageModel.House = this._houseBll.InitMain(pageModel.House, CurrentPoint);
-            ((PointDetail)pageModel.House).LatLng = CoordinateUtils.GetD2Dms(CurrentPoint.Longitude, CurrentPoint.Latitude, this.bMapPage.ZoneInfoParamIn.SurveyCoordType);
+            pageModel.House.LatLng = CoordinateUtils.GetD2Dms(CurrentPoint.Longitude, CurrentPoint.Latitude, this.bMapPage.ZoneInfoParamIn.SurveyCoordType);
             this.pageModel.HouseType = CurrentPoint.Type == "house" ? "house" : "crossarm";
 
             //初始化照片和录音数据
@@ -441,16 +441,16 @@ namespace Com.Caltadex.App.ViewModels
         {
             List<LoopDetail> loopList = new List<LoopDetail>();
 
-            if (((PointDetail)pageModel.House).isExistence)
+            if (pageModel.House.isExistence)
             {
                 // Existing points load their own saved loops; new points inherit loops from the
                 // chosen parent.
-                loopList = _loopBll.GetLoopListInfoByPoint(((PointDetail)pageModel.House).MainId, "house", false);
+                loopList = _loopBll.GetLoopListInfoByPoint(pageModel.House.MainId, "house", false);
             }
             else
             {
                 bool hasParent=pageModel.House.Parent!="0";
-                loopList = this._loopBll.GetInheritsLoopList(pageModel.House.Parent, ((PointDetail)pageModel.House).parentType, CurrentPoint.Type, hasParent);
+                loopList = this._loopBll.GetInheritsLoopList(pageModel.House.Parent, pageModel.House.parentType, CurrentPoint.Type, hasParent);
             }
 
             for (int i = 0; i < loopList.Count; i++)
@@ -534,7 +534,7 @@ namespace Com.Caltadex.App.ViewModels
             var param = new AttachRequstModel()
             {
                 Token = SharedPreferencesProxy.GetInstance().GetFunc("Token"),
-                AttachId = Path.GetFileNameWithoutExtension(((PointDetail)pageModel.House).RecorderFilePath),
+                AttachId = Path.GetFileNameWithoutExtension(pageModel.House.RecorderFilePath),
                 PointId = CurrentPoint.Id,
                 AttachType = "1"
             };
