@@ -55,7 +55,7 @@ namespace Com.Caltadex.ConstructApp.BLL
         public ArrivalAcceptanceForm GetArrivalAcceptanceForm(string materialId)
         {
             // Reads every cell whose MainId matches and converts the rows back into one form.
-            return (ArrivalAcceptanceForm)CellModelInfoForArrivalAcceptanceFormDao.Instance().GetByColumnValue("MainId", (object)materialId);
+            return (ArrivalAcceptanceForm)CellModelInfoForArrivalAcceptanceFormDao.Instance().GetByColumnValue("MainId", materialId);
         }
         /// <summary>
         /// Returns one form per requested id, in the order of materialIds. An id with no stored

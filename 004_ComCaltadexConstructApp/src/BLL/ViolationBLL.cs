@@ -87,7 +87,7 @@ namespace Com.Caltadex.ConstructApp.BLL
         {
             // Takes the first row with this Id and throws if there is none. CreateTime is not
             // copied in the object built below.
-            ViolationInfo info = ViolationInfoDao.Instance().GetByColumnValue("Id", (object)id)[0];
+            ViolationInfo info = ViolationInfoDao.Instance().GetByColumnValue("Id", id)[0];
             return new ViolationManagerDetail()
             {
                 Id = info.Id,

@@ -44,12 +44,12 @@ namespace Com.Caltadex.ConstructApp.FormViews
         private void Checked(object sender, EventArgs e)
         {
             Image image = sender as Image;
-            viewModel.InitCheckedDatas(((Image)image)?.ClassId);
+            viewModel.InitCheckedDatas(image?.ClassId);
             foreach (var item in viewModel.pageModel.details)
             {
                 // Keeps the choice to one item: every entry except the tapped value is cleared
                 // after the view model updates.
-                if (item.YearMonthValue != ((Image)image)?.ClassId)
+                if (item.YearMonthValue != image?.ClassId)
                 {
                     item.IsChecked = false;
                 }

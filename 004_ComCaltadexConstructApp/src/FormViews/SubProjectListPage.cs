@@ -22,7 +22,7 @@ namespace Com.Caltadex.ConstructApp.FormViews
             // The list height is the screen height minus 173.
             this.lv_Project.HeightRequest = AppNatureProxy.GetInstance().GetAppScreenHeight() - 173;
             // 解决侧滑项时的background设置问题
-            (this.lv_Project as ListView).ItemSelected += (sender, e) =>
+            this.lv_Project.ItemSelected += (sender, e) =>
             {
                 (sender as ListView).SelectedItem = null;
             };

@@ -209,7 +209,7 @@ namespace Com.Caltadex.App.BLL
                 }
                 if (item.Key == "SORT_MODE")
                 {
-                    item.FormValue = (string)null;
+                    item.FormValue = null;
                 }
                 if (item.Key == "REMARKS")
                 {
@@ -217,7 +217,7 @@ namespace Com.Caltadex.App.BLL
                 }
                 if (item.Key == "MEDIA_PATH")
                 {
-                    item.FormValue = (string)null;
+                    item.FormValue = null;
                 }
                 if (item.Key == "SWITCHGEAR_TYPE" && !swStateFlag)
                 {

@@ -132,7 +132,7 @@ namespace Com.Caltadex.App.ViewModels
                     return;
                 }
 
-                string msg = $"是否复制当前台区勘测数据至：\"{((ZoneInfoDetail)choiceZoneInfo).ProjectName}\"？";
+                string msg = $"是否复制当前台区勘测数据至：\"{choiceZoneInfo.ProjectName}\"？";
                 var page = Application.Current.MainPage;
                 bool isOk = await page.DisplayAlert("警告", msg, "确定", "取消");
                 if (!isOk)
@@ -145,7 +145,7 @@ namespace Com.Caltadex.App.ViewModels
                 // modal and leaves the page.
                 await Task.Factory.StartNew(() =>
                 {
-                    CopyAndSaveSurveyData(SourceSurveyId, ((ZoneInfoDetail)choiceZoneInfo).SurveyId);
+                    CopyAndSaveSurveyData(SourceSurveyId, choiceZoneInfo.SurveyId);
                 });
 
 
