@@ -76,20 +76,20 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             var htmlLists = html.Split(new string[] { "<!--首屏天气状况-->" }, StringSplitOptions.None);
             var list1 = htmlLists[1].Split(new string[] { "<div class=\"address\">" }, StringSplitOptions.None);
             var address = list1[1].Split(new string[] { "</div>" }, StringSplitOptions.None)[0];
-            var temp123 = htmlLists[1].Split(new string[] { "<span><font style=\"vertical-align: inherit;\"><font style=\"vertical-align: inherit;\">" }, StringSplitOptions.None);
-            var temp = temp123[1].Split(new string[] { "</font></font></span>" }, StringSplitOptions.None);
-            var sd = temp[0];
-            var sdf1 = temp123[1].Split(new string[] { "<font style=\"vertical-align: inherit;\"><font style=\"vertical-align: inherit;\">" }, StringSplitOptions.None);
-            var sdf2 = sdf1[1].Split(new string[] { "</font></font></div>" }, StringSplitOptions.None);
-            var weatherType = sdf2[0];
+            var spanParts = htmlLists[1].Split(new string[] { "<span><font style=\"vertical-align: inherit;\"><font style=\"vertical-align: inherit;\">" }, StringSplitOptions.None);
+            var temperatureParts = spanParts[1].Split(new string[] { "</font></font></span>" }, StringSplitOptions.None);
+            var temperature = temperatureParts[0];
+            var fontParts = spanParts[1].Split(new string[] { "<font style=\"vertical-align: inherit;\"><font style=\"vertical-align: inherit;\">" }, StringSplitOptions.None);
+            var weatherTypeParts = fontParts[1].Split(new string[] { "</font></font></div>" }, StringSplitOptions.None);
+            var weatherType = weatherTypeParts[0];
             weather += "天气：" + weatherType;
-            weather += " 温度：" + sd;
+            weather += " 温度：" + temperature;
             // Humidity is read from the third section after the first-screen marker, so the page
             // must contain that marker at least twice.
-            var sdf = htmlLists[2].Split(new string[] { "<!--天气明细-->" }, StringSplitOptions.None);
-            var qwe = sdf[1].Split(new string[] { "<p>相对湿度</p><time>" }, StringSplitOptions.None);
-            var qwer = qwe[1].Split(new string[] { "</time>" }, StringSplitOptions.None);
-            var humidity = qwer[0];
+            var detailParts = htmlLists[2].Split(new string[] { "<!--天气明细-->" }, StringSplitOptions.None);
+            var humidityStart = detailParts[1].Split(new string[] { "<p>相对湿度</p><time>" }, StringSplitOptions.None);
+            var humidityParts = humidityStart[1].Split(new string[] { "</time>" }, StringSplitOptions.None);
+            var humidity = humidityParts[0];
             weather += " 湿度：" + humidity;
             return weather;
         }
