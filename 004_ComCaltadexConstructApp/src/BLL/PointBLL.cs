@@ -638,16 +638,16 @@ namespace Com.Caltadex.ConstructApp.BLL
                     return null;
                 return celllist.FirstOrDefault(x => x.Key.ToUpper() == KeyEnum.FEATURE_TYPE)?.FormValue;
             }
-            var ss = celllist != null ? celllist.FirstOrDefault(x => x.Key.ToUpper() == KeyEnum.ROD_TYPE)?.FormValue : null;
-            var s2 = celllist != null ? celllist.FirstOrDefault(x => x.Key.ToUpper() == KeyEnum.SWITCHGEAR_TYPE)?.FormValue : null;
+            var typeValue = celllist != null ? celllist.FirstOrDefault(x => x.Key.ToUpper() == KeyEnum.ROD_TYPE)?.FormValue : null;
+            var switchgearType = celllist != null ? celllist.FirstOrDefault(x => x.Key.ToUpper() == KeyEnum.SWITCHGEAR_TYPE)?.FormValue : null;
             // A switchgear type other than empty or "0" takes priority over the rod type and sets
             // switchView. switchView is left unchanged otherwise.
-            if (!string.IsNullOrEmpty(s2) && s2 != "0")
+            if (!string.IsNullOrEmpty(switchgearType) && switchgearType != "0")
             {
                 switchView = true;
-                ss = s2;
+                typeValue = switchgearType;
             }
-            return ss;
+            return typeValue;
         }
 
         public List<string> GetPointNamebyPointIds(List<string> pointIds)

@@ -205,8 +205,8 @@ namespace Com.Caltadex.ConstructApp.BLL
         {
             // Wraps each id in single quotes and doubles any quote inside it, so O'Neil becomes
             // 'O''Neil'. A null item becomes ''. An empty list gives an empty string.
-            var ss = lstIds.Select(c => "'" + c?.Replace("'", "''") + "'").ToList();
-            string result = string.Join(",", ss);
+            var quotedIds = lstIds.Select(c => "'" + c?.Replace("'", "''") + "'").ToList();
+            string result = string.Join(",", quotedIds);
             return result;
         }
 
