@@ -103,7 +103,7 @@ namespace Com.Caltadex.App.FormViews
         {
             // && binds tighter than ||: the intro shows when launch mode isn't 3 and no
             // ConfigFailed flag is stored, or on an account switch, or while ConfirmEntry remains.
-            if (!LaunchModeUtils.GetOpenAppLaunMode().Equals(3) && string.IsNullOrEmpty(SharedPreferencesProxy.GetInstance().GetFunc("ConfigFailed"))
+            if (!LaunchModeUtils.GetOpenAppLaunMode().Equals(LaunchModeUtils.LMODE_AGAIN) && string.IsNullOrEmpty(SharedPreferencesProxy.GetInstance().GetFunc("ConfigFailed"))
                 || _initType == EntryModeEnum.FromSwitchAccount || !string.IsNullOrEmpty(SharedPreferencesProxy.GetInstance().GetFunc("ConfirmEntry")))
             {
                 return true;

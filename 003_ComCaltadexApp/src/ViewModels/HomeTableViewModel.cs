@@ -14,7 +14,7 @@ namespace Com.Caltadex.App.ViewModels
         {
             pageModel = new HomeTableModel();
             // The storage warning about db.db3 is shown on every launch mode except 3.
-            if (!LaunchModeUtils.GetOpenAppLaunMode().Equals(3))
+            if (!LaunchModeUtils.GetOpenAppLaunMode().Equals(LaunchModeUtils.LMODE_AGAIN))
             {
                 // The alert is queued on the main thread because the constructor may run before
                 // the page is shown.
