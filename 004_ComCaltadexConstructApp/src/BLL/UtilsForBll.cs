@@ -120,29 +120,27 @@ namespace Com.Caltadex.ConstructApp.BLL
             var lat1 = startLatlng.Latitude;
             var lon1 = startLatlng.Longitude;
             var d = distance / R;
-            // Despite the names, radialLat holds the bearing, radialLng the start latitude and
-            // radialLat2 the start longitude, all in radians.
-            var radialLat = GetRadius(brng); // 转弧度数
-            var radialLng = GetRadius(lat1);
-            var radialLat2 = GetRadius(lon1);
+            var brngRad = ToRadians(brng); // 转弧度数
+            var lat1Rad = ToRadians(lat1);
+            var lon1Rad = ToRadians(lon1);
 
-            var lat = Math.Asin(Math.Sin(radialLng) * Math.Cos(d) + Math.Cos(radialLng) * Math.Sin(d) * Math.Cos(radialLat));
-            var y = Math.Cos(d) - Math.Sin(radialLng) * Math.Sin(lat);
-            var x = Math.Sin(radialLat) * Math.Sin(d) * Math.Cos(radialLng);
-            var lng = radialLat2 + Math.Atan2(x, y);
+            var lat = Math.Asin(Math.Sin(lat1Rad) * Math.Cos(d) + Math.Cos(lat1Rad) * Math.Sin(d) * Math.Cos(brngRad));
+            var y = Math.Cos(d) - Math.Sin(lat1Rad) * Math.Sin(lat);
+            var x = Math.Sin(brngRad) * Math.Sin(d) * Math.Cos(lat1Rad);
+            var lng = lon1Rad + Math.Atan2(x, y);
 
-            var lat1_d = GetPoint(lat);
-            var lng1_d = GetPoint(lng);
+            var lat1_d = ToDegrees(lat);
+            var lng1_d = ToDegrees(lng);
             var coord = new Coordinate(lat1_d, lng1_d);
             return coord;
         }
 
-        public static double GetRadius(double a)
+        public static double ToRadians(double a)
         {
             return a / 180.0 * Math.PI;
         }
 
-        public static double GetPoint(double a)
+        public static double ToDegrees(double a)
         {
             return a * 180.0 / Math.PI;
         }
@@ -154,14 +152,14 @@ namespace Com.Caltadex.ConstructApp.BLL
         /// <returns>方位角</returns>
         public static double AzimuthTo(Coordinate startpoint, Coordinate endpoint)
         {
-            var lat1 = GetRadius(startpoint.Latitude);
-            var lat2 = GetRadius(endpoint.Latitude);
-            var deltaLng = GetRadius(endpoint.Longitude - startpoint.Longitude);
+            var lat1 = ToRadians(startpoint.Latitude);
+            var lat2 = ToRadians(endpoint.Latitude);
+            var deltaLng = ToRadians(endpoint.Longitude - startpoint.Longitude);
             var y = Math.Sin(deltaLng) * Math.Cos(lat2);
             var x = Math.Cos(lat1) * Math.Sin(lat2) - Math.Sin(lat1) * Math.Cos(lat2) * Math.Cos(deltaLng);
             // Atan2 returns -180..180 degrees. Adding 360 and taking % 360 maps this to [0, 360),
             // so -90 becomes 270.
-            return (GetPoint(Math.Atan2(y, x)) + 360) % 360;
+            return (ToDegrees(Math.Atan2(y, x)) + 360) % 360;
         }
 
         public static double FxZzimuthTo(Coordinate startpoint, Coordinate endpoint)
