@@ -118,14 +118,13 @@ namespace Com.Caltadex.ConstructApp.BLL
         }
         /// <summary>
         /// Returns children of the first name minus any whose Id also appears under the second
-        /// name; both lookups go through the name-to-id step, so both arguments are names despite
-        /// the parameter labels. Cost is list size times excluded size.
+        /// name; both lookups go through the name-to-id step. Cost is list size times excluded size.
         /// </summary>
-        public List<CategoryLib> GetListByName(string Parent_ID, string NotInId, string version = null)
+        public List<CategoryLib> GetListByName(string Parent_Name, string NotInName, string version = null)
         {
             List<CategoryLib> list = new List<CategoryLib>();
-            List<CategoryLib> categoryLibsList = GetListByName(Parent_ID, version);
-            List<CategoryLib> categoryLibsNotInList = GetListByName(NotInId, version);
+            List<CategoryLib> categoryLibsList = GetListByName(Parent_Name, version);
+            List<CategoryLib> categoryLibsNotInList = GetListByName(NotInName, version);
             foreach (CategoryLib categoryLib in categoryLibsList)
             {
                 bool isAdd = true;

@@ -37,12 +37,12 @@ namespace Com.Caltadex.ConstructApp.BLL
 		IList<CategoryLib> GetChildModule(string parentId);
 
 		/// <summary>
-		/// Despite the name, this filters by parent id, not by name.
+		/// The children of the category with this name.
 		/// </summary>
-		List<CategoryLib> GetListByName(string Parent_ID, string version = null);
+		List<CategoryLib> GetListByName(string Parent_Name, string version = null);
 		/// <summary>
-		/// Same as above, but also excludes the entry whose id is NotInId.
+		/// Same as above, but leaves out the children of the category named NotInName.
 		/// </summary>
-		List<CategoryLib> GetListByName(string Parent_ID, string NotInId, string version = null);
+		List<CategoryLib> GetListByName(string Parent_Name, string NotInName, string version = null);
 	}
 }
