@@ -131,8 +131,7 @@ namespace Com.Caltadex.ConstructApp.BLL
 
             var lat1_d = ToDegrees(lat);
             var lng1_d = ToDegrees(lng);
-            var coord = new Coordinate(lat1_d, lng1_d);
-            return coord;
+            return new Coordinate(lat1_d, lng1_d);
         }
 
         public static double ToRadians(double a)
@@ -204,8 +203,7 @@ namespace Com.Caltadex.ConstructApp.BLL
             // Wraps each id in single quotes and doubles any quote inside it, so O'Neil becomes
             // 'O''Neil'. A null item becomes ''. An empty list gives an empty string.
             var quotedIds = lstIds.Select(c => "'" + c?.Replace("'", "''") + "'").ToList();
-            string result = string.Join(",", quotedIds);
-            return result;
+            return string.Join(",", quotedIds);
         }
 
     }
