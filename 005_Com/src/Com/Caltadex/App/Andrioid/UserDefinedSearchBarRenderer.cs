@@ -32,7 +32,7 @@ namespace Com.Caltadex.App.Andrioid
                 }
 
                 (magImage as ImageView).SetImageResource(Resource.Mipmap.search_icon_20);
-                (magImage as ImageView).SetX((float)-5);
+                (magImage as ImageView).SetX(-5);
 
                 //去掉controlView的下划线
                 var id = Context.Resources.GetIdentifier("android:id/search_plate", null, null);
