@@ -2,6 +2,7 @@ using System;
 using System.Net.Http;
 using System.Reflection;
 using System.Text;
+using System.Threading;
 using System.Threading.Tasks;
 using Com.Caltadex.App.Config;
 using Com.Caltadex.App.CrossModal;
@@ -25,6 +26,12 @@ namespace Com.Caltadex.App.HttpClients
         /// The failure of the last request, or null.
         /// </summary>
         protected Exception ex;
+
+        /// <summary>
+        /// A client keeps one exchange in result and ex, so a subclass's call holds this from its
+        /// send until it has read them, and calls on one client take turns.
+        /// </summary>
+        protected readonly SemaphoreSlim requestLock = new SemaphoreSlim(1, 1);
 
         /// <summary>
         /// An answer: its text (Item1) and its failure (Item2). Where a string is expected it reads as its text.

@@ -4,7 +4,6 @@ using Com.Caltadex.App.Utils;
 using Com.Caltadex.App.ViewModels;
 using Newtonsoft.Json.Linq;
 using System;
-using System.Threading;
 using Plugin.Connectivity;
 using Com.Caltadex.App.CommonUtils;
 
@@ -17,9 +16,6 @@ namespace Com.Caltadex.App.HttpClients
     public class MessageHttp : BaseHttp
     {
         private static MessageHttp instance = new MessageHttp();
-
-        // The shared result/ex fields hold one exchange at a time, so calls take turns.
-        private static readonly SemaphoreSlim requestLock = new SemaphoreSlim(1, 1);
 
         private MessageHttp()
         {

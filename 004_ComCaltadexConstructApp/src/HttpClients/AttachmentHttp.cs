@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Threading;
 using System.Threading.Tasks;
 using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.HttpClients;
@@ -30,8 +29,6 @@ namespace Com.Caltadex.ConstructApp.HttpClients
         /// </summary>
         private static AttachmentHttp instance = new AttachmentHttp();
 
-        // The shared result/ex fields hold one exchange at a time, so calls take turns.
-        private static readonly SemaphoreSlim requestLock = new SemaphoreSlim(1, 1);
         public static AttachmentHttp GetInStance() {
             return instance;
         }

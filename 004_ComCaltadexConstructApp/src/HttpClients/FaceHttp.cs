@@ -1,5 +1,4 @@
 using System;
-using System.Threading;
 using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.HttpClients;
 using Com.Caltadex.App.Models;
@@ -30,7 +29,6 @@ namespace Com.Caltadex.ConstructApp.HttpClients
         /// One shared instance; every face call uses the same inherited ex and result.
         /// </summary>
         private static FaceHttp instance = new FaceHttp();
-        private static readonly SemaphoreSlim requestGate = new SemaphoreSlim(1, 1);
         public static FaceHttp GetInStance()
         {
             return instance;
@@ -50,7 +48,7 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             }
             // ex is read only after the send completes; a non-null ex skips parsing and the
             // callback gets (null, ex).
-            await requestGate.WaitAsync();
+            await requestLock.WaitAsync();
             try
             {
                 await SendRequestAndGetResponse(HttpConstant.FACE_REGISTER, model);
@@ -81,7 +79,7 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             }
             finally
             {
-                requestGate.Release();
+                requestLock.Release();
             }
         }
         /// <summary>
@@ -95,7 +93,7 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             {
                 return;
             }
-            await requestGate.WaitAsync();
+            await requestLock.WaitAsync();
             try
             {
                 await SendRequestAndGetResponse(HttpConstant.DETEXT_FACE, model);
@@ -124,7 +122,7 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             }
             finally
             {
-                requestGate.Release();
+                requestLock.Release();
             }
         }
         /// <summary>
@@ -139,7 +137,7 @@ namespace Com.Caltadex.ConstructApp.HttpClients
                 return;
             }
             // Same endpoint and handling as the two-argument overload; only the echoed id differs.
-            await requestGate.WaitAsync();
+            await requestLock.WaitAsync();
             try
             {
                 await SendRequestAndGetResponse(HttpConstant.DETEXT_FACE, model);
@@ -168,7 +166,7 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             }
             finally
             {
-                requestGate.Release();
+                requestLock.Release();
             }
         }
         /// <summary>
@@ -184,7 +182,7 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             }
             // Unlike the other overloads, this one does not check ex first. It always parses
             // result, and its outcome overwrites whatever ex the send left behind.
-            await requestGate.WaitAsync();
+            await requestLock.WaitAsync();
             try
             {
                 await SendRequestAndGetResponse(HttpConstant.DETEXT_FACE, model);
@@ -216,7 +214,7 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             }
             finally
             {
-                requestGate.Release();
+                requestLock.Release();
             }
         }
     }

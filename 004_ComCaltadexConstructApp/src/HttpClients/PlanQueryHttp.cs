@@ -1,5 +1,4 @@
 using System;
-using System.Threading;
 using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.HttpClients;
 using Com.Caltadex.App.Models;
@@ -24,8 +23,6 @@ namespace Com.Caltadex.ConstructApp.HttpClients
         {
 
         }
-
-        private readonly SemaphoreSlim requestGate = new SemaphoreSlim(1, 1);
 
         /// <summary>
         /// Created eagerly and reached only through GetInStance, so every caller shares one
@@ -52,7 +49,7 @@ namespace Com.Caltadex.ConstructApp.HttpClients
                 return;
             }
             // ex and result are read from BaseHttp only after this await completes.
-            await requestGate.WaitAsync();
+            await requestLock.WaitAsync();
             try
             {
             await SendRequestAndGetResponse(HttpConstant.GET_WEEKPLAN, model);
@@ -89,7 +86,7 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             }
             finally
             {
-                requestGate.Release();
+                requestLock.Release();
             }
         }
         /// <summary>
@@ -103,7 +100,7 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             {
                 return;
             }
-            await requestGate.WaitAsync();
+            await requestLock.WaitAsync();
             try
             {
             await SendRequestAndGetResponse(HttpConstant.GET_DAYCONTROL, model);
@@ -132,7 +129,7 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             }
             finally
             {
-                requestGate.Release();
+                requestLock.Release();
             }
         }
 
@@ -149,7 +146,7 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             }
             // Same CITY_COUNTY_DATA endpoint as AntiViolationHttp.GetCityCountyData, but sent with
             // a CommonRequestModel.
-            await requestGate.WaitAsync();
+            await requestLock.WaitAsync();
             try
             {
             await SendRequestAndGetResponse(HttpConstant.CITY_COUNTY_DATA, model);
@@ -178,7 +175,7 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             }
             finally
             {
-                requestGate.Release();
+                requestLock.Release();
             }
         }
 
@@ -193,7 +190,7 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             {
                 return;
             }
-            await requestGate.WaitAsync();
+            await requestLock.WaitAsync();
             try
             {
             await SendRequestAndGetResponse(HttpConstant.GET_CONSTRUCTIONPERSON, model);
@@ -222,7 +219,7 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             }
             finally
             {
-                requestGate.Release();
+                requestLock.Release();
             }
         }
         /// <summary>
@@ -238,7 +235,7 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             }
             // An update call, handled like the queries: the caller learns the outcome only from ex
             // and the returned status.
-            await requestGate.WaitAsync();
+            await requestLock.WaitAsync();
             try
             {
             await SendRequestAndGetResponse(HttpConstant.UPDATE_BY_DAY_WEEK, model);
@@ -267,7 +264,7 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             }
             finally
             {
-                requestGate.Release();
+                requestLock.Release();
             }
         }
     }

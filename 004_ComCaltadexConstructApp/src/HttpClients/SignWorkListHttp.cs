@@ -1,5 +1,4 @@
 using System;
-using System.Threading;
 using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.HttpClients;
 using Com.Caltadex.App.Models;
@@ -19,8 +18,6 @@ namespace Com.Caltadex.ConstructApp.HttpClients
         }
 
         private static SignWorkListHttp instance = new SignWorkListHttp();
-
-        private readonly SemaphoreSlim gate = new SemaphoreSlim(1, 1);
 
         public static SignWorkListHttp GetInStance()
         {
@@ -44,7 +41,7 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             }
             JObject responseData = null;
             Exception error;
-            await gate.WaitAsync();
+            await requestLock.WaitAsync();
             try
             {
             await SendRequestAndGetResponse(HttpConstant.TODAY_SIGNWORK_LIST, model, false, false, false);
@@ -72,7 +69,7 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             }
             finally
             {
-                gate.Release();
+                requestLock.Release();
             }
             signWorkListDelegate.Invoke(responseData, error);
         }
@@ -89,7 +86,7 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             }
             JObject responseData = null;
             Exception error;
-            await gate.WaitAsync();
+            await requestLock.WaitAsync();
             try
             {
             await SendRequestAndGetResponse(HttpConstant.DUTY_SIGN, model, false, false, false);
@@ -117,7 +114,7 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             }
             finally
             {
-                gate.Release();
+                requestLock.Release();
             }
             signWorkListDelegate.Invoke(responseData, error);
         }
@@ -133,7 +130,7 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             }
             JObject responseData = null;
             Exception error;
-            await gate.WaitAsync();
+            await requestLock.WaitAsync();
             try
             {
             await SendRequestAndGetResponse(HttpConstant.DUTY_UPLOAD, model, false, false, false);
@@ -161,7 +158,7 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             }
             finally
             {
-                gate.Release();
+                requestLock.Release();
             }
             signWorkListDelegate.Invoke(responseData, error);
         }

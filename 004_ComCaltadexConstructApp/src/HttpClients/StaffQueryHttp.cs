@@ -1,5 +1,4 @@
 using System;
-using System.Threading;
 using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.HttpClients;
 using Com.Caltadex.App.Models;
@@ -17,8 +16,6 @@ namespace Com.Caltadex.ConstructApp.HttpClients
         }
 
         private static StaffQueryHttp instance = new StaffQueryHttp();
-
-        private readonly SemaphoreSlim requestLock = new SemaphoreSlim(1, 1);
 
         public static StaffQueryHttp GetInStance()
         {

@@ -1,5 +1,4 @@
 using System;
-using System.Threading;
 using Com.Caltadex.App.Constant;
 using Com.Caltadex.App.HttpClients;
 using Com.Caltadex.App.Models;
@@ -18,7 +17,6 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             return instance;
         }
         static StatisticsHttp instance = new StatisticsHttp();
-        static readonly SemaphoreSlim requestGate = new SemaphoreSlim(1, 1);
         /// <summary>
         /// The caller cannot await this and only receives the result through the delegate. A null
         /// model returns without ever calling the delegate.
@@ -31,7 +29,7 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             }
             // ex and result are not locals. They are members inherited from BaseHttp, read after
             // this await, so requests on this instance run one at a time.
-            await requestGate.WaitAsync();
+            await requestLock.WaitAsync();
             try
             {
                 await base.SendRequestAndGetResponse(HttpConstantForConstruct.STATISTICS_DATA, model,
@@ -61,7 +59,7 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             }
             finally
             {
-                requestGate.Release();
+                requestLock.Release();
             }
         }
     }

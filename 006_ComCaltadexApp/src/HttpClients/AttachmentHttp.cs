@@ -6,7 +6,6 @@ using Newtonsoft.Json.Linq;
 using Plugin.Connectivity;
 using System;
 using System.Net.Http;
-using System.Threading;
 
 namespace Com.Caltadex.App.HttpClients
 {
@@ -16,9 +15,6 @@ namespace Com.Caltadex.App.HttpClients
     public class AttachmentHttp : BaseHttp
     {
         private static AttachmentHttp instance = new AttachmentHttp();
-
-        // The shared result/ex fields hold one exchange at a time, so calls take turns.
-        private static readonly SemaphoreSlim requestLock = new SemaphoreSlim(1, 1);
 
         private AttachmentHttp()
         {
