@@ -126,14 +126,7 @@ namespace Caltadex.Tests.Construct
 			Tap(() => ((IButtonController)controls.OfType<Button>().First(b => b.Text == "拍照")).SendClicked());
 			WaitFor(() => viewModel.pageModel.PhotoList.Count == 1);
 
-			TapButton(record, "定位");
-			var map = WaitForPage<BaiduMapAuxiliaryPage>();
-			WaitFor(() => map.viewModel != null);
-			Tap(() => map.SurveyMapView.SendBlankClicked(new Coordinate(30.61, 114.32)));
-			TapButton(map, "确定");
-			WaitForPage<HiddenDangerRecordPage>();
-			TapButton(record, "保存");
-			WaitForPage<HiddenDangerListPage>();
+			LocateAndSave(record);
 		}
 
 		[Fact]

@@ -109,6 +109,19 @@ namespace Caltadex.Tests.Construct
 			File.WriteAllBytes(path, new byte[] { 1, 2, 3 });
 			return path;
 		}
+
+		/// <summary>Places a hidden danger's record on the map through its 定位, then saves it and waits for the line's list.</summary>
+		protected static void LocateAndSave(Page record)
+		{
+			TapButton(record, "定位");
+			var map = WaitForPage<BaiduMapAuxiliaryPage>();
+			WaitFor(() => map.viewModel != null);
+			Tap(() => map.SurveyMapView.SendBlankClicked(new Coordinate(30.61, 114.32)));
+			TapButton(map, "确定");
+			WaitForPage<HiddenDangerRecordPage>();
+			TapButton(record, "保存");
+			WaitForPage<HiddenDangerListPage>();
+		}
 	}
 
 	/// <summary>Patrol inspections (安全管理 > 巡视检查): the work orders of U3 are GD20260306002 and GD20260305001 (workers 郑一, 王二).</summary>
@@ -512,15 +525,7 @@ namespace Caltadex.Tests.Construct
 			Survey.ZoneTests.Pick(record, "隐患类型", "其他隐患");
 			OnMain(() => (All(record).OfType<Editor>().Single().Text, All(record).OfType<Entry>().Single().Text) = ("线下违章搭建彩钢棚", "#6杆"));
 			OnMain(() => record.UpdateStartDate("2026-03-07"));
-			TapButton(record, "定位");
-			var map = WaitForPage<BaiduMapAuxiliaryPage>();
-			WaitFor(() => map.viewModel != null);
-			Tap(() => map.SurveyMapView.SendBlankClicked(new Coordinate(30.61, 114.32)));
-			Tap(() => map.viewModel.ConfirmCommand.Execute(null));
-			WaitForPage<HiddenDangerRecordPage>();
-
-			TapButton(record, "保存");
-			WaitForPage<HiddenDangerListPage>();
+			LocateAndSave(record);
 			var stored = HiddenDangerRecordBLL.GetInstance().GetHiddenDangerRecordListForRouteId("R1").Single(d => d.Type == "其他隐患");
 			Assert.Equal(("#6杆", null, "待治理"), (stored.Ranger, stored.DoneFlag, stored.Status));
 		}

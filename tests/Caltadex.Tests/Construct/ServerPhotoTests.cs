@@ -6,7 +6,6 @@ using Com.Caltadex.App.UIControlViews;
 using Com.Caltadex.ConstructApp.FormViews;
 using Com.Caltadex.ConstructApp.ViewModels;
 using Xamarin.Forms;
-using Xamarin.Forms.CaltadexMap;
 using Xunit;
 using static Caltadex.Tests.Account.AccountTests;
 using static Caltadex.Tests.App.StartTests;
@@ -67,14 +66,7 @@ namespace Caltadex.Tests.Construct
 				record.UpdateStartDate("2026-03-07");
 			});
 			TakePhoto(record);
-			TapButton(record, "定位");
-			var map = WaitForPage<BaiduMapAuxiliaryPage>();
-			WaitFor(() => map.viewModel != null);
-			Tap(() => map.SurveyMapView.SendBlankClicked(new Coordinate(30.61, 114.32)));
-			Tap(() => map.viewModel.ConfirmCommand.Execute(null));
-			WaitForPage<HiddenDangerRecordPage>();
-			TapButton(record, "保存");
-			WaitForPage<HiddenDangerListPage>();
+			LocateAndSave(record);
 			WaitFor(() => Dangers(line).pageModel.details.Count == 3);
 			string id = OnMain(() => Dangers(line).pageModel.details.Single(d => d.Id != "D1" && d.Id != "D2").Id);
 
