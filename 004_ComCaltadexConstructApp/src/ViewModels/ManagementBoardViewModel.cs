@@ -196,6 +196,15 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             InitViewDatas(responseData);
         }
         /// <summary>
+        /// Whether the filters a board page last stored differ from these in the group, the batch
+        /// or year counts, or the professional types.
+        /// </summary>
+        private bool FiltersDiffer(KanBanModel stored, string groupId)
+        {
+            return stored?.searchGroupId != groupId || stored?.lstBatch.Count != kanBanModel.lstBatch.Count || stored?.lstYear.Count != kanBanModel.lstYear.Count
+                || stored?.fdProFessionalType?.Count != kanBanModel.fdProFessionalType.Count || stored.fdProFessionalType.Any(t => !kanBanModel.fdProFessionalType.Contains(t));
+        }
+        /// <summary>
         /// Opens the next level down with a copy of the current filters and the tapped row's id, so
         /// the child page can change its filters without affecting this one.
         /// </summary>
@@ -229,8 +238,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                 // Clears the target page's cached response when the group, the batch or year
                 // counts, or the professional types differ; if they match, the list contents are
                 // compared below.
-                if (desPage?.conditionDatas?.searchGroupId != managementBoardDetail.Id || desPage?.conditionDatas?.lstBatch.Count != kanBanModel.lstBatch.Count || desPage?.conditionDatas?.lstYear.Count != kanBanModel.lstYear.Count
-                    || desPage?.conditionDatas?.fdProFessionalType?.Count != kanBanModel.fdProFessionalType.Count || desPage.conditionDatas.fdProFessionalType.Any(t => !kanBanModel.fdProFessionalType.Contains(t)))
+                if (FiltersDiffer(desPage?.conditionDatas, managementBoardDetail.Id))
                 {
                     // desPage is used without a null check, so the lookup must return a page.
                     desPage.responseData = null;
@@ -269,8 +277,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             else if (PageType == "MunicipalBoardPage")
             {
                 CountyBoardPage desPage = BeanFactory.Instance().GetBean<CountyBoardPage>(typeof(CountyBoardPage));
-                if (desPage?.conditionDatas?.searchGroupId != managementBoardDetail.Id || desPage?.conditionDatas?.lstBatch.Count != kanBanModel.lstBatch.Count || desPage?.conditionDatas?.lstYear.Count != kanBanModel.lstYear.Count
-                    || desPage?.conditionDatas?.fdProFessionalType?.Count != kanBanModel.fdProFessionalType.Count || desPage.conditionDatas.fdProFessionalType.Any(t => !kanBanModel.fdProFessionalType.Contains(t)))
+                if (FiltersDiffer(desPage?.conditionDatas, managementBoardDetail.Id))
                 {
                     desPage.responseData = null;
                 }
