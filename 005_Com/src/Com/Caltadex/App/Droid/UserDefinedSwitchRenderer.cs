@@ -24,9 +24,8 @@ namespace Com.Caltadex.App.Droid
 				// pixels.
 				Control.SwitchMinWidth = 16;       
 
-				// Literal drawable ids must stay in step with the generated Resource values.
-				Control.SetThumbResource(2130837624);
-				Control.SetTrackResource(2130837625);
+				Control.SetThumbResource(Resource.Drawable.switch_thumb);
+				Control.SetTrackResource(Resource.Drawable.switch_track);
 			}
 		}
 
