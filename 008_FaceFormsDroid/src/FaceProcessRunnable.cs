@@ -24,12 +24,12 @@ namespace Face.Forms.Droid
 
         public FaceProcessRunnable(FaceHelper faceHelper, byte[] nv21Data, JavaList<FaceInfo> faceInfos, int width, int height, int format)
         {
-            // A null frame leaves faceHelper null, so Run would throw on its first line.
+            // A null frame leaves the other fields unset, so Run hands the listener no face list.
+            this.faceHelper = faceHelper;
             if (nv21Data == null)
             {
                 return;
             }
-            this.faceHelper = faceHelper;
             this.nv21Data = nv21Data;
             this.faceInfos = faceInfos;
             this.width = width;
