@@ -1,6 +1,7 @@
 // Stand-in for Android's SDK (stubs/Android, see the README): the members of
-// android.content.Context that the app uses. Preferences live in the device's data folder
-// (Application.DataFolder); starting an activity goes through the stand-in system's back stack.
+// android.content.Context that the app uses. Preferences and the app's own files (files/) live in
+// the device's data folder (Application.DataFolder); starting an activity goes through the
+// stand-in system's back stack.
 using System;
 using Android.App;
 using Android.Content.PM;
@@ -20,6 +21,7 @@ namespace Android.Content
 		public const string WindowService = "window";
 
 		public virtual Context ApplicationContext => Application.Context;
+		public virtual Java.IO.File FilesDir { get { var dir = new Java.IO.File(System.IO.Path.Combine(Application.DataFolder, "files")); dir.Mkdirs(); return dir; } }
 		public virtual string PackageName => PackageManager.Installed.PackageName;
 		public virtual PackageManager PackageManager => PackageManager.Default;
 		public virtual Resources Resources => Resources.Default;

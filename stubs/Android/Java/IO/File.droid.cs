@@ -20,6 +20,8 @@ namespace Java.IO
 
 		public bool Exists() => System.IO.File.Exists(Path) || Directory.Exists(Path);
 		public bool Mkdirs() => !Exists() && Directory.CreateDirectory(Path).Exists;
+		// The host keeps its own file modes: a file that exists counts as made readable.
+		public bool SetReadable(bool readable, bool ownerOnly) => System.IO.File.Exists(Path);
 
 		public override string ToString() => Path;
 	}

@@ -48,7 +48,7 @@ namespace Com.Caltadex.App.VersionUpdate.Droid
 
                 InputStream inputStream = connection.InputStream;
 
-                File apkFile = new File(Android.OS.Environment.ExternalStorageDirectory, "com.caltadex.pwyth.apk");
+                File apkFile = new File(currentActivity.FilesDir, "com.caltadex.pwyth.apk");
                 FileOutputStream fileOutputStream = new FileOutputStream(apkFile);
                 Java.IO.BufferedInputStream bufferedInputStream = new Java.IO.BufferedInputStream(inputStream);
                 byte[] buffer = new byte[1024];
@@ -96,7 +96,7 @@ namespace Com.Caltadex.App.VersionUpdate.Droid
                 bufferedInputStream.Close();
                 inputStream.Close();
 
-                //执行下载完成后的任务，文件在sd卡中  
+                //执行下载完成后的任务，文件在应用自己的存储中  
                 try
                 {
                     Intent intent = new Intent(Intent.ActionView);
@@ -110,6 +110,8 @@ namespace Com.Caltadex.App.VersionUpdate.Droid
                     }
                     else
                     {
+                        //安装程序要读得到应用自己存储中的文件
+                        apkFile.SetReadable(true, false);
                         //执行的数据类型
                         intent.SetDataAndType(Android.Net.Uri.FromFile(apkFile), "application/vnd.android.package-archive");  //通过Intent(安装入口)这个意图操作路径中的文件  
                     }
