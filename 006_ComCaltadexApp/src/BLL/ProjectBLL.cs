@@ -58,8 +58,8 @@ namespace Com.Caltadex.App.BLL
             // send-back details.
             ZoneInfoDetail zoneInfoDetail = list_CELLZone;
             CellModelInfoForZone temp_STATE = DynamicModelUtils.GetDynamicModelByProperty(list_Surveys, "STATE", "Key");
-            zoneInfoDetail.SurveyStateLabel = temp_STATE.FormLabel;
-            string stateValue = temp_STATE.FormValue;
+            zoneInfoDetail.SurveyStateLabel = temp_STATE?.FormLabel;
+            string stateValue = temp_STATE?.FormValue;
             // State "8" is shown with a fixed "deleted" label instead of a metadata lookup. The
             // raw value is still kept in SurveyStateValue, which GetFocastInfo checks for the same
             // "8".
@@ -265,9 +265,12 @@ namespace Com.Caltadex.App.BLL
         /// <returns>踏勘详情</returns>
         public List<CellModelInfoForZone> GetSurveyDetailListByProjectId(string zoneId)
         {
-            // This expects the zone to have a local survey row; FirstOrDefault gives null when
-            // there is none.
-            string surveyId = SurveyInfoDao.Instance().GetByColumnValue("ZoneId", zoneId).FirstOrDefault().Id;
+            // A zone with no local survey row has no survey details.
+            string surveyId = SurveyInfoDao.Instance().GetByColumnValue("ZoneId", zoneId).FirstOrDefault()?.Id;
+            if (surveyId == null)
+            {
+                return new List<CellModelInfoForZone>();
+            }
             return DynamicModelUtils.GetDynamicModelListByProperty(CellModelForSurveyDao.Instance().GetAllSurveyInfoList(), surveyId, "MainId");
         }
 

@@ -184,6 +184,35 @@ namespace Caltadex.Tests.Survey
 			Assert.IsType<RodDetailPage>(CurrentPage());
 		}
 
+		[Fact]
+		public void TheHomeTaskOfAZoneDeletedOnTheListAnswersDataError()
+		{
+			var map = OpenMap("Z3");
+			OnMain(() => { map.Pop(); return 0; });
+			var list = WaitForPage<ProjectListPage>();
+			Delete(list, "Z3");
+			OnMain(() => NavigationUtils.Pop(false));
+			WaitForPage<HomeTablePage>();
+			var home = BeanFactory.Instance().GetBean<HomePage>(typeof(HomePage));
+			var tasks = home.FindByName<ListView>("dataList");
+			lock (StartTests.Device.Toasts) StartTests.Device.Toasts.Clear();
+			OnMain(() => { tasks.NotifyRowTapped(((IList<TaskInfoModels>)tasks.ItemsSource).ToList().FindIndex(t => t.TaskId == "Z3"), null); return 0; });
+			WaitFor(() => { lock (StartTests.Device.Toasts) return StartTests.Device.Toasts.Contains("数据错误"); });
+		}
+
+		/// <summary>On the 项目勘测 list: 菜单 > 删除, the zone's tick, 删除 and 确定.</summary>
+		static void Delete(ProjectListPage list, string zoneId)
+		{
+			Tap(list, "菜单");
+			Tap(list, "删除");
+			TapInRow<Grid>(list.projectListView, Row(list, zoneId), g => g.GestureRecognizers.Any());
+			Agreeing(() =>
+			{
+				Tap(list, "删除");
+				WaitFor(() => !list.viewModel.ProjectInfoList.SelectMany(p => p).Any(z => z.MainId == zoneId));
+			});
+		}
+
 		/// <summary>Runs the taps with every alert answered yes.</summary>
 		static void Agreeing(Action taps)
 		{
@@ -285,14 +314,7 @@ namespace Caltadex.Tests.Survey
 			Tap(points, "返回");
 			WaitForPage<BaiduMapPage>();
 			var list = Submit(map, "Z3");
-			Tap(list, "菜单");
-			Tap(list, "删除");
-			TapInRow<Grid>(list.projectListView, Row(list, "Z3"), g => g.GestureRecognizers.Any());
-			Agreeing(() =>
-			{
-				Tap(list, "删除");
-				WaitFor(() => !list.viewModel.ProjectInfoList.SelectMany(p => p).Any(z => z.MainId == "Z3"));
-			});
+			Delete(list, "Z3");
 			Tap(list, "取消");
 			SendFromMenu(list, "获取", "Z3");
 			if (surveying)
