@@ -61,15 +61,17 @@ namespace Com.Caltadex.App.FormViews
 					InitSwitchModelTapped();
 				}
 			}
-		    // Runs on every load, so the disappear path must unhook these handlers first or they
-		    // would be added twice.
+		    // Runs on every load, also when the page comes back from the switch-model picker with its
+		    // handlers still hooked, so each handler is unhooked before it is hooked.
 		    viewModel.InitEditPageMode = true;
 			// A reused page's 杆塔材质 picker that holds the rod's material already raises no change,
 			// so the rule runs here too.
 			viewModel.InitRuleSource();
 			//绑定联动切换相关事件
+			linkageLayout.SelectChangedEventHandler -= viewModel.LinkagePickerChanged;
 			linkageLayout.SelectChangedEventHandler += viewModel.LinkagePickerChanged;
 			//绑定回路数的联动事件
+			linkageLayout.LoopNumberChangedEventHandler -= LoopNumberChanged;
 			linkageLayout.LoopNumberChangedEventHandler += LoopNumberChanged;
 		}
 
