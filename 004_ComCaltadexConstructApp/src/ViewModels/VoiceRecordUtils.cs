@@ -181,6 +181,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             // first.
             if (audioTime > mMaxRecordTime)
             {
+                mediaProxy.StopRecorder();
                 currentVoiceTime = mMaxRecordTime;
                 SetAudioRelateControlsIsVisible("AudioIsVisible");
                 voiceRecordEntity.AudioRecordLength = mMaxRecordTime + "s";

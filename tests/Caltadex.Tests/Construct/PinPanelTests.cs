@@ -58,5 +58,21 @@ namespace Caltadex.Tests.Construct
 			Save(map, rod);
 			Assert.Empty(Reopen(map, id).Item2.Rod.Attachments["1"]);
 		}
+
+		[Fact]
+		public void ARodsVoiceNoteHeldPastItsCapStopsRecordingAtTheCap()
+		{
+			DependencyService.Register<IMediaHandleProxy, MediaHandleForAndroid>();
+			var map = OpenStakeMap();
+			var (rod, form) = Reopen(map, AddRod(map, 30.5005, "ZQ-04", null).currentPoint.Id);
+			var record = Voice(rod, "按住说话");
+			OnMain(() => { record.OnLongPressing(); return 0; });
+			// Held until the note shows the 45 s cap, released 3 s later: the file holds no more than the cap's last tick.
+			Thread.Sleep(44000);
+			AccountTests.WaitFor(() => form.voiceRecordUtils.voiceRecordEntity.AudioRecordLength == "45s");
+			Thread.Sleep(3000);
+			OnMain(() => { record.OnLongPressed(); return 0; });
+			Assert.InRange(new FileInfo(form.voiceRecordUtils.MediaFileName).Length / 11 * 1024 / 44100.0, 45, 46.5);
+		}
 	}
 }
