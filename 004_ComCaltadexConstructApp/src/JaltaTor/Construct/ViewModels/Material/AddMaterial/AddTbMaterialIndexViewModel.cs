@@ -892,21 +892,28 @@ namespace JaltaTor.Construct.ViewModels.Material.AddMaterial
                 // task.
                 CrossModalViewFactory.Current.PushCustomModal(" 数据加载中...", 160, 100);
             }); ;
-            await Task.Run(() =>
+            Device.BeginInvokeOnMainThread(() =>
             {
-                // The system and custom scheme checks are independent, so both loads run when both
-                // flags are set. The custom load replaces the list last.
-                if (G_Model.WebSchemeEnum == SchemeEnum.SystemWebScheme)
+                try
                 {
-                    SwitchTemplateData();
+                    // The system and custom scheme checks are independent, so both loads run when
+                    // both flags are set. The custom load replaces the list last.
+                    if (G_Model.WebSchemeEnum == SchemeEnum.SystemWebScheme)
+                    {
+                        SwitchTemplateData();
+                    }
+                    if (G_Model.CustomSchemeEnum == SchemeEnum.CustomiseSchemeValue)
+                    {
+                        SwitchCustomTemplateData();
+                    }
+                    // The newly loaded list is saved for the point, so it survives reopening the
+                    // screen.
+                    SaveCurrentData();
                 }
-                if (G_Model.CustomSchemeEnum == SchemeEnum.CustomiseSchemeValue)
+                catch (Exception ex)
                 {
-                    SwitchCustomTemplateData();
+                    _logger.Logger_Error(ex);
                 }
-                // The newly loaded list is saved for the point, so it survives reopening the
-                // screen.
-                SaveCurrentData();
             });
 
             Device.BeginInvokeOnMainThread(() =>
