@@ -650,7 +650,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                         Com.Caltadex.App.CrossModal.CrossModalViewFactory.Current.PushCustomModal(  " 数据加载中...", 160, 100);
                     }
                 );
-                await Task.Run(() =>
+                await Device.InvokeOnMainThreadAsync(() =>
                 {
                     //保存当前模块的数据
                 
