@@ -49,6 +49,9 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             {
                 return;
             }
+            await requestLock.WaitAsync();
+            try
+            {
             String result = await SendRequestAndGetResponse(HttpConstant.ARRIVAL_ACCECPTENCE_LIST, request, false,false,false);
             JObject jsonObject = null;
             // ex is inherited, not a local. If it is already set here, parsing is skipped and the
@@ -87,6 +90,11 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             // Reached on every path past the null check, so the callback runs exactly once per
             // non-null request.
             workOrderInfoDelegate(jsonObject, ex);
+            }
+            finally
+            {
+                requestLock.Release();
+            }
         }
         /// <summary>
         /// 到货验收工单查询城市区域
@@ -102,6 +110,9 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             {
                 return;
             }
+            await requestLock.WaitAsync();
+            try
+            {
             String result = await SendRequestAndGetResponse(HttpConstant.CITY_COUNTY_DATA, request, false, false, false);
             JObject jsonObject = null;
             if (ex == null)
@@ -129,6 +140,11 @@ namespace Com.Caltadex.ConstructApp.HttpClients
                 }
             }
             cityCountyInfoInfoDelegate(jsonObject, ex);
+            }
+            finally
+            {
+                requestLock.Release();
+            }
         }
 
         /// <summary>
@@ -144,6 +160,9 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             {
                 return;
             }
+            await requestLock.WaitAsync();
+            try
+            {
             String result = await SendRequestAndGetResponse(HttpConstant.ARRIVAL_INFORMATION, request, false, false, false);
             JObject jsonObject = null;
             if (ex == null)
@@ -171,6 +190,11 @@ namespace Com.Caltadex.ConstructApp.HttpClients
                 }
             }
             workOrderInfoDelegate(jsonObject, ex);
+            }
+            finally
+            {
+                requestLock.Release();
+            }
         }
 
         /// <summary>
@@ -186,6 +210,9 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             {
                 return;
             }
+            await requestLock.WaitAsync();
+            try
+            {
             String result = await SendRequestAndGetResponse(HttpConstant.SELECT_PROJECT_LIST, request, false, false, false);
             JObject jsonObject = null;
             if (ex == null)
@@ -213,6 +240,11 @@ namespace Com.Caltadex.ConstructApp.HttpClients
                 }
             }
             workOrderInfoDelegate(jsonObject, ex);
+            }
+            finally
+            {
+                requestLock.Release();
+            }
         }
         /// <summary>
         /// 物资列表
@@ -227,6 +259,9 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             {
                 return;
             }
+            await requestLock.WaitAsync();
+            try
+            {
             String result = await SendRequestAndGetResponse(HttpConstant.SELECT_MATERIAL_LIST, request, false, false, false);
             JObject jsonObject = null;
             if (ex == null)
@@ -254,6 +289,11 @@ namespace Com.Caltadex.ConstructApp.HttpClients
                 }
             }
             workOrderInfoDelegate(jsonObject, ex);
+            }
+            finally
+            {
+                requestLock.Release();
+            }
         }
 
         /// <summary>
@@ -269,6 +309,9 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             {
                 return;
             }
+            await requestLock.WaitAsync();
+            try
+            {
             String result = await SendRequestAndGetResponse(HttpConstant.UN_PUBLISH, request, false, false, false);
             JObject jsonObject = null;
             if (ex == null)
@@ -296,6 +339,11 @@ namespace Com.Caltadex.ConstructApp.HttpClients
                 }
             }
             workOrderInfoDelegate(jsonObject, ex);
+            }
+            finally
+            {
+                requestLock.Release();
+            }
         }
         /// <summary>
         /// 发布
@@ -310,6 +358,9 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             {
                 return;
             }
+            await requestLock.WaitAsync();
+            try
+            {
             String result = await SendRequestAndGetResponse(HttpConstant.RELEASE, request, false,false,false);
             JObject jsonObject = null;
             if (ex == null)
@@ -337,6 +388,11 @@ namespace Com.Caltadex.ConstructApp.HttpClients
                 }
             }
             workOrderInfoDelegate(jsonObject, ex);
+            }
+            finally
+            {
+                requestLock.Release();
+            }
         }
         /// <summary>
         /// 提交
@@ -352,6 +408,9 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             {
                 return;
             }
+            await requestLock.WaitAsync();
+            try
+            {
             String result = await SendRequestAndGetResponse(HttpConstant.SUBMIT, request, false, false, false);
             JObject jsonObject = null;
             if (ex == null)
@@ -379,6 +438,11 @@ namespace Com.Caltadex.ConstructApp.HttpClients
                 }
             }
             workOrderInfoDelegate(jsonObject, ex);
+            }
+            finally
+            {
+                requestLock.Release();
+            }
         }
         /// <summary>
         /// 物资验收列表
@@ -392,6 +456,9 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             {
                 return;
             }
+            await requestLock.WaitAsync();
+            try
+            {
             String result = await SendRequestAndGetResponse(HttpConstant.SUPPLIES_ACCEPTANCE_LIST, request, false, false, false);
             JObject jsonObject = null;
             if (ex == null)
@@ -419,6 +486,11 @@ namespace Com.Caltadex.ConstructApp.HttpClients
                 }
             }
             workOrderInfoDelegate(jsonObject, ex);
+            }
+            finally
+            {
+                requestLock.Release();
+            }
         }
         /// <summary>
         /// 物资验收单条详情
@@ -433,6 +505,9 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             {
                 return;
             }
+            await requestLock.WaitAsync();
+            try
+            {
             String result = await SendRequestAndGetResponse(HttpConstant.GET_MATERIAL_ACCEPTEDONE, request, false, false,false);
             JObject jsonObject = null;
             if (ex == null)
@@ -460,6 +535,11 @@ namespace Com.Caltadex.ConstructApp.HttpClients
                 }
             }
             workOrderInfoDelegate(jsonObject, ex);
+            }
+            finally
+            {
+                requestLock.Release();
+            }
         }
         /// <summary>
         /// 物资验收进场验收列表
@@ -473,6 +553,9 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             {
                 return;
             }
+            await requestLock.WaitAsync();
+            try
+            {
             String result = await SendRequestAndGetResponse(HttpConstant.GET_MATERIAL_CHECK_ACCEPPT_LIST, request, false, false, false);
             JObject jsonObject = null;
             if (ex == null)
@@ -500,6 +583,11 @@ namespace Com.Caltadex.ConstructApp.HttpClients
                 }
             }
             workOrderInfoDelegate(jsonObject, ex);
+            }
+            finally
+            {
+                requestLock.Release();
+            }
         }
         /// <summary>
         /// 物资验收进场验收单条详情
@@ -514,6 +602,9 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             {
                 return;
             }
+            await requestLock.WaitAsync();
+            try
+            {
             String result = await SendRequestAndGetResponse(HttpConstant.GET_ARRIVAL_DETAILS, request, false, false, false);
             JObject jsonObject = null;
             if (ex == null)
@@ -541,6 +632,11 @@ namespace Com.Caltadex.ConstructApp.HttpClients
                 }
             }
             workOrderInfoDelegate(jsonObject, ex);
+            }
+            finally
+            {
+                requestLock.Release();
+            }
         }
         /// <summary>
         /// 验收开单材料统计表查询接口
@@ -555,6 +651,9 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             {
                 return;
             }
+            await requestLock.WaitAsync();
+            try
+            {
             String result = await SendRequestAndGetResponse(HttpConstant.ACCEPTANCE_STANDARD_CARD, request, false, false, false);
             JObject jsonObject = null;
             if (ex == null)
@@ -582,6 +681,11 @@ namespace Com.Caltadex.ConstructApp.HttpClients
                 }
             }
             workOrderInfoDelegate(jsonObject, ex);
+            }
+            finally
+            {
+                requestLock.Release();
+            }
         }
 
     }
