@@ -40,6 +40,9 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             {
                 return;
             }
+            await requestLock.WaitAsync();
+            try
+            {
             String result = await SendRequestAndGetResponse(HttpConstant.GET_PUNCH_PROJECT_LIST, model, false,false,false);
             JObject jsonObject = null;
             // ex comes from BaseHttp. When it is set before parsing, the delegate gets a null
@@ -73,6 +76,11 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             }
             // Runs once on every path after the null check.
             materialListDelegate(jsonObject, ex);
+            }
+            finally
+            {
+                requestLock.Release();
+            }
         }
 
         /// <summary>
@@ -87,6 +95,9 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             {
                 return;
             }
+            await requestLock.WaitAsync();
+            try
+            {
             String result = await SendRequestAndGetResponse(HttpConstant.PUNCH_PROJECT, model, false, false, false);
             JObject jsonObject = null;
             if (ex == null)
@@ -113,6 +124,11 @@ namespace Com.Caltadex.ConstructApp.HttpClients
                 }
             }
             materialListDelegate(jsonObject, ex);
+            }
+            finally
+            {
+                requestLock.Release();
+            }
         }
 
         /// <summary>
@@ -128,6 +144,9 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             {
                 return;
             }
+            await requestLock.WaitAsync();
+            try
+            {
             String result = await SendRequestAndGetResponse(HttpConstant.ADD_TEMPORARY_PERSON, model, false, false, false);
             JObject jsonObject = null;
             if (ex == null)
@@ -154,6 +173,11 @@ namespace Com.Caltadex.ConstructApp.HttpClients
                 }
             }
             materialListDelegate(jsonObject, ex);
+            }
+            finally
+            {
+                requestLock.Release();
+            }
         }
 
         /// <summary>
@@ -169,6 +193,9 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             {
                 return;
             }
+            await requestLock.WaitAsync();
+            try
+            {
             String result = await SendRequestAndGetResponse(HttpConstant.QUERY_TEMP_PERSON, model, false, false, false);
             JObject jsonObject = null;
             if (ex == null)
@@ -196,6 +223,11 @@ namespace Com.Caltadex.ConstructApp.HttpClients
                 }
             }
             materialListDelegate(jsonObject, ex);
+            }
+            finally
+            {
+                requestLock.Release();
+            }
         }
 
         /// <summary>
@@ -211,6 +243,9 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             {
                 return;
             }
+            await requestLock.WaitAsync();
+            try
+            {
             String result = await SendRequestAndGetResponse(HttpConstant.Get_SIGN_IN_CODE, model, false, false, false);
             JObject jsonObject = null;
             if (ex == null)
@@ -237,6 +272,11 @@ namespace Com.Caltadex.ConstructApp.HttpClients
                 }
             }
             materialListDelegate(jsonObject, ex);
+            }
+            finally
+            {
+                requestLock.Release();
+            }
         }
 
         /// <summary>
@@ -252,6 +292,9 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             {
                 return;
             }
+            await requestLock.WaitAsync();
+            try
+            {
             String result = await SendRequestAndGetResponse(HttpConstant.IN_OUT_PUNCH, model, false, false, false);
             JObject jsonObject = null;
             if (ex == null)
@@ -278,6 +321,11 @@ namespace Com.Caltadex.ConstructApp.HttpClients
                 }
             }
             materialListDelegate(jsonObject, ex);
+            }
+            finally
+            {
+                requestLock.Release();
+            }
         }
 
         /// <summary>
@@ -293,6 +341,9 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             {
                 return;
             }
+            await requestLock.WaitAsync();
+            try
+            {
             String result = await SendRequestAndGetResponse(HttpConstant.GET_PERSON_PUNCH_LIST, model, false, false, false);
             JObject jsonObject = null;
             if (ex == null)
@@ -320,6 +371,11 @@ namespace Com.Caltadex.ConstructApp.HttpClients
                 }
             }
             materialListDelegate(jsonObject, ex);
+            }
+            finally
+            {
+                requestLock.Release();
+            }
         }
         #region 监管人员
 
@@ -336,6 +392,9 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             {
                 return;
             }
+            await requestLock.WaitAsync();
+            try
+            {
             String result = await SendRequestAndGetResponse(HttpConstant.ADD_BZ_EPIDEMIC_MANAGE, model, false, false, false);
             JObject jsonObject = null;
             if (ex == null)
@@ -363,6 +422,11 @@ namespace Com.Caltadex.ConstructApp.HttpClients
                 }
             }
             materialListDelegate(jsonObject, ex);
+            }
+            finally
+            {
+                requestLock.Release();
+            }
         }
         /// <summary>
         /// 工序打卡列表
@@ -376,6 +440,9 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             {
                 return;
             }
+            await requestLock.WaitAsync();
+            try
+            {
             String result = await SendRequestAndGetResponse(HttpConstant.FIND_PROCESS_RECORD_PAGE, model, false, false, false);
             JObject jsonObject = null;
             if (ex == null)
@@ -403,6 +470,11 @@ namespace Com.Caltadex.ConstructApp.HttpClients
                 }
             }
             materialListDelegate(jsonObject, ex);
+            }
+            finally
+            {
+                requestLock.Release();
+            }
         }
 
         /// <summary>
@@ -418,6 +490,9 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             {
                 return;
             }
+            await requestLock.WaitAsync();
+            try
+            {
             String result = await SendRequestAndGetResponse(HttpConstant.SAVE_PROCESS_RECORD, model, false, false, false);
             JObject jsonObject = null;
             if (ex == null)
@@ -445,6 +520,11 @@ namespace Com.Caltadex.ConstructApp.HttpClients
                 }
             }
             materialListDelegate(jsonObject, ex);
+            }
+            finally
+            {
+                requestLock.Release();
+            }
         }
         /// <summary>
         /// 施工作业防违章处置现场列表
@@ -459,6 +539,9 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             {
                 return;
             }
+            await requestLock.WaitAsync();
+            try
+            {
             String result = await SendRequestAndGetResponse(HttpConstant.FIND_ANTI_VIOLATION_PAGE, model, false, false, false);
             JObject jsonObject = null;
             if (ex == null)
@@ -486,6 +569,11 @@ namespace Com.Caltadex.ConstructApp.HttpClients
                 }
             }
             materialListDelegate(jsonObject, ex);
+            }
+            finally
+            {
+                requestLock.Release();
+            }
         }
 
         /// <summary>
@@ -501,6 +589,9 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             {
                 return;
             }
+            await requestLock.WaitAsync();
+            try
+            {
             String result = await SendRequestAndGetResponse(HttpConstant.PROCESS_REPORT_ANTI_VIOLATION, model, false, false, false);
             JObject jsonObject = null;
             if (ex == null)
@@ -528,6 +619,11 @@ namespace Com.Caltadex.ConstructApp.HttpClients
                 }
             }
             materialListDelegate(jsonObject, ex);
+            }
+            finally
+            {
+                requestLock.Release();
+            }
         }
 
         #endregion
