@@ -49,6 +49,9 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             {
                 return;
             }
+            await requestLock.WaitAsync();
+            try
+            {
             await SendRequestAndGetResponse(address, model);
             JObject projectData = null;
             // ex and result are read only after the await above. A non-null ex skips parsing and
@@ -79,6 +82,11 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             // projectData is passed even when the status marked an error, so callers must check ex
             // before reading it.
             projectRequestDelegate(projectData, ex);
+            }
+            finally
+            {
+                requestLock.Release();
+            }
         }
 
         /// <summary>
@@ -111,6 +119,9 @@ namespace Com.Caltadex.ConstructApp.HttpClients
                 {
                     return;
                 }
+                await requestLock.WaitAsync();
+                try
+                {
                 await SendRequestAndGetResponse(address, model);
                 string messageByNotDataFlag = string.Empty;
                 if (ex == null)
@@ -386,6 +397,11 @@ namespace Com.Caltadex.ConstructApp.HttpClients
                 // Whenever ex is set here, every list is still empty. A filled result always comes
                 // with a null ex.
                 pointAndSegmentRequestDelegate(pointInfo_list, cellModelInfoForPoint_list_all, segment_list, cellModelInfoForSegment_list_all, lstMaterialDetailModels, attachMap, cellModelInfoForProject, cellModelInfoForZone, delectProjectIds, delectZoneIds, projects, ex);
+                }
+                finally
+                {
+                    requestLock.Release();
+                }
             }
             catch(Exception ep)
             {
@@ -529,6 +545,9 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             {
                 return;
             }
+            await requestLock.WaitAsync();
+            try
+            {
             await SendRequestAndGetResponse(HttpConstantForConstruct.PACK_PROJECT_LIST, model);
             JObject projectData = null;
             ObservableCollection<PackProjectListPageModel> lstPackProjectListPageModel = new ObservableCollection<PackProjectListPageModel>();
@@ -580,6 +599,11 @@ namespace Com.Caltadex.ConstructApp.HttpClients
                 }
             }
             packProjectListDelegate(lstPackProjectListPageModel, ex);
+            }
+            finally
+            {
+                requestLock.Release();
+            }
         }
 
         /// <summary>
@@ -594,6 +618,9 @@ namespace Com.Caltadex.ConstructApp.HttpClients
                 return;
             }
 
+            await requestLock.WaitAsync();
+            try
+            {
             await SendRequestAndGetResponse(HttpConstantForConstruct.SINGLE_PROJECT_LIST, model);
             JObject projectData = null;
             ObservableCollection<PackProjectListPageModel> lstPackProjectListPageModel = new ObservableCollection<PackProjectListPageModel>();
@@ -635,6 +662,11 @@ namespace Com.Caltadex.ConstructApp.HttpClients
                 }
             }
             packProjectListDelegate(lstPackProjectListPageModel, ex);
+            }
+            finally
+            {
+                requestLock.Release();
+            }
         }
 
         /// <summary>
@@ -648,6 +680,9 @@ namespace Com.Caltadex.ConstructApp.HttpClients
             {
                 return;
             }
+            await requestLock.WaitAsync();
+            try
+            {
             await SendRequestAndGetResponse(HttpConstantForConstruct.GETPMS_PROJECT_DETAILLIST, model);
             //竣工材料
             Dictionary<string, List<PhotoUploadDetail>> dicUploadInfo = new Dictionary<string, List<PhotoUploadDetail>>();
@@ -710,6 +745,11 @@ namespace Com.Caltadex.ConstructApp.HttpClients
                 }
             }
             delegateHandle(dicUploadInfo, ex);
+            }
+            finally
+            {
+                requestLock.Release();
+            }
         }
     }
 }
