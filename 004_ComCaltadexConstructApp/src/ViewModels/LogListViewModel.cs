@@ -563,9 +563,10 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                 request.AttachSource = DeviceEnvironmentProxy.GetInstance().GetAttachmentDataSource(attachment);
                 if (request.AttachSource == null)
                 {
-                    // A missing local file counts as handled, not as a failure. If every file is
-                    // missing, no callback runs and the progress modal stays open.
+                    // A missing local file counts as handled, not as a failure, and may be the last
+                    // one handled, so the completion check runs here too.
                     attachCount++;
+                    FinishAttachs();
                     continue;
                 }
                 HttpClients.AttachmentHttp.GetInStance().AttachmentUpload(request,
@@ -593,6 +594,14 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             // The modal is pushed again with the new text on each callback to refresh the progress
             // display.
             CrossModalViewFactory.Current.PushCustomModal(progressText, 200, 100);
+            FinishAttachs();
+        }
+
+        /// <summary>
+        /// Closes the batch once every attachment has been handled.
+        /// </summary>
+        private void FinishAttachs()
+        {
             if (attachHttpRequestCount == attachCount)
             {
                 // On any failure the page stays as it is, without a reload, so the user can see
