@@ -296,6 +296,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                 if (request.AttachSource == null)
                 {
                     attachCount++;
+                    FinishAttachs();
                 }
                 else
                 {
@@ -323,7 +324,14 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             }
             string progress = string.Format("附件上传中：{0}／{1}", attachUploadSuccess, attachHttpRequestCount);
             CrossModalViewFactory.Current.PushCustomModal(progress, 200, 100);
+            FinishAttachs();
+        }
 
+        /// <summary>
+        /// Closes the batch once every file has been handled.
+        /// </summary>
+        private void FinishAttachs()
+        {
             if (attachHttpRequestCount == attachCount)
             {
                 if (attachUploadError > 0)

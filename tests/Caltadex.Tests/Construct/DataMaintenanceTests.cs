@@ -33,6 +33,9 @@ namespace Caltadex.Tests.Construct
 		{
 			protected override object Invoke(MethodInfo method, object[] args)
 			{
+				// As on the device, a file that is gone reads as no data.
+				if (method.Name == "GetAttachmentDataSource" && !File.Exists((string)args[0]))
+					return null;
 				if (method.Name != "SaveAttachment")
 					return base.Invoke(method, args);
 				string path = Path.Combine(Directory.CreateDirectory(Path.Combine(Root, "attach", (string)args[2])).FullName, (string)args[1]);
@@ -220,6 +223,34 @@ namespace Caltadex.Tests.Construct
 			TakePhoto(detail);
 			refused("本工程已存在此日期的日志数据");
 			Assert.Single(LogInfoDao.Instance().QueryDatasByProId("L1"));
+		}
+
+		[Fact]
+		public void LogsWhosePhotoFilesAreGoneAreUploadedFromTheirPageAndFromTheListWhichThenGoOn()
+		{
+			ProjectInLogBLL.GetInstance().SaveProjectDatas(new List<ProjectListDetail> { new ProjectListDetail { Id = "L1", ProName = "示例10kV配网新建工程", ProYear = "2", ProBatch = "3", ProMunicipalCompany = "U1", JlName = "示例监理公司", GetProTime = "2026-03-01 08:00:00" } });
+			Open("监理日志");
+			var projects = WaitForPage<LogProjectListPage>();
+			Run(() => ((ListView)projects.FindByName("dataList")).NotifyRowTapped(0, null));
+			var logs = WaitForPage<LogListPage>();
+			var detail = WriteLog(logs, yesterday, "基础开挖，完成2基。");
+			TakePhoto(detail);
+			var photos = detail.viewModel.pageModel.PhotoList.ToList();
+			Run(() => detail.viewModel.SaveCommand.Execute(null));
+			logs = WaitForPage<LogListPage>();
+			detail = WriteLog(logs, today, "立杆3基，拉线安装完成。");
+			TakePhoto(detail);
+			photos.AddRange(detail.viewModel.pageModel.PhotoList);
+
+			// Both photos' files are deleted on the device: only the logs are sent, and each page goes on as after its upload.
+			photos.ForEach(File.Delete);
+			Run(() => detail.viewModel.UploadCommand.Execute(null));
+			logs = WaitForPage<LogListPage>();
+			Until(() => logs.viewModel.logDetailList.Count == 2);
+			Thread.Sleep(500);
+			Run(() => { logs.BatchUploadClicked(null, EventArgs.Empty); logs.viewModel.InitCheckedDatas(logs.viewModel.logDetailList.Single(l => l.LogDate == yesterday).Id, false); logs.viewModel.UploadCommand.Execute(null); });
+			Until(() => logs.viewModel.logDetailList.Count == 2 && logs.viewModel.logDetailList.All(l => l.UploadState == "已上传"));
+			Assert.Empty(Uploads());
 		}
 
 		[Fact]
