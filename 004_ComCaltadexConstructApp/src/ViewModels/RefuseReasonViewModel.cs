@@ -155,7 +155,7 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                 );return x;}
                 ).ToList();
                // With no photos, the flow finishes here. Otherwise SubmitAttachs shows the result
-               // when the last upload callback runs.
+               // once the last photo is handled.
                if(_photoListSub.Count < 1){
                    AlertUtils.DisplayAlert(new DisplayToastOptionModel("提交成功"));
                    Pop();
@@ -208,11 +208,11 @@ namespace Com.Caltadex.ConstructApp.ViewModels
 	                    request.PointId = item.PointId;
 	                    request.ImageType = item.ImageType;
 	                    request.AttachSource = DeviceEnvironmentProxy.GetInstance().GetAttachmentDataSource(savepath);
-                // A file that cannot be read still counts toward attachCount but starts no upload,
-                // so the final check in UploadAttachHandle can still be reached; if every file is
-                // unreadable, no callback runs and the loading modal is never dismissed.
+                // A file that cannot be read still counts toward attachCount but starts no upload;
+                // it may be the last one counted, so the final check runs here too.
                 if(request.AttachSource== null){
                     attachCount++;
+                    FinishAttachs();
                 }else{
 	                    AttachmentHttp.GetInStance().AttachmentUpload(request, UploadAttachHandle);
                 }
@@ -247,7 +247,14 @@ namespace Com.Caltadex.ConstructApp.ViewModels
 			// total. For example, 2 of 3 succeeding shows "2／3" at the end.
 			var loadingTxt = string.Format("附件上传中：{0}／{1}", attachUploadSuccess, attachHttpRequestCount);
 			CrossModalViewFactory.Current.PushCustomModal(loadingTxt, 200, 100);
+			FinishAttachs();
+		}
 
+		/// <summary>
+		/// Closes the batch once every photo has been handled.
+		/// </summary>
+		private void FinishAttachs()
+		{
 			// The result is shown only once every file is counted, whether it was skipped,
 			// uploaded or failed. For example, 3 photos with 1 unreadable and 2 uploaded give
 			// attachCount 3, which equals attachHttpRequestCount 3.

@@ -229,6 +229,28 @@ namespace Caltadex.Tests.Construct
 			Assert.Equal(("已拒签", "套管破裂"), ((string)material["arrivalState"], (string)material["reason"]));
 		}
 
+		[Fact]
+		public void ARefusalWhosePhotoFileIsGoneIsSubmittedAndItsPageCloses()
+		{
+			DependencyService.RegisterSingleton(System.Reflection.DispatchProxy.Create<Com.Caltadex.App.Utils.IDeviceEnvironment, DataMaintenanceTests.FileDevice>());
+			var local = Enter<MaterialAcceptanceProjectListPage>("acceptanceProjectEntry");
+			Tap(() => ((IButtonController)local.FindByName<Button>("getButton")).SendClicked());
+			var get = WaitForPage<GetMaterialAcceptanceProjectListPage>();
+			AccountTests.WaitFor(() => get.viewModel.pageModel.materialAcceptanceList.Count == 3);
+			Tap(() => { get.viewModel.pageModel.materialAcceptanceList.Single(m => m.MaterialId == "AM1").IsChecked = true; get.viewModel.GetDataListCommand.Execute(null); });
+			WaitForPage<MaterialAcceptanceProjectListPage>();
+			TapRowButton(local, "AM1", "拒签");
+			var refuse = WaitForPage<RefuseReasonPage>();
+			Tap(() => ((IButtonController)All(refuse).OfType<Button>().Single(b => b.Text == "拍照")).SendClicked());
+			AccountTests.WaitFor(() => refuse.viewModel.PhotoList.Count == 1);
+
+			// The photo's file is deleted on the device before the refusal is submitted.
+			System.IO.File.Delete(refuse.viewModel.PhotoList[0]);
+			Tap(() => { refuse.viewModel.RefuseReason = "套管破裂"; refuse.viewModel.SubmitRefuseCommand.Execute(null); });
+			WaitForPage<MaterialAcceptanceProjectListPage>();
+			Assert.Equal("已拒签", (string)Stored("acceptanceMaterials", "AM1")["arrivalState"]);
+		}
+
 		/// <summary>The row of the list's material, as its template shows it.</summary>
 		internal static View Row(ListView list, string materialId)
 		{
