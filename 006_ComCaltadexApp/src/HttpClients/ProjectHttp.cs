@@ -32,6 +32,9 @@ namespace Com.Caltadex.App.HttpClients
             {
                 return;
             }
+            await requestLock.WaitAsync();
+            try
+            {
             await SendRequestAndGetResponse(HttpConstant.ALL_LIST, model);
 
             JObject ret = null;
@@ -59,6 +62,11 @@ namespace Com.Caltadex.App.HttpClients
             }
             projectRequestDelegate(ret, ex);
 
+            }
+            finally
+            {
+                requestLock.Release();
+            }
         }
 
         /// <summary>
@@ -85,6 +93,9 @@ namespace Com.Caltadex.App.HttpClients
             {
                 return;
             }
+            await requestLock.WaitAsync();
+            try
+            {
             await SendRequestAndGetResponse(HttpConstant.SURVEY_DATA, model);
 
             if (ex == null)
@@ -191,6 +202,11 @@ namespace Com.Caltadex.App.HttpClients
             // Reached on both success and error once a model is given.
             pointAndSegmentRequestDelegate(pointInfo_list, cellModelInfoForPoint_list_all,
                 segment_list, cellModelInfoForSegment_list_all, attachMap, ex);
+            }
+            finally
+            {
+                requestLock.Release();
+            }
         }
 
         /// <summary>
@@ -206,6 +222,9 @@ namespace Com.Caltadex.App.HttpClients
                 return;
             }
             // Handled like GetProject: ret goes to the delegate even when ex is set.
+            await requestLock.WaitAsync();
+            try
+            {
             await SendRequestAndGetResponse(HttpConstant.LIST_DETAIL, model);
 
             JObject ret = null;
@@ -230,6 +249,11 @@ namespace Com.Caltadex.App.HttpClients
                 }
             }
             listDetailRequestDelegate(ret, ex);
+            }
+            finally
+            {
+                requestLock.Release();
+            }
         }
 
 
