@@ -784,6 +784,10 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                     .Where(x => x.Type == "rod" || x.Type == "electric"
                     || x.Type == "cable" || x.Type == "crossarm")
                     .ToList();
+                foreach (Text t in pileCodeList)
+                {
+                    bMapPage.MapView.Texts.Remove(t);
+                }
                 pileCodeList.Clear();
                 foreach (var point in pointInfoList)
                 {

@@ -372,6 +372,29 @@ namespace Caltadex.Tests.Construct
 			Assert.Equal((code, 1), (form.Rod.RodCode, form.Rod.Attachments["其他图片"].Count(photo => photo.EndsWith(".jpg"))));
 		}
 
+		/// <summary>A stake rod dragged, the map zoomed out and in meanwhile, and the drag panel's 取消: the rod keeps one code label.</summary>
+		[Fact]
+		public void AStakeRodsDragCancelledAfterAZoomOutAndInLeavesOneCodeLabelOnIt()
+		{
+			var map = OpenStakeMap();
+			LongPressRod(map, 30.5005);
+			var rod = Survey(map);
+			Form(rod);
+			Save(map, rod);
+			var pin = OnMain(() => map.MapView.Pins.Single(p => p.Info?.Type == "rod"));
+			OnMain(() =>
+			{
+				pin.SendDrag(pin.Coordinate, AnnotationDragState.StartDragging);
+				map.MapView.ZoomLevel = 17;
+				map.MapView.SendStatusChanged();
+				map.MapView.ZoomLevel = 19;
+				map.MapView.SendStatusChanged();
+				return 0;
+			});
+			Tap(map, "取消", true);
+			Assert.Single(OnMain(() => map.MapView.Texts.Where(t => t.Tag as string == pin.Info.Id).ToList()));
+		}
+
 		[Fact]
 		public void AStakeRodHungOnAnotherRodIsSavedAsItselfAndBothReopenWithTheirOwnValues()
 		{
