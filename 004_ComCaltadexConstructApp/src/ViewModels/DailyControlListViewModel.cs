@@ -38,6 +38,8 @@ namespace Com.Caltadex.ConstructApp.ViewModels
         public DailyControlListViewModel(string startTime, string endTime, string weekId, bool associatedWorkOrder, DailyControlListPage dailyControlListPage)
         {
             pageModel = new DailyControlListPageModel();
+            pageModel.StartTime = startTime;
+            pageModel.EndTime = endTime;
             this.dailyControlListPage = dailyControlListPage;
             // The project panel is shown only when the list is not tied to a weekly work order.
             this.IsShowProjectShowView = !associatedWorkOrder;
