@@ -128,9 +128,6 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                 }
                 pageModel.CountyCompanyPicker = CountyPicker;
             }
-            // This request pushes no modal of its own. The pop here runs even on error and removes
-            // the topmost custom modal, which may be the list's loading modal.
-            CrossModalViewFactory.Current.PopCustomModal();
         }
 
         /// <summary>
