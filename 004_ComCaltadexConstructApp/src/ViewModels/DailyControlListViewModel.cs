@@ -16,6 +16,8 @@ namespace Com.Caltadex.ConstructApp.ViewModels
     {
         //请求状态正在进行中（防止用户连续高速重复请求不同的维度详情）
         bool IsCompletionRequest = false;
+        // A search asked while a list request is pending; it runs once that request returns.
+        bool IsSearchPending = false;
         //是否点击查询按钮
         public bool IsSearch = false;
         /// <summary>
@@ -261,6 +263,11 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             // blocked or keep appending.
             IsCompletionRequest = false;//数据更新判断
             IsUpdate = false;
+            if (IsSearchPending)
+            {
+                IsSearchPending = false;
+                OnFilterChanged();
+            }
         }
 
         /// <summary>
@@ -360,6 +367,11 @@ namespace Com.Caltadex.ConstructApp.ViewModels
             if (this.FilterText.Length > 50)
             {
                 Application.Current.MainPage.DisplayAlert("提示", "搜索内容长度最大为50", "确定");
+                return;
+            }
+            if (IsCompletionRequest)
+            {
+                IsSearchPending = true;
                 return;
             }
             // A new search restarts from page 1, and the callback clears the old rows first.

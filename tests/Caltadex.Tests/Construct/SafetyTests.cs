@@ -216,6 +216,27 @@ namespace Caltadex.Tests.Construct
 			WaitFor(() => Toasted("暂无人脸照片"));
 		}
 
+		/// <summary>A search typed while the daily control's first list request is held by the server is made once that request returns.</summary>
+		[Fact]
+		public void ASearchTypedWhileTheDailyControlLoadsShowsItsPlansOnceTheLoadReturns()
+		{
+			var security = OpenSecurity();
+			DailyControlListPage list;
+			Monitor.Enter(store.Gate);
+			try
+			{
+				Tap(security, "日管控");
+				list = WaitForPage<DailyControlListPage>();
+				WaitFor(() => list.viewModel != null);
+				OnMain(() => All(list).OfType<SearchBar>().Single().Text = "RJH-002");
+			}
+			finally
+			{
+				Monitor.Exit(store.Gate);
+			}
+			WaitFor(() => list.viewModel.pageModel.details.Select(d => d.DayCode).SequenceEqual(new[] { "RJH-002" }));
+		}
+
 		[Fact]
 		public void WeekPlansOpenTheirPeopleAndTheOrdersOfTheirWeek()
 		{
