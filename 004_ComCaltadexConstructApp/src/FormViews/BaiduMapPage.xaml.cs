@@ -836,6 +836,12 @@ namespace Com.Caltadex.ConstructApp.FormViews
 
         void AddDragPointRiseView(object sender, EventArgs args)
         {
+            // A page that was never pushed (one made by another page's view model and dropped at a
+            // logout) has no lazy view and shows nothing.
+            if (lazyViewDragRiseView == null)
+            {
+                return;
+            }
             // The view is added to the layout only the first time it is created. It starts just
             // below the layout's height and slides up by its own height.
             if (!lazyViewDragRiseView.IsValueCreated)

@@ -93,6 +93,9 @@ namespace Caltadex.Tests.App
 			Com.Caltadex.App.App.isPushPage = false;
 			Com.Caltadex.App.App.isConfigFinished = false;
 			BeanFactory.Instance().ClearBean();
+			// As in a new process, the map events hold none of the earlier tests' pages and view models.
+			foreach (var field in typeof(Com.Caltadex.App.Events.MapEvents).GetFields(BindingFlags.Static | BindingFlags.NonPublic).Where(f => typeof(Delegate).IsAssignableFrom(f.FieldType)))
+				field.SetValue(null, null);
 		}
 
 		internal static int FreePort()

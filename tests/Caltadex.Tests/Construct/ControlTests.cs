@@ -145,21 +145,26 @@ namespace Caltadex.Tests.Construct
 			return WaitForPage<ZoneDetailsPage>();
 		}
 
-		static int Loops(BaiduMapPage map) => map.MapView.Polylines.Count(l => l.BindingContext is LoopDetailForConstruct);
-
-		[Fact]
-		public void ACheckListZonesNameShowsItsProjectsZonesOnTheSurveyMapAndAZonesViewOpensItsConstructionMap()
+		/// <summary>The check list's CZ2 name tapped: its project's zones on the survey map.</summary>
+		static BaiduMapSurveyPage OpenSurveyMap(ProjectListConstructCheckPage list)
 		{
-			var list = OpenCheckList();
 			OnMain(() =>
 			{
 				var name = All(Row(list.projectListView, list.viewModel, "CZ2")).OfType<Label>().Single(l => l.Text == "示例线路二标段");
 				((TapGestureRecognizer)name.GestureRecognizers.Single()).SendTapped(name);
 				return 0;
 			});
-
 			var survey = WaitForPage<BaiduMapSurveyPage>();
 			AccountTests.WaitFor(() => survey.SurveyMapView.Pins.Count == 2);
+			return survey;
+		}
+
+		static int Loops(BaiduMapPage map) => map.MapView.Polylines.Count(l => l.BindingContext is LoopDetailForConstruct);
+
+		[Fact]
+		public void ACheckListZonesNameShowsItsProjectsZonesOnTheSurveyMapAndAZonesViewOpensItsConstructionMap()
+		{
+			var survey = OpenSurveyMap(OpenCheckList());
 			var pins = OnMain(() => survey.SurveyMapView.Pins.ToList());
 			Assert.Equal(new[] { ("CZ1", 30.521, 114.301), ("CZ2", 30.5402, 114.3305) }, pins.Select(p => (((ProjectPointInfo)p.BindingContext).Id, p.Coordinate.Latitude, p.Coordinate.Longitude)));
 			Assert.Equal("示例10kV配网新建工程", survey.viewModel.pageModel.TitleName);
@@ -393,6 +398,26 @@ namespace Caltadex.Tests.Construct
 			});
 			Tap(map, "取消", true);
 			Assert.Single(OnMain(() => map.MapView.Texts.Where(t => t.Tag as string == pin.Info.Id).ToList()));
+		}
+
+		/// <summary>The survey map left unviewed, 退出登录 and zhouqi's login: a rod on his stake map is dragged without the earlier login's map page.</summary>
+		[Fact]
+		public void AStakeRodIsDraggedAfterALogoutThatFollowedTheSurveyMap()
+		{
+			OpenSurveyMap(OpenCheckList());
+			OnMain(() => { NavigationUtils.Pop(false); return 0; });
+			WaitForPage<ProjectListConstructCheckPage>();
+			Tap(BeanFactory.Instance().GetBean<SettingPage>(typeof(SettingPage)), "退出登录");
+			AccountTests.Login(WaitForPage<LoginPage>(), "Caltadex#1701", "zhouqi");
+			WaitForPage<HomeTablePage>();
+			var map = OpenStakeMap(loggedIn: true);
+			LongPressRod(map, 30.5005);
+			var rod = Survey(map);
+			Form(rod);
+			Save(map, rod);
+			var pin = OnMain(() => map.MapView.Pins.Single(p => p.Info?.Type == "rod"));
+			OnMain(() => { pin.SendDrag(pin.Coordinate, AnnotationDragState.StartDragging); return 0; });
+			Tap(map, "取消", true);
 		}
 
 		[Fact]
