@@ -377,16 +377,22 @@ namespace Caltadex.Tests.Construct
 			Assert.Equal((code, 1), (form.Rod.RodCode, form.Rod.Attachments["其他图片"].Count(photo => photo.EndsWith(".jpg"))));
 		}
 
+		/// <summary>A rod long-pressed on the stake map, surveyed and saved: its pin.</summary>
+		static Pin SavedRodPin(BaiduMapPage map)
+		{
+			LongPressRod(map, 30.5005);
+			var rod = Survey(map);
+			Form(rod);
+			Save(map, rod);
+			return OnMain(() => map.MapView.Pins.Single(p => p.Info?.Type == "rod"));
+		}
+
 		/// <summary>A stake rod dragged, the map zoomed out and in meanwhile, and the drag panel's 取消: the rod keeps one code label.</summary>
 		[Fact]
 		public void AStakeRodsDragCancelledAfterAZoomOutAndInLeavesOneCodeLabelOnIt()
 		{
 			var map = OpenStakeMap();
-			LongPressRod(map, 30.5005);
-			var rod = Survey(map);
-			Form(rod);
-			Save(map, rod);
-			var pin = OnMain(() => map.MapView.Pins.Single(p => p.Info?.Type == "rod"));
+			var pin = SavedRodPin(map);
 			OnMain(() =>
 			{
 				pin.SendDrag(pin.Coordinate, AnnotationDragState.StartDragging);
@@ -411,11 +417,7 @@ namespace Caltadex.Tests.Construct
 			AccountTests.Login(WaitForPage<LoginPage>(), "Caltadex#1701", "zhouqi");
 			WaitForPage<HomeTablePage>();
 			var map = OpenStakeMap(loggedIn: true);
-			LongPressRod(map, 30.5005);
-			var rod = Survey(map);
-			Form(rod);
-			Save(map, rod);
-			var pin = OnMain(() => map.MapView.Pins.Single(p => p.Info?.Type == "rod"));
+			var pin = SavedRodPin(map);
 			OnMain(() => { pin.SendDrag(pin.Coordinate, AnnotationDragState.StartDragging); return 0; });
 			Tap(map, "取消", true);
 		}
