@@ -78,7 +78,7 @@ namespace Caltadex.Server
                 {
                     JsonObject survey = zone["survey"] as JsonObject;
                     JsonArray rows = survey != null ? survey["object"].DeepClone().AsArray() : new JsonArray(
-                        Cell("ID", "勘察ID", null), Cell("STATE", "勘察状态", (string)zone["state"], "KCZT"), Cell("NAME", "台区名称", (string)zone["name"]),
+                        Cell("ID", "勘察ID", null), Cell("STATE", "勘察状态", (string)zone["state"], "KCZT_SURVEY"), Cell("NAME", "台区名称", (string)zone["name"]),
                         Cell("PROJECT_ID", "台区ID", (string)zone["id"]), Cell("COORD_TYPE", "坐标系", null), Cell("REFORM_FLAG", "改造标识", null));
                     zones.Add(new JsonObject
                     {

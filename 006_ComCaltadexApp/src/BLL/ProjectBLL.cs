@@ -317,9 +317,10 @@ namespace Com.Caltadex.App.BLL
             {
                 return;
             }
-            // Unlike the lookup in GetSurveyStateByZoneId, this match is case-sensitive and needs
-            // OptionName "KCZT". A survey with no such row is left unchanged without any error.
-            CellModelInfoForZone state = TargetSurveyInfoList.FirstOrDefault(c => c.Key == "STATE" && c.OptionName == "KCZT");
+            // Unlike the lookup in GetSurveyStateByZoneId, this match is case-sensitive; like it, it
+            // needs OptionName "KCZT_SURVEY". A survey with no such row is left unchanged without
+            // any error.
+            CellModelInfoForZone state = TargetSurveyInfoList.FirstOrDefault(c => c.Key == "STATE" && c.OptionName == "KCZT_SURVEY");
             if (state == null)
             {
                 return;

@@ -308,6 +308,18 @@ namespace Caltadex.Tests.Survey
 			Assert.Contains(CellModelInfoForPointDao.Instance().GetByColumnValue("MainId", point.Id), c => c.Key == "ROD_CODE" && c.FormValue == "N1");
 		}
 
+		[Fact]
+		public void AZoneTheServerHasDeletedIsListedAsDeletedWhenItIsSubmitted()
+		{
+			var zone = project.server.Services.GetRequiredService<Store>().List("zones").Single(z => (string)z["id"] == "Z3");
+			zone["state"] = "8";
+			var list = Open(BeanFactory.Instance().GetBean<ProjectListPage>(typeof(ProjectListPage)));
+			SendFromMenu(list, "提交", "Z3");
+			WaitForPage<ProjectListPage>();
+			Assert.Equal(("8", "已删除"), (Row(list, "Z3").SurveyStateValue, Row(list, "Z3").SurveyState));
+			Assert.Null(zone["survey"]);
+		}
+
 		/// <summary>From 点位 (返回) and the map, submits the zone Z3; deletes it on the list (菜单 > 删除, its tick, 删除, 确定, 取消), gets it again (菜单 > 获取), puts it back to 勘察中 (unless not surveying: its points then open view-only) and opens its map.</summary>
 		internal static BaiduMapPage SubmitDeleteAndGetAgain(PointListPage points, BaiduMapPage map, bool surveying = true)
 		{
