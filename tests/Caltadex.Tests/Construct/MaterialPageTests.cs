@@ -483,6 +483,29 @@ namespace Caltadex.Tests.Construct
 			Assert.Equal(new[] { ("Φ170", "乙供") }, Shown(page).Select(r => (r.Item1, r.Item2)));
 		}
 
+		/// <summary>The page's one row's quantity typed as "1.2.3" (two decimal points), 保存: that message shown.</summary>
+		void Mistype(ContentPage page, string message)
+		{
+			var quantity = Quantity(page);
+			OnMain(() => quantity.Text = "1.2.3");
+			lock (alerts) alerts.Clear();
+			Tap(page, "保存");
+			AccountTests.WaitFor(() => { lock (alerts) return alerts.Contains(message); });
+		}
+
+		[Fact]
+		public void ATransformersMistypedQuantityIsRefusedWithItsMessageAndTheCorrectedOneIsSaved()
+		{
+			var map = OpenMap();
+			var page = OpenTransformer(map);
+			AddMaterials(page, "抱箍", 1);
+			Mistype(page, "请为添加组件/材料填写数量，并且数量必须大于0！");
+			var quantity = Quantity(page);
+			OnMain(() => quantity.Text = "1");
+			page = SaveAndReopen(page, map, OpenTransformer);
+			Assert.Equal(new[] { ("自制抱箍", "1") }, OnMain(() => Named(page)));
+		}
+
 		[Fact]
 		public void ACableWellsMaterialsAreAddedGivenTheirStateDeletedAndOneReplacedFromTheSearchsSecondPage()
 		{

@@ -521,10 +521,9 @@ namespace JaltaTor.Construct.ViewModels.Material.AddMaterial
                 }
                 foreach (var recordModel in itemModel)
                 {
-                    // A blank quantity counts as 0 and fails. A non-numeric quantity makes
-                    // Convert.ToDecimal throw instead of showing the alert. For example, "0.5"
-                    // passes, while "" and "0" fail.
-                    if ((string.IsNullOrWhiteSpace(recordModel.Quantity) ? 0 : Convert.ToDecimal(recordModel.Quantity)) <= 0)
+                    // A blank or non-numeric quantity fails like 0 and shows the alert. For
+                    // example, "0.5" passes, while "", "0" and "1.2.3" fail.
+                    if (!decimal.TryParse(recordModel.Quantity, out decimal quantity) || quantity <= 0)
                     {
                         Alert("请为添加组件/材料填写数量，并且数量必须大于0！");
                         return false;
