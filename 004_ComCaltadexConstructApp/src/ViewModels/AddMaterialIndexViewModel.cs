@@ -944,10 +944,8 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                 }
                 foreach (var model in item)
                 {
-                    // Convert.ToDecimal throws on non-numeric text, so input is expected to be
-                    // numeric. A blank or zero quantity fails the whole check.
-                    var quantity = string.IsNullOrWhiteSpace(model.Quantity) ? 0 : Convert.ToDecimal(model.Quantity);
-                    if (quantity <= 0)
+                    // A blank, non-numeric or zero quantity fails the whole check.
+                    if (!decimal.TryParse(model.Quantity, out decimal quantity) || quantity <= 0)
                     {
                         Alert("请为添加组件/材料填写数量，并且数量必须大于0！");
                         return false;

@@ -427,6 +427,14 @@ namespace Caltadex.Tests.Construct
 			Assert.Equal("10kV耐张杆头组件", OnMain(() => Rows(page).Single().Name));
 		}
 
+		[Fact]
+		public void ARodsMistypedMaterialQuantityIsRefusedWithItsMessage()
+		{
+			var page = OpenRod(OpenMap());
+			AddMaterials(page, "抱箍", 1);
+			Mistype(page, "请为添加组件/材料填写数量，并且数量必须大于0！");
+		}
+
 		static Label SelectAll(Page page) => ZoneTests.All(page).OfType<Label>().Single(l => l.Text == "全选");
 
 		/// <summary>Whether the row shows its tick ticked (its tick is shown in delete mode only).</summary>
