@@ -621,9 +621,8 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                 Application.Current.MainPage.DisplayAlert("提示", "请在查询出的列表数据中选中至少一条数据并填写数量！", "确定");
                 return false;
             }
-            // Each selected row needs a quantity greater than zero. Convert.ToDecimal throws on
-            // non-numeric text; SaveMethod catches and logs that exception.
-            if (G_Model.MaterialList.Any(m => m.IsSelected && (string.IsNullOrEmpty(m.Quantity) || Convert.ToDecimal(m.Quantity) <= 0)))
+            // Each selected row needs a quantity greater than zero; non-numeric text fails too.
+            if (G_Model.MaterialList.Any(m => m.IsSelected && (!decimal.TryParse(m.Quantity, out decimal quantity) || quantity <= 0)))
             {
                 Application.Current.MainPage.DisplayAlert("提示", "请为所有选中的材料填写数量！", "确定");
                 return false;

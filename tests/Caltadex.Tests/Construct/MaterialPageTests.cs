@@ -428,6 +428,26 @@ namespace Caltadex.Tests.Construct
 		}
 
 		[Fact]
+		public void AMistypedMaterialQuantityOnTheSearchIsRefusedWithItsMessageAndTheCorrectedOneIsAdded()
+		{
+			var page = OpenRod(OpenMap());
+			Tap(Header(page, Model(page).G_Model.List[0]), "+");
+			Tap(page, "添加物料");
+			var search = WaitForPage<AddMaterial>();
+			var found = Search(search, "抱箍");
+			var row = Row(OnMain(() => ZoneTests.All(search).OfType<ListView>().Single()), OnMain(() => found.G_Model.MaterialList[0]));
+			TapImage(row);
+			OnMain(() => ZoneTests.All(row).OfType<Entry>().Single().Text = "1.2.3");
+			Tap(search, "确定");
+			AccountTests.WaitFor(() => { lock (alerts) return alerts.Contains("请为所有选中的材料填写数量！"); });
+
+			OnMain(() => ZoneTests.All(row).OfType<Entry>().Single().Text = "2");
+			Tap(search, "确定");
+			AccountTests.WaitFor(() => Xamarin.Forms.Application.Current.MainPage.Navigation.NavigationStack.Last() == page && Rows(page).Length > 0);
+			Assert.Equal(new[] { ("自制抱箍", "2") }, OnMain(() => Named(page)));
+		}
+
+		[Fact]
 		public void ARodsMistypedMaterialQuantityIsRefusedWithItsMessage()
 		{
 			var page = OpenRod(OpenMap());
