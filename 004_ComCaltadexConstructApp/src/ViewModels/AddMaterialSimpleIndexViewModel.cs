@@ -332,9 +332,8 @@ namespace Com.Caltadex.ConstructApp.ViewModels
                 Alert("请添加材料,并为材料填写数量！");
                 return false;
             }
-            // Convert.ToDecimal throws FormatException on non-numeric text, so a quantity like
-            // "abc" throws here instead of failing validation.
-            bool exists = G_Model.SimpleList.Any(m => string.IsNullOrEmpty(m.Quantity) || Convert.ToDecimal(m.Quantity) <= 0);
+            // A blank, non-numeric (such as "abc") or non-positive quantity fails validation.
+            bool exists = G_Model.SimpleList.Any(m => !decimal.TryParse(m.Quantity, out decimal quantity) || quantity <= 0);
             if (exists)
             {
                 Alert("请为添加的材料填写数量，且数量必须大于0！");

@@ -607,6 +607,15 @@ namespace Caltadex.Tests.Construct
 		}
 
 		[Fact]
+		public void ACableWellsMistypedMaterialQuantityIsRefusedWithItsMessage()
+		{
+			var page = NewCableWell(FormChoiceTests.Map());
+			Tap(page, "添加材料");
+			Add(page, "抱箍", 1);
+			Mistype(page, "请为添加的材料填写数量，且数量必须大于0！");
+		}
+
+		[Fact]
 		public void TheMaterialSearchShowsMoreThanTenResultsThroughLoadMoreAndItsHistoryIsCleared()
 		{
 			var page = OpenRod(OpenMap());
